@@ -1,0 +1,39 @@
+using GBX.NET;
+using GBX.NET.Engines.Function;
+using GBX.NET.Inputs;
+using GBX.NET.Serialization;
+using TmEssentials;
+
+namespace GBX.NET.Builders.Engines.Function;
+
+public partial class CFuncTreeTranslateBuilder
+{
+    /// <summary>
+    /// TMU builder state
+    /// </summary>
+    public class TMU : CFuncTreeTranslateBuilderMembers1<CFuncTreeTranslateBuilder.TMU>
+    {
+        /// <summary>
+        /// Created only by ForTMU, which passes in a state snapshot.
+        /// </summary>
+        internal TMU(NodeBuilderState<GBX.NET.Engines.Function.CFuncTreeTranslate> state) : base(state)
+        {
+        }
+
+        /// <summary>
+        /// Same assignment and version mask as on every other release that supports randomize
+        /// phase.
+        /// </summary>
+        public CFuncTreeTranslateBuilder.TMU WithRandomizePhase(bool value)
+            => Set<bool>(CFuncPlugBuilderAssignments.GetRandomizePhaseAssignment(), value, GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
+
+        public GBX.NET.Interfaces.Function.IFuncTreeTranslateTMU BuildInterface()
+            => Build();
+
+        /// <summary>
+        /// Shares recipe 1 with TMPU, TMSX, TMNESWC and VSK5.
+        /// </summary>
+        public GBX.NET.Engines.Function.CFuncTreeTranslate Build()
+            => BuildNode(CreateRecipe1(GameVersion.TMU), GameVersion.TMU);
+    }
+}

@@ -1,0 +1,68 @@
+using GBX.NET.Engines.Game;
+using GBX.NET.Engines.MwFoundations;
+using GBX.NET.Serialization;
+using GBX.NET.Serialization.Chunking;
+using CGameCampaignScoresBase = GBX.NET.Engines.Game.CGameCampaignScores;
+
+namespace GBX.NET.Builders.Engines.Game;
+
+/// <summary>
+/// No field setters: nodes come out with default fields and only the edition's chunk.
+/// </summary>
+public abstract class CGameCampaignScoresBuilderBase<TSelf> : NodeBuilder<CGameCampaignScoresBase, TSelf>
+    where TSelf : CGameCampaignScoresBuilderBase<TSelf>
+{
+    private protected CGameCampaignScoresBuilderBase()
+    {
+    }
+
+    private protected CGameCampaignScoresBuilderBase(NodeBuilderState<CGameCampaignScoresBase> state) : base(state)
+    {
+    }
+}
+
+public class CGameCampaignScoresBuilder : CGameCampaignScoresBuilderBase<CGameCampaignScoresBuilder>
+{
+    /// <summary>
+    /// Only TMF and MP3 are offered, which is also the range the scores manager accepts for its
+    /// campaign scores.
+    /// </summary>
+    public TMF ForTMF() => new TMF(state.Snapshot());
+
+    public MP3 ForMP3() => new MP3(state.Snapshot());
+
+    public class TMF : CGameCampaignScoresBuilderBase<TMF>
+    {
+        internal TMF(NodeBuilderState<CGameCampaignScoresBase> state) : base(state)
+        {
+        }
+
+        public GBX.NET.Interfaces.Game.IGameCampaignScoresTMF BuildInterface() => Build();
+        public new CGameCampaignScoresBase Build() => BuildNode(CreateRecipe0(GameVersion.TMF), GameVersion.TMF);
+    }
+
+    public class MP3 : CGameCampaignScoresBuilderBase<MP3>
+    {
+        internal MP3(NodeBuilderState<CGameCampaignScoresBase> state) : base(state)
+        {
+        }
+
+        public GBX.NET.Interfaces.Game.IGameCampaignScoresMP3 BuildInterface() => Build();
+        public new CGameCampaignScoresBase Build() => BuildNode(CreateRecipe0(GameVersion.MP3), GameVersion.MP3);
+    }
+
+    /// <summary>
+    /// The chunk version is set to 0 for both editions.
+    /// </summary>
+    private static CGameCampaignScoresBase CreateRecipe0(GameVersion game)
+    {
+        var node = new CGameCampaignScoresBase();
+
+        node.Chunks.Add(new CGameCampaignScores.Chunk03063001
+        {
+            Version = 0
+        });
+
+        return node;
+    }
+}

@@ -1,0 +1,42 @@
+using GBX.NET.Engines.Game;
+using GBX.NET.Engines.GameData;
+
+namespace GBX.NET.Builders.Engines.Game;
+
+public abstract class CGameCtnBlockInfoClassicBuilderMembers9<TSelf> : CGameCtnBlockInfoClassicBuilderMembers6<TSelf>
+	where TSelf : CGameCtnBlockInfoClassicBuilderMembers9<TSelf>
+{
+	private protected CGameCtnBlockInfoClassicBuilderMembers9(NodeBuilderState<CGameCtnBlockInfoClassic> state) : base(state)
+	{
+	}
+
+	public TSelf WithPrecalcPartLoc(Iso4 value)
+	{
+		return Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartLocAssignment(), value, (GameVersion)6144);
+	}
+
+	public TSelf WithPrecalcPartParams(CGameCtnPrecalcPartParams value)
+	{
+		return Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsAssignment(), value, (GameVersion)6144);
+	}
+
+	public TSelf WithPrecalcPartParamsReference(NodeRef<CGameCtnPrecalcPartParams> value)
+	{
+		return SetReference(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsReferenceAssignment(), value, (GameVersion)6144);
+	}
+
+	public TSelf WithSpawnUnderground(bool value)
+	{
+		return Set(CGameCtnBlockInfoBuilderAssignments.GetSpawnUndergroundAssignment(), value, (GameVersion)6144);
+	}
+
+	public TSelf WithWaypointSpecialProperty(CGameWaypointSpecialProperty value)
+	{
+		return Set(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyAssignment(), value, (GameVersion)6144);
+	}
+
+	public TSelf WithWaypointSpecialPropertyReference(NodeRef<CGameWaypointSpecialProperty> value)
+	{
+		return SetReference(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyReferenceAssignment(), value, (GameVersion)6144);
+	}
+}

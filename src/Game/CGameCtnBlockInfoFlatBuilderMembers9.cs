@@ -1,0 +1,32 @@
+using GBX.NET.Engines.Game;
+using GBX.NET.Engines.GameData;
+
+namespace GBX.NET.Builders.Engines.Game;
+
+/// <summary>
+/// Members tier for flat block infos; TSelf is the concrete builder so every With call returns that
+/// type and chains without casts.
+/// </summary>
+public abstract class CGameCtnBlockInfoFlatBuilderMembers9<TSelf> : CGameCtnBlockInfoFlatBuilderMembers6<TSelf> where TSelf : CGameCtnBlockInfoFlatBuilderMembers9<TSelf>
+{
+    /// <summary>
+    /// Private protected, so only derived builders in this assembly can share the state.
+    /// </summary>
+    private protected CGameCtnBlockInfoFlatBuilderMembers9(NodeBuilderState<CGameCtnBlockInfoFlat> state)
+        : base(state)
+    {
+    }
+
+    /// <summary>
+    /// Every setter here tags its value with TMUF as the supporting game version.
+    /// </summary>
+    public TSelf WithPrecalcPartLoc(Iso4 value) => Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartLocAssignment(), value, GameVersion.TMUF);
+    public TSelf WithPrecalcPartParams(CGameCtnPrecalcPartParams value) => Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsAssignment(), value, GameVersion.TMUF);
+    /// <summary>
+    /// The reference form is an alternative to passing the params node directly.
+    /// </summary>
+    public TSelf WithPrecalcPartParamsReference(NodeRef<CGameCtnPrecalcPartParams> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsReferenceAssignment(), value, GameVersion.TMUF);
+    public TSelf WithSpawnUnderground(bool value) => Set(CGameCtnBlockInfoBuilderAssignments.GetSpawnUndergroundAssignment(), value, GameVersion.TMUF);
+    public TSelf WithWaypointSpecialProperty(CGameWaypointSpecialProperty value) => Set(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyAssignment(), value, GameVersion.TMUF);
+    public TSelf WithWaypointSpecialPropertyReference(NodeRef<CGameWaypointSpecialProperty> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyReferenceAssignment(), value, GameVersion.TMUF);
+}

@@ -1,0 +1,22 @@
+using GBX.NET.Engines.Game;
+
+#pragma warning disable CS1591
+
+namespace GBX.NET.Builders.Engines.Game;
+
+/// <summary>
+/// Only Start and End are assignable here. The cached descriptors are created lazily on first
+/// request.
+/// </summary>
+internal static class CGameCtnMediaBlockShootBuilderAssignments
+{
+    private static NodeBuilderProperty<TmEssentials.TimeSingle>? cached0;
+    private static NodeBuilderProperty<TmEssentials.TimeSingle>? cached1;
+    /// <summary>
+    /// No check keeps End after Start. Both are assigned as given.
+    /// </summary>
+    internal static NodeBuilderProperty<TmEssentials.TimeSingle> GetEndAssignment() => cached0 ??= new NodeBuilderProperty<TmEssentials.TimeSingle>("End", Assign0);
+    private static void Assign0(object node, TmEssentials.TimeSingle value) => ((CGameCtnMediaBlockShoot)node).End = value;
+    internal static NodeBuilderProperty<TmEssentials.TimeSingle> GetStartAssignment() => cached1 ??= new NodeBuilderProperty<TmEssentials.TimeSingle>("Start", Assign1);
+    private static void Assign1(object node, TmEssentials.TimeSingle value) => ((CGameCtnMediaBlockShoot)node).Start = value;
+}

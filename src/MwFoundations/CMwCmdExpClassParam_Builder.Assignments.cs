@@ -1,0 +1,40 @@
+using GBX.NET;
+using GBX.NET.Engines.GameData;
+using GBX.NET.Engines.Game;
+using GBX.NET.Engines.Scene;
+using GBX.NET.Builders;
+using GBX.NET.Builders.Engines.GameData;
+using GBX.NET.Builders.Engines.Game;
+using GBX.NET.Builders.Engines.Scene;
+using System.IO.Compression;
+using static GBX.NET.Engines.GameData.CGameCtnCollectorList;
+using static GBX.NET.Engines.MwFoundations.CMwCmdExpClassParam;
+
+namespace GBX.NET.Builders.Engines.MwFoundations;
+
+#region CMwCmdExpClassParamBuilderAssignments
+
+/// <summary>
+/// Cached descriptor for the builder of CMwCmdExpClassParam nodes; with no copy function, the
+/// builder and the node share the same ParamArchive.
+/// </summary>
+internal static class CMwCmdExpClassParamBuilderAssignments
+{
+    private static NodeBuilderProperty<ParamArchive>? cached0;
+
+    internal static NodeBuilderProperty<ParamArchive> GetParameterAssignment()
+    {
+        return cached0 ?? (cached0 = new NodeBuilderProperty<ParamArchive>(
+            "Parameter",
+            Assign0,
+            null));
+    }
+
+    private static void Assign0(object node, ParamArchive value)
+    {
+        var n = (GBX.NET.Engines.MwFoundations.CMwCmdExpClassParam)node;
+        n.Parameter = value;
+    }
+}
+
+#endregion

@@ -1,0 +1,78 @@
+using GBX.NET.Engines.Plug;
+using static GBX.NET.Builders.Engines.Plug.CPlugBitmapBuilderAssignments;
+
+namespace GBX.NET.Builders.Engines.Plug;
+
+/// <summary>
+/// Groups the steps that share one added-in value. Each reference variant uses its own assignment
+/// next to the direct one.
+/// </summary>
+public abstract class CPlugBitmapBuilderMembers5<TSelf> : CPlugBitmapBuilderMembers3<TSelf>
+    where TSelf : CPlugBitmapBuilderMembers5<TSelf>
+{
+    private protected CPlugBitmapBuilderMembers5(NodeBuilderState<CPlugBitmap> state) : base(state)
+    {
+    }
+
+    /// <summary>
+    /// The value is stored as given. Null is passed straight to Set without a check here.
+    /// </summary>
+    public TSelf WithAtlas(CPlugBitmapAtlas value) => Set(
+        Assignment: GetAtlasAssignment(),
+        Value: value,
+        AddedIn: (GameVersion)30720);
+
+    /// <summary>'Anti-aliasing Offsets - for Texel Density based AA', might be shading related for relief textures</summary>
+    public TSelf WithDecals(CPlugBitmapDecals value) => Set(
+        Assignment: GetDecalsAssignment(),
+        Value: value,
+        AddedIn: (GameVersion)30720);
+
+    /// <inheritdoc cref="WithDecals"/>
+    public TSelf WithDecalsReference(NodeRef<CPlugBitmapDecals> value) => SetReference(
+        Assignment: GetDecalsReferenceAssignment(),
+        Value: value,
+        AddedIn: (GameVersion)30720);
+
+    /// <summary>
+    /// Takes the colour as a raw uint. No channel layout is applied in this builder.
+    /// </summary>
+    public TSelf WithDefaultRenderClearColor(uint value) => Set(
+        Assignment: GetDefaultRenderClearColorAssignment(),
+        Value: value,
+        AddedIn: (GameVersion)30720);
+
+    /// <summary>Bool</summary>
+    public TSelf WithFlags3(uint value) => Set(
+        Assignment: GetFlags3Assignment(),
+        Value: value,
+        AddedIn: (GameVersion)30720);
+
+    /// <summary>
+    /// Divisor and multiplier are separate steps. Neither checks for zero, so a zero value reaches
+    /// Set unchanged.
+    /// </summary>
+    public TSelf WithRenderSizeDiv(uint value) => Set(
+        Assignment: GetRenderSizeDivAssignment(),
+        Value: value,
+        AddedIn: (GameVersion)30720);
+
+    public TSelf WithRenderSizeMul(uint value) => Set(
+        Assignment: GetRenderSizeMulAssignment(),
+        Value: value,
+        AddedIn: (GameVersion)30720);
+
+    /// <summary>
+    /// Set with the node, or SetReference with a NodeRef. Each records a different assignment.
+    /// </summary>
+    public TSelf WithSpriteParam(CPlugSpriteParam value) => Set(
+        Assignment: GetSpriteParamAssignment(),
+        Value: value,
+        AddedIn: (GameVersion)30720);
+
+    /// <inheritdoc cref="WithSpriteParam"/>
+    public TSelf WithSpriteParamReference(NodeRef<CPlugSpriteParam> value) => SetReference(
+        Assignment: GetSpriteParamReferenceAssignment(),
+        Value: value,
+        AddedIn: (GameVersion)30720);
+}

@@ -1,0 +1,65 @@
+using System.Linq;
+using GBX.NET.Engines.Plug;
+using static GBX.NET.Builders.Engines.Plug.CPlugBitmapBuilderAssignments;
+
+namespace GBX.NET.Builders.Engines.Plug;
+
+/// <summary>
+/// Top of this chain. The steps here all record the same added-in value.
+/// </summary>
+public abstract class CPlugBitmapBuilderMembers7<TSelf> : CPlugBitmapBuilderMembers6<TSelf>
+    where TSelf : CPlugBitmapBuilderMembers7<TSelf>
+{
+    private protected CPlugBitmapBuilderMembers7(NodeBuilderState<CPlugBitmap> state) : base(state)
+    {
+    }
+
+    /// <summary>
+    /// Not an actual dimension. Used in consideration with <see cref="CPlugSurface.Gm"/>.
+    /// </summary>
+    public TSelf WithHeightInMeters(float value) => Set(
+        Assignment: GetHeightInMetersAssignment(),
+        Value: value,
+        AddedIn: (GameVersion)24576);
+
+    /// <summary>
+    /// Direct node version. The reference overload below records a separate assignment.
+    /// </summary>
+    public TSelf WithImageArray(CPlugImageArray value) => Set(
+        Assignment: GetImageArrayAssignment(),
+        Value: value,
+        AddedIn: (GameVersion)24576);
+
+    /// <inheritdoc cref="WithImageArray"/>
+    public TSelf WithImageArrayReference(NodeRef<CPlugImageArray> value) => SetReference(
+        Assignment: GetImageArrayReferenceAssignment(),
+        Value: value,
+        AddedIn: (GameVersion)24576);
+
+    /// <summary>
+    /// All fid overloads end here, so one assignment and version are recorded whichever overload is
+    /// called.
+    /// </summary>
+    public TSelf WithImageArrayFids(NodeRefList<CPlugFileImg> value) => Set(
+        Assignment: GetImageArrayFidsAssignment(),
+        Value: value,
+        AddedIn: (GameVersion)24576);
+
+    /// <summary>
+    /// Wraps the array in a new NodeRefList.
+    /// </summary>
+    public TSelf WithImageArrayFids(params CPlugFileImg[] values) => WithImageArrayFids(new NodeRefList<CPlugFileImg>(values));
+
+    /// <summary>
+    /// Copies the sequence into an array first and then goes through the array overload.
+    /// </summary>
+    public TSelf WithImageArrayFids(System.Collections.Generic.IEnumerable<CPlugFileImg> values) => WithImageArrayFids(values.ToArray());
+
+    /// <summary>
+    /// Only in TMES.
+    /// </summary>
+    public TSelf WithImageArraySuffix(string value) => Set(
+        Assignment: GetImageArraySuffixAssignment(),
+        Value: value,
+        AddedIn: (GameVersion)24576);
+}

@@ -1,0 +1,48 @@
+namespace GBX.NET.Builders.Engines.Scene;
+
+/// <inheritdoc/>
+public partial class CSceneMobilBuilder
+{
+    /// <summary>
+    /// Builder for VSK5, with the same members and checks as the TMU builder.
+    /// </summary>
+    public class VSK5 : CSceneMobilBuilderMembers1<VSK5>
+    {
+        internal VSK5(NodeBuilderState<GBX.NET.Engines.Scene.CSceneMobil> state) : base(state)
+        {
+        }
+
+        /// <exception cref="ArgumentException"></exception>
+        public new VSK5 WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerVSK5? value)
+        {
+            // A non-null handler that is not the concrete node type throws ArgumentException; null
+            // clears it.
+            return base.WithMessageHandler(value is not null
+                ? value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))
+                : default);
+        }
+        /// <exception cref="ArgumentException"></exception>
+        public new VSK5 WithMotion(GBX.NET.Interfaces.Motion.IMotionVSK5? value)
+        {
+            // A non-null motion that is not a CMotion node throws; null passes through.
+            return base.WithMotion(value is not null
+                ? value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))
+                : default);
+        }
+        /// <summary>
+        /// notNull false lets null link entries through the conversion.
+        /// </summary>
+        public new VSK5 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5>(values, notNull: false));
+        public new VSK5 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5> values) => WithObjectLink(values.ToArray());
+
+        /// <summary>Build <seealso cref="GBX.NET.Interfaces.Scene.ISceneMobilVSK5"/>.</summary>
+        public GBX.NET.Interfaces.Scene.ISceneMobilVSK5 BuildInterface() => Build();
+
+        /// <summary>Build <seealso cref="GBX.NET.Engines.Scene.CSceneMobil"/>.</summary>
+        public new GBX.NET.Engines.Scene.CSceneMobil Build()
+        {
+            // Uses the five-chunk recipe.
+            return BuildNode(CreateRecipe1(GameVersion.VSK5), GameVersion.VSK5);
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using GBX.NET.Engines.Motion;
+using GBX.NET.Engines.Scene;
+using GBX.NET.Interfaces;
+using GBX.NET.Interfaces.Motion;
+using GBX.NET.Interfaces.Scene;
+using GBX.NET.Engines.MwFoundations;
+using GBX.NET.Builders;
+
+namespace GBX.NET.Builders.Engines.Scene;
+
+public partial class CSceneToyBuilder
+{
+    /// <summary>
+    /// Derives from the base builder rather than the members class, so it has no message handler
+    /// setter.
+    /// </summary>
+    public class MP3 : CSceneToyBuilderBase<MP3>
+    {
+        internal MP3(NodeBuilderState<GBX.NET.Engines.Scene.CSceneToy> state) : base(state)
+        {
+        }
+
+        public MP3 WithMotion(IMotionMP3? value)
+        {
+            // Null clears the motion; any other value that is not a CMotion node throws
+            // ArgumentException.
+            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        }
+
+        public MP3 WithObjectLink(params ISceneObjectLinkMP3[] values)
+        {
+            // The nodes are converted from the interface references before the base setter stores
+            // them.
+            return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3>(values, false));
+        }
+
+        public MP3 WithObjectLink(IEnumerable<ISceneObjectLinkMP3> values)
+        {
+            // The sequence is copied to an array once and passed to the params overload.
+            return WithObjectLink(values.ToArray());
+        }
+
+        public ISceneToyMP3 BuildInterface()
+        {
+            return Build();
+        }
+
+        public GBX.NET.Engines.Scene.CSceneToy Build()
+        {
+            // MP3 uses the four-chunk recipe 2.
+            return BuildNode(CreateRecipe2(GameVersion.MP3), GameVersion.MP3);
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using GBX.NET.Engines.Motion;
+using GBX.NET.Engines.Scene;
+using GBX.NET.Interfaces;
+using GBX.NET.Interfaces.Motion;
+using GBX.NET.Interfaces.Scene;
+using GBX.NET.Engines.MwFoundations;
+using GBX.NET.Builders;
+
+namespace GBX.NET.Builders.Engines.Scene;
+
+public partial class CSceneToyBuilder
+{
+    /// <summary>
+    /// Builder limited to TMSX interfaces; its Build uses recipe 0.
+    /// </summary>
+    public class TMSX : CSceneToyBuilderMembers1<TMSX>
+    {
+        internal TMSX(NodeBuilderState<GBX.NET.Engines.Scene.CSceneToy> state) : base(state)
+        {
+        }
+
+        public TMSX WithMessageHandler(ISceneMessageHandlerTMSX? value)
+        {
+            // Null clears the handler. A non-null value must be a CSceneMessageHandler node, or
+            // ArgumentException is thrown.
+            return base.WithMessageHandler(value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        }
+
+        public TMSX WithMotion(IMotionTMSX? value)
+        {
+            // Null clears the motion; any other value that is not a CMotion node throws
+            // ArgumentException.
+            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        }
+
+        public TMSX WithObjectLink(params ISceneObjectLinkTMSX[] values)
+        {
+            // The nodes are converted from the interface references before the base setter stores
+            // them.
+            return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX>(values, false));
+        }
+
+        public TMSX WithObjectLink(IEnumerable<ISceneObjectLinkTMSX> values)
+        {
+            // The sequence is copied to an array once and passed to the params overload.
+            return WithObjectLink(values.ToArray());
+        }
+
+        public ISceneToyTMSX BuildInterface()
+        {
+            return Build();
+        }
+
+        public GBX.NET.Engines.Scene.CSceneToy Build()
+        {
+            // TMSX uses the seven-chunk recipe 0.
+            return BuildNode(CreateRecipe0(GameVersion.TMSX), GameVersion.TMSX);
+        }
+    }
+}
