@@ -3,7 +3,6 @@ using GBX.NET.Builders;
 using GBX.NET.Engines.Control;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;
-using GBX.NET.Engines.Archiving;
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.Hms;
 using GBX.NET.Engines.Function;

@@ -43,7 +43,7 @@ public abstract class CControlButtonBuilderBase<TSelf> : NodeBuilder<CControlBut
     /// <param name="value">Control Flags</param>
     public TSelf WithControlFlags(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         uint value) => Set(CControlBaseBuilderAssignments.GetControlFlagsAssignment(), value, SupportedGames1);
 
@@ -53,7 +53,7 @@ public abstract class CControlButtonBuilderBase<TSelf> : NodeBuilder<CControlBut
     /// <param name="value">Item</param>
     public TSelf WithItem(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.AllowNull]
+        [global::System.Diagnostics.CodeAnalysis.AllowNull]
 #endif
         CHmsItem value) => Set(CSceneMobilBuilderAssignments.GetItemAssignment(), value, SupportedGames1);
 
@@ -63,7 +63,7 @@ public abstract class CControlButtonBuilderBase<TSelf> : NodeBuilder<CControlBut
     /// <param name="value">Layout</param>
     public TSelf WithLayout(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.AllowNull]
+        [global::System.Diagnostics.CodeAnalysis.AllowNull]
 #endif
         CControlLayout value) => Set(CControlBaseBuilderAssignments.GetLayoutAssignment(), value, SupportedGames1);
 
@@ -73,7 +73,7 @@ public abstract class CControlButtonBuilderBase<TSelf> : NodeBuilder<CControlBut
     /// <param name="value">Layout</param>
     public TSelf WithLayoutReference(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         NodeRef<CControlLayout> value) => SetReference(CControlBaseBuilderAssignments.GetLayoutReferenceAssignment(), value, SupportedGames1);
 
@@ -83,7 +83,7 @@ public abstract class CControlButtonBuilderBase<TSelf> : NodeBuilder<CControlBut
     /// <param name="value">LegacyStyle</param>
     public TSelf WithLegacyStyle(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.AllowNull]
+        [global::System.Diagnostics.CodeAnalysis.AllowNull]
 #endif
         CControlStyle value) => Set(CControlBaseBuilderAssignments.GetLegacyStyleAssignment(), value, SupportedGames1);
 
@@ -93,7 +93,7 @@ public abstract class CControlButtonBuilderBase<TSelf> : NodeBuilder<CControlBut
     /// <param name="value">LegacyStyle</param>
     public TSelf WithLegacyStyleReference(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         NodeRef<CControlStyle> value) => SetReference(CControlBaseBuilderAssignments.GetLegacyStyleReferenceAssignment(), value, SupportedGames1);
 
@@ -103,7 +103,7 @@ public abstract class CControlButtonBuilderBase<TSelf> : NodeBuilder<CControlBut
     /// <param name="value">Motion</param>
     public TSelf WithMotion(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.AllowNull]
+        [global::System.Diagnostics.CodeAnalysis.AllowNull]
 #endif
         CMotion value) => Set(CSceneObjectBuilderAssignments.GetMotionAssignment(), value, SupportedGames1);
 
@@ -113,7 +113,7 @@ public abstract class CControlButtonBuilderBase<TSelf> : NodeBuilder<CControlBut
     /// <param name="value">Motion</param>
     public TSelf WithMotionReference(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         NodeRef<CMotion> value) => SetReference(CSceneObjectBuilderAssignments.GetMotionReferenceAssignment(), value, SupportedGames1);
 
@@ -123,7 +123,7 @@ public abstract class CControlButtonBuilderBase<TSelf> : NodeBuilder<CControlBut
     /// <param name="value">Name</param>
     public TSelf WithName(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         string value) => Set(CSceneObjectBuilderAssignments.GetNameAssignment(), value, SupportedGames1);
 
@@ -133,7 +133,7 @@ public abstract class CControlButtonBuilderBase<TSelf> : NodeBuilder<CControlBut
     /// <param name="value">Nod</param>
     public TSelf WithNod(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.AllowNull]
+        [global::System.Diagnostics.CodeAnalysis.AllowNull]
 #endif
         GBX.NET.Engines.MwFoundations.CMwNod value) => Set(CControlBaseBuilderAssignments.GetNodAssignment(), value, SupportedGames1);
 
@@ -143,7 +143,7 @@ public abstract class CControlButtonBuilderBase<TSelf> : NodeBuilder<CControlBut
     /// <param name="value">Nod</param>
     public TSelf WithNodReference(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         NodeRef<GBX.NET.Engines.MwFoundations.CMwNod> value) => SetReference(CControlBaseBuilderAssignments.GetNodReferenceAssignment(), value, SupportedGames1);
 
@@ -153,7 +153,7 @@ public abstract class CControlButtonBuilderBase<TSelf> : NodeBuilder<CControlBut
     /// <param name="value">ObjectLink</param>
     public TSelf WithObjectLink(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         NodeRefList<CSceneObjectLink> value) => Set(CSceneMobilBuilderAssignments.GetObjectLinkAssignment(), value, SupportedGames1);
 
@@ -172,9 +172,9 @@ public abstract class CControlButtonBuilderBase<TSelf> : NodeBuilder<CControlBut
     /// <param name="values">ObjectLink</param>
     public TSelf WithObjectLink(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
-        System.Collections.Generic.IEnumerable<CSceneObjectLink> values)
+        global::System.Collections.Generic.IEnumerable<CSceneObjectLink> values)
     {
         return WithObjectLink(values.ToArray());
     }
@@ -185,7 +185,7 @@ public abstract class CControlButtonBuilderBase<TSelf> : NodeBuilder<CControlBut
     /// <param name="value">StackText</param>
     public TSelf WithStackText(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         string value) => Set(CControlBaseBuilderAssignments.GetStackTextAssignment(), value, SupportedGames1);
     #endregion

@@ -21,7 +21,7 @@ public abstract class CControlButtonBuilderMembers1<TSelf> : CControlButtonBuild
     /// <param name="value">DisplayType</param>
     public TSelf WithDisplayType(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         int value) => Set(CControlButtonBuilderAssignments.GetDisplayTypeAssignment(), value, SupportedGames3);
 
@@ -31,7 +31,7 @@ public abstract class CControlButtonBuilderMembers1<TSelf> : CControlButtonBuild
     /// <param name="value">Icons</param>
     public TSelf WithIcons(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.AllowNull]
+        [global::System.Diagnostics.CodeAnalysis.AllowNull]
 #endif
         CFuncEnum value) => Set(CControlButtonBuilderAssignments.GetIconsAssignment(), value, SupportedGames3);
 
@@ -41,7 +41,7 @@ public abstract class CControlButtonBuilderMembers1<TSelf> : CControlButtonBuild
     /// <param name="value">Icons</param>
     public TSelf WithIconsReference(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         NodeRef<CFuncEnum> value) => SetReference(CControlButtonBuilderAssignments.GetIconsReferenceAssignment(), value, SupportedGames3);
 
@@ -51,7 +51,7 @@ public abstract class CControlButtonBuilderMembers1<TSelf> : CControlButtonBuild
     /// <param name="value">Label</param>
     public TSelf WithLabel(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         string value) => Set(CControlButtonBuilderAssignments.GetLabelAssignment(), value, SupportedGames3);
     #endregion

@@ -21,7 +21,7 @@ public abstract class CControlButtonBuilderMembers2<TSelf> : CControlButtonBuild
     /// <param name="value">ActionScript</param>
     public TSelf WithActionScript(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.AllowNull]
+        [global::System.Diagnostics.CodeAnalysis.AllowNull]
 #endif
         CMwCmdBlockMain value) => Set(CControlButtonBuilderAssignments.GetActionScriptAssignment(), value, SupportedGames4);
 
@@ -31,7 +31,7 @@ public abstract class CControlButtonBuilderMembers2<TSelf> : CControlButtonBuild
     /// <param name="value">ActionScript</param>
     public TSelf WithActionScriptReference(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         NodeRef<CMwCmdBlockMain> value) => SetReference(CControlButtonBuilderAssignments.GetActionScriptReferenceAssignment(), value, SupportedGames4);
     #endregion

@@ -22,7 +22,7 @@ public abstract class CControlButtonBuilderMembers3<TSelf> : CControlButtonBuild
     /// <param name="value">MessageHandler</param>
     public TSelf WithMessageHandler(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.AllowNull]
+        [global::System.Diagnostics.CodeAnalysis.AllowNull]
 #endif
         CSceneMessageHandler value) => Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, SupportedGames7);
 
@@ -32,7 +32,7 @@ public abstract class CControlButtonBuilderMembers3<TSelf> : CControlButtonBuild
     /// <param name="value">MessageHandler</param>
     public TSelf WithMessageHandlerReference(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         NodeRef<CSceneMessageHandler> value) => SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, SupportedGames7);
     #endregion

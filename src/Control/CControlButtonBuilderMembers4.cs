@@ -21,7 +21,7 @@ public abstract class CControlButtonBuilderMembers4<TSelf> : CControlButtonBuild
     /// <param name="value">ActionSound</param>
     public TSelf WithActionSound(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.AllowNull]
+        [global::System.Diagnostics.CodeAnalysis.AllowNull]
 #endif
         CPlugSound value) => Set(CControlButtonBuilderAssignments.GetActionSoundAssignment(), value, SupportedGames5);
 
@@ -31,7 +31,7 @@ public abstract class CControlButtonBuilderMembers4<TSelf> : CControlButtonBuild
     /// <param name="value">ActionSound</param>
     public TSelf WithActionSoundReference(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         NodeRef<CPlugSound> value) => SetReference(CControlButtonBuilderAssignments.GetActionSoundReferenceAssignment(), value, SupportedGames5);
 
@@ -41,7 +41,7 @@ public abstract class CControlButtonBuilderMembers4<TSelf> : CControlButtonBuild
     /// <param name="value">IconsId</param>
     public TSelf WithIconsId(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         string value) => Set(CControlButtonBuilderAssignments.GetIconsIdAssignment(), value, SupportedGames5);
 
@@ -51,7 +51,7 @@ public abstract class CControlButtonBuilderMembers4<TSelf> : CControlButtonBuild
     /// <param name="value">Style</param>
     public TSelf WithStyle(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.AllowNull]
+        [global::System.Diagnostics.CodeAnalysis.AllowNull]
 #endif
         CControlStyle value) => Set(CControlBaseBuilderAssignments.GetStyleAssignment(), value, SupportedGames2);
 
@@ -61,7 +61,7 @@ public abstract class CControlButtonBuilderMembers4<TSelf> : CControlButtonBuild
     /// <param name="value">Style</param>
     public TSelf WithStyleReference(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         NodeRef<CControlStyle> value) => SetReference(CControlBaseBuilderAssignments.GetStyleReferenceAssignment(), value, SupportedGames2);
 
@@ -71,7 +71,7 @@ public abstract class CControlButtonBuilderMembers4<TSelf> : CControlButtonBuild
     /// <param name="value">StyleId</param>
     public TSelf WithStyleId(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         string value) => Set(CControlBaseBuilderAssignments.GetStyleIdAssignment(), value, SupportedGames2);
 
@@ -81,7 +81,7 @@ public abstract class CControlButtonBuilderMembers4<TSelf> : CControlButtonBuild
     /// <param name="value">SubIconIndexOff</param>
     public TSelf WithSubIconIndexOff(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         int value) => Set(CControlButtonBuilderAssignments.GetSubIconIndexOffAssignment(), value, SupportedGames5);
     #endregion

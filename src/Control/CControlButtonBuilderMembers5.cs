@@ -20,7 +20,7 @@ public abstract class CControlButtonBuilderMembers5<TSelf> : CControlButtonBuild
     /// <param name="value">SubIconIndexOn</param>
     public TSelf WithSubIconIndexOn(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         int value) => Set(CControlButtonBuilderAssignments.GetSubIconIndexOnAssignment(), value, (GameVersion)29120);
     #endregion

@@ -20,7 +20,7 @@ public abstract class CControlButtonBuilderMembers6<TSelf> : CControlButtonBuild
     /// <param name="value">ClipLength</param>
     public TSelf WithClipLength(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         float value) => Set(CControlTextBuilderAssignments.GetClipLengthAssignment(), value, SupportedGames6);
 
@@ -30,7 +30,7 @@ public abstract class CControlButtonBuilderMembers6<TSelf> : CControlButtonBuild
     /// <param name="value">MaxLine</param>
     public TSelf WithMaxLine(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         int value) => Set(CControlTextBuilderAssignments.GetMaxLineAssignment(), value, SupportedGames6);
 
@@ -40,7 +40,7 @@ public abstract class CControlButtonBuilderMembers6<TSelf> : CControlButtonBuild
     /// <param name="value">TextMode</param>
     public TSelf WithTextMode(
 #if NET5_0_OR_GREATER
-        [System.Diagnostics.CodeAnalysis.DisallowNull]
+        [global::System.Diagnostics.CodeAnalysis.DisallowNull]
 #endif
         int value) => Set(CControlTextBuilderAssignments.GetTextModeAssignment(), value, SupportedGames6);
     #endregion

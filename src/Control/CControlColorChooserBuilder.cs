@@ -278,13 +278,13 @@ public class CControlColorChooserBuilder : CControlColorChooserBuilderBase<CCont
 		}
 
 		/// <summary>
-		/// The links are converted to CSceneObjectLink one after another (parallel: false), so the
+		/// The links are converted to CSceneObjectLink one after another, so the
 		/// order the caller gave is kept. Any element that is not a GBX.NET node fails the
 		/// conversion.
 		/// </summary>
 		public TM10 WithObjectLink(params ISceneObjectLinkTM10[] values)
 		{
-			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTM10>(values, parallel: false));
+			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTM10>(values, allowNull: false));
 		}
 
 		/// <summary>
@@ -351,7 +351,7 @@ public class CControlColorChooserBuilder : CControlColorChooserBuilderBase<CCont
 
 		public TMPU WithObjectLink(params ISceneObjectLinkTMPU[] values)
 		{
-			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMPU>(values, parallel: false));
+			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMPU>(values, allowNull: false));
 		}
 
 		public TMPU WithObjectLink(IEnumerable<ISceneObjectLinkTMPU> values)
@@ -436,7 +436,7 @@ public class CControlColorChooserBuilder : CControlColorChooserBuilderBase<CCont
 
 		public TMSX WithObjectLink(params ISceneObjectLinkTMSX[] values)
 		{
-			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMSX>(values, parallel: false));
+			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMSX>(values, allowNull: false));
 		}
 
 		public TMSX WithObjectLink(IEnumerable<ISceneObjectLinkTMSX> values)
@@ -512,7 +512,7 @@ public class CControlColorChooserBuilder : CControlColorChooserBuilderBase<CCont
 
 		public TMNESWC WithObjectLink(params ISceneObjectLinkTMNESWC[] values)
 		{
-			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMNESWC>(values, parallel: false));
+			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMNESWC>(values, allowNull: false));
 		}
 
 		public TMNESWC WithObjectLink(IEnumerable<ISceneObjectLinkTMNESWC> values)
@@ -587,7 +587,7 @@ public class CControlColorChooserBuilder : CControlColorChooserBuilderBase<CCont
 
 		public TMU WithObjectLink(params ISceneObjectLinkTMU[] values)
 		{
-			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMU>(values, parallel: false));
+			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMU>(values, allowNull: false));
 		}
 
 		public TMU WithObjectLink(IEnumerable<ISceneObjectLinkTMU> values)
@@ -663,7 +663,7 @@ public class CControlColorChooserBuilder : CControlColorChooserBuilderBase<CCont
 
 		public VSK5 WithObjectLink(params ISceneObjectLinkVSK5[] values)
 		{
-			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkVSK5>(values, parallel: false));
+			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkVSK5>(values, allowNull: false));
 		}
 
 		public VSK5 WithObjectLink(IEnumerable<ISceneObjectLinkVSK5> values)
@@ -738,7 +738,7 @@ public class CControlColorChooserBuilder : CControlColorChooserBuilderBase<CCont
 
 		public TMF WithObjectLink(params ISceneObjectLinkTMF[] values)
 		{
-			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMF>(values, parallel: false));
+			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMF>(values, allowNull: false));
 		}
 
 		public TMF WithObjectLink(IEnumerable<ISceneObjectLinkTMF> values)
@@ -783,7 +783,7 @@ public class CControlColorChooserBuilder : CControlColorChooserBuilderBase<CCont
 
 		public MP3 WithObjectLink(params ISceneObjectLinkMP3[] values)
 		{
-			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP3>(values, parallel: false));
+			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP3>(values, allowNull: false));
 		}
 
 		public MP3 WithObjectLink(IEnumerable<ISceneObjectLinkMP3> values)
@@ -839,7 +839,7 @@ public class CControlColorChooserBuilder : CControlColorChooserBuilderBase<CCont
 
 		public TMT WithObjectLink(params ISceneObjectLinkTMT[] values)
 		{
-			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMT>(values, parallel: false));
+			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMT>(values, allowNull: false));
 		}
 
 		public TMT WithObjectLink(IEnumerable<ISceneObjectLinkTMT> values)
@@ -894,7 +894,7 @@ public class CControlColorChooserBuilder : CControlColorChooserBuilderBase<CCont
 
 		public MP4 WithObjectLink(params ISceneObjectLinkMP4[] values)
 		{
-			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP4>(values, parallel: false));
+			return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP4>(values, allowNull: false));
 		}
 
 		public MP4 WithObjectLink(IEnumerable<ISceneObjectLinkMP4> values)

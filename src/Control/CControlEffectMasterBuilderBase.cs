@@ -5,7 +5,6 @@ using System.Collections.Immutable;
 using TmEssentials;
 using CC = GBX.NET.Engines.Control;
 using MFDN = GBX.NET.Engines.MwFoundations;
-using M = GBX.NET.Builders.Internal.ModifiableFunctions;
 
 namespace GBX.NET.Builders.Engines.Control;
 

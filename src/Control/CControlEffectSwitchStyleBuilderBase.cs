@@ -9,7 +9,7 @@ namespace GBX.NET.Builders.Engines.Control;
 /// </summary>
 public abstract class CControlEffectSwitchStyleBuilderBase<TSelf> : NodeBuilder<CControlEffectSwitchStyle, TSelf> where TSelf : CControlEffectSwitchStyleBuilderBase<TSelf>
 {
-    private protected const GameVersion SupportedGames1 = GameVersion.TM | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.TMT;
+    private protected const GameVersion SupportedGames1 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.TMT;
 
     private protected CControlEffectSwitchStyleBuilderBase()
     {

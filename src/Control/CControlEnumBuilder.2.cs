@@ -9,11 +9,53 @@ using TmEssentials;
 namespace GBX.NET.Builders.Engines.Control;
 
 [Builder<CControlEnum>]
-public partial class CControlEnumBuilder
+public partial class CControlEnumBuilder : CControlEnumBuilderBase<CControlEnumBuilder>
 {
+    /// <summary>
+    /// Every For* call hands the edition builder a snapshot of the state as it stands, so later
+    /// setters on this builder do not reach an edition builder made before.
+    /// </summary>
+    public TM10 ForTM10() => new(state.Snapshot());
+
+    public TMPU ForTMPU() => new(state.Snapshot());
+
+    public TMSX ForTMSX() => new(state.Snapshot());
+
+    public TMNESWC ForTMNESWC() => new(state.Snapshot());
+
+    public TMU ForTMU() => new(state.Snapshot());
+
+    public VSK5 ForVSK5() => new(state.Snapshot());
+
+    public TMF ForTMF() => new(state.Snapshot());
+
+    public MP3 ForMP3() => new(state.Snapshot());
+
+    public TMT ForTMT() => new(state.Snapshot());
+
+    public MP4 ForMP4() => new(state.Snapshot());
+
+    /// <summary>
+    /// TM2 and SM have no builder of their own; both return the MP4 builder.
+    /// </summary>
+    public MP4 ForTM2() => ForMP4();
+
+    public MP4 ForSM() => ForMP4();
+
+    public TM2020 ForTM2020() => new(state.Snapshot());
+
     [Members<CControlEnumBuilder>]
-    public partial class TM10
+    public partial class TM10 : CControlEnumBuilderMembers2<TM10>
     {
+        internal TM10(NodeBuilderState<CControlEnum> state) : base(state)
+        {
+        }
+
+        /// <summary>
+        /// Returns the same node as Build, typed as the edition's interface.
+        /// </summary>
+        public IControlEnumTM10 BuildInterface() => Build();
+
         /// <summary>
         /// Builds a node for TM10 only. The GameVersion passed to BuildNode must match the recipe
         /// attribute, or the node is tagged for a different edition than its chunks describe.
@@ -44,8 +86,17 @@ public partial class CControlEnumBuilder
     }
 
     [Members<CControlEnumBuilder>]
-    public partial class TMPU
+    public partial class TMPU : CControlEnumBuilderMembers2<TMPU>
     {
+        internal TMPU(NodeBuilderState<CControlEnum> state) : base(state)
+        {
+        }
+
+        /// <summary>
+        /// Returns the same node as Build, typed as the edition's interface.
+        /// </summary>
+        public IControlEnumTMPU BuildInterface() => Build();
+
         /// <summary>
         /// The recipe for TMPU. Its chunk list is the same as TM10's, and only the version tag
         /// differs.
@@ -75,8 +126,17 @@ public partial class CControlEnumBuilder
 
     [Members<CControlEnumBuilder>]
     [Members<CControlBaseBuilder>]
-    public partial class TMSX
+    public partial class TMSX : CControlEnumBuilderMembers2<TMSX>
     {
+        internal TMSX(NodeBuilderState<CControlEnum> state) : base(state)
+        {
+        }
+
+        /// <summary>
+        /// Returns the same node as Build, typed as the edition's interface.
+        /// </summary>
+        public IControlEnumTMSX BuildInterface() => Build();
+
         /// <summary>
         /// The recipe for TMSX. This class also takes members from CControlBaseBuilder.
         /// </summary>
@@ -108,8 +168,17 @@ public partial class CControlEnumBuilder
 
     [Members<CControlEnumBuilder>]
     [Members<CControlBaseBuilder>]
-    public partial class TMNESWC
+    public partial class TMNESWC : CControlEnumBuilderMembers2<TMNESWC>
     {
+        internal TMNESWC(NodeBuilderState<CControlEnum> state) : base(state)
+        {
+        }
+
+        /// <summary>
+        /// Returns the same node as Build, typed as the edition's interface.
+        /// </summary>
+        public IControlEnumTMNESWC BuildInterface() => Build();
+
         /// <summary>
         /// The recipe for TMNESWC, sharing TMSX's chunk layout.
         /// </summary>
@@ -140,8 +209,17 @@ public partial class CControlEnumBuilder
 
     [Members<CControlEnumBuilder>]
     [Members<CControlBaseBuilder>]
-    public partial class TMU
+    public partial class TMU : CControlEnumBuilderMembers2<TMU>
     {
+        internal TMU(NodeBuilderState<CControlEnum> state) : base(state)
+        {
+        }
+
+        /// <summary>
+        /// Returns the same node as Build, typed as the edition's interface.
+        /// </summary>
+        public IControlEnumTMU BuildInterface() => Build();
+
         /// <summary>
         /// The recipe for TMU.
         /// </summary>
@@ -172,8 +250,17 @@ public partial class CControlEnumBuilder
 
     [Members<CControlEnumBuilder>]
     [Members<CControlBaseBuilder>]
-    public partial class VSK5
+    public partial class VSK5 : CControlEnumBuilderMembers2<VSK5>
     {
+        internal VSK5(NodeBuilderState<CControlEnum> state) : base(state)
+        {
+        }
+
+        /// <summary>
+        /// Returns the same node as Build, typed as the edition's interface.
+        /// </summary>
+        public IControlEnumVSK5 BuildInterface() => Build();
+
         /// <summary>
         /// The recipe for VSK5, sharing TMU's chunk layout.
         /// </summary>
@@ -203,8 +290,17 @@ public partial class CControlEnumBuilder
 
     [Members<CControlEnumBuilder>]
     [Members2<CSceneMobilBuilder>]
-    public partial class TMF
+    public partial class TMF : CControlEnumBuilderMembers3<TMF>
     {
+        internal TMF(NodeBuilderState<CControlEnum> state) : base(state)
+        {
+        }
+
+        /// <summary>
+        /// Returns the same node as Build, typed as the edition's interface.
+        /// </summary>
+        public IControlEnumTMF BuildInterface() => Build();
+
         /// <summary>
         /// The recipe for TMF. This class takes members through Members2 from CSceneMobilBuilder
         /// rather than from CControlBaseBuilder.
@@ -238,8 +334,17 @@ public partial class CControlEnumBuilder
 
     [Members<CControlEnumBuilder>]
     [Members<CControlBaseBuilder>]
-    public partial class MP3
+    public partial class MP3 : CControlEnumBuilderBase<MP3>
     {
+        internal MP3(NodeBuilderState<CControlEnum> state) : base(state)
+        {
+        }
+
+        /// <summary>
+        /// Returns the same node as Build, typed as the edition's interface.
+        /// </summary>
+        public IControlEnumMP3 BuildInterface() => Build();
+
         /// <summary>
         /// The recipe for MP3, which has the shortest chunk list of any edition here.
         /// </summary>
@@ -267,8 +372,17 @@ public partial class CControlEnumBuilder
     }
 
     [Members<CControlEnumBuilder>]
-    public partial class TMT
+    public partial class TMT : CControlEnumBuilderMembers3<TMT>
     {
+        internal TMT(NodeBuilderState<CControlEnum> state) : base(state)
+        {
+        }
+
+        /// <summary>
+        /// Returns the same node as Build, typed as the edition's interface.
+        /// </summary>
+        public IControlEnumTMT BuildInterface() => Build();
+
         /// <summary>
         /// The recipe for TMT.
         /// </summary>
@@ -298,8 +412,17 @@ public partial class CControlEnumBuilder
     }
 
     [Members<CControlEnumBuilder>]
-    public partial class MP4
+    public partial class MP4 : CControlEnumBuilderMembers3<MP4>
     {
+        internal MP4(NodeBuilderState<CControlEnum> state) : base(state)
+        {
+        }
+
+        /// <summary>
+        /// Returns the same node as Build, typed as the edition's interface.
+        /// </summary>
+        public IControlEnumMP4 BuildInterface() => Build();
+
         /// <summary>
         /// The recipe for MP4.
         /// </summary>
@@ -330,8 +453,17 @@ public partial class CControlEnumBuilder
     }
 
     [Members<CControlEnumBuilder>]
-    public partial class TM2020
+    public partial class TM2020 : CControlEnumBuilderMembers3<TM2020>
     {
+        internal TM2020(NodeBuilderState<CControlEnum> state) : base(state)
+        {
+        }
+
+        /// <summary>
+        /// Returns the same node as Build, typed as the edition's interface.
+        /// </summary>
+        public IControlEnumTM2020 BuildInterface() => Build();
+
         /// <summary>
         /// The recipe for TM2020.
         /// </summary>

@@ -31,17 +31,17 @@ public abstract class CControlFormBuilderBase<TSelf> : NodeBuilder<CControlForm,
     /// and covers every member on the base class, so those setters are open to all three concrete
     /// builder families.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.MP4 | GameVersion.TMUF | GameVersion.TMNF;
+    private protected const GameVersion SupportedGames1 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
     /// <summary>
-    /// This is the same as SupportedGames1 without TMNF. Change it together with the constraint on
+    /// This is the same as SupportedGames1 without TM10 and TMPU. Change it together with the constraint on
     /// Members2, whose setters all use it.
     /// </summary>
-    private protected const GameVersion SupportedGames2 = GameVersion.MP4 | GameVersion.TMUF;
+    private protected const GameVersion SupportedGames2 = GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
     /// <summary>
-    /// This is the only mask naming TM2 and the only one without TMUF. It overlaps SupportedGames1
-    /// only in TMNF.
+    /// This is the only mask naming TM10 and TMPU alone. It is the part of SupportedGames1 that
+    /// SupportedGames2 lacks.
     /// </summary>
-    private protected const GameVersion SupportedGames3 = GameVersion.TM2 | GameVersion.TMNF;
+    private protected const GameVersion SupportedGames3 = GameVersion.TM10 | GameVersion.TMPU;
 
     /// <inheritdoc cref="CControlContainer.AcceptOwnControls"/>
     public TSelf WithAcceptOwnControls(bool value) => Set(CControlContainerBuilderAssignments.GetAcceptOwnControlsAssignment(), value, SupportedGames1);
@@ -113,8 +113,8 @@ public abstract class CControlFormBuilderMembers1<TSelf> : CControlFormBuilderBa
 {
     /// <summary>
     /// Only these builders can call WithMessageHandler. It is gated by SupportedGames3, the one
-    /// mask that includes TM2, so a message handler is recorded as supported in TM2 and TMNF but
-    /// not in MP4 or TMUF.
+    /// mask limited to TM10 and TMPU, so a message handler is recorded as supported in TM10 and TMPU
+    /// but not in the later editions.
     /// </summary>
     private protected CControlFormBuilderMembers1(NodeBuilderState<CControlForm> state) : base(state) { }
 
@@ -130,8 +130,8 @@ public abstract class CControlFormBuilderMembers2<TSelf> : CControlFormBuilderBa
     where TSelf : CControlFormBuilderMembers2<TSelf>
 {
     /// <summary>
-    /// The style setters use SupportedGames2 (MP4 and TMUF only). Builders that need them derive
-    /// from this class instead of the base, which keeps style out of the TMNF path.
+    /// The style setters use SupportedGames2 (TMSX onwards only). Builders that need them derive
+    /// from this class instead of the base, which keeps style out of the TM10 and TMPU path.
     /// </summary>
     private protected CControlFormBuilderMembers2(NodeBuilderState<CControlForm> state) : base(state) { }
 
@@ -151,10 +151,10 @@ public abstract class CControlFormBuilderMembers3<TSelf> : CControlFormBuilderMe
 {
     /// <summary>
     /// Inherits the style setters from Members2 and adds IsClippingContainer, which is tagged with
-    /// TMUF alone rather than with any of the shared masks.
+    /// TMT, MP4 and TM2020 alone rather than with any of the shared masks.
     /// </summary>
     private protected CControlFormBuilderMembers3(NodeBuilderState<CControlForm> state) : base(state) { }
 
     /// <inheritdoc cref="CControlContainer.IsClippingContainer"/>
-    public TSelf WithIsClippingContainer(bool value) => Set(CControlContainerBuilderAssignments.GetIsClippingContainerAssignment(), value, GameVersion.TMUF);
+    public TSelf WithIsClippingContainer(bool value) => Set(CControlContainerBuilderAssignments.GetIsClippingContainerAssignment(), value, GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 }

@@ -171,48 +171,48 @@ namespace GBX.NET.Builders.Engines.Control
             {
                 // The whole ?? throw is inside the false branch of the conditional, so the throw
                 // only runs when value is non-null and the cast gives null.
-                GBX.NET.Engines.MwFoundations.CMwCmdBlockMain? typed = value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.MwFoundations.CMwCmdBlockMain? typed = value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithCreateScript(typed);
             }
 
             public new TM10 WithLayout(GBX.NET.Interfaces.Control.IControlLayoutTM10? value)
             {
-                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLayout(typed);
             }
 
             public new TM10 WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleTM10? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLegacyStyle(typed);
             }
 
             public new TM10 WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTM10? value)
             {
-                GBX.NET.Engines.Scene.CSceneMessageHandler? typed = value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Scene.CSceneMessageHandler? typed = value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithMessageHandler(typed);
             }
 
             public new TM10 WithMotion(GBX.NET.Interfaces.Motion.IMotionTM10? value)
             {
-                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithMotion(typed);
             }
 
             /// <summary>
-            /// Mixed or weak references do not throw here, since throwOnMixedOrWeak is false. What
-            /// ToNodes does with them is left to it.
+            /// Each link must be a CSceneObjectLink node; a null link is refused, since allowNull is
+            /// false.
             /// </summary>
             public TM10 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10[] values)
             {
-                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10>(values, throwOnMixedOrWeak: false));
+                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10>(values, allowNull: false));
             }
 
             /// <summary>
             /// ToArray makes one pass over the sequence before the params overload runs. A null
             /// sequence throws ArgumentNullException from LINQ before any state changes.
             /// </summary>
-            public TM10 WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10> values)
+            public TM10 WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10> values)
             {
                 return WithObjectLink(values.ToArray());
             }
@@ -241,40 +241,40 @@ namespace GBX.NET.Builders.Engines.Control
 
             public new TMPU WithCreateScript(GBX.NET.Interfaces.MwFoundations.IMwCmdBlockMainTMPU? value)
             {
-                GBX.NET.Engines.MwFoundations.CMwCmdBlockMain? typed = value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.MwFoundations.CMwCmdBlockMain? typed = value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithCreateScript(typed);
             }
 
             public new TMPU WithLayout(GBX.NET.Interfaces.Control.IControlLayoutTMPU? value)
             {
-                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLayout(typed);
             }
 
             public new TMPU WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleTMPU? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLegacyStyle(typed);
             }
 
             public new TMPU WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMPU? value)
             {
-                GBX.NET.Engines.Scene.CSceneMessageHandler? typed = value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Scene.CSceneMessageHandler? typed = value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithMessageHandler(typed);
             }
 
             public new TMPU WithMotion(GBX.NET.Interfaces.Motion.IMotionTMPU? value)
             {
-                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithMotion(typed);
             }
 
             public TMPU WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU[] values)
             {
-                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU>(values, throwOnMixedOrWeak: false));
+                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU>(values, allowNull: false));
             }
 
-            public TMPU WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU> values)
+            public TMPU WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU> values)
             {
                 return WithObjectLink(values.ToArray());
             }
@@ -299,19 +299,19 @@ namespace GBX.NET.Builders.Engines.Control
 
             public new TMSX WithCreateScript(GBX.NET.Interfaces.MwFoundations.IMwCmdBlockMainTMSX? value)
             {
-                GBX.NET.Engines.MwFoundations.CMwCmdBlockMain? typed = value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.MwFoundations.CMwCmdBlockMain? typed = value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithCreateScript(typed);
             }
 
             public new TMSX WithLayout(GBX.NET.Interfaces.Control.IControlLayoutTMSX? value)
             {
-                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLayout(typed);
             }
 
             public new TMSX WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleTMSX? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLegacyStyle(typed);
             }
 
@@ -340,7 +340,7 @@ namespace GBX.NET.Builders.Engines.Control
             /// </summary>
             public TMSX WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMSX? value)
             {
-                GBX.NET.Engines.Scene.CSceneMessageHandler? typed = value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Scene.CSceneMessageHandler? typed = value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 // Overload resolution picks the CSceneMessageHandler? overload because typed has
                 // that static type. This is not a recursive call.
                 return WithMessageHandler(typed);
@@ -348,16 +348,16 @@ namespace GBX.NET.Builders.Engines.Control
 
             public new TMSX WithMotion(GBX.NET.Interfaces.Motion.IMotionTMSX? value)
             {
-                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithMotion(typed);
             }
 
             public TMSX WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX[] values)
             {
-                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX>(values, throwOnMixedOrWeak: false));
+                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX>(values, allowNull: false));
             }
 
-            public TMSX WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX> values)
+            public TMSX WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX> values)
             {
                 return WithObjectLink(values.ToArray());
             }
@@ -368,7 +368,7 @@ namespace GBX.NET.Builders.Engines.Control
             /// </summary>
             public new TMSX WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMSX? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithStyle(typed);
             }
 
@@ -391,19 +391,19 @@ namespace GBX.NET.Builders.Engines.Control
 
             public new TMNESWC WithCreateScript(GBX.NET.Interfaces.MwFoundations.IMwCmdBlockMainTMNESWC? value)
             {
-                GBX.NET.Engines.MwFoundations.CMwCmdBlockMain? typed = value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.MwFoundations.CMwCmdBlockMain? typed = value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithCreateScript(typed);
             }
 
             public new TMNESWC WithLayout(GBX.NET.Interfaces.Control.IControlLayoutTMNESWC? value)
             {
-                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLayout(typed);
             }
 
             public new TMNESWC WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleTMNESWC? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLegacyStyle(typed);
             }
 
@@ -426,29 +426,29 @@ namespace GBX.NET.Builders.Engines.Control
             /// </summary>
             public TMNESWC WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMNESWC? value)
             {
-                GBX.NET.Engines.Scene.CSceneMessageHandler? typed = value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Scene.CSceneMessageHandler? typed = value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return WithMessageHandler(typed);
             }
 
             public new TMNESWC WithMotion(GBX.NET.Interfaces.Motion.IMotionTMNESWC? value)
             {
-                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithMotion(typed);
             }
 
             public TMNESWC WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC[] values)
             {
-                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC>(values, throwOnMixedOrWeak: false));
+                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC>(values, allowNull: false));
             }
 
-            public TMNESWC WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC> values)
+            public TMNESWC WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC> values)
             {
                 return WithObjectLink(values.ToArray());
             }
 
             public new TMNESWC WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMNESWC? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithStyle(typed);
             }
 
@@ -469,19 +469,19 @@ namespace GBX.NET.Builders.Engines.Control
 
             public new TMU WithCreateScript(GBX.NET.Interfaces.MwFoundations.IMwCmdBlockMainTMU? value)
             {
-                GBX.NET.Engines.MwFoundations.CMwCmdBlockMain? typed = value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.MwFoundations.CMwCmdBlockMain? typed = value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithCreateScript(typed);
             }
 
             public new TMU WithLayout(GBX.NET.Interfaces.Control.IControlLayoutTMU? value)
             {
-                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLayout(typed);
             }
 
             public new TMU WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleTMU? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLegacyStyle(typed);
             }
 
@@ -503,29 +503,29 @@ namespace GBX.NET.Builders.Engines.Control
             /// </summary>
             public TMU WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMU? value)
             {
-                GBX.NET.Engines.Scene.CSceneMessageHandler? typed = value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Scene.CSceneMessageHandler? typed = value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return WithMessageHandler(typed);
             }
 
             public new TMU WithMotion(GBX.NET.Interfaces.Motion.IMotionTMU? value)
             {
-                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithMotion(typed);
             }
 
             public TMU WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU[] values)
             {
-                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU>(values, throwOnMixedOrWeak: false));
+                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU>(values, allowNull: false));
             }
 
-            public TMU WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU> values)
+            public TMU WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU> values)
             {
                 return WithObjectLink(values.ToArray());
             }
 
             public new TMU WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMU? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithStyle(typed);
             }
 
@@ -548,19 +548,19 @@ namespace GBX.NET.Builders.Engines.Control
 
             public new VSK5 WithCreateScript(GBX.NET.Interfaces.MwFoundations.IMwCmdBlockMainVSK5? value)
             {
-                GBX.NET.Engines.MwFoundations.CMwCmdBlockMain? typed = value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.MwFoundations.CMwCmdBlockMain? typed = value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithCreateScript(typed);
             }
 
             public new VSK5 WithLayout(GBX.NET.Interfaces.Control.IControlLayoutVSK5? value)
             {
-                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLayout(typed);
             }
 
             public new VSK5 WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleVSK5? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLegacyStyle(typed);
             }
 
@@ -582,29 +582,29 @@ namespace GBX.NET.Builders.Engines.Control
             /// </summary>
             public VSK5 WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerVSK5? value)
             {
-                GBX.NET.Engines.Scene.CSceneMessageHandler? typed = value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Scene.CSceneMessageHandler? typed = value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return WithMessageHandler(typed);
             }
 
             public new VSK5 WithMotion(GBX.NET.Interfaces.Motion.IMotionVSK5? value)
             {
-                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithMotion(typed);
             }
 
             public VSK5 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5[] values)
             {
-                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5>(values, throwOnMixedOrWeak: false));
+                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5>(values, allowNull: false));
             }
 
-            public VSK5 WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5> values)
+            public VSK5 WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5> values)
             {
                 return WithObjectLink(values.ToArray());
             }
 
             public new VSK5 WithStyle(GBX.NET.Interfaces.Control.IControlStyleVSK5? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithStyle(typed);
             }
 
@@ -625,19 +625,19 @@ namespace GBX.NET.Builders.Engines.Control
 
             public new TMF WithCreateScript(GBX.NET.Interfaces.MwFoundations.IMwCmdBlockMainTMF? value)
             {
-                GBX.NET.Engines.MwFoundations.CMwCmdBlockMain? typed = value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.MwFoundations.CMwCmdBlockMain? typed = value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithCreateScript(typed);
             }
 
             public new TMF WithLayout(GBX.NET.Interfaces.Control.IControlLayoutTMF? value)
             {
-                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLayout(typed);
             }
 
             public new TMF WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleTMF? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLegacyStyle(typed);
             }
 
@@ -659,29 +659,29 @@ namespace GBX.NET.Builders.Engines.Control
             /// </summary>
             public TMF WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMF? value)
             {
-                GBX.NET.Engines.Scene.CSceneMessageHandler? typed = value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Scene.CSceneMessageHandler? typed = value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return WithMessageHandler(typed);
             }
 
             public new TMF WithMotion(GBX.NET.Interfaces.Motion.IMotionTMF? value)
             {
-                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithMotion(typed);
             }
 
             public TMF WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF[] values)
             {
-                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF>(values, throwOnMixedOrWeak: false));
+                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF>(values, allowNull: false));
             }
 
-            public TMF WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF> values)
+            public TMF WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF> values)
             {
                 return WithObjectLink(values.ToArray());
             }
 
             public new TMF WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMF? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithStyle(typed);
             }
 
@@ -707,32 +707,32 @@ namespace GBX.NET.Builders.Engines.Control
             /// </summary>
             public new MP3 WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleMP3? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLegacyStyle(typed);
             }
 
             public new MP3 WithMotion(GBX.NET.Interfaces.Motion.IMotionMP3? value)
             {
-                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithMotion(typed);
             }
 
             /// <summary>
-            /// Object links are checked as for earlier editions, with throwOnMixedOrWeak false.
+            /// Object links are checked as for earlier editions, with allowNull false.
             /// </summary>
             public MP3 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3[] values)
             {
-                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3>(values, throwOnMixedOrWeak: false));
+                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3>(values, allowNull: false));
             }
 
-            public MP3 WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3> values)
+            public MP3 WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3> values)
             {
                 return WithObjectLink(values.ToArray());
             }
 
             public new MP3 WithStyle(GBX.NET.Interfaces.Control.IControlStyleMP3? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithStyle(typed);
             }
 
@@ -761,38 +761,38 @@ namespace GBX.NET.Builders.Engines.Control
             /// </summary>
             public new TMT WithLayout(GBX.NET.Interfaces.Control.IControlLayoutTMT? value)
             {
-                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLayout(typed);
             }
 
             public new TMT WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleTMT? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLegacyStyle(typed);
             }
 
             public new TMT WithMotion(GBX.NET.Interfaces.Motion.IMotionTMT? value)
             {
-                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithMotion(typed);
             }
 
             /// <summary>
-            /// Object links are checked as for the other editions, with throwOnMixedOrWeak false.
+            /// Object links are checked as for the other editions, with allowNull false.
             /// </summary>
             public TMT WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT[] values)
             {
-                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT>(values, throwOnMixedOrWeak: false));
+                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT>(values, allowNull: false));
             }
 
-            public TMT WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT> values)
+            public TMT WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT> values)
             {
                 return WithObjectLink(values.ToArray());
             }
 
             public new TMT WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMT? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithStyle(typed);
             }
 
@@ -816,19 +816,19 @@ namespace GBX.NET.Builders.Engines.Control
 
             public new MP4 WithLayout(GBX.NET.Interfaces.Control.IControlLayoutMP4? value)
             {
-                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLayout(typed);
             }
 
             public new MP4 WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleMP4? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLegacyStyle(typed);
             }
 
             public new MP4 WithMotion(GBX.NET.Interfaces.Motion.IMotionMP4? value)
             {
-                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithMotion(typed);
             }
 
@@ -837,17 +837,17 @@ namespace GBX.NET.Builders.Engines.Control
             /// </summary>
             public MP4 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4[] values)
             {
-                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4>(values, throwOnMixedOrWeak: false));
+                return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4>(values, allowNull: false));
             }
 
-            public MP4 WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4> values)
+            public MP4 WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4> values)
             {
                 return WithObjectLink(values.ToArray());
             }
 
             public new MP4 WithStyle(GBX.NET.Interfaces.Control.IControlStyleMP4? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithStyle(typed);
             }
 
@@ -876,19 +876,19 @@ namespace GBX.NET.Builders.Engines.Control
             /// </summary>
             public new TM2020 WithLayout(GBX.NET.Interfaces.Control.IControlLayoutTM2020? value)
             {
-                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlLayout? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLayout(typed);
             }
 
             public new TM2020 WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleTM2020? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithLegacyStyle(typed);
             }
 
             public new TM2020 WithMotion(GBX.NET.Interfaces.Motion.IMotionTM2020? value)
             {
-                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Motion.CMotion? typed = value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithMotion(typed);
             }
 
@@ -898,7 +898,7 @@ namespace GBX.NET.Builders.Engines.Control
             /// </summary>
             public new TM2020 WithStyle(GBX.NET.Interfaces.Control.IControlStyleTM2020? value)
             {
-                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                GBX.NET.Engines.Control.CControlStyle? typed = value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 return base.WithStyle(typed);
             }
 

@@ -1,7 +1,7 @@
 namespace GBX.NET.Builders.Engines.Control;
 
-using System.Collections.Generic;
-using System.Linq;
+using global::System.Collections.Generic;
+using global::System.Linq;
 using GBX.NET.Builders.Engines.Scene;
 using GBX.NET.Engines.Control;
 using GBX.NET.Engines.Hms;

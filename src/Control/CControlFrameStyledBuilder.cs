@@ -54,7 +54,7 @@ public abstract class CControlFrameStyledBuilderBase<TSelf> : NodeBuilder<CContr
         return Set(CControlContainerBuilderAssignments.GetChildsAssignment(), value, SupportedGames1);
     }
 
-    public TSelf WithChilds(System.Collections.Generic.IEnumerable<CControlContainer.Child> values)
+    public TSelf WithChilds(global::System.Collections.Generic.IEnumerable<CControlContainer.Child> values)
     {
         // ToArray enumerates the source once at call time, so later changes to a lazy source are
         // not seen.
@@ -143,7 +143,7 @@ public abstract class CControlFrameStyledBuilderBase<TSelf> : NodeBuilder<CContr
         return WithObjectLink(new NodeRefList<CSceneObjectLink>(values));
     }
 
-    public TSelf WithObjectLink(System.Collections.Generic.IEnumerable<CSceneObjectLink?> values)
+    public TSelf WithObjectLink(global::System.Collections.Generic.IEnumerable<CSceneObjectLink?> values)
     {
         return WithObjectLink(values.ToArray());
     }

@@ -214,7 +214,7 @@ namespace GBX.NET.Builders.Engines.Control
             /// <summary>
             /// Modifies the field "ObjectLink"
             /// </summary>
-            public TM10 WithObjectLink(System.Collections.Generic.IEnumerable<ISceneObjectLinkTM10> values)
+            public TM10 WithObjectLink(global::System.Collections.Generic.IEnumerable<ISceneObjectLinkTM10> values)
             {
                 // ToArray enumerates the sequence once and yields an ISceneObjectLinkTM10[], so
                 // this call binds to the params overload above rather than to itself. A null
@@ -340,7 +340,7 @@ namespace GBX.NET.Builders.Engines.Control
             /// <summary>
             /// Modifies the field "ObjectLink"
             /// </summary>
-            public TMPU WithObjectLink(System.Collections.Generic.IEnumerable<ISceneObjectLinkTMPU> values)
+            public TMPU WithObjectLink(global::System.Collections.Generic.IEnumerable<ISceneObjectLinkTMPU> values)
             {
                 // ToArray yields an ISceneObjectLinkTMPU[], so this binds to the params overload
                 // above. A null sequence throws ArgumentNullException from ToArray.
@@ -495,7 +495,7 @@ namespace GBX.NET.Builders.Engines.Control
             /// <summary>
             /// Modifies the field "ObjectLink"
             /// </summary>
-            public TMSX WithObjectLink(System.Collections.Generic.IEnumerable<ISceneObjectLinkTMSX> values)
+            public TMSX WithObjectLink(global::System.Collections.Generic.IEnumerable<ISceneObjectLinkTMSX> values)
             {
                 // ToArray yields an array, so this binds to the params overload above. A null
                 // sequence throws ArgumentNullException from ToArray.
@@ -653,7 +653,7 @@ namespace GBX.NET.Builders.Engines.Control
             /// <summary>
             /// Modifies the field "ObjectLink"
             /// </summary>
-            public TMNESWC WithObjectLink(System.Collections.Generic.IEnumerable<ISceneObjectLinkTMNESWC> values)
+            public TMNESWC WithObjectLink(global::System.Collections.Generic.IEnumerable<ISceneObjectLinkTMNESWC> values)
             {
                 // ToArray yields an array, so this binds to the params overload above. A null
                 // sequence throws ArgumentNullException from ToArray.
@@ -809,7 +809,7 @@ namespace GBX.NET.Builders.Engines.Control
             /// <summary>
             /// Modifies the field "ObjectLink"
             /// </summary>
-            public TMU WithObjectLink(System.Collections.Generic.IEnumerable<ISceneObjectLinkTMU> values)
+            public TMU WithObjectLink(global::System.Collections.Generic.IEnumerable<ISceneObjectLinkTMU> values)
             {
                 // ToArray yields an array, so this binds to the params overload above. A null
                 // sequence throws ArgumentNullException from ToArray.
@@ -963,7 +963,7 @@ namespace GBX.NET.Builders.Engines.Control
             /// <summary>
             /// Modifies the field "ObjectLink"
             /// </summary>
-            public VSK5 WithObjectLink(System.Collections.Generic.IEnumerable<ISceneObjectLinkVSK5> values)
+            public VSK5 WithObjectLink(global::System.Collections.Generic.IEnumerable<ISceneObjectLinkVSK5> values)
             {
                 // ToArray yields an array, so this binds to the params overload above. A null
                 // sequence throws ArgumentNullException from ToArray.
@@ -1121,7 +1121,7 @@ namespace GBX.NET.Builders.Engines.Control
             /// <summary>
             /// Modifies the field "ObjectLink"
             /// </summary>
-            public TMF WithObjectLink(System.Collections.Generic.IEnumerable<ISceneObjectLinkTMF> values)
+            public TMF WithObjectLink(global::System.Collections.Generic.IEnumerable<ISceneObjectLinkTMF> values)
             {
                 // ToArray yields an array, so this binds to the params overload above. A null
                 // sequence throws ArgumentNullException from ToArray.
@@ -1219,7 +1219,7 @@ namespace GBX.NET.Builders.Engines.Control
             /// <summary>
             /// Modifies the field "ObjectLink"
             /// </summary>
-            public MP3 WithObjectLink(System.Collections.Generic.IEnumerable<ISceneObjectLinkMP3> values)
+            public MP3 WithObjectLink(global::System.Collections.Generic.IEnumerable<ISceneObjectLinkMP3> values)
             {
                 // ToArray yields an array, so this binds to the params overload above. A null
                 // sequence throws ArgumentNullException from ToArray.
@@ -1372,7 +1372,7 @@ namespace GBX.NET.Builders.Engines.Control
             /// <summary>
             /// Modifies the field "ObjectLink"
             /// </summary>
-            public TMT WithObjectLink(System.Collections.Generic.IEnumerable<ISceneObjectLinkTMT> values)
+            public TMT WithObjectLink(global::System.Collections.Generic.IEnumerable<ISceneObjectLinkTMT> values)
             {
                 // ToArray yields an array, so this binds to the params overload above. A null
                 // sequence throws ArgumentNullException from ToArray.
@@ -1489,7 +1489,7 @@ namespace GBX.NET.Builders.Engines.Control
             /// <summary>
             /// Modifies the field "ObjectLink"
             /// </summary>
-            public MP4 WithObjectLink(System.Collections.Generic.IEnumerable<ISceneObjectLinkMP4> values)
+            public MP4 WithObjectLink(global::System.Collections.Generic.IEnumerable<ISceneObjectLinkMP4> values)
             {
                 // ToArray yields an array, so this binds to the params overload above. A null
                 // sequence throws ArgumentNullException from ToArray.

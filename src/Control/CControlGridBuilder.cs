@@ -14,7 +14,7 @@ public abstract class CControlGridBuilderBase<TSelf> : NodeBuilder<CControlGrid,
     where TSelf : CControlGridBuilderBase<TSelf>
 {
     /// <summary>
-    /// Each constant is a set of GameVersion flags passed as addGameVersion, so every setter marks
+    /// Each constant is a set of GameVersion flags passed as supportedGames, so every setter marks
     /// the games in its set as supporting the field it records. Keep these in step with the
     /// groupings below when a field's support changes.
     /// </summary>
@@ -40,31 +40,31 @@ public abstract class CControlGridBuilderBase<TSelf> : NodeBuilder<CControlGrid,
     /// <summary>
     /// Every setter in this class marks the same game set, the widest one used here.
     /// </summary>
-    public TSelf WithAcceptOwnControls(bool value) => Set(CControlContainerBuilderAssignments.GetAcceptOwnControlsAssignment(), value, addGameVersion: SupportedGames1);
-    public TSelf WithChilds(params CControlContainer.Child[] value) => Set(CControlContainerBuilderAssignments.GetChildsAssignment(), value, addGameVersion: SupportedGames1);
+    public TSelf WithAcceptOwnControls(bool value) => Set(CControlContainerBuilderAssignments.GetAcceptOwnControlsAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithChilds(params CControlContainer.Child[] value) => Set(CControlContainerBuilderAssignments.GetChildsAssignment(), value, supportedGames: SupportedGames1);
     /// <summary>
     /// ToArray runs the sequence once before it is stored. A null sequence throws here rather than
     /// being recorded as null.
     /// </summary>
     public TSelf WithChilds(IEnumerable<CControlContainer.Child> values) => WithChilds(values.ToArray());
-    public TSelf WithControlFlags(uint value) => Set(CControlBaseBuilderAssignments.GetControlFlagsAssignment(), value, addGameVersion: SupportedGames1);
-    public TSelf WithCreateScript(CMwCmdBlockMain? value) => Set(CControlContainerBuilderAssignments.GetCreateScriptAssignment(), value, addGameVersion: SupportedGames1);
+    public TSelf WithControlFlags(uint value) => Set(CControlBaseBuilderAssignments.GetControlFlagsAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithCreateScript(CMwCmdBlockMain? value) => Set(CControlContainerBuilderAssignments.GetCreateScriptAssignment(), value, supportedGames: SupportedGames1);
     /// <summary>
     /// The reference setters go through SetReference rather than Set, recording a NodeRef instead
     /// of a node instance.
     /// </summary>
-    public TSelf WithCreateScriptReference(NodeRef<CMwCmdBlockMain>? value) => SetReference(CControlContainerBuilderAssignments.GetCreateScriptReferenceAssignment(), value, addGameVersion: SupportedGames1);
-    public TSelf WithItem(GBX.NET.Engines.Hms.CHmsItem? value) => Set(GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments.GetItemAssignment(), value, addGameVersion: SupportedGames1);
-    public TSelf WithLayout(CControlLayout? value) => Set(CControlBaseBuilderAssignments.GetLayoutAssignment(), value, addGameVersion: SupportedGames1);
-    public TSelf WithLayoutReference(NodeRef<CControlLayout>? value) => SetReference(CControlBaseBuilderAssignments.GetLayoutReferenceAssignment(), value, addGameVersion: SupportedGames1);
-    public TSelf WithLegacyStyle(CControlStyle? value) => Set(CControlBaseBuilderAssignments.GetLegacyStyleAssignment(), value, addGameVersion: SupportedGames1);
-    public TSelf WithLegacyStyleReference(NodeRef<CControlStyle>? value) => SetReference(CControlBaseBuilderAssignments.GetLegacyStyleReferenceAssignment(), value, addGameVersion: SupportedGames1);
-    public TSelf WithMotion(GBX.NET.Engines.Motion.CMotion? value) => Set(GBX.NET.Builders.Engines.Scene.CSceneObjectBuilderAssignments.GetMotionAssignment(), value, addGameVersion: SupportedGames1);
-    public TSelf WithMotionReference(NodeRef<GBX.NET.Engines.Motion.CMotion>? value) => SetReference(GBX.NET.Builders.Engines.Scene.CSceneObjectBuilderAssignments.GetMotionReferenceAssignment(), value, addGameVersion: SupportedGames1);
-    public TSelf WithName(string? value) => Set(GBX.NET.Builders.Engines.Scene.CSceneObjectBuilderAssignments.GetNameAssignment(), value, addGameVersion: SupportedGames1);
-    public TSelf WithNod(CMwNod? value) => Set(CControlBaseBuilderAssignments.GetNodAssignment(), value, addGameVersion: SupportedGames1);
-    public TSelf WithNodReference(NodeRef<CMwNod>? value) => SetReference(CControlBaseBuilderAssignments.GetNodReferenceAssignment(), value, addGameVersion: SupportedGames1);
-    public TSelf WithObjectLink(NodeRefList<GBX.NET.Engines.Scene.CSceneObjectLink>? value) => Set(GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments.GetObjectLinkAssignment(), value, addGameVersion: SupportedGames1);
+    public TSelf WithCreateScriptReference(NodeRef<CMwCmdBlockMain>? value) => SetReference(CControlContainerBuilderAssignments.GetCreateScriptReferenceAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithItem(GBX.NET.Engines.Hms.CHmsItem? value) => Set(GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments.GetItemAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithLayout(CControlLayout? value) => Set(CControlBaseBuilderAssignments.GetLayoutAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithLayoutReference(NodeRef<CControlLayout>? value) => SetReference(CControlBaseBuilderAssignments.GetLayoutReferenceAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithLegacyStyle(CControlStyle? value) => Set(CControlBaseBuilderAssignments.GetLegacyStyleAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithLegacyStyleReference(NodeRef<CControlStyle>? value) => SetReference(CControlBaseBuilderAssignments.GetLegacyStyleReferenceAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithMotion(GBX.NET.Engines.Motion.CMotion? value) => Set(GBX.NET.Builders.Engines.Scene.CSceneObjectBuilderAssignments.GetMotionAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithMotionReference(NodeRef<GBX.NET.Engines.Motion.CMotion>? value) => SetReference(GBX.NET.Builders.Engines.Scene.CSceneObjectBuilderAssignments.GetMotionReferenceAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithName(string? value) => Set(GBX.NET.Builders.Engines.Scene.CSceneObjectBuilderAssignments.GetNameAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithNod(CMwNod? value) => Set(CControlBaseBuilderAssignments.GetNodAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithNodReference(NodeRef<CMwNod>? value) => SetReference(CControlBaseBuilderAssignments.GetNodReferenceAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithObjectLink(NodeRefList<GBX.NET.Engines.Scene.CSceneObjectLink>? value) => Set(GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments.GetObjectLinkAssignment(), value, supportedGames: SupportedGames1);
     /// <summary>
     /// The array is wrapped in a NodeRefList and routed through the nullable overload, so all three
     /// overloads record the field the same way.
@@ -74,8 +74,8 @@ public abstract class CControlGridBuilderBase<TSelf> : NodeBuilder<CControlGrid,
     /// The sequence is enumerated once into an array before it is wrapped.
     /// </summary>
     public TSelf WithObjectLink(IEnumerable<GBX.NET.Engines.Scene.CSceneObjectLink> values) => WithObjectLink(values.ToArray());
-    public TSelf WithStackText(string? value) => Set(CControlBaseBuilderAssignments.GetStackTextAssignment(), value, addGameVersion: SupportedGames1);
-    public TSelf WithUseScript(bool value) => Set(CControlContainerBuilderAssignments.GetUseScriptAssignment(), value, addGameVersion: SupportedGames1);
+    public TSelf WithStackText(string? value) => Set(CControlBaseBuilderAssignments.GetStackTextAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithUseScript(bool value) => Set(CControlContainerBuilderAssignments.GetUseScriptAssignment(), value, supportedGames: SupportedGames1);
 }
 
 /// <summary>
@@ -92,15 +92,15 @@ public abstract class CControlGridBuilderMembers1<TSelf> : CControlGridBuilderBa
     /// <summary>
     /// The setters in this class all mark SupportedGames3.
     /// </summary>
-    public TSelf WithForceColumnsUniformWidth(float value) => Set(CControlGridBuilderAssignments.GetForceColumnsUniformWidthAssignment(), value, addGameVersion: SupportedGames3);
+    public TSelf WithForceColumnsUniformWidth(float value) => Set(CControlGridBuilderAssignments.GetForceColumnsUniformWidthAssignment(), value, supportedGames: SupportedGames3);
     /// <summary>
     /// The array is recorded as passed; an empty array is recorded as an empty value, not as unset.
     /// </summary>
-    public TSelf WithForceColumnsWidths(params float[] value) => Set(CControlGridBuilderAssignments.GetForceColumnsWidthsAssignment(), value, addGameVersion: SupportedGames3);
+    public TSelf WithForceColumnsWidths(params float[] value) => Set(CControlGridBuilderAssignments.GetForceColumnsWidthsAssignment(), value, supportedGames: SupportedGames3);
     public TSelf WithForceColumnsWidths(IEnumerable<float> values) => WithForceColumnsWidths(values.ToArray());
-    public TSelf WithForceRowsUniformHeight(float value) => Set(CControlGridBuilderAssignments.GetForceRowsUniformHeightAssignment(), value, addGameVersion: SupportedGames3);
-    public TSelf WithMainLayout(CControlLayout? value) => Set(CControlGridBuilderAssignments.GetMainLayoutAssignment(), value, addGameVersion: SupportedGames3);
-    public TSelf WithMainLayoutReference(NodeRef<CControlLayout>? value) => SetReference(CControlGridBuilderAssignments.GetMainLayoutReferenceAssignment(), value, addGameVersion: SupportedGames3);
+    public TSelf WithForceRowsUniformHeight(float value) => Set(CControlGridBuilderAssignments.GetForceRowsUniformHeightAssignment(), value, supportedGames: SupportedGames3);
+    public TSelf WithMainLayout(CControlLayout? value) => Set(CControlGridBuilderAssignments.GetMainLayoutAssignment(), value, supportedGames: SupportedGames3);
+    public TSelf WithMainLayoutReference(NodeRef<CControlLayout>? value) => SetReference(CControlGridBuilderAssignments.GetMainLayoutReferenceAssignment(), value, supportedGames: SupportedGames3);
 }
 
 /// <summary>
@@ -117,8 +117,8 @@ public abstract class CControlGridBuilderMembers2<TSelf> : CControlGridBuilderMe
     /// <summary>
     /// These are the only setters that mark SupportedGames6.
     /// </summary>
-    public TSelf WithMessageHandler(GBX.NET.Engines.Scene.CSceneMessageHandler? value) => Set(GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, addGameVersion: SupportedGames6);
-    public TSelf WithMessageHandlerReference(NodeRef<GBX.NET.Engines.Scene.CSceneMessageHandler>? value) => SetReference(GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, addGameVersion: SupportedGames6);
+    public TSelf WithMessageHandler(GBX.NET.Engines.Scene.CSceneMessageHandler? value) => Set(GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, supportedGames: SupportedGames6);
+    public TSelf WithMessageHandlerReference(NodeRef<GBX.NET.Engines.Scene.CSceneMessageHandler>? value) => SetReference(GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, supportedGames: SupportedGames6);
 }
 
 /// <summary>
@@ -136,14 +136,14 @@ public abstract class CControlGridBuilderMembers3<TSelf> : CControlGridBuilderMe
     /// The bitwise AND of two flag sets yields only the games present in both, so this field is
     /// marked for that intersection rather than for either whole set.
     /// </summary>
-    public TSelf WithPackEmptyRows(bool value) => Set(CControlGridBuilderAssignments.GetPackEmptyRowsAssignment(), value, addGameVersion: SupportedGames2 & SupportedGames3);
+    public TSelf WithPackEmptyRows(bool value) => Set(CControlGridBuilderAssignments.GetPackEmptyRowsAssignment(), value, supportedGames: SupportedGames2 & SupportedGames3);
     /// <summary>
     /// Style, its reference and the style id all mark SupportedGames2, separate from the
     /// LegacyStyle setters in the base class.
     /// </summary>
-    public TSelf WithStyle(CControlStyle? value) => Set(CControlBaseBuilderAssignments.GetStyleAssignment(), value, addGameVersion: SupportedGames2);
-    public TSelf WithStyleReference(NodeRef<CControlStyle>? value) => SetReference(CControlBaseBuilderAssignments.GetStyleReferenceAssignment(), value, addGameVersion: SupportedGames2);
-    public TSelf WithStyleId(string? value) => Set(CControlBaseBuilderAssignments.GetStyleIdAssignment(), value, addGameVersion: SupportedGames2);
+    public TSelf WithStyle(CControlStyle? value) => Set(CControlBaseBuilderAssignments.GetStyleAssignment(), value, supportedGames: SupportedGames2);
+    public TSelf WithStyleReference(NodeRef<CControlStyle>? value) => SetReference(CControlBaseBuilderAssignments.GetStyleReferenceAssignment(), value, supportedGames: SupportedGames2);
+    public TSelf WithStyleId(string? value) => Set(CControlBaseBuilderAssignments.GetStyleIdAssignment(), value, supportedGames: SupportedGames2);
 }
 
 /// <summary>
@@ -156,8 +156,8 @@ public abstract class CControlGridBuilderMembers4<TSelf> : CControlGridBuilderMe
     {
     }
 
-    public TSelf WithHorizontalSkewOffset(float value) => Set(CControlGridBuilderAssignments.GetHorizontalSkewOffsetAssignment(), value, addGameVersion: SupportedGames4);
-    public TSelf WithVerticalSkewOffset(float value) => Set(CControlGridBuilderAssignments.GetVerticalSkewOffsetAssignment(), value, addGameVersion: SupportedGames4);
+    public TSelf WithHorizontalSkewOffset(float value) => Set(CControlGridBuilderAssignments.GetHorizontalSkewOffsetAssignment(), value, supportedGames: SupportedGames4);
+    public TSelf WithVerticalSkewOffset(float value) => Set(CControlGridBuilderAssignments.GetVerticalSkewOffsetAssignment(), value, supportedGames: SupportedGames4);
 }
 
 /// <summary>
@@ -170,11 +170,11 @@ public abstract class CControlGridBuilderMembers5<TSelf> : CControlGridBuilderMe
     {
     }
 
-    public TSelf WithIsClippingContainer(bool value) => Set(CControlContainerBuilderAssignments.GetIsClippingContainerAssignment(), value, addGameVersion: SupportedGames5);
-    public TSelf WithPagedGrid_Enable(bool value) => Set(CControlGridBuilderAssignments.GetPagedGrid_EnableAssignment(), value, addGameVersion: SupportedGames5);
+    public TSelf WithIsClippingContainer(bool value) => Set(CControlContainerBuilderAssignments.GetIsClippingContainerAssignment(), value, supportedGames: SupportedGames5);
+    public TSelf WithPagedGrid_Enable(bool value) => Set(CControlGridBuilderAssignments.GetPagedGrid_EnableAssignment(), value, supportedGames: SupportedGames5);
     /// <summary>
     /// Takes any int. No range or sign check is done here; the value is recorded as passed.
     /// </summary>
-    public TSelf WithPagedGrid_FastPageStep(int value) => Set(CControlGridBuilderAssignments.GetPagedGrid_FastPageStepAssignment(), value, addGameVersion: SupportedGames5);
-    public TSelf WithPagedGrid_NbLinesPerPage(int value) => Set(CControlGridBuilderAssignments.GetPagedGrid_NbLinesPerPageAssignment(), value, addGameVersion: SupportedGames5);
+    public TSelf WithPagedGrid_FastPageStep(int value) => Set(CControlGridBuilderAssignments.GetPagedGrid_FastPageStepAssignment(), value, supportedGames: SupportedGames5);
+    public TSelf WithPagedGrid_NbLinesPerPage(int value) => Set(CControlGridBuilderAssignments.GetPagedGrid_NbLinesPerPageAssignment(), value, supportedGames: SupportedGames5);
 }

@@ -306,7 +306,7 @@ public class CControlLabelBuilder : CControlLabelBuilderBase<CControlLabelBuilde
         /// Sets `ObjectLink`.
         /// </summary>
         public TM10 WithObjectLink(params ISceneObjectLinkTM10[] values)
-            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTM10>(values, strict: false));
+            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTM10>(values, allowNull: false));
 
         /// <summary>
         /// Sets `ObjectLink`.
@@ -368,7 +368,7 @@ public class CControlLabelBuilder : CControlLabelBuilderBase<CControlLabelBuilde
         /// Sets `ObjectLink`.
         /// </summary>
         public TMPU WithObjectLink(params ISceneObjectLinkTMPU[] values)
-            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMPU>(values, strict: false));
+            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMPU>(values, allowNull: false));
 
         /// <summary>
         /// Sets `ObjectLink`.
@@ -448,7 +448,7 @@ public class CControlLabelBuilder : CControlLabelBuilderBase<CControlLabelBuilde
         /// Sets `ObjectLink`.
         /// </summary>
         public TMSX WithObjectLink(params ISceneObjectLinkTMSX[] values)
-            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMSX>(values, strict: false));
+            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMSX>(values, allowNull: false));
 
         /// <summary>
         /// Sets `ObjectLink`.
@@ -534,7 +534,7 @@ public class CControlLabelBuilder : CControlLabelBuilderBase<CControlLabelBuilde
         /// Sets `ObjectLink`.
         /// </summary>
         public TMNESWC WithObjectLink(params ISceneObjectLinkTMNESWC[] values)
-            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMNESWC>(values, strict: false));
+            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMNESWC>(values, allowNull: false));
 
         /// <summary>
         /// Sets `ObjectLink`.
@@ -620,7 +620,7 @@ public class CControlLabelBuilder : CControlLabelBuilderBase<CControlLabelBuilde
         /// Sets `ObjectLink`.
         /// </summary>
         public TMU WithObjectLink(params ISceneObjectLinkTMU[] values)
-            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMU>(values, strict: false));
+            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMU>(values, allowNull: false));
 
         /// <summary>
         /// Sets `ObjectLink`.
@@ -706,7 +706,7 @@ public class CControlLabelBuilder : CControlLabelBuilderBase<CControlLabelBuilde
         /// Sets `ObjectLink`.
         /// </summary>
         public VSK5 WithObjectLink(params ISceneObjectLinkVSK5[] values)
-            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkVSK5>(values, strict: false));
+            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkVSK5>(values, allowNull: false));
 
         /// <summary>
         /// Sets `ObjectLink`.
@@ -793,7 +793,7 @@ public class CControlLabelBuilder : CControlLabelBuilderBase<CControlLabelBuilde
         /// Sets `ObjectLink`.
         /// </summary>
         public TMF WithObjectLink(params ISceneObjectLinkTMF[] values)
-            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMF>(values, strict: false));
+            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMF>(values, allowNull: false));
 
         /// <summary>
         /// Sets `ObjectLink`.
@@ -849,7 +849,7 @@ public class CControlLabelBuilder : CControlLabelBuilderBase<CControlLabelBuilde
         /// Sets `ObjectLink`.
         /// </summary>
         public MP3 WithObjectLink(params ISceneObjectLinkMP3[] values)
-            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP3>(values, strict: false));
+            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP3>(values, allowNull: false));
 
         /// <summary>
         /// Sets `ObjectLink`.
@@ -917,7 +917,7 @@ public class CControlLabelBuilder : CControlLabelBuilderBase<CControlLabelBuilde
         /// Sets `ObjectLink`.
         /// </summary>
         public TMT WithObjectLink(params ISceneObjectLinkTMT[] values)
-            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMT>(values, strict: false));
+            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMT>(values, allowNull: false));
 
         /// <summary>
         /// Sets `ObjectLink`.
@@ -985,7 +985,7 @@ public class CControlLabelBuilder : CControlLabelBuilderBase<CControlLabelBuilde
         /// Sets `ObjectLink`.
         /// </summary>
         public MP4 WithObjectLink(params ISceneObjectLinkMP4[] values)
-            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP4>(values, strict: false));
+            => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP4>(values, allowNull: false));
 
         /// <summary>
         /// Sets `ObjectLink`.

@@ -3,8 +3,8 @@ namespace GBX.NET.Builders.Engines.Control;
 #pragma warning disable CS8764 // Build node API doesn't show any nullables!
 #pragma warning disable IDE0060 // Unused parameters
 
-using System.Collections.Generic;
-using System.Linq;
+using global::System.Collections.Generic;
+using global::System.Linq;
 using GBX.NET.Builders.Engines.Scene;
 using GBX.NET.Engines.Control;
 using GBX.NET.Engines.Hms;

@@ -1,6 +1,5 @@
 using GBX.NET.Builders.Engines.Control;
 using GBX.NET.Builders.Engines.Scene;
-using GBX.NET.Engines.App;
 using GBX.NET.Engines.Control;
 using GBX.NET.Engines.Hms;
 using GBX.NET.Engines.Motion;

@@ -18,16 +18,16 @@ namespace GBX.NET.Builders.Engines.Control
         /// Widest set, used by the setters shared by every overlay builder; the other sets narrow
         /// it.
         /// </summary>
-        private protected const GameVersion SupportedGames1 = GameVersion.TMF | GameVersion.ManiaPlanet | GameVersion.Shootmania | GameVersion.Nations;
+        private protected const GameVersion SupportedGames1 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
         /// <summary>
-        /// Same as SupportedGames1 minus Nations, so style setters built on it are not offered for
-        /// Nations.
+        /// Same as SupportedGames1 minus TM10 and TMPU, so style setters built on it are not offered
+        /// for TM10 and TMPU.
         /// </summary>
-        private protected const GameVersion SupportedGames2 = GameVersion.TMF | GameVersion.ManiaPlanet | GameVersion.Shootmania;
+        private protected const GameVersion SupportedGames2 = GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
         /// <summary>
-        /// Manialink only; used for the message handler setters in CControlOverlayBuilderMembers1.
+        /// TM10 and TMPU only; used for the message handler setters in CControlOverlayBuilderMembers1.
         /// </summary>
-        private protected const GameVersion SupportedGames3 = GameVersion.Manialink;
+        private protected const GameVersion SupportedGames3 = GameVersion.TM10 | GameVersion.TMPU;
 
         /// <summary>
         /// Protected-internal constructors keep derivation inside this assembly, so only its own
@@ -126,7 +126,7 @@ namespace GBX.NET.Builders.Engines.Control
     }
 
     /// <summary>
-    /// Adds the members available only to Manialink; kept in a separate class so builders for other
+    /// Adds the members available only to TM10 and TMPU; kept in a separate class so builders for other
     /// games never expose them.
     /// </summary>
     public abstract class CControlOverlayBuilderMembers1<TSelf> : CControlOverlayBuilderBase<TSelf> where TSelf : CControlOverlayBuilderMembers1<TSelf>
@@ -136,7 +136,7 @@ namespace GBX.NET.Builders.Engines.Control
         }
 
         /// <summary>
-        /// Setting this records Manialink as the required game, unlike the base setters.
+        /// Setting this records TM10 and TMPU as the required games, unlike the base setters.
         /// </summary>
         public TSelf WithMessageHandler(CSceneMessageHandler value)
         {
@@ -150,7 +150,7 @@ namespace GBX.NET.Builders.Engines.Control
     }
 
     /// <summary>
-    /// Style members excluded from Nations, split out so Nations builders do not inherit them.
+    /// Style members excluded from TM10 and TMPU, split out so their builders do not inherit them.
     /// </summary>
     public abstract class CControlOverlayBuilderMembers2<TSelf> : CControlOverlayBuilderBase<TSelf> where TSelf : CControlOverlayBuilderMembers2<TSelf>
     {

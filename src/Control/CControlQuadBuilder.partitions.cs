@@ -103,7 +103,7 @@ public abstract class CControlQuadBuilderBase<TSelf> : NodeBuilder<CControlQuad,
     /// ToArray enumerates the sequence once, up front, so a lazy source is read only here. A null
     /// sequence throws ArgumentNullException.
     /// </summary>
-    public TSelf WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Scene.CSceneObjectLink> values) => WithObjectLink(values.ToArray());
+    public TSelf WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Scene.CSceneObjectLink> values) => WithObjectLink(values.ToArray());
 
     public TSelf WithStackText(string value)
     {

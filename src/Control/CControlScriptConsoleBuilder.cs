@@ -14,21 +14,20 @@ public abstract class CControlScriptConsoleBuilderBase<TSelf> : NodeBuilder<CCon
     where TSelf : CControlScriptConsoleBuilderBase<TSelf>
 {
     /// <summary>
-    /// Superset: every member of the base class is settable for all four version groups, so base
+    /// Superset: every member of the base class is settable for every edition, so base
     /// setters always pass this mask.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.ManiaPlanet | GameVersion.TrackmaniaTurbo | GameVersion.TrackmaniaModern | GameVersion.TrackmaniaParadigms;
+    private protected const GameVersion SupportedGames1 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
     /// <summary>
-    /// Excludes TrackmaniaParadigms; only the style setters in CControlScriptConsoleBuilderMembers2
+    /// Excludes TM10 and TMPU; only the style setters in CControlScriptConsoleBuilderMembers2
     /// use it.
     /// </summary>
-    private protected const GameVersion SupportedGames2 = GameVersion.ManiaPlanet | GameVersion.TrackmaniaTurbo | GameVersion.TrackmaniaModern;
+    private protected const GameVersion SupportedGames2 = GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
     /// <summary>
-    /// Only TrackmaniaTurbo and TrackmaniaParadigms overlap with the other masks' version sets;
-    /// ManiaPlanet and TrackmaniaModern are left out, so message handler setters are limited to
-    /// these two.
+    /// Only TM10 and TMPU; the later editions are left out, so message handler setters are limited
+    /// to these two.
     /// </summary>
-    private protected const GameVersion SupportedGames3 = GameVersion.TrackmaniaTurbo | GameVersion.TrackmaniaParadigms;
+    private protected const GameVersion SupportedGames3 = GameVersion.TM10 | GameVersion.TMPU;
 
 
     private protected CControlScriptConsoleBuilderBase() : base()
@@ -85,7 +84,7 @@ public abstract class CControlScriptConsoleBuilderMembers1<TSelf> : CControlScri
 
 /// <summary>
 /// Adds only the style setters, gated by SupportedGames2; WithLegacyStyle in the base stays
-/// available for all four groups.
+/// available for every edition.
 /// </summary>
 public abstract class CControlScriptConsoleBuilderMembers2<TSelf> : CControlScriptConsoleBuilderBase<TSelf> where TSelf : CControlScriptConsoleBuilderMembers2<TSelf>
 {

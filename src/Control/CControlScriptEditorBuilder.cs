@@ -173,7 +173,7 @@ public class CControlScriptEditorBuilder : CControlScriptEditorBuilderBase<CCont
         /// The sequence is copied with ToArray and then sent through the params overload, so both
         /// overloads do the same conversion. Passing a null sequence fails inside ToArray.
         /// </summary>
-        public TM10 WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10> values) => WithObjectLink(values.ToArray());
+        public TM10 WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10> values) => WithObjectLink(values.ToArray());
 
         /// <summary>
         /// Returns the same node as Build, typed as the TM10 interface. Each call runs a new build.
@@ -197,7 +197,7 @@ public class CControlScriptEditorBuilder : CControlScriptEditorBuilderBase<CCont
         public TMPU WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMPU? value) => base.WithMessageHandler(value switch { null => null, GBX.NET.Engines.Scene.CSceneMessageHandler casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public TMPU WithMotion(GBX.NET.Interfaces.Motion.IMotionTMPU? value) => base.WithMotion(value switch { null => null, GBX.NET.Engines.Motion.CMotion casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public TMPU WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU>(values, false));
-        public TMPU WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU> values) => WithObjectLink(values.ToArray());
+        public TMPU WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU> values) => WithObjectLink(values.ToArray());
 
         public GBX.NET.Interfaces.Control.IControlScriptEditorTMPU BuildInterface() => Build();
         public CControlScriptEditor Build() => BuildNode(CreateRecipe0(GameVersion.TMPU), GameVersion.TMPU);
@@ -230,7 +230,7 @@ public class CControlScriptEditorBuilder : CControlScriptEditorBuilderBase<CCont
         public TMSX WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMSX? value) => WithMessageHandler(value switch { null => null, GBX.NET.Engines.Scene.CSceneMessageHandler casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public TMSX WithMotion(GBX.NET.Interfaces.Motion.IMotionTMSX? value) => base.WithMotion(value switch { null => null, GBX.NET.Engines.Motion.CMotion casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public TMSX WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX>(values, false));
-        public TMSX WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX> values) => WithObjectLink(values.ToArray());
+        public TMSX WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX> values) => WithObjectLink(values.ToArray());
         public TMSX WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMSX? value) => base.WithStyle(value switch { null => null, GBX.NET.Engines.Control.CControlStyle casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
 
         public GBX.NET.Interfaces.Control.IControlScriptEditorTMSX BuildInterface() => Build();
@@ -254,7 +254,7 @@ public class CControlScriptEditorBuilder : CControlScriptEditorBuilderBase<CCont
         public TMNESWC WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMNESWC? value) => WithMessageHandler(value switch { null => null, GBX.NET.Engines.Scene.CSceneMessageHandler casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public TMNESWC WithMotion(GBX.NET.Interfaces.Motion.IMotionTMNESWC? value) => base.WithMotion(value switch { null => null, GBX.NET.Engines.Motion.CMotion casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public TMNESWC WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC>(values, false));
-        public TMNESWC WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC> values) => WithObjectLink(values.ToArray());
+        public TMNESWC WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC> values) => WithObjectLink(values.ToArray());
         public TMNESWC WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMNESWC? value) => base.WithStyle(value switch { null => null, GBX.NET.Engines.Control.CControlStyle casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
 
         public GBX.NET.Interfaces.Control.IControlScriptEditorTMNESWC BuildInterface() => Build();
@@ -275,7 +275,7 @@ public class CControlScriptEditorBuilder : CControlScriptEditorBuilderBase<CCont
         public TMU WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMU? value) => WithMessageHandler(value switch { null => null, GBX.NET.Engines.Scene.CSceneMessageHandler casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public TMU WithMotion(GBX.NET.Interfaces.Motion.IMotionTMU? value) => base.WithMotion(value switch { null => null, GBX.NET.Engines.Motion.CMotion casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public TMU WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU>(values, false));
-        public TMU WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU> values) => WithObjectLink(values.ToArray());
+        public TMU WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU> values) => WithObjectLink(values.ToArray());
         public TMU WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMU? value) => base.WithStyle(value switch { null => null, GBX.NET.Engines.Control.CControlStyle casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
 
         public GBX.NET.Interfaces.Control.IControlScriptEditorTMU BuildInterface() => Build();
@@ -298,7 +298,7 @@ public class CControlScriptEditorBuilder : CControlScriptEditorBuilderBase<CCont
         public VSK5 WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerVSK5? value) => WithMessageHandler(value switch { null => null, GBX.NET.Engines.Scene.CSceneMessageHandler casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public VSK5 WithMotion(GBX.NET.Interfaces.Motion.IMotionVSK5? value) => base.WithMotion(value switch { null => null, GBX.NET.Engines.Motion.CMotion casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public VSK5 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5>(values, false));
-        public VSK5 WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5> values) => WithObjectLink(values.ToArray());
+        public VSK5 WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5> values) => WithObjectLink(values.ToArray());
         public VSK5 WithStyle(GBX.NET.Interfaces.Control.IControlStyleVSK5? value) => base.WithStyle(value switch { null => null, GBX.NET.Engines.Control.CControlStyle casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
 
         public GBX.NET.Interfaces.Control.IControlScriptEditorVSK5 BuildInterface() => Build();
@@ -318,7 +318,7 @@ public class CControlScriptEditorBuilder : CControlScriptEditorBuilderBase<CCont
         public TMF WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMF? value) => WithMessageHandler(value switch { null => null, GBX.NET.Engines.Scene.CSceneMessageHandler casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public TMF WithMotion(GBX.NET.Interfaces.Motion.IMotionTMF? value) => base.WithMotion(value switch { null => null, GBX.NET.Engines.Motion.CMotion casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public TMF WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF>(values, false));
-        public TMF WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF> values) => WithObjectLink(values.ToArray());
+        public TMF WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF> values) => WithObjectLink(values.ToArray());
         public TMF WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMF? value) => base.WithStyle(value switch { null => null, GBX.NET.Engines.Control.CControlStyle casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
 
         public GBX.NET.Interfaces.Control.IControlScriptEditorTMF BuildInterface() => Build();
@@ -335,7 +335,7 @@ public class CControlScriptEditorBuilder : CControlScriptEditorBuilderBase<CCont
         public MP3 WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleMP3? value) => base.WithLegacyStyle(value switch { null => null, GBX.NET.Engines.Control.CControlStyle casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public MP3 WithMotion(GBX.NET.Interfaces.Motion.IMotionMP3? value) => base.WithMotion(value switch { null => null, GBX.NET.Engines.Motion.CMotion casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public MP3 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3>(values, false));
-        public MP3 WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3> values) => WithObjectLink(values.ToArray());
+        public MP3 WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3> values) => WithObjectLink(values.ToArray());
         public MP3 WithStyle(GBX.NET.Interfaces.Control.IControlStyleMP3? value) => base.WithStyle(value switch { null => null, GBX.NET.Engines.Control.CControlStyle casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
 
         public GBX.NET.Interfaces.Control.IControlScriptEditorMP3 BuildInterface() => Build();
@@ -355,7 +355,7 @@ public class CControlScriptEditorBuilder : CControlScriptEditorBuilderBase<CCont
         public TMT WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleTMT? value) => base.WithLegacyStyle(value switch { null => null, GBX.NET.Engines.Control.CControlStyle casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public TMT WithMotion(GBX.NET.Interfaces.Motion.IMotionTMT? value) => base.WithMotion(value switch { null => null, GBX.NET.Engines.Motion.CMotion casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public TMT WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT>(values, false));
-        public TMT WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT> values) => WithObjectLink(values.ToArray());
+        public TMT WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT> values) => WithObjectLink(values.ToArray());
         public TMT WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMT? value) => base.WithStyle(value switch { null => null, GBX.NET.Engines.Control.CControlStyle casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
 
         public GBX.NET.Interfaces.Control.IControlScriptEditorTMT BuildInterface() => Build();
@@ -376,7 +376,7 @@ public class CControlScriptEditorBuilder : CControlScriptEditorBuilderBase<CCont
         public MP4 WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleMP4? value) => base.WithLegacyStyle(value switch { null => null, GBX.NET.Engines.Control.CControlStyle casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public MP4 WithMotion(GBX.NET.Interfaces.Motion.IMotionMP4? value) => base.WithMotion(value switch { null => null, GBX.NET.Engines.Motion.CMotion casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
         public MP4 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4>(values, false));
-        public MP4 WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4> values) => WithObjectLink(values.ToArray());
+        public MP4 WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4> values) => WithObjectLink(values.ToArray());
         public MP4 WithStyle(GBX.NET.Interfaces.Control.IControlStyleMP4? value) => base.WithStyle(value switch { null => null, GBX.NET.Engines.Control.CControlStyle casted => casted, _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value)) });
 
         public GBX.NET.Interfaces.Control.IControlScriptEditorMP4 BuildInterface() => Build();

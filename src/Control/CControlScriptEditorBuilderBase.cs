@@ -24,7 +24,7 @@ public abstract class CControlScriptEditorBuilderBase<TSelf> : NodeBuilder<CCont
 	where TSelf : CControlScriptEditorBuilderBase<TSelf>
 {
 	/// <summary>
-	/// Game-version masks passed as forGames to each Set call. The numbers are kept as given. Each
+	/// Game-version masks passed as supportedGames to each Set call. The numbers are kept as given. Each
 	/// setter is tied to one mask, so moving a setter between masks changes which games accept it.
 	/// </summary>
 	private protected const GameVersion SupportedGames1 = (GameVersion)31219;
@@ -46,19 +46,19 @@ public abstract class CControlScriptEditorBuilderBase<TSelf> : NodeBuilder<CCont
         // script editor itself.
         return this.Set<uint>(
             CControlBaseBuilderAssignments.GetControlFlagsAssignment(), value: value,
-            forGames: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
     public TSelf WithItem(CHmsItem value)
     {
         return this.Set<CHmsItem>(
             GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments.GetItemAssignment(), value: value,
-            forGames: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
     public TSelf WithLayout(CControlLayout? value)
     {
         return this.Set<CControlLayout>(
             CControlBaseBuilderAssignments.GetLayoutAssignment(), value: value,
-            forGames: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
     /// <summary>
     /// This is the reference form of WithLayout and goes through SetReference instead of Set. A
@@ -68,49 +68,49 @@ public abstract class CControlScriptEditorBuilderBase<TSelf> : NodeBuilder<CCont
     {
         return this.SetReference(
             CControlBaseBuilderAssignments.GetLayoutReferenceAssignment(), value: value,
-            forGames: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
     public TSelf WithLegacyStyle(CControlStyle? value)
     {
         return this.Set<CControlStyle>(
             CControlBaseBuilderAssignments.GetLegacyStyleAssignment(), value: value,
-            forGames: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
     public TSelf WithLegacyStyleReference(NodeRef<CControlStyle> value)
     {
         return this.SetReference(
             CControlBaseBuilderAssignments.GetLegacyStyleReferenceAssignment(), value: value,
-            forGames: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
     public TSelf WithMotion(CMotion? value)
     {
         return this.Set<CMotion>(
             GBX.NET.Builders.Engines.Scene.CSceneObjectBuilderAssignments.GetMotionAssignment(), value: value,
-            forGames: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
     public TSelf WithMotionReference(NodeRef<CMotion> value)
     {
         return this.SetReference(
             GBX.NET.Builders.Engines.Scene.CSceneObjectBuilderAssignments.GetMotionReferenceAssignment(), value: value,
-            forGames: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
     public TSelf WithName(string? value)
     {
         return this.Set<string>(
             GBX.NET.Builders.Engines.Scene.CSceneObjectBuilderAssignments.GetNameAssignment(), value: value,
-            forGames: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
     public TSelf WithNod(CMwNod? value)
     {
         return this.Set<CMwNod>(
             CControlBaseBuilderAssignments.GetNodAssignment(), value: value,
-            forGames: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
     public TSelf WithNodReference(NodeRef<CMwNod> value)
     {
         return this.SetReference(
             CControlBaseBuilderAssignments.GetNodReferenceAssignment(), value: value,
-            forGames: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
     /// <summary>
     /// A null list is passed straight to Set, the same as the other nullable setters.
@@ -119,7 +119,7 @@ public abstract class CControlScriptEditorBuilderBase<TSelf> : NodeBuilder<CCont
     {
         return this.Set<NodeRefList<CSceneObjectLink>>(
             GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments.GetObjectLinkAssignment(), value: value,
-            forGames: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
     /// <summary>
     /// The cast to IEnumerable picks the enumerable constructor of NodeRefList instead of another
@@ -141,6 +141,6 @@ public abstract class CControlScriptEditorBuilderBase<TSelf> : NodeBuilder<CCont
     {
         return this.Set<string>(
             CControlBaseBuilderAssignments.GetStackTextAssignment(), value: value,
-            forGames: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 }

@@ -30,12 +30,12 @@ public abstract class CControlScriptEditorBuilderMembers1<TSelf> : CControlScrip
     {
         return this.Set<CSceneMessageHandler>(
             GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value: value,
-            forGames: SupportedGames4);
+            supportedGames: SupportedGames4);
     }
     public TSelf WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value)
     {
         return this.SetReference(
             GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value: value,
-            forGames: SupportedGames4);
+            supportedGames: SupportedGames4);
     }
 }

@@ -30,18 +30,18 @@ public abstract class CControlScriptEditorBuilderMembers2<TSelf> : CControlScrip
     {
         return this.Set<CControlStyle>(
             CControlBaseBuilderAssignments.GetStyleAssignment(), value: value,
-            forGames: SupportedGames2);
+            supportedGames: SupportedGames2);
     }
     public TSelf WithStyleReference(NodeRef<CControlStyle> value)
     {
         return this.SetReference(
             CControlBaseBuilderAssignments.GetStyleReferenceAssignment(), value: value,
-            forGames: SupportedGames2);
+            supportedGames: SupportedGames2);
     }
     public TSelf WithStyleId(string? value)
     {
         return this.Set<string>(
             CControlBaseBuilderAssignments.GetStyleIdAssignment(), value: value,
-            forGames: SupportedGames2);
+            supportedGames: SupportedGames2);
     }
 }

@@ -29,49 +29,49 @@ public abstract class CControlScriptEditorBuilderMembers3<TSelf> : CControlScrip
     {
         return this.Set<Vec4>(
             CControlScriptEditorBuilderAssignments.GetClassNameColorAssignment(), value: value,
-            forGames: SupportedGames3);
+            supportedGames: SupportedGames3);
     }
     public TSelf WithCommentColor(Vec4 value)
     {
         return this.Set<Vec4>(
             CControlScriptEditorBuilderAssignments.GetCommentColorAssignment(), value: value,
-            forGames: SupportedGames3);
+            supportedGames: SupportedGames3);
     }
     public TSelf WithConstantColor(Vec4 value)
     {
         return this.Set<Vec4>(
             CControlScriptEditorBuilderAssignments.GetConstantColorAssignment(), value: value,
-            forGames: SupportedGames3);
+            supportedGames: SupportedGames3);
     }
     public TSelf WithDirectiveColor(Vec4 value)
     {
         return this.Set<Vec4>(
             CControlScriptEditorBuilderAssignments.GetDirectiveColorAssignment(), value: value,
-            forGames: SupportedGames3);
+            supportedGames: SupportedGames3);
     }
     public TSelf WithIdentColor(Vec4 value)
     {
         return this.Set<Vec4>(
             CControlScriptEditorBuilderAssignments.GetIdentColorAssignment(), value: value,
-            forGames: SupportedGames3);
+            supportedGames: SupportedGames3);
     }
     public TSelf WithKeywordColor(Vec4 value)
     {
         return this.Set<Vec4>(
             CControlScriptEditorBuilderAssignments.GetKeywordColorAssignment(), value: value,
-            forGames: SupportedGames3);
+            supportedGames: SupportedGames3);
     }
     public TSelf WithOperatorColor(Vec4 value)
     {
         return this.Set<Vec4>(
             CControlScriptEditorBuilderAssignments.GetOperatorColorAssignment(), value: value,
-            forGames: SupportedGames3);
+            supportedGames: SupportedGames3);
     }
     public TSelf WithOthersColor(Vec4 value)
     {
         return this.Set<Vec4>(
             CControlScriptEditorBuilderAssignments.GetOthersColorAssignment(), value: value,
-            forGames: SupportedGames3);
+            supportedGames: SupportedGames3);
     }
     /// <summary>
     /// This is the only non-colour setting in this group, but it uses the same game mask as the
@@ -81,12 +81,12 @@ public abstract class CControlScriptEditorBuilderMembers3<TSelf> : CControlScrip
     {
         return this.Set<bool>(
             CControlScriptEditorBuilderAssignments.GetShowLineNumbersAssignment(), value: value,
-            forGames: SupportedGames3);
+            supportedGames: SupportedGames3);
     }
     public TSelf WithUnexpectedColor(Vec4 value)
     {
         return this.Set<Vec4>(
             CControlScriptEditorBuilderAssignments.GetUnexpectedColorAssignment(), value: value,
-            forGames: SupportedGames3);
+            supportedGames: SupportedGames3);
     }
 }

@@ -42,8 +42,8 @@ namespace GBX.NET.Builders.Engines.Control
             // it shares the same instance. Only the NodeRef variant copies.
             return cached0 ??= new NodeBuilderProperty<CMwRefBuffer>(
                 name: "Buffer",
-                assigner: Assign0,
-                copier: null);
+                assign: Assign0,
+                copy: null);
         }
 
         /// <summary>
@@ -58,8 +58,8 @@ namespace GBX.NET.Builders.Engines.Control
             // two apart by the value type, not by the name.
             return cached0Reference ??= new NodeBuilderProperty<NodeRef<CMwRefBuffer>>(
                 name: "Buffer",
-                assigner: Assign0Reference,
-                copier: Copy0);
+                assign: Assign0Reference,
+                copy: Copy0);
         }
 
         /// <summary>
@@ -73,8 +73,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached1 ??= new NodeBuilderProperty<Vec3[]?>(
                 name: "Colors",
-                assigner: Assign1,
-                copier: Copy1);
+                assign: Assign1,
+                copy: Copy1);
         }
 
         /// <summary>
@@ -86,8 +86,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached2 ??= new NodeBuilderProperty<float[]?>(
                 name: "ColorsAlpha",
-                assigner: Assign2,
-                copier: Copy2);
+                assign: Assign2,
+                copy: Copy2);
         }
 
         private static void Assign2(object node, float[]? value) => ((CControlStyleSheet)node).ColorsAlpha = value;
@@ -96,8 +96,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached3 ??= new NodeBuilderProperty<CControlStyle>(
                 name: "MasterStyle",
-                assigner: Assign3,
-                copier: null);
+                assign: Assign3,
+                copy: null);
         }
 
         private static void Assign3(object node, CControlStyle value) => ((CControlStyleSheet)node).MasterStyle = value;
@@ -109,8 +109,8 @@ namespace GBX.NET.Builders.Engines.Control
             // four.
             return cached3Reference ??= new NodeBuilderProperty<NodeRef<CControlStyle>>(
                 name: "MasterStyle",
-                assigner: Assign3Reference,
-                copier: Copy3);
+                assign: Assign3Reference,
+                copy: Copy3);
         }
 
         private static void Assign3Reference(object node, NodeRef<CControlStyle> value) => ((CControlStyleSheet)node).References.MasterStyle
@@ -120,8 +120,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached4 ??= new NodeBuilderProperty<NodeRefList<CMwNod>?>(
                 name: "Overrides",
-                assigner: Assign4,
-                copier: Copy4);
+                assign: Assign4,
+                copy: Copy4);
         }
 
         /// <summary>
@@ -134,8 +134,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached5 ??= new NodeBuilderProperty<CControlStyle>(
                 name: "PagerIconStyle",
-                assigner: Assign5,
-                copier: null);
+                assign: Assign5,
+                copy: null);
         }
 
         private static void Assign5(object node, CControlStyle value) => ((CControlStyleSheet)node).PagerIconStyle = value;
@@ -144,8 +144,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached5Reference ??= new NodeBuilderProperty<NodeRef<CControlStyle>>(
                 name: "PagerIconStyle",
-                assigner: Assign5Reference,
-                copier: Copy3);
+                assign: Assign5Reference,
+                copy: Copy3);
         }
 
         private static void Assign5Reference(object node, NodeRef<CControlStyle> value) => ((CControlStyleSheet)node).References.PagerIconStyle
@@ -155,8 +155,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached6 ??= new NodeBuilderProperty<CControlStyle>(
                 name: "PagerTextBackgroundStyle",
-                assigner: Assign6,
-                copier: null);
+                assign: Assign6,
+                copy: null);
         }
 
         private static void Assign6(object node, CControlStyle value) => ((CControlStyleSheet)node).PagerTextBackgroundStyle = value;
@@ -165,8 +165,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached6Reference ??= new NodeBuilderProperty<NodeRef<CControlStyle>>(
                 name: "PagerTextBackgroundStyle",
-                assigner: Assign6Reference,
-                copier: Copy3);
+                assign: Assign6Reference,
+                copy: Copy3);
         }
 
         private static void Assign6Reference(object node, NodeRef<CControlStyle> value) => ((CControlStyleSheet)node).References.PagerTextBackgroundStyle
@@ -176,8 +176,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached7 ??= new NodeBuilderProperty<CControlStyle>(
                 name: "PagerTextStyle",
-                assigner: Assign7,
-                copier: null);
+                assign: Assign7,
+                copy: null);
         }
 
         private static void Assign7(object node, CControlStyle value) => ((CControlStyleSheet)node).PagerTextStyle = value;
@@ -186,8 +186,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached7Reference ??= new NodeBuilderProperty<NodeRef<CControlStyle>>(
                 name: "PagerTextStyle",
-                assigner: Assign7Reference,
-                copier: Copy3);
+                assign: Assign7Reference,
+                copy: Copy3);
         }
 
         private static void Assign7Reference(object node, NodeRef<CControlStyle> value) => ((CControlStyleSheet)node).References.PagerTextStyle

@@ -23,8 +23,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached0 ??= new NodeBuilderProperty<float>(
                 name: "ClipLength",
-                assigner: Assign0,
-                copier: null);
+                assign: Assign0,
+                copy: null);
         }
 
         /// <summary>
@@ -36,8 +36,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached1 ??= new NodeBuilderProperty<int>(
                 name: "MaxLine",
-                assigner: Assign1,
-                copier: null);
+                assign: Assign1,
+                copy: null);
         }
 
         /// <summary>
@@ -50,8 +50,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached2 ??= new NodeBuilderProperty<int>(
                 name: "TextMode",
-                assigner: Assign2,
-                copier: null);
+                assign: Assign2,
+                copy: null);
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace GBX.NET.Builders.Engines.Control
     {
         /// <summary>
         /// All members are Vec4, float or int value types. Every descriptor therefore passes
-        /// copier: null, since assignment already copies the value.
+        /// copy: null, since assignment already copies the value.
         /// </summary>
         private static NodeBuilderProperty<Vec4>? cached0;
         private static NodeBuilderProperty<float>? cached1;
@@ -47,8 +47,8 @@ namespace GBX.NET.Builders.Engines.Control
             // property without changing this string leaves the lookup pointing at the old name.
             return cached0 ??= new NodeBuilderProperty<Vec4>(
                 name: "BgColor",
-                assigner: Assign0,
-                copier: null);
+                assign: Assign0,
+                copy: null);
         }
 
         /// <summary>
@@ -61,8 +61,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached1 ??= new NodeBuilderProperty<float>(
                 name: "BlockHeight",
-                assigner: Assign1,
-                copier: null);
+                assign: Assign1,
+                copy: null);
         }
 
         /// <summary>
@@ -74,8 +74,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached2 ??= new NodeBuilderProperty<Vec4>(
                 name: "BlockHighLightColor",
-                assigner: Assign2,
-                copier: null);
+                assign: Assign2,
+                copy: null);
         }
 
         private static void Assign2(object node, Vec4 value) => ((CControlTimeLine2)node).BlockHighLightColor = value;
@@ -84,8 +84,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached3 ??= new NodeBuilderProperty<Vec4>(
                 name: "DeadZoneColor",
-                assigner: Assign3,
-                copier: null);
+                assign: Assign3,
+                copy: null);
         }
 
         private static void Assign3(object node, Vec4 value) => ((CControlTimeLine2)node).DeadZoneColor = value;
@@ -94,8 +94,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached4 ??= new NodeBuilderProperty<float>(
                 name: "Height",
-                assigner: Assign4,
-                copier: null);
+                assign: Assign4,
+                copy: null);
         }
 
         /// <summary>
@@ -108,8 +108,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached5 ??= new NodeBuilderProperty<Vec4>(
                 name: "KeyColor",
-                assigner: Assign5,
-                copier: null);
+                assign: Assign5,
+                copy: null);
         }
 
         private static void Assign5(object node, Vec4 value) => ((CControlTimeLine2)node).KeyColor = value;
@@ -118,8 +118,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached6 ??= new NodeBuilderProperty<float>(
                 name: "KeyHeight",
-                assigner: Assign6,
-                copier: null);
+                assign: Assign6,
+                copy: null);
         }
 
         /// <summary>
@@ -131,8 +131,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached7 ??= new NodeBuilderProperty<Vec4>(
                 name: "KeyHighLightColor",
-                assigner: Assign7,
-                copier: null);
+                assign: Assign7,
+                copy: null);
         }
 
         private static void Assign7(object node, Vec4 value) => ((CControlTimeLine2)node).KeyHighLightColor = value;
@@ -141,8 +141,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached8 ??= new NodeBuilderProperty<float>(
                 name: "KeyHighLightHeight",
-                assigner: Assign8,
-                copier: null);
+                assign: Assign8,
+                copy: null);
         }
 
         private static void Assign8(object node, float value) => ((CControlTimeLine2)node).KeyHighLightHeight = value;
@@ -151,8 +151,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached9 ??= new NodeBuilderProperty<float>(
                 name: "KeyHighLightWidth",
-                assigner: Assign9,
-                copier: null);
+                assign: Assign9,
+                copy: null);
         }
 
         /// <summary>
@@ -164,8 +164,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached10 ??= new NodeBuilderProperty<float>(
                 name: "KeyWidth",
-                assigner: Assign10,
-                copier: null);
+                assign: Assign10,
+                copy: null);
         }
 
         private static void Assign10(object node, float value) => ((CControlTimeLine2)node).KeyWidth = value;
@@ -174,8 +174,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached11 ??= new NodeBuilderProperty<Vec4>(
                 name: "RulerBgColor",
-                assigner: Assign11,
-                copier: null);
+                assign: Assign11,
+                copy: null);
         }
 
         private static void Assign11(object node, Vec4 value) => ((CControlTimeLine2)node).RulerBgColor = value;
@@ -184,8 +184,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached12 ??= new NodeBuilderProperty<float>(
                 name: "RulerHeight",
-                assigner: Assign12,
-                copier: null);
+                assign: Assign12,
+                copy: null);
         }
 
         private static void Assign12(object node, float value) => ((CControlTimeLine2)node).RulerHeight = value;
@@ -194,8 +194,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached13 ??= new NodeBuilderProperty<Vec4>(
                 name: "RulerLinesColorBig",
-                assigner: Assign13,
-                copier: null);
+                assign: Assign13,
+                copy: null);
         }
 
         private static void Assign13(object node, Vec4 value) => ((CControlTimeLine2)node).RulerLinesColorBig = value;
@@ -204,8 +204,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached14 ??= new NodeBuilderProperty<Vec4>(
                 name: "RulerLinesColorSmall",
-                assigner: Assign14,
-                copier: null);
+                assign: Assign14,
+                copy: null);
         }
 
         private static void Assign14(object node, Vec4 value) => ((CControlTimeLine2)node).RulerLinesColorSmall = value;
@@ -214,8 +214,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached15 ??= new NodeBuilderProperty<float>(
                 name: "TimeCursorHeight",
-                assigner: Assign15,
-                copier: null);
+                assign: Assign15,
+                copy: null);
         }
 
         private static void Assign15(object node, float value) => ((CControlTimeLine2)node).TimeCursorHeight = value;
@@ -224,8 +224,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached16 ??= new NodeBuilderProperty<Vec4>(
                 name: "TimeCursorLineColor",
-                assigner: Assign16,
-                copier: null);
+                assign: Assign16,
+                copy: null);
         }
 
         private static void Assign16(object node, Vec4 value) => ((CControlTimeLine2)node).TimeCursorLineColor = value;
@@ -234,8 +234,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached17 ??= new NodeBuilderProperty<float>(
                 name: "TimeCursorWidth",
-                assigner: Assign17,
-                copier: null);
+                assign: Assign17,
+                copy: null);
         }
 
         private static void Assign17(object node, float value) => ((CControlTimeLine2)node).TimeCursorWidth = value;
@@ -246,8 +246,8 @@ namespace GBX.NET.Builders.Engines.Control
             // rejected here.
             return cached18 ??= new NodeBuilderProperty<int>(
                 name: "TrackCount",
-                assigner: Assign18,
-                copier: null);
+                assign: Assign18,
+                copy: null);
         }
 
         /// <summary>
@@ -260,8 +260,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached19 ??= new NodeBuilderProperty<float>(
                 name: "TrackHeight",
-                assigner: Assign19,
-                copier: null);
+                assign: Assign19,
+                copy: null);
         }
 
         /// <summary>
@@ -274,8 +274,8 @@ namespace GBX.NET.Builders.Engines.Control
         {
             return cached20 ??= new NodeBuilderProperty<Vec4>(
                 name: "TrackSeparationColor",
-                assigner: Assign20,
-                copier: null);
+                assign: Assign20,
+                copy: null);
         }
 
         private static void Assign20(object node, Vec4 value) => ((CControlTimeLine2)node).TrackSeparationColor = value;
@@ -286,8 +286,8 @@ namespace GBX.NET.Builders.Engines.Control
             // can each build a descriptor before one is kept.
             return cached21 ??= new NodeBuilderProperty<float>(
                 name: "Width",
-                assigner: Assign21,
-                copier: null);
+                assign: Assign21,
+                copy: null);
         }
 
         private static void Assign21(object node, float value) => ((CControlTimeLine2)node).Width = value;

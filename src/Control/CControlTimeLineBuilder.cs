@@ -249,7 +249,7 @@ public class CControlTimeLineBuilder : CControlTimeLineBuilderBase<CControlTimeL
         /// <summary>
         /// Sets the object link. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.ObjectLink"/>.
         /// </summary>
-        public new TM10 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10?> values) => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+        public new TM10 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10?> values) => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
 
         /// <summary>
         /// Returns the same node that Build produces, typed as the TM10 interface. Each call builds
@@ -306,7 +306,7 @@ public class CControlTimeLineBuilder : CControlTimeLineBuilderBase<CControlTimeL
         /// <summary>
         /// Sets the object link. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.ObjectLink"/>.
         /// </summary>
-        public new TMPU WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU?> values) => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+        public new TMPU WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU?> values) => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
 
         /// <summary>
         /// Returns the node built by Build, typed as the TMPU interface.
@@ -371,7 +371,7 @@ public class CControlTimeLineBuilder : CControlTimeLineBuilderBase<CControlTimeL
         /// <summary>
         /// Sets the object link. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.ObjectLink"/>.
         /// </summary>
-        public new TMSX WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX?> values) => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+        public new TMSX WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX?> values) => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
 
         /// <summary>
         /// Sets the style. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.Style"/>.
@@ -440,7 +440,7 @@ public class CControlTimeLineBuilder : CControlTimeLineBuilderBase<CControlTimeL
         /// <summary>
         /// Sets the object link. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.ObjectLink"/>.
         /// </summary>
-        public new TMNESWC WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC?> values) => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+        public new TMNESWC WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC?> values) => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
 
         /// <summary>
         /// Sets the style. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.Style"/>.
@@ -509,7 +509,7 @@ public class CControlTimeLineBuilder : CControlTimeLineBuilderBase<CControlTimeL
         /// <summary>
         /// Sets the object link. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.ObjectLink"/>.
         /// </summary>
-        public new TMU WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU?> values) => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+        public new TMU WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU?> values) => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
 
         /// <summary>
         /// Sets the style. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.Style"/>.
@@ -578,7 +578,7 @@ public class CControlTimeLineBuilder : CControlTimeLineBuilderBase<CControlTimeL
         /// <summary>
         /// Sets the object link. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.ObjectLink"/>.
         /// </summary>
-        public new VSK5 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5?> values) => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+        public new VSK5 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5?> values) => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
 
         /// <summary>
         /// Sets the style. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.Style"/>.
@@ -648,7 +648,7 @@ public class CControlTimeLineBuilder : CControlTimeLineBuilderBase<CControlTimeL
         /// <summary>
         /// Sets the object link. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.ObjectLink"/>.
         /// </summary>
-        public new TMF WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF?> values) => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+        public new TMF WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF?> values) => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
 
         /// <summary>
         /// Sets the style. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.Style"/>.
@@ -698,7 +698,7 @@ public class CControlTimeLineBuilder : CControlTimeLineBuilderBase<CControlTimeL
         /// <summary>
         /// Sets the object link. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.ObjectLink"/>.
         /// </summary>
-        public new MP3 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3?> values) => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+        public new MP3 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3?> values) => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
 
         /// <summary>
         /// Sets the style. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.Style"/>.
@@ -753,7 +753,7 @@ public class CControlTimeLineBuilder : CControlTimeLineBuilderBase<CControlTimeL
         /// <summary>
         /// Sets the object link. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.ObjectLink"/>.
         /// </summary>
-        public new TMT WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT?> values) => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+        public new TMT WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT?> values) => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
 
         /// <summary>
         /// Sets the style. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.Style"/>.
@@ -807,7 +807,7 @@ public class CControlTimeLineBuilder : CControlTimeLineBuilderBase<CControlTimeL
         /// <summary>
         /// Sets the object link. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.ObjectLink"/>.
         /// </summary>
-        public new MP4 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4?> values) => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+        public new MP4 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4?> values) => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
 
         /// <summary>
         /// Sets the style. Assigns to <see cref="GBX.NET.Engines.Control.CControlTimeLine.Style"/>.

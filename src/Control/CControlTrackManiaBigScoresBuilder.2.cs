@@ -76,7 +76,7 @@ public class CControlTrackManiaBigScoresBuilder : CControlTrackManiaBigScoresBui
 		/// The edition goes both to the recipe and to BuildNode. When an edition moves to another
 		/// recipe, change only the recipe call and keep both versions the same.
 		/// </summary>
-		public override GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
+		public new GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
 	}
 
 	/// <summary>
@@ -117,7 +117,7 @@ public class CControlTrackManiaBigScoresBuilder : CControlTrackManiaBigScoresBui
 		public new TMPU WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU> values) => WithObjectLink(values.ToArray());
 		public GBX.NET.Interfaces.Control.IControlTrackManiaBigScoresTMPU BuildInterface() => Build();
 
-		public override GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe0(GameVersion.TMPU), GameVersion.TMPU);
+		public new GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe0(GameVersion.TMPU), GameVersion.TMPU);
 	}
 
 	/// <summary>
@@ -192,7 +192,7 @@ public class CControlTrackManiaBigScoresBuilder : CControlTrackManiaBigScoresBui
 		/// TMSX is the first edition on Recipe1, which carries the two CControlBase chunks that
 		/// TM10 and TMPU lack.
 		/// </summary>
-		public override GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe1(GameVersion.TMSX), GameVersion.TMSX);
+		public new GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe1(GameVersion.TMSX), GameVersion.TMSX);
 	}
 
 	/// <summary>
@@ -240,7 +240,7 @@ public class CControlTrackManiaBigScoresBuilder : CControlTrackManiaBigScoresBui
 		}
 		public GBX.NET.Interfaces.Control.IControlTrackManiaBigScoresTMNESWC BuildInterface() => Build();
 
-		public override GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe1(GameVersion.TMNESWC), GameVersion.TMNESWC);
+		public new GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe1(GameVersion.TMNESWC), GameVersion.TMNESWC);
 	}
 
 	/// <summary>
@@ -291,7 +291,7 @@ public class CControlTrackManiaBigScoresBuilder : CControlTrackManiaBigScoresBui
 		/// <summary>
 		/// TMU is the first edition on Recipe2.
 		/// </summary>
-		public override GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe2(GameVersion.TMU), GameVersion.TMU);
+		public new GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe2(GameVersion.TMU), GameVersion.TMU);
 	}
 
 	/// <summary>
@@ -339,7 +339,7 @@ public class CControlTrackManiaBigScoresBuilder : CControlTrackManiaBigScoresBui
 		}
 		public GBX.NET.Interfaces.Control.IControlTrackManiaBigScoresVSK5 BuildInterface() => Build();
 
-		public override GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe2(GameVersion.VSK5), GameVersion.VSK5);
+		public new GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe2(GameVersion.VSK5), GameVersion.VSK5);
 	}
 
 	/// <summary>
@@ -387,7 +387,7 @@ public class CControlTrackManiaBigScoresBuilder : CControlTrackManiaBigScoresBui
 		}
 		public GBX.NET.Interfaces.Control.IControlTrackManiaBigScoresTMF BuildInterface() => Build();
 
-		public override GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe2(GameVersion.TMF), GameVersion.TMF);
+		public new GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe2(GameVersion.TMF), GameVersion.TMF);
 	}
 
 	/// <summary>
@@ -419,7 +419,7 @@ public class CControlTrackManiaBigScoresBuilder : CControlTrackManiaBigScoresBui
 		}
 		public GBX.NET.Interfaces.Control.IControlTrackManiaBigScoresMP3 BuildInterface() => Build();
 
-		public override GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe3(GameVersion.MP3), GameVersion.MP3);
+		public new GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe3(GameVersion.MP3), GameVersion.MP3);
 	}
 
 	/// <summary>
@@ -459,7 +459,7 @@ public class CControlTrackManiaBigScoresBuilder : CControlTrackManiaBigScoresBui
 		/// <summary>
 		/// Uses the same recipe as MP4 and TM2020, so any chunk change here affects all three.
 		/// </summary>
-		public override GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe4(GameVersion.TMT), GameVersion.TMT);
+		public new GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe4(GameVersion.TMT), GameVersion.TMT);
 	}
 
 	/// <summary>
@@ -495,7 +495,7 @@ public class CControlTrackManiaBigScoresBuilder : CControlTrackManiaBigScoresBui
 		}
 		public GBX.NET.Interfaces.Control.IControlTrackManiaBigScoresMP4 BuildInterface() => Build();
 
-		public override GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe4(GameVersion.MP4), GameVersion.MP4);
+		public new GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe4(GameVersion.MP4), GameVersion.MP4);
 	}
 
 	/// <summary>
@@ -529,7 +529,7 @@ public class CControlTrackManiaBigScoresBuilder : CControlTrackManiaBigScoresBui
 		}
 		public GBX.NET.Interfaces.Control.IControlTrackManiaBigScoresTM2020 BuildInterface() => Build();
 
-		public override GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe4(GameVersion.TM2020), GameVersion.TM2020);
+		public new GBX.NET.Engines.Control.CControlTrackManiaBigScores Build() => BuildNode(CreateRecipe4(GameVersion.TM2020), GameVersion.TM2020);
 	}
 
 	#endregion

@@ -1,7 +1,4 @@
 using GBX.NET.Builders;
-using GBX.NET.Builders.Abstractions;
-using GBX.NET.Builders.Facets;
-using GBX.NET.Builders.Storage;
 using GBX.NET.Builders.Engines.Scene;
 using GBX.NET.Engines.Control;
 using GBX.NET.Engines.MwFoundations;
@@ -15,7 +12,6 @@ using GBX.NET.Interfaces.Scene;
 using GBX.NET.Serialization.Chunking;
 using System.Collections.Generic;
 using System.Linq;
-using GBX.NET.Builders.Refs;
 
 using GBX.NET.Engines.TrackMania;
 using GBX.NET.Engines.Game;
@@ -177,7 +173,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
             // A null value passes through as null, so the assignment can be cleared. A non-null
             // value that implements the interface but is not a GBX.NET node of the required class
             // throws ArgumentException; it is not silently dropped.
-            var node = value is null ? null : value as CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithCreateScript(node);
         }
 
@@ -186,7 +182,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TM10 WithLayout(IControlLayoutTM10 value)
         {
-            var node = value is null ? null : value as CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLayout(node);
         }
 
@@ -195,7 +191,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TM10 WithLegacyStyle(IControlStyleTM10 value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLegacyStyle(node);
         }
 
@@ -204,7 +200,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TM10 WithMessageHandler(ISceneMessageHandlerTM10 value)
         {
-            var node = value is null ? null : value as CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithMessageHandler(node);
         }
 
@@ -213,7 +209,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TM10 WithMotion(IMotionTM10 value)
         {
-            var node = value is null ? null : value as CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithMotion(node);
         }
 
@@ -253,7 +249,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMPU WithCreateScript(IMwCmdBlockMainTMPU value)
         {
-            var node = value is null ? null : value as CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithCreateScript(node);
         }
 
@@ -262,7 +258,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMPU WithLayout(IControlLayoutTMPU value)
         {
-            var node = value is null ? null : value as CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLayout(node);
         }
 
@@ -271,7 +267,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMPU WithLegacyStyle(IControlStyleTMPU value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLegacyStyle(node);
         }
 
@@ -280,7 +276,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMPU WithMessageHandler(ISceneMessageHandlerTMPU value)
         {
-            var node = value is null ? null : value as CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithMessageHandler(node);
         }
 
@@ -289,7 +285,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMPU WithMotion(IMotionTMPU value)
         {
-            var node = value is null ? null : value as CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithMotion(node);
         }
 
@@ -335,7 +331,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMSX WithMessageHandler(ISceneMessageHandlerTMSX value)
         {
-            var node = value is null ? null : value as CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             // This calls this class's own CSceneMessageHandler overload, not the base member, so
             // the typed-interface path also goes through Set with the 499 tag.
             return WithMessageHandler(node);
@@ -361,7 +357,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMSX WithCreateScript(IMwCmdBlockMainTMSX value)
         {
-            var node = value is null ? null : value as CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithCreateScript(node);
         }
 
@@ -370,7 +366,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMSX WithLayout(IControlLayoutTMSX value)
         {
-            var node = value is null ? null : value as CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLayout(node);
         }
 
@@ -379,7 +375,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMSX WithLegacyStyle(IControlStyleTMSX value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLegacyStyle(node);
         }
 
@@ -388,7 +384,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMSX WithMotion(IMotionTMSX value)
         {
-            var node = value is null ? null : value as CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithMotion(node);
         }
 
@@ -397,7 +393,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMSX WithStyle(IControlStyleTMSX value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             // Style and LegacyStyle both accept the same IControlStyle interface but go to
             // different base setters, so setting one does not set the other.
             return base.WithStyle(node);
@@ -440,7 +436,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMNESWC WithMessageHandler(ISceneMessageHandlerTMNESWC value)
         {
-            var node = value is null ? null : value as CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return WithMessageHandler(node);
         }
 
@@ -449,7 +445,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMNESWC WithCreateScript(IMwCmdBlockMainTMNESWC value)
         {
-            var node = value is null ? null : value as CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithCreateScript(node);
         }
 
@@ -458,7 +454,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMNESWC WithLayout(IControlLayoutTMNESWC value)
         {
-            var node = value is null ? null : value as CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLayout(node);
         }
 
@@ -467,7 +463,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMNESWC WithLegacyStyle(IControlStyleTMNESWC value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLegacyStyle(node);
         }
 
@@ -476,7 +472,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMNESWC WithMotion(IMotionTMNESWC value)
         {
-            var node = value is null ? null : value as CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithMotion(node);
         }
 
@@ -500,7 +496,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMNESWC WithStyle(IControlStyleTMNESWC value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithStyle(node);
         }
 
@@ -541,7 +537,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMU WithMessageHandler(ISceneMessageHandlerTMU value)
         {
-            var node = value is null ? null : value as CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return WithMessageHandler(node);
         }
 
@@ -550,7 +546,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMU WithCreateScript(IMwCmdBlockMainTMU value)
         {
-            var node = value is null ? null : value as CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithCreateScript(node);
         }
 
@@ -559,7 +555,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMU WithLayout(IControlLayoutTMU value)
         {
-            var node = value is null ? null : value as CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLayout(node);
         }
 
@@ -568,7 +564,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMU WithLegacyStyle(IControlStyleTMU value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLegacyStyle(node);
         }
 
@@ -577,7 +573,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMU WithMotion(IMotionTMU value)
         {
-            var node = value is null ? null : value as CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithMotion(node);
         }
 
@@ -601,7 +597,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMU WithStyle(IControlStyleTMU value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithStyle(node);
         }
 
@@ -642,7 +638,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public VSK5 WithMessageHandler(ISceneMessageHandlerVSK5 value)
         {
-            var node = value is null ? null : value as CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return WithMessageHandler(node);
         }
 
@@ -651,7 +647,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public VSK5 WithCreateScript(IMwCmdBlockMainVSK5 value)
         {
-            var node = value is null ? null : value as CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithCreateScript(node);
         }
 
@@ -660,7 +656,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public VSK5 WithLayout(IControlLayoutVSK5 value)
         {
-            var node = value is null ? null : value as CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLayout(node);
         }
 
@@ -669,7 +665,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public VSK5 WithLegacyStyle(IControlStyleVSK5 value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLegacyStyle(node);
         }
 
@@ -678,7 +674,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public VSK5 WithMotion(IMotionVSK5 value)
         {
-            var node = value is null ? null : value as CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithMotion(node);
         }
 
@@ -702,7 +698,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public VSK5 WithStyle(IControlStyleVSK5 value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithStyle(node);
         }
 
@@ -743,7 +739,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMF WithMessageHandler(ISceneMessageHandlerTMF value)
         {
-            var node = value is null ? null : value as CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return WithMessageHandler(node);
         }
 
@@ -752,7 +748,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMF WithCreateScript(IMwCmdBlockMainTMF value)
         {
-            var node = value is null ? null : value as CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithCreateScript(node);
         }
 
@@ -761,7 +757,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMF WithLayout(IControlLayoutTMF value)
         {
-            var node = value is null ? null : value as CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLayout(node);
         }
 
@@ -770,7 +766,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMF WithLegacyStyle(IControlStyleTMF value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLegacyStyle(node);
         }
 
@@ -779,7 +775,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMF WithMotion(IMotionTMF value)
         {
-            var node = value is null ? null : value as CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithMotion(node);
         }
 
@@ -803,7 +799,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMF WithStyle(IControlStyleTMF value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithStyle(node);
         }
 
@@ -828,7 +824,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public MP3 WithLegacyStyle(IControlStyleMP3 value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLegacyStyle(node);
         }
 
@@ -837,7 +833,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public MP3 WithMotion(IMotionMP3 value)
         {
-            var node = value is null ? null : value as CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithMotion(node);
         }
 
@@ -861,7 +857,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public MP3 WithStyle(IControlStyleMP3 value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithStyle(node);
         }
 
@@ -897,7 +893,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMT WithLayout(IControlLayoutTMT value)
         {
-            var node = value is null ? null : value as CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLayout(node);
         }
 
@@ -906,7 +902,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMT WithLegacyStyle(IControlStyleTMT value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLegacyStyle(node);
         }
 
@@ -915,7 +911,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMT WithMotion(IMotionTMT value)
         {
-            var node = value is null ? null : value as CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithMotion(node);
         }
 
@@ -939,7 +935,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMT WithStyle(IControlStyleTMT value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithStyle(node);
         }
 
@@ -974,7 +970,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public MP4 WithLayout(IControlLayoutMP4 value)
         {
-            var node = value is null ? null : value as CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLayout(node);
         }
 
@@ -983,7 +979,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public MP4 WithLegacyStyle(IControlStyleMP4 value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLegacyStyle(node);
         }
 
@@ -992,7 +988,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public MP4 WithMotion(IMotionMP4 value)
         {
-            var node = value is null ? null : value as CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithMotion(node);
         }
 
@@ -1016,7 +1012,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public MP4 WithStyle(IControlStyleMP4 value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithStyle(node);
         }
 
@@ -1049,7 +1045,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TM2020 WithLayout(IControlLayoutTM2020 value)
         {
-            var node = value is null ? null : value as CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLayout(node);
         }
 
@@ -1058,7 +1054,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TM2020 WithLegacyStyle(IControlStyleTM2020 value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithLegacyStyle(node);
         }
 
@@ -1067,7 +1063,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TM2020 WithMotion(IMotionTM2020 value)
         {
-            var node = value is null ? null : value as CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithMotion(node);
         }
 
@@ -1076,7 +1072,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TM2020 WithStyle(IControlStyleTM2020 value)
         {
-            var node = value is null ? null : value as CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+            var node = value is null ? null : value as CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             return base.WithStyle(node);
         }
 

@@ -43,7 +43,7 @@ public abstract class CControlTrackManiaTeamCardBuilderBase<TSelf> : NodeBuilder
 
     public TSelf WithAcceptOwnControls(bool value)
     {
-        return Set(GetAcceptOwnControlsAssignment(), value, game: SupportedGames1);
+        return Set(GetAcceptOwnControlsAssignment(), value, supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -51,7 +51,7 @@ public abstract class CControlTrackManiaTeamCardBuilderBase<TSelf> : NodeBuilder
     /// </summary>
     public TSelf WithChilds(params CControlContainer.Child[] value)
     {
-        return Set(GetChildsAssignment(), value, game: SupportedGames1);
+        return Set(GetChildsAssignment(), value, supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -65,12 +65,12 @@ public abstract class CControlTrackManiaTeamCardBuilderBase<TSelf> : NodeBuilder
 
     public TSelf WithControlFlags(uint value)
     {
-        return Set(GetControlFlagsAssignment(), value, game: SupportedGames1);
+        return Set(GetControlFlagsAssignment(), value, supportedGames: SupportedGames1);
     }
 
     public TSelf WithCreateScript(CMwCmdBlockMain value)
     {
-        return Set(GetCreateScriptAssignment(), value, game: SupportedGames1);
+        return Set(GetCreateScriptAssignment(), value, supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -79,62 +79,62 @@ public abstract class CControlTrackManiaTeamCardBuilderBase<TSelf> : NodeBuilder
     /// </summary>
     public TSelf WithCreateScriptReference(NodeRef<CMwCmdBlockMain> value)
     {
-        return SetReference(GetCreateScriptReferenceAssignment(), value, game: SupportedGames1);
+        return SetReference(GetCreateScriptReferenceAssignment(), value, supportedGames: SupportedGames1);
     }
 
     public TSelf WithItem(CHmsItem value)
     {
-        return Set(GetItemAssignment(), value, game: SupportedGames1);
+        return Set(GetItemAssignment(), value, supportedGames: SupportedGames1);
     }
 
     public TSelf WithLayout(CControlLayout value)
     {
-        return Set(GetLayoutAssignment(), value, game: SupportedGames1);
+        return Set(GetLayoutAssignment(), value, supportedGames: SupportedGames1);
     }
 
     public TSelf WithLayoutReference(NodeRef<CControlLayout> value)
     {
-        return SetReference(GetLayoutReferenceAssignment(), value, game: SupportedGames1);
+        return SetReference(GetLayoutReferenceAssignment(), value, supportedGames: SupportedGames1);
     }
 
     public TSelf WithLegacyStyle(CControlStyle value)
     {
-        return Set(GetLegacyStyleAssignment(), value, game: SupportedGames1);
+        return Set(GetLegacyStyleAssignment(), value, supportedGames: SupportedGames1);
     }
 
     public TSelf WithLegacyStyleReference(NodeRef<CControlStyle> value)
     {
-        return SetReference(GetLegacyStyleReferenceAssignment(), value, game: SupportedGames1);
+        return SetReference(GetLegacyStyleReferenceAssignment(), value, supportedGames: SupportedGames1);
     }
 
     public TSelf WithMotion(CMotion value)
     {
-        return Set(GetMotionAssignment(), value, game: SupportedGames1);
+        return Set(GetMotionAssignment(), value, supportedGames: SupportedGames1);
     }
 
     public TSelf WithMotionReference(NodeRef<CMotion> value)
     {
-        return SetReference(GetMotionReferenceAssignment(), value, game: SupportedGames1);
+        return SetReference(GetMotionReferenceAssignment(), value, supportedGames: SupportedGames1);
     }
 
     public TSelf WithName(string value)
     {
-        return Set(GetNameAssignment(), value, game: SupportedGames1);
+        return Set(GetNameAssignment(), value, supportedGames: SupportedGames1);
     }
 
     public TSelf WithNod(CMwNod value)
     {
-        return Set(GetNodAssignment(), value, game: SupportedGames1);
+        return Set(GetNodAssignment(), value, supportedGames: SupportedGames1);
     }
 
     public TSelf WithNodReference(NodeRef<CMwNod> value)
     {
-        return SetReference(GetNodReferenceAssignment(), value, game: SupportedGames1);
+        return SetReference(GetNodReferenceAssignment(), value, supportedGames: SupportedGames1);
     }
 
     public TSelf WithObjectLink(NodeRefList<CSceneObjectLink> value)
     {
-        return Set(GetObjectLinkAssignment(), value, game: SupportedGames1);
+        return Set(GetObjectLinkAssignment(), value, supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -153,11 +153,11 @@ public abstract class CControlTrackManiaTeamCardBuilderBase<TSelf> : NodeBuilder
 
     public TSelf WithStackText(string value)
     {
-        return Set(GetStackTextAssignment(), value, game: SupportedGames1);
+        return Set(GetStackTextAssignment(), value, supportedGames: SupportedGames1);
     }
 
     public TSelf WithUseScript(bool value)
     {
-        return Set(GetUseScriptAssignment(), value, game: SupportedGames1);
+        return Set(GetUseScriptAssignment(), value, supportedGames: SupportedGames1);
     }
 }

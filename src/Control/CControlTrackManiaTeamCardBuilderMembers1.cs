@@ -20,11 +20,11 @@ public abstract class CControlTrackManiaTeamCardBuilderMembers1<TSelf> : CContro
     /// </summary>
     public TSelf WithMessageHandler(CSceneMessageHandler value)
     {
-        return Set(GetMessageHandlerAssignment(), value, game: SupportedGames3);
+        return Set(GetMessageHandlerAssignment(), value, supportedGames: SupportedGames3);
     }
 
     public TSelf WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value)
     {
-        return SetReference(GetMessageHandlerReferenceAssignment(), value, game: SupportedGames3);
+        return SetReference(GetMessageHandlerReferenceAssignment(), value, supportedGames: SupportedGames3);
     }
 }

@@ -19,12 +19,12 @@ public abstract class CControlTrackManiaTeamCardBuilderMembers2<TSelf> : CContro
     /// </summary>
     public TSelf WithStyle(CControlStyle value)
     {
-        return Set(GetStyleAssignment(), value, game: SupportedGames2);
+        return Set(GetStyleAssignment(), value, supportedGames: SupportedGames2);
     }
 
     public TSelf WithStyleReference(NodeRef<CControlStyle> value)
     {
-        return SetReference(GetStyleReferenceAssignment(), value, game: SupportedGames2);
+        return SetReference(GetStyleReferenceAssignment(), value, supportedGames: SupportedGames2);
     }
 
     /// <summary>
@@ -32,6 +32,6 @@ public abstract class CControlTrackManiaTeamCardBuilderMembers2<TSelf> : CContro
     /// </summary>
     public TSelf WithStyleId(string value)
     {
-        return Set(GetStyleIdAssignment(), value, game: SupportedGames2);
+        return Set(GetStyleIdAssignment(), value, supportedGames: SupportedGames2);
     }
 }

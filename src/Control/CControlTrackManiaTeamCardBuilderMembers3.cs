@@ -18,6 +18,6 @@ public abstract class CControlTrackManiaTeamCardBuilderMembers3<TSelf> : CContro
     /// </summary>
     public TSelf WithUseDelays(bool value)
     {
-        return Set(GetUseDelaysAssignment(), value, game: (GameVersion)24640);
+        return Set(GetUseDelaysAssignment(), value, supportedGames: (GameVersion)24640);
     }
 }

@@ -32,11 +32,11 @@ public partial class CControlQuadBuilder
         }
 
         /// <summary>
-        /// Duplicates are kept, because dedupe is false.
+        /// Duplicates are kept.
         /// </summary>
         public new CControlQuadBuilder.MP3 WithObjectLink(params ISceneObjectLinkMP3[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkMP3>(values, dedupe: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkMP3>(values, allowNull: false));
         }
 
         public new CControlQuadBuilder.MP3 WithObjectLink(IEnumerable<ISceneObjectLinkMP3> values)

@@ -43,7 +43,7 @@ public partial class CControlQuadBuilder
         /// </summary>
         public new CControlQuadBuilder.MP4 WithObjectLink(params ISceneObjectLinkMP4[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkMP4>(values, dedupe: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkMP4>(values, allowNull: false));
         }
 
         public new CControlQuadBuilder.MP4 WithObjectLink(IEnumerable<ISceneObjectLinkMP4> values)

@@ -51,12 +51,12 @@ public partial class CControlQuadBuilder
         }
 
         /// <summary>
-        /// Duplicate links are kept (dedupe is false), so passing the same link twice stores it
+        /// Duplicate links are kept, so passing the same link twice stores it
         /// twice.
         /// </summary>
         public new CControlQuadBuilder.TM10 WithObjectLink(params ISceneObjectLinkTM10[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTM10>(values, dedupe: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTM10>(values, allowNull: false));
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ public partial class CControlQuadBuilder
 
         public new CControlQuadBuilder.TMF WithObjectLink(params ISceneObjectLinkTMF[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMF>(values, dedupe: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMF>(values, allowNull: false));
         }
 
         public new CControlQuadBuilder.TMF WithObjectLink(IEnumerable<ISceneObjectLinkTMF> values)

@@ -68,7 +68,7 @@ public partial class CControlQuadBuilder
 
         public new CControlQuadBuilder.TMNESWC WithObjectLink(params ISceneObjectLinkTMNESWC[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMNESWC>(values, dedupe: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMNESWC>(values, allowNull: false));
         }
 
         public new CControlQuadBuilder.TMNESWC WithObjectLink(IEnumerable<ISceneObjectLinkTMNESWC> values)

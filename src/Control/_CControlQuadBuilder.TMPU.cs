@@ -62,7 +62,7 @@ public partial class CControlQuadBuilder
         public new CControlQuadBuilder.TMPU WithObjectLink(params ISceneObjectLinkTMPU[] values)
         {
             // Duplicates are kept and the order of the links is preserved.
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMPU>(values, dedupe: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMPU>(values, allowNull: false));
         }
 
         public new CControlQuadBuilder.TMPU WithObjectLink(IEnumerable<ISceneObjectLinkTMPU> values)

@@ -69,7 +69,7 @@ public partial class CControlQuadBuilder
 
         public new CControlQuadBuilder.TMSX WithObjectLink(params ISceneObjectLinkTMSX[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMSX>(values, dedupe: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMSX>(values, allowNull: false));
         }
 
         public new CControlQuadBuilder.TMSX WithObjectLink(IEnumerable<ISceneObjectLinkTMSX> values)

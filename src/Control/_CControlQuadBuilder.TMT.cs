@@ -43,7 +43,7 @@ public partial class CControlQuadBuilder
         /// </summary>
         public new CControlQuadBuilder.TMT WithObjectLink(params ISceneObjectLinkTMT[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMT>(values, dedupe: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMT>(values, allowNull: false));
         }
 
         public new CControlQuadBuilder.TMT WithObjectLink(IEnumerable<ISceneObjectLinkTMT> values)

@@ -66,7 +66,7 @@ public partial class CControlQuadBuilder
 
         public new CControlQuadBuilder.TMU WithObjectLink(params ISceneObjectLinkTMU[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMU>(values, dedupe: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMU>(values, allowNull: false));
         }
 
         public new CControlQuadBuilder.TMU WithObjectLink(IEnumerable<ISceneObjectLinkTMU> values)

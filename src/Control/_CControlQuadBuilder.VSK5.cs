@@ -67,7 +67,7 @@ public partial class CControlQuadBuilder
 
         public new CControlQuadBuilder.VSK5 WithObjectLink(params ISceneObjectLinkVSK5[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkVSK5>(values, dedupe: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkVSK5>(values, allowNull: false));
         }
 
         public new CControlQuadBuilder.VSK5 WithObjectLink(IEnumerable<ISceneObjectLinkVSK5> values)

@@ -53,7 +53,7 @@ public class CFuncSegmentBuilder : CFuncSegmentBuilderBase<CFuncSegmentBuilder>
         {
             // Only TMSX is passed as supported, so the base builder can compare each recorded
             // setting's release set against it.
-            return BuildNode(CreateRecipe0(GameVersion.TMSX), supportedGames: GameVersion.TMSX);
+            return BuildNode(CreateRecipe0(GameVersion.TMSX), game: GameVersion.TMSX);
         }
     }
     public class TMNESWC : CFuncSegmentBuilderBase<TMNESWC>
@@ -66,7 +66,7 @@ public class CFuncSegmentBuilder : CFuncSegmentBuilderBase<CFuncSegmentBuilder>
         public new CFuncSegment Build()
         {
             // Same starting chunk as the other releases; only the supported release differs.
-            return BuildNode(CreateRecipe0(GameVersion.TMNESWC), supportedGames: GameVersion.TMNESWC);
+            return BuildNode(CreateRecipe0(GameVersion.TMNESWC), game: GameVersion.TMNESWC);
         }
     }
     public class TMU : CFuncSegmentBuilderBase<TMU>
@@ -78,7 +78,7 @@ public class CFuncSegmentBuilder : CFuncSegmentBuilderBase<CFuncSegmentBuilder>
         public IFuncSegmentTMU BuildInterface() => Build();
         public new CFuncSegment Build()
         {
-            return BuildNode(CreateRecipe0(GameVersion.TMU), supportedGames: GameVersion.TMU);
+            return BuildNode(CreateRecipe0(GameVersion.TMU), game: GameVersion.TMU);
         }
     }
     public class VSK5 : CFuncSegmentBuilderBase<VSK5>
@@ -90,7 +90,7 @@ public class CFuncSegmentBuilder : CFuncSegmentBuilderBase<CFuncSegmentBuilder>
         public IFuncSegmentVSK5 BuildInterface() => Build();
         public new CFuncSegment Build()
         {
-            return BuildNode(CreateRecipe0(GameVersion.VSK5), supportedGames: GameVersion.VSK5);
+            return BuildNode(CreateRecipe0(GameVersion.VSK5), game: GameVersion.VSK5);
         }
     }
     public class TMF : CFuncSegmentBuilderBase<TMF>
@@ -102,7 +102,7 @@ public class CFuncSegmentBuilder : CFuncSegmentBuilderBase<CFuncSegmentBuilder>
         public IFuncSegmentTMF BuildInterface() => Build();
         public new CFuncSegment Build()
         {
-            return BuildNode(CreateRecipe0(GameVersion.TMF), supportedGames: GameVersion.TMF);
+            return BuildNode(CreateRecipe0(GameVersion.TMF), game: GameVersion.TMF);
         }
     }
     public class TMT : CFuncSegmentBuilderBase<TMT>
@@ -114,7 +114,7 @@ public class CFuncSegmentBuilder : CFuncSegmentBuilderBase<CFuncSegmentBuilder>
         public IFuncSegmentTMT BuildInterface() => Build();
         public new CFuncSegment Build()
         {
-            return BuildNode(CreateRecipe0(GameVersion.TMT), supportedGames: GameVersion.TMT);
+            return BuildNode(CreateRecipe0(GameVersion.TMT), game: GameVersion.TMT);
         }
     }
     public class MP4 : CFuncSegmentBuilderBase<MP4>
@@ -127,7 +127,7 @@ public class CFuncSegmentBuilder : CFuncSegmentBuilderBase<CFuncSegmentBuilder>
         public new CFuncSegment Build()
         {
             // Also reached through ForTM2 and ForSM, which always build as MP4.
-            return BuildNode(CreateRecipe0(GameVersion.MP4), supportedGames: GameVersion.MP4);
+            return BuildNode(CreateRecipe0(GameVersion.MP4), game: GameVersion.MP4);
         }
     }
 }

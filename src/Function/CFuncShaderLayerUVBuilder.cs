@@ -17,24 +17,24 @@ public abstract class CFuncShaderLayerUVBuilderBase<TSelf> : NodeBuilder<CFuncSh
     /// Release sets for the setters below. Set 1 covers every release listed here and backs the
     /// members every variant exposes.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.TMO | GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.ManiaPlanet3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
+    private protected const GameVersion SupportedGames1 = GameVersion.TMO | GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
     /// <summary>
     /// Same as set 1 without TMU, for members added in Members1.
     /// </summary>
-    private protected const GameVersion SupportedGames2 = GameVersion.TMO | GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.TMF | GameVersion.ManiaPlanet3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
+    private protected const GameVersion SupportedGames2 = GameVersion.TMO | GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
     /// <summary>
     /// Set 2 without TM2020, for the bitmap and blending members.
     /// </summary>
-    private protected const GameVersion SupportedGames3 = GameVersion.TMO | GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.TMF | GameVersion.ManiaPlanet3 | GameVersion.TMT | GameVersion.MP4;
+    private protected const GameVersion SupportedGames3 = GameVersion.TMO | GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4;
     /// <summary>
     /// Only the later releases, for members added in Members3; the order of the flags has no effect
     /// because they are OR-ed.
     /// </summary>
-    private protected const GameVersion SupportedGames4 = GameVersion.TMF | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020 | GameVersion.ManiaPlanet3;
+    private protected const GameVersion SupportedGames4 = GameVersion.TMF | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020 | GameVersion.MP3;
     /// <summary>
     /// Set 4 without TM2020, for the write-mask members in Members4.
     /// </summary>
-    private protected const GameVersion SupportedGames5 = GameVersion.TMF | GameVersion.ManiaPlanet3 | GameVersion.TMT | GameVersion.MP4;
+    private protected const GameVersion SupportedGames5 = GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4;
 
     /// <summary>
     /// Kept private protected so only derived builders in this assembly can create one.
@@ -165,7 +165,7 @@ public abstract class CFuncShaderLayerUVBuilderMembers3<TSelf> : CFuncShaderLaye
     public TSelf WithNbSubTexturePerColumn(int value) => Set(CFuncShaderLayerUVBuilderAssignments.GetNbSubTexturePerColumnAssignment(), value, supportedGames: SupportedGames4);
 
     /// <inheritdoc cref="CFuncShaderLayerUV.RandomizePhase"/>
-    public TSelf WithRandomizePhase(bool value) => Set(CFuncPlugBuilderAssignments.GetRandomizePhaseAssignment(), value, supportedGames: GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.ManiaPlanet3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
+    public TSelf WithRandomizePhase(bool value) => Set(CFuncPlugBuilderAssignments.GetRandomizePhaseAssignment(), value, supportedGames: GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
     /// <inheritdoc cref="CFuncShaderLayerUV.TopToBottom"/>
     public TSelf WithTopToBottom(bool value) => Set(CFuncShaderLayerUVBuilderAssignments.GetTopToBottomAssignment(), value, supportedGames: SupportedGames4);

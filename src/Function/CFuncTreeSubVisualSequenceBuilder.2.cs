@@ -120,7 +120,7 @@ public class CFuncTreeSubVisualSequenceBuilder : CFuncTreeSubVisualSequenceBuild
     }
 
     /// <summary>
-    /// TM2 and SM build exactly the same node as MP4, using recipe 3 and Game_MP4.
+    /// TM2 and SM build exactly the same node as MP4, using recipe 3 and GameVersion.MP4.
     /// </summary>
     public MP4 ForTM2() => ForMP4();
 
@@ -148,7 +148,7 @@ public class CFuncTreeSubVisualSequenceBuilder : CFuncTreeSubVisualSequenceBuild
         /// the given edition. Changing the recipe changes the chunk layout written for that
         /// edition.
         /// </summary>
-        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe0(GameVersion.Game_TM10), GameVersion.Game_TM10);
+        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
     }
 
     /// <summary>
@@ -162,7 +162,7 @@ public class CFuncTreeSubVisualSequenceBuilder : CFuncTreeSubVisualSequenceBuild
 
         public IFuncTreeSubVisualSequenceTMPU BuildInterface() => Build();
 
-        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe1(GameVersion.Game_TMPU), GameVersion.Game_TMPU);
+        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe1(GameVersion.TMPU), GameVersion.TMPU);
     }
 
     public class TMSX : CFuncTreeSubVisualSequenceBuilderMembers1<TMSX>
@@ -173,7 +173,7 @@ public class CFuncTreeSubVisualSequenceBuilder : CFuncTreeSubVisualSequenceBuild
 
         public IFuncTreeSubVisualSequenceTMSX BuildInterface() => Build();
 
-        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe1(GameVersion.Game_TMSX), GameVersion.Game_TMSX);
+        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe1(GameVersion.TMSX), GameVersion.TMSX);
     }
 
     public class TMNESWC : CFuncTreeSubVisualSequenceBuilderMembers1<TMNESWC>
@@ -184,7 +184,7 @@ public class CFuncTreeSubVisualSequenceBuilder : CFuncTreeSubVisualSequenceBuild
 
         public IFuncTreeSubVisualSequenceTMNESWC BuildInterface() => Build();
 
-        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe1(GameVersion.Game_TMNESWC), GameVersion.Game_TMNESWC);
+        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe1(GameVersion.TMNESWC), GameVersion.TMNESWC);
     }
 
     public class TMU : CFuncTreeSubVisualSequenceBuilderMembers1<TMU>
@@ -195,7 +195,7 @@ public class CFuncTreeSubVisualSequenceBuilder : CFuncTreeSubVisualSequenceBuild
 
         public IFuncTreeSubVisualSequenceTMU BuildInterface() => Build();
 
-        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe1(GameVersion.Game_TMU), GameVersion.Game_TMU);
+        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe1(GameVersion.TMU), GameVersion.TMU);
     }
 
     /// <summary>
@@ -209,7 +209,7 @@ public class CFuncTreeSubVisualSequenceBuilder : CFuncTreeSubVisualSequenceBuild
 
         public IFuncTreeSubVisualSequenceVSK5 BuildInterface() => Build();
 
-        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe2(GameVersion.Game_VSK5), GameVersion.Game_VSK5);
+        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe2(GameVersion.VSK5), GameVersion.VSK5);
     }
 
     /// <summary>
@@ -223,7 +223,7 @@ public class CFuncTreeSubVisualSequenceBuilder : CFuncTreeSubVisualSequenceBuild
 
         public IFuncTreeSubVisualSequenceTMF BuildInterface() => Build();
 
-        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe3(GameVersion.Game_TMF), GameVersion.Game_TMF);
+        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe3(GameVersion.TMF), GameVersion.TMF);
     }
 
     public class MP3 : CFuncTreeSubVisualSequenceBuilderMembers3<MP3>
@@ -234,7 +234,7 @@ public class CFuncTreeSubVisualSequenceBuilder : CFuncTreeSubVisualSequenceBuild
 
         public IFuncTreeSubVisualSequenceMP3 BuildInterface() => Build();
 
-        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe3(GameVersion.Game_MP3), GameVersion.Game_MP3);
+        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe3(GameVersion.MP3), GameVersion.MP3);
     }
 
     public class TMT : CFuncTreeSubVisualSequenceBuilderMembers3<TMT>
@@ -245,7 +245,7 @@ public class CFuncTreeSubVisualSequenceBuilder : CFuncTreeSubVisualSequenceBuild
 
         public IFuncTreeSubVisualSequenceTMT BuildInterface() => Build();
 
-        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe3(GameVersion.Game_TMT), GameVersion.Game_TMT);
+        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe3(GameVersion.TMT), GameVersion.TMT);
     }
 
     public class MP4 : CFuncTreeSubVisualSequenceBuilderMembers3<MP4>
@@ -256,7 +256,7 @@ public class CFuncTreeSubVisualSequenceBuilder : CFuncTreeSubVisualSequenceBuild
 
         public IFuncTreeSubVisualSequenceMP4 BuildInterface() => Build();
 
-        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe3(GameVersion.Game_MP4), GameVersion.Game_MP4);
+        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe3(GameVersion.MP4), GameVersion.MP4);
     }
 
     public class TM2020 : CFuncTreeSubVisualSequenceBuilderMembers3<TM2020>
@@ -267,6 +267,6 @@ public class CFuncTreeSubVisualSequenceBuilder : CFuncTreeSubVisualSequenceBuild
 
         public IFuncTreeSubVisualSequenceTM2020 BuildInterface() => Build();
 
-        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe3(GameVersion.Game_TM2020), GameVersion.Game_TM2020);
+        public CFuncTreeSubVisualSequence Build() => BuildNode(CreateRecipe3(GameVersion.TM2020), GameVersion.TM2020);
     }
 }

@@ -1,6 +1,5 @@
 using GBX.NET;
 using GBX.NET.Engines.Function;
-using GBX.NET.Inputs;
 using GBX.NET.Serialization;
 using TmEssentials;
 

@@ -1,4 +1,3 @@
-using GBX.NET.Builders.Metadata;
 using GBX.NET.Engines.Function;
 using TmEssentials;
 
@@ -11,12 +10,12 @@ public abstract class CFuncTreeTranslateBuilderBase<TSelf> : NodeBuilder<CFuncTr
     /// Every edition from TM10 through TM2020 is included. Setters that pass this mask are accepted
     /// for any edition.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.Game_TM10 | GameVersion.Game_TMPU | GameVersion.Game_TMSX | GameVersion.Game_TMNESWC | GameVersion.Game_TMU | GameVersion.Game_VSK5 | GameVersion.Game_TMF | GameVersion.Game_MP3 | GameVersion.Game_TMT | GameVersion.Game_MP4 | GameVersion.Game_TM2020;
+    private protected const GameVersion SupportedGames1 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
     /// <summary>
     /// Same as SupportedGames1 but without TM2020, so setters that pass this mask are not supported
     /// when building for TM2020.
     /// </summary>
-    private protected const GameVersion SupportedGames2 = GameVersion.Game_TM10 | GameVersion.Game_TMPU | GameVersion.Game_TMSX | GameVersion.Game_TMNESWC | GameVersion.Game_TMU | GameVersion.Game_VSK5 | GameVersion.Game_TMF | GameVersion.Game_MP3 | GameVersion.Game_TMT | GameVersion.Game_MP4;
+    private protected const GameVersion SupportedGames2 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4;
 
     private protected CFuncTreeTranslateBuilderBase()
     {

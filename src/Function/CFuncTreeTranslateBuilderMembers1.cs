@@ -1,4 +1,3 @@
-using GBX.NET.Builders.Metadata;
 using GBX.NET.Engines.Function;
 using TmEssentials;
 

@@ -1,6 +1,5 @@
 using GBX.NET;
 using GBX.NET.Engines.Game;
-using GBX.NET.Exceptions;
 using TmEssentials;
 
 namespace GBX.NET.Builders.Engines.Game;

@@ -234,17 +234,17 @@ internal static class CGameRaceBuilderAssignments
 }
 internal static class CGameReplayObjectVisDataBuilderAssignments
 {
-	private static NodeBuilderProperty<System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVisKey>> cached0;
-	private static NodeBuilderProperty<System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVis>> cached1;
+	private static NodeBuilderProperty<global::System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVisKey>> cached0;
+	private static NodeBuilderProperty<global::System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVis>> cached1;
 
-	internal static NodeBuilderProperty<System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVisKey>> GetKeysAssignment()
+	internal static NodeBuilderProperty<global::System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVisKey>> GetKeysAssignment()
 	{
 		// Keys and VisList are assigned directly, so without the copy delegate two nodes built
 		// from one builder would add to and remove from the same List.
 		return cached0 ??= new("Keys", static (node, value) => ((CGameReplayObjectVisData)node).Keys = value, static value => Copy0(value));
 	}
 
-	internal static NodeBuilderProperty<System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVis>> GetVisListAssignment()
+	internal static NodeBuilderProperty<global::System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVis>> GetVisListAssignment()
 	{
 		return cached1 ??= new("VisList", static (node, value) => ((CGameReplayObjectVisData)node).VisList = value, static value => Copy1(value));
 	}
@@ -254,11 +254,11 @@ internal static class CGameReplayObjectVisDataBuilderAssignments
 	/// are, so ObjectVisKey items are shared if the type is a class and copied if it is a struct. A
 	/// null input gives null, not an empty list.
 	/// </summary>
-	private static System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVisKey> Copy0(System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVisKey> value)
+	private static global::System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVisKey> Copy0(global::System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVisKey> value)
 	{
 		if (value is not null)
 		{
-			return new System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVisKey>(value);
+			return new global::System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVisKey>(value);
 		}
 		
 		return default;
@@ -268,11 +268,11 @@ internal static class CGameReplayObjectVisDataBuilderAssignments
 	/// Copies VisList the same way as Keys: a new list holding the same elements, and null gives
 	/// null.
 	/// </summary>
-	private static System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVis> Copy1(System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVis> value)
+	private static global::System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVis> Copy1(global::System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVis> value)
 	{
 		if (value is not null)
 		{
-			return new System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVis>(value);
+			return new global::System.Collections.Generic.List<GBX.NET.Engines.Game.CGameReplayObjectVisData.ObjectVis>(value);
 		}
 		
 		return default;

@@ -160,7 +160,7 @@ public class CGameAdvertisingBuilder
         /// Sets <see cref="CGameAdvertising.FilesOrig"/>
         /// </summary>
         public TMSX WithFilesOrig(IEnumerable<CMwNod> values)
-            => WithFilesOrig([.. values]);
+            => WithFilesOrig(values.ToArray());
 
         /// <summary>
         /// Builds the resulting TMSX node as its interface.
@@ -196,7 +196,7 @@ public class CGameAdvertisingBuilder
         /// Sets <see cref="CGameAdvertising.FilesOrig"/>
         /// </summary>
         public TMNESWC WithFilesOrig(IEnumerable<CMwNod> values)
-            => WithFilesOrig([.. values]);
+            => WithFilesOrig(values.ToArray());
 
         /// <summary>
         /// Builds the resulting TMNESWC node as its interface.

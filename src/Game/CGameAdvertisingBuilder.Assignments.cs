@@ -21,8 +21,8 @@ internal static class CGameAdvertisingBuilderAssignments
     /// </summary>
     internal static NodeBuilderProperty<NodeRefList<CMwNod>?> GetFilesAssignment() => files ??= new(
         name: "Files",
-        assignAction: AssignFiles,
-        copyFunc: static x => x is null ? null : CopyList(x));
+        assign: AssignFiles,
+        copy: static x => x is null ? null : CopyList(x));
 
     /// <summary>
     /// The cast throws InvalidCastException when the node is not a CGameAdvertising.
@@ -31,23 +31,23 @@ internal static class CGameAdvertisingBuilderAssignments
 
     internal static NodeBuilderProperty<NodeRefList<CMwNod>?> GetFilesOrigAssignment() => filesOrig ??= new(
         name: "FilesOrig",
-        assignAction: AssignFilesOrig,
-        copyFunc: static x => x is null ? null : CopyList(x));
+        assign: AssignFilesOrig,
+        copy: static x => x is null ? null : CopyList(x));
 
     private static void AssignFilesOrig(object node, NodeRefList<CMwNod>? value) => ((CGameAdvertising)node).FilesOrig = value;
 
     /// <summary>
-    /// Enum and string values need no copy step, so Mode and Radial_Config set no copyFunc.
+    /// Enum and string values need no copy step, so Mode and Radial_Config set no copy.
     /// </summary>
     internal static NodeBuilderProperty<CGameAdvertising.EMode> GetModeAssignment() => mode ??= new(
         name: "Mode",
-        assignAction: AssignMode);
+        assign: AssignMode);
 
     private static void AssignMode(object node, CGameAdvertising.EMode value) => ((CGameAdvertising)node).Mode = value;
 
     internal static NodeBuilderProperty<string?> GetRadial_ConfigAssignment() => radialConfig ??= new(
         name: "Radial_Config",
-        assignAction: AssignRadialConfig);
+        assign: AssignRadialConfig);
 
     private static void AssignRadialConfig(object node, string? value) => ((CGameAdvertising)node).Radial_Config = value;
 }

@@ -20,8 +20,8 @@ internal static class CGameBadgeStickerSlotsBuilderAssignments
     /// </summary>
     internal static NodeBuilderProperty<StickerMeshSlotLocation[]?> GetStickerMeshSlotLocationsAssignment() => stickerMeshSlotLocations ??= new(
         name: "StickerMeshSlotLocations",
-        assignAction: AssignStickerMeshSlotLocations,
-        copyFunc: static x => x is null ? null : (StickerMeshSlotLocation[])x.Clone());
+        assign: AssignStickerMeshSlotLocations,
+        copy: static x => x is null ? null : (StickerMeshSlotLocation[])x.Clone());
 
     /// <summary>
     /// All four setters cast the node and throw InvalidCastException for any other node type.
@@ -30,22 +30,22 @@ internal static class CGameBadgeStickerSlotsBuilderAssignments
 
     internal static NodeBuilderProperty<StickerMeshSlot[]?> GetStickerMeshSlotsAssignment() => stickerMeshSlots ??= new(
         name: "StickerMeshSlots",
-        assignAction: AssignStickerMeshSlots,
-        copyFunc: static x => x is null ? null : (StickerMeshSlot[])x.Clone());
+        assign: AssignStickerMeshSlots,
+        copy: static x => x is null ? null : (StickerMeshSlot[])x.Clone());
 
     private static void AssignStickerMeshSlots(object node, StickerMeshSlot[]? value) => ((CGameBadgeStickerSlots)node).StickerMeshSlots = value;
 
     internal static NodeBuilderProperty<StickerMesh[]?> GetStickerMeshesAssignment() => stickerMeshes ??= new(
         name: "StickerMeshes",
-        assignAction: AssignStickerMeshes,
-        copyFunc: static x => x is null ? null : (StickerMesh[])x.Clone());
+        assign: AssignStickerMeshes,
+        copy: static x => x is null ? null : (StickerMesh[])x.Clone());
 
     private static void AssignStickerMeshes(object node, StickerMesh[]? value) => ((CGameBadgeStickerSlots)node).StickerMeshes = value;
 
     internal static NodeBuilderProperty<StickerSlot[]?> GetStickerSlotsAssignment() => stickerSlots ??= new(
         name: "StickerSlots",
-        assignAction: AssignStickerSlots,
-        copyFunc: static x => x is null ? null : (StickerSlot[])x.Clone());
+        assign: AssignStickerSlots,
+        copy: static x => x is null ? null : (StickerSlot[])x.Clone());
 
     private static void AssignStickerSlots(object node, StickerSlot[]? value) => ((CGameBadgeStickerSlots)node).StickerSlots = value;
 }

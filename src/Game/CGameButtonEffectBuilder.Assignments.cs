@@ -14,13 +14,13 @@ internal static class CGameButtonEffectBuilderAssignments
 
     internal static NodeBuilderProperty<bool> GetFlashAssignment() => flash ??= new(
         name: "Flash",
-        assignAction: AssignFlash);
+        assign: AssignFlash);
 
     private static void AssignFlash(object node, bool value) => ((CGameButtonEffect)node).Flash = value;
 
     internal static NodeBuilderProperty<Vec3> GetHighlightColorAssignment() => highlightColor ??= new(
         name: "HighlightColor",
-        assignAction: AssignHighlightColor);
+        assign: AssignHighlightColor);
 
     private static void AssignHighlightColor(object node, Vec3 value) => ((CGameButtonEffect)node).HighlightColor = value;
 
@@ -30,7 +30,7 @@ internal static class CGameButtonEffectBuilderAssignments
     /// </summary>
     internal static NodeBuilderProperty<Vec3> GetHighlightColor2Assignment() => highlightColor2 ??= new(
         name: "HighlightColor2",
-        assignAction: AssignHighlightColor2);
+        assign: AssignHighlightColor2);
 
     private static void AssignHighlightColor2(object node, Vec3 value) => ((CGameButtonEffect)node).HighlightColor2 = value;
 }

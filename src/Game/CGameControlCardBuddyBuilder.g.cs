@@ -251,7 +251,7 @@ public class CGameControlCardBuddyBuilder : CGameControlCardBuddyBuilderBase<CGa
         /// Sets CGameControlCardBuddy for v10.
         /// </summary>
         public new TM10 WithObjectLink(params ISceneObjectLinkTM10[]? values)
-            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTM10>(throwIfNotConvertible: false));
+            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTM10>(allowNull: false));
 
         /// <summary>
         /// Sets CGameControlCardBuddy for v10.
@@ -377,7 +377,7 @@ public class CGameControlCardBuddyBuilder : CGameControlCardBuddyBuilderBase<CGa
         /// Sets CGameControlCardBuddy for vPU.
         /// </summary>
         public new TMPU WithObjectLink(params ISceneObjectLinkTMPU[]? values)
-            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMPU>(throwIfNotConvertible: false));
+            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMPU>(allowNull: false));
 
         /// <summary>
         /// Sets CGameControlCardBuddy for vPU.
@@ -514,7 +514,7 @@ public class CGameControlCardBuddyBuilder : CGameControlCardBuddyBuilderBase<CGa
         /// Sets CGameControlCardBuddy for vSX.
         /// </summary>
         public new TMSX WithObjectLink(params ISceneObjectLinkTMSX[]? values)
-            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMSX>(throwIfNotConvertible: false));
+            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMSX>(allowNull: false));
 
         /// <summary>
         /// Sets CGameControlCardBuddy for vSX.
@@ -669,7 +669,7 @@ public class CGameControlCardBuddyBuilder : CGameControlCardBuddyBuilderBase<CGa
         /// Sets CGameControlCardBuddy for vNESWC.
         /// </summary>
         public new TMNESWC WithObjectLink(params ISceneObjectLinkTMNESWC[]? values)
-            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMNESWC>(throwIfNotConvertible: false));
+            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMNESWC>(allowNull: false));
 
         /// <summary>
         /// Sets CGameControlCardBuddy for vNESWC.
@@ -824,7 +824,7 @@ public class CGameControlCardBuddyBuilder : CGameControlCardBuddyBuilderBase<CGa
         /// Sets CGameControlCardBuddy for vU.
         /// </summary>
         public new TMU WithObjectLink(params ISceneObjectLinkTMU[]? values)
-            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMU>(throwIfNotConvertible: false));
+            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMU>(allowNull: false));
 
         /// <summary>
         /// Sets CGameControlCardBuddy for vU.
@@ -979,7 +979,7 @@ public class CGameControlCardBuddyBuilder : CGameControlCardBuddyBuilderBase<CGa
         /// Sets CGameControlCardBuddy for v05.
         /// </summary>
         public new VSK5 WithObjectLink(params ISceneObjectLinkVSK5[]? values)
-            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkVSK5>(throwIfNotConvertible: false));
+            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkVSK5>(allowNull: false));
 
         /// <summary>
         /// Sets CGameControlCardBuddy for v05.
@@ -1134,7 +1134,7 @@ public class CGameControlCardBuddyBuilder : CGameControlCardBuddyBuilderBase<CGa
         /// Sets CGameControlCardBuddy for v08.
         /// </summary>
         public new TMF WithObjectLink(params ISceneObjectLinkTMF[]? values)
-            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMF>(throwIfNotConvertible: false));
+            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMF>(allowNull: false));
 
         /// <summary>
         /// Sets CGameControlCardBuddy for v08.
@@ -1224,7 +1224,7 @@ public class CGameControlCardBuddyBuilder : CGameControlCardBuddyBuilderBase<CGa
         /// Sets CGameControlCardBuddy for v09.
         /// </summary>
         public new MP3 WithObjectLink(params ISceneObjectLinkMP3[]? values)
-            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkMP3>(throwIfNotConvertible: false));
+            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkMP3>(allowNull: false));
 
         /// <summary>
         /// Sets CGameControlCardBuddy for v09.
@@ -1337,7 +1337,7 @@ public class CGameControlCardBuddyBuilder : CGameControlCardBuddyBuilderBase<CGa
         /// Sets ObjectLink for vT.
         /// </summary>
         public new TMT WithObjectLink(params ISceneObjectLinkTMT[]? values)
-            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMT>(throwIfNotConvertible: false));
+            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkTMT>(allowNull: false));
 
         /// <summary>
         /// Sets ObjectLink for vT.
@@ -1458,7 +1458,7 @@ public class CGameControlCardBuddyBuilder : CGameControlCardBuddyBuilderBase<CGa
         /// Sets ObjectLink for v11.
         /// </summary>
         public new MP4 WithObjectLink(params ISceneObjectLinkMP4[]? values)
-            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkMP4>(throwIfNotConvertible: false));
+            => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, ISceneObjectLinkMP4>(allowNull: false));
 
         /// <summary>
         /// Sets ObjectLink for v11.

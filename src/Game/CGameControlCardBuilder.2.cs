@@ -251,16 +251,15 @@ public class CGameControlCardBuilder : CGameControlCardBuilderBase<CGameControlC
 
         public TM10 WithObjectLink(params ISceneObjectLinkTM10[] values)
         {
-            // Interface references are turned into CSceneObjectLink nodes with duplicates
-            // disallowed. Passing the same link twice is refused by ToNodes rather than stored
-            // twice.
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTM10>(values, allowDuplicates: false));
+            // Interface references are turned into CSceneObjectLink nodes with null entries
+            // disallowed. A null link is refused by ToNodes rather than stored.
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTM10>(values, allowNull: false));
         }
 
         public TM10 WithObjectLink(IEnumerable<ISceneObjectLinkTM10> values)
         {
             // The sequence is materialised with ToArray and sent to the params overload, so both
-            // overloads share one conversion and duplicate rule. A null sequence makes ToArray
+            // overloads share one conversion and null rule. A null sequence makes ToArray
             // throw ArgumentNullException.
             return WithObjectLink(values.ToArray());
         }
@@ -317,7 +316,7 @@ public class CGameControlCardBuilder : CGameControlCardBuilderBase<CGameControlC
 
         public TMPU WithObjectLink(params ISceneObjectLinkTMPU[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMPU>(values, allowDuplicates: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMPU>(values, allowNull: false));
         }
 
         public TMPU WithObjectLink(IEnumerable<ISceneObjectLinkTMPU> values)
@@ -393,7 +392,7 @@ public class CGameControlCardBuilder : CGameControlCardBuilderBase<CGameControlC
 
         public TMSX WithObjectLink(params ISceneObjectLinkTMSX[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMSX>(values, allowDuplicates: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMSX>(values, allowNull: false));
         }
 
         public TMSX WithObjectLink(IEnumerable<ISceneObjectLinkTMSX> values)
@@ -460,7 +459,7 @@ public class CGameControlCardBuilder : CGameControlCardBuilderBase<CGameControlC
 
         public TMNESWC WithObjectLink(params ISceneObjectLinkTMNESWC[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMNESWC>(values, allowDuplicates: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMNESWC>(values, allowNull: false));
         }
 
         public TMNESWC WithObjectLink(IEnumerable<ISceneObjectLinkTMNESWC> values)
@@ -531,7 +530,7 @@ public class CGameControlCardBuilder : CGameControlCardBuilderBase<CGameControlC
 
         public TMU WithObjectLink(params ISceneObjectLinkTMU[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMU>(values, allowDuplicates: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMU>(values, allowNull: false));
         }
 
         public TMU WithObjectLink(IEnumerable<ISceneObjectLinkTMU> values)
@@ -598,7 +597,7 @@ public class CGameControlCardBuilder : CGameControlCardBuilderBase<CGameControlC
 
         public VSK5 WithObjectLink(params ISceneObjectLinkVSK5[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkVSK5>(values, allowDuplicates: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkVSK5>(values, allowNull: false));
         }
 
         public VSK5 WithObjectLink(IEnumerable<ISceneObjectLinkVSK5> values)
@@ -665,7 +664,7 @@ public class CGameControlCardBuilder : CGameControlCardBuilderBase<CGameControlC
 
         public TMF WithObjectLink(params ISceneObjectLinkTMF[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMF>(values, allowDuplicates: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMF>(values, allowNull: false));
         }
 
         public TMF WithObjectLink(IEnumerable<ISceneObjectLinkTMF> values)
@@ -711,7 +710,7 @@ public class CGameControlCardBuilder : CGameControlCardBuilderBase<CGameControlC
 
         public MP3 WithObjectLink(params ISceneObjectLinkMP3[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP3>(values, allowDuplicates: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP3>(values, allowNull: false));
         }
 
         public MP3 WithObjectLink(IEnumerable<ISceneObjectLinkMP3> values)
@@ -770,7 +769,7 @@ public class CGameControlCardBuilder : CGameControlCardBuilderBase<CGameControlC
 
         public TMT WithObjectLink(params ISceneObjectLinkTMT[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMT>(values, allowDuplicates: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMT>(values, allowNull: false));
         }
 
         public TMT WithObjectLink(IEnumerable<ISceneObjectLinkTMT> values)
@@ -822,7 +821,7 @@ public class CGameControlCardBuilder : CGameControlCardBuilderBase<CGameControlC
 
         public MP4 WithObjectLink(params ISceneObjectLinkMP4[] values)
         {
-            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP4>(values, allowDuplicates: false));
+            return base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP4>(values, allowNull: false));
         }
 
         public MP4 WithObjectLink(IEnumerable<ISceneObjectLinkMP4> values)

@@ -66,12 +66,12 @@ public abstract class CGameControlCardCtnArticleBuilderBase<TSelf> : NodeBuilder
 	/// Sets Childs to <paramref name="values"/>.
 	/// Supported game versions: TM®, ShootMania™
 	/// </summary>
-	public TSelf WithChilds(System.Collections.Generic.IEnumerable<CControlContainer.Child> values)
+	public TSelf WithChilds(global::System.Collections.Generic.IEnumerable<CControlContainer.Child> values)
 	{
 		// The sequence is copied to an array before being forwarded. A lazy or one-shot enumerable
 		// is therefore enumerated once, at this call, and later changes to the source are not
 		// seen. A null sequence fails in ToArray before anything is set.
-		return WithChilds(System.Linq.Enumerable.ToArray(values));
+		return WithChilds(global::System.Linq.Enumerable.ToArray(values));
 	}
 	#endregion
 	#region Controlflags
@@ -233,7 +233,7 @@ public abstract class CGameControlCardCtnArticleBuilderBase<TSelf> : NodeBuilder
 		// The explicit cast to IEnumerable selects the sequence constructor of NodeRefList, so the
 		// params array becomes the list's contents. All three ObjectLink overloads end in the
 		// NodeRefList setter.
-		return WithObjectLink(new NodeRefList<GBX.NET.Engines.Scene.CSceneObjectLink>((System.Collections.Generic.IEnumerable<GBX.NET.Engines.Scene.CSceneObjectLink>)values));
+		return WithObjectLink(new NodeRefList<GBX.NET.Engines.Scene.CSceneObjectLink>((global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Scene.CSceneObjectLink>)values));
 	}
 
 	/// <summary>
@@ -249,11 +249,11 @@ public abstract class CGameControlCardCtnArticleBuilderBase<TSelf> : NodeBuilder
 	/// Sets ObjectLink to <paramref name="values"/>.
 	/// Supported game versions: TM®, ShootMania™
 	/// </summary>
-	public TSelf WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Scene.CSceneObjectLink> values)
+	public TSelf WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Scene.CSceneObjectLink> values)
 	{
 		// This converts the sequence to an array, then goes through the params overload and on to
 		// the NodeRefList overload. As with Childs, the source is enumerated once, at this call.
-		return WithObjectLink(System.Linq.Enumerable.ToArray(values));
+		return WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
 	}
 	#endregion
 	#region Stacktext

@@ -25,7 +25,7 @@ namespace GBX.NET.Builders.Engines.Game
         /// <summary>
         /// Every version listed in this file, TM and TMPU included.
         /// </summary>
-        private protected const GameVersion SupportedGames1 = GameVersion.TM | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
+        private protected const GameVersion SupportedGames1 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
         /// <summary>
         /// SupportedGames1 without TM and TMPU; used for the style setters.
         /// </summary>
@@ -33,7 +33,7 @@ namespace GBX.NET.Builders.Engines.Game
         /// <summary>
         /// Versions up to and including TMF; used for the message handler setters.
         /// </summary>
-        private protected const GameVersion SupportedGames3 = GameVersion.TM | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF;
+        private protected const GameVersion SupportedGames3 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF;
 
         /// <summary>
         /// Parameterless form for builders that start without existing state; the derived member

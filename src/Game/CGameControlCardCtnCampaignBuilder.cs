@@ -45,7 +45,7 @@ namespace GBX.NET.Builders.Engines.Game
 
             if (node == null)
             {
-                throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
             }
 
             return node;
@@ -336,7 +336,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10>(values, false));
             }
             
-            public TM10 WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10> values)
+            public TM10 WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10> values)
             {
                 // ToArray reads the sequence once, so a lazy sequence is evaluated here and not
                 // later. A null sequence throws ArgumentNullException from LINQ before any state
@@ -401,7 +401,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU>(values, false));
             }
             
-            public TMPU WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU> values)
+            public TMPU WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU> values)
             {
                 return WithObjectLink(values.ToArray());
             }
@@ -471,7 +471,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX>(values, false));
             }
             
-            public TMSX WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX> values)
+            public TMSX WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX> values)
             {
                 return WithObjectLink(values.ToArray());
             }
@@ -541,7 +541,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC>(values, false));
             }
             
-            public TMNESWC WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC> values)
+            public TMNESWC WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC> values)
             {
                 return WithObjectLink(values.ToArray());
             }
@@ -611,7 +611,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU>(values, false));
             }
             
-            public TMU WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU> values)
+            public TMU WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU> values)
             {
                 return WithObjectLink(values.ToArray());
             }
@@ -681,7 +681,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5>(values, false));
             }
             
-            public VSK5 WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5> values)
+            public VSK5 WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5> values)
             {
                 return WithObjectLink(values.ToArray());
             }
@@ -750,7 +750,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF>(values, false));
             }
             
-            public TMF WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF> values)
+            public TMF WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF> values)
             {
                 return WithObjectLink(values.ToArray());
             }
@@ -794,7 +794,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3>(values, false));
             }
             
-            public MP3 WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3> values)
+            public MP3 WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3> values)
             {
                 return WithObjectLink(values.ToArray());
             }
@@ -850,7 +850,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT>(values, false));
             }
             
-            public TMT WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT> values)
+            public TMT WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT> values)
             {
                 return WithObjectLink(values.ToArray());
             }
@@ -906,7 +906,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4>(values, false));
             }
             
-            public MP4 WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4> values)
+            public MP4 WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4> values)
             {
                 return WithObjectLink(values.ToArray());
             }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using GBX.NET;
-using GBX.NET.Indexing;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Interfaces;
 using GBX.NET.Interfaces.MwFoundations;

@@ -53,7 +53,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return Set(
             CControlContainerBuilderAssignments.GetAcceptOwnControlsAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -64,7 +64,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return Set(
             CControlContainerBuilderAssignments.GetChildsAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -85,7 +85,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return Set(
             CControlBaseBuilderAssignments.GetControlFlagsAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -96,7 +96,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return Set(
             CControlContainerBuilderAssignments.GetCreateScriptAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -109,7 +109,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return SetReference(
             CControlContainerBuilderAssignments.GetCreateScriptReferenceAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -120,7 +120,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return Set(
             CSceneMobilBuilderAssignments.GetItemAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -131,7 +131,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return Set(
             CControlBaseBuilderAssignments.GetLayoutAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -142,7 +142,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return SetReference(
             CControlBaseBuilderAssignments.GetLayoutReferenceAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -153,7 +153,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return Set(
             CControlBaseBuilderAssignments.GetLegacyStyleAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -164,7 +164,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return SetReference(
             CControlBaseBuilderAssignments.GetLegacyStyleReferenceAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -175,7 +175,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return Set(
             CSceneObjectBuilderAssignments.GetMotionAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -186,7 +186,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return SetReference(
             CSceneObjectBuilderAssignments.GetMotionReferenceAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -197,7 +197,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return Set(
             CSceneObjectBuilderAssignments.GetNameAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -208,7 +208,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return Set(
             CControlBaseBuilderAssignments.GetNodAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -219,7 +219,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return SetReference(
             CControlBaseBuilderAssignments.GetNodReferenceAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -230,7 +230,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return Set(
             CSceneMobilBuilderAssignments.GetObjectLinkAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -261,7 +261,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return Set(
             CControlBaseBuilderAssignments.GetStackTextAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 
     /// <summary>
@@ -272,7 +272,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderBase<TSelf> : No
         return Set(
             CControlContainerBuilderAssignments.GetUseScriptAssignment(),
             value,
-            fallbackVersion: SupportedGames1);
+            supportedGames: SupportedGames1);
     }
 }
 
@@ -297,7 +297,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderMembers1<TSelf> 
         return Set(
             CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(),
             value,
-            fallbackVersion: SupportedGames4);
+            supportedGames: SupportedGames4);
     }
 
     /// <summary>
@@ -308,7 +308,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderMembers1<TSelf> 
         return SetReference(
             CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(),
             value,
-            fallbackVersion: SupportedGames4);
+            supportedGames: SupportedGames4);
     }
 }
 
@@ -333,7 +333,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderMembers2<TSelf> 
         return Set(
             CControlBaseBuilderAssignments.GetStyleAssignment(),
             value,
-            fallbackVersion: SupportedGames2);
+            supportedGames: SupportedGames2);
     }
 
     /// <summary>
@@ -344,7 +344,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderMembers2<TSelf> 
         return SetReference(
             CControlBaseBuilderAssignments.GetStyleReferenceAssignment(),
             value,
-            fallbackVersion: SupportedGames2);
+            supportedGames: SupportedGames2);
     }
 
     /// <summary>
@@ -355,7 +355,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderMembers2<TSelf> 
         return Set(
             CControlBaseBuilderAssignments.GetStyleIdAssignment(),
             value,
-            fallbackVersion: SupportedGames2);
+            supportedGames: SupportedGames2);
     }
 }
 
@@ -380,7 +380,7 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderMembers3<TSelf> 
         return Set(
             CGameControlCardCtnReplayRecordInfoBuilderAssignments.GetShortNameAssignment(),
             value,
-            fallbackVersion: SupportedGames3);
+            supportedGames: SupportedGames3);
     }
 
     /// <summary>
@@ -391,6 +391,6 @@ public abstract class CGameControlCardCtnReplayRecordInfoBuilderMembers3<TSelf> 
         return Set(
             CGameControlCardBuilderAssignments.GetUseDelaysAssignment(),
             value,
-            fallbackVersion: SupportedGames3);
+            supportedGames: SupportedGames3);
     }
 }

@@ -6,7 +6,6 @@ using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Control;
 using GBX.NET.Engines.Scene;
 using GBX.NET.Engines.Game;
-using GBX.NET.Extensions;
 using GBX.NET.Interfaces;
 using GBX.NET.Interfaces.Control;
 using GBX.NET.Interfaces.Game;

@@ -74,11 +74,11 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
         public TM10 WithMotion(IMotionTM10? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>
-        /// allowNullValues: false is passed for the link list, so null entries in values are
+        /// allowNull: false is passed for the link list, so null entries in values are
         /// refused during conversion rather than stored. An empty array is passed through as an
         /// empty list.
         /// </summary>
-        public TM10 WithObjectLink(params ISceneObjectLinkTM10?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTM10>(values, allowNullValues: false));
+        public TM10 WithObjectLink(params ISceneObjectLinkTM10?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTM10>(values, allowNull: false));
         /// <summary>
         /// The sequence is materialised once with ToArray and then takes the same checks as the
         /// params overload.
@@ -111,7 +111,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
 
         public TMPU WithMotion(IMotionTMPU? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
-        public TMPU WithObjectLink(params ISceneObjectLinkTMPU?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMPU>(values, allowNullValues: false));
+        public TMPU WithObjectLink(params ISceneObjectLinkTMPU?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMPU>(values, allowNull: false));
         public TMPU WithObjectLink(IEnumerable<ISceneObjectLinkTMPU?> values) => WithObjectLink(values.ToArray());
 
         public IGameControlCardGenericTMPU BuildInterface() => Build();
@@ -147,7 +147,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
 
         public TMSX WithMotion(IMotionTMSX? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
-        public TMSX WithObjectLink(params ISceneObjectLinkTMSX?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMSX>(values, allowNullValues: false));
+        public TMSX WithObjectLink(params ISceneObjectLinkTMSX?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMSX>(values, allowNull: false));
         public TMSX WithObjectLink(IEnumerable<ISceneObjectLinkTMSX?> values) => WithObjectLink(values.ToArray());
 
         /// <summary>
@@ -175,7 +175,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
 
         public TMNESWC WithMotion(IMotionTMNESWC? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
-        public TMNESWC WithObjectLink(params ISceneObjectLinkTMNESWC?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMNESWC>(values, allowNullValues: false));
+        public TMNESWC WithObjectLink(params ISceneObjectLinkTMNESWC?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMNESWC>(values, allowNull: false));
         public TMNESWC WithObjectLink(IEnumerable<ISceneObjectLinkTMNESWC?> values) => WithObjectLink(values.ToArray());
 
         public TMNESWC WithStyle(IControlStyleTMNESWC? value) => base.WithStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
@@ -206,7 +206,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
 
         public TMU WithMotion(IMotionTMU? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
-        public TMU WithObjectLink(params ISceneObjectLinkTMU?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMU>(values, allowNullValues: false));
+        public TMU WithObjectLink(params ISceneObjectLinkTMU?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMU>(values, allowNull: false));
         public TMU WithObjectLink(IEnumerable<ISceneObjectLinkTMU?> values) => WithObjectLink(values.ToArray());
 
         public TMU WithStyle(IControlStyleTMU? value) => base.WithStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
@@ -231,7 +231,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
 
         public VSK5 WithMotion(IMotionVSK5? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
-        public VSK5 WithObjectLink(params ISceneObjectLinkVSK5?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkVSK5>(values, allowNullValues: false));
+        public VSK5 WithObjectLink(params ISceneObjectLinkVSK5?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkVSK5>(values, allowNull: false));
         public VSK5 WithObjectLink(IEnumerable<ISceneObjectLinkVSK5?> values) => WithObjectLink(values.ToArray());
 
         public VSK5 WithStyle(IControlStyleVSK5? value) => base.WithStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
@@ -256,7 +256,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
 
         public TMF WithMotion(IMotionTMF? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
-        public TMF WithObjectLink(params ISceneObjectLinkTMF?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMF>(values, allowNullValues: false));
+        public TMF WithObjectLink(params ISceneObjectLinkTMF?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMF>(values, allowNull: false));
         public TMF WithObjectLink(IEnumerable<ISceneObjectLinkTMF?> values) => WithObjectLink(values.ToArray());
 
         public TMF WithStyle(IControlStyleTMF? value) => base.WithStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
@@ -277,7 +277,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
 
         public MP3 WithMotion(IMotionMP3? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
-        public MP3 WithObjectLink(params ISceneObjectLinkMP3?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP3>(values, allowNullValues: false));
+        public MP3 WithObjectLink(params ISceneObjectLinkMP3?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP3>(values, allowNull: false));
         public MP3 WithObjectLink(IEnumerable<ISceneObjectLinkMP3?> values) => WithObjectLink(values.ToArray());
 
         public MP3 WithStyle(IControlStyleMP3? value) => base.WithStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
@@ -302,7 +302,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
 
         public TMT WithMotion(IMotionTMT? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
-        public TMT WithObjectLink(params ISceneObjectLinkTMT?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMT>(values, allowNullValues: false));
+        public TMT WithObjectLink(params ISceneObjectLinkTMT?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMT>(values, allowNull: false));
         public TMT WithObjectLink(IEnumerable<ISceneObjectLinkTMT?> values) => WithObjectLink(values.ToArray());
 
         public TMT WithStyle(IControlStyleTMT? value) => base.WithStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
@@ -327,7 +327,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
 
         public MP4 WithMotion(IMotionMP4? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
-        public MP4 WithObjectLink(params ISceneObjectLinkMP4?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP4>(values, allowNullValues: false));
+        public MP4 WithObjectLink(params ISceneObjectLinkMP4?[] values) => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP4>(values, allowNull: false));
         public MP4 WithObjectLink(IEnumerable<ISceneObjectLinkMP4?> values) => WithObjectLink(values.ToArray());
 
         public MP4 WithStyle(IControlStyleMP4? value) => base.WithStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));

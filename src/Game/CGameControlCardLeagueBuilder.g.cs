@@ -145,7 +145,7 @@ namespace GBX.NET.Builders.Engines.Game
             public new TM10 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10[] values)
                 => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10>(values, false));
             public new TM10 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10> values)
-                => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+                => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
 
             public GBX.NET.Interfaces.Game.IGameControlCardLeagueTM10 BuildInterface() => Build();
             public GBX.NET.Engines.Game.CGameControlCardLeague Build()
@@ -172,7 +172,7 @@ namespace GBX.NET.Builders.Engines.Game
             public new TMPU WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU[] values)
                 => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU>(values, false));
             public new TMPU WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU> values)
-                => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+                => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
 
             public GBX.NET.Interfaces.Game.IGameControlCardLeagueTMPU BuildInterface() => Build();
             public GBX.NET.Engines.Game.CGameControlCardLeague Build()
@@ -203,7 +203,7 @@ namespace GBX.NET.Builders.Engines.Game
             public new TMSX WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX[] values)
                 => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX>(values, false));
             public new TMSX WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX> values)
-                => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+                => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
             public new TMSX WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMSX? value)
                 => base.WithStyle(value == null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -236,7 +236,7 @@ namespace GBX.NET.Builders.Engines.Game
             public new TMNESWC WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC[] values)
                 => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC>(values, false));
             public new TMNESWC WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC> values)
-                => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+                => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
             public new TMNESWC WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMNESWC? value)
                 => base.WithStyle(value == null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -269,7 +269,7 @@ namespace GBX.NET.Builders.Engines.Game
             public new TMU WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU[] values)
                 => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU>(values, false));
             public new TMU WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU> values)
-                => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+                => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
             public new TMU WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMU? value)
                 => base.WithStyle(value == null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -302,7 +302,7 @@ namespace GBX.NET.Builders.Engines.Game
             public new VSK5 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5[] values)
                 => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5>(values, false));
             public new VSK5 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5> values)
-                => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+                => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
             public new VSK5 WithStyle(GBX.NET.Interfaces.Control.IControlStyleVSK5? value)
                 => base.WithStyle(value == null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -335,7 +335,7 @@ namespace GBX.NET.Builders.Engines.Game
             public new TMF WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF[] values)
                 => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF>(values, false));
             public new TMF WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF> values)
-                => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+                => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
             public new TMF WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMF? value)
                 => base.WithStyle(value == null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -358,7 +358,7 @@ namespace GBX.NET.Builders.Engines.Game
             public new MP3 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3[] values)
                 => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3>(values, false));
             public new MP3 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3> values)
-                => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+                => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
             public new MP3 WithStyle(GBX.NET.Interfaces.Control.IControlStyleMP3? value)
                 => base.WithStyle(value == null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -385,7 +385,7 @@ namespace GBX.NET.Builders.Engines.Game
             public new TMT WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT[] values)
                 => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT>(values, false));
             public new TMT WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT> values)
-                => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+                => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
             public new TMT WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMT? value)
                 => base.WithStyle(value == null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -415,7 +415,7 @@ namespace GBX.NET.Builders.Engines.Game
             public new MP4 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4[] values)
                 => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4>(values, false));
             public new MP4 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4> values)
-                => WithObjectLink(System.Linq.Enumerable.ToArray(values));
+                => WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
             public new MP4 WithStyle(GBX.NET.Interfaces.Control.IControlStyleMP4? value)
                 => base.WithStyle(value == null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 

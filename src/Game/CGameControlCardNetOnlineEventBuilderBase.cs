@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 
+using GBX.NET.Builders.Engines.Control;
+using GBX.NET.Builders.Engines.Scene;
 using GBX.NET.Engines.Control;
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.Hms;

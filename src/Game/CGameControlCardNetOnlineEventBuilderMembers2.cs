@@ -1,3 +1,4 @@
+using GBX.NET.Builders.Engines.Control;
 using GBX.NET.Engines.Control;
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.MwFoundations;

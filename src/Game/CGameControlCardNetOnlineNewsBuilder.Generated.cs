@@ -53,7 +53,7 @@ public abstract class CGameControlCardNetOnlineNewsBuilderBase<TSelf> : NodeBuil
     /// The sequence is copied into an array before it reaches the params overload. It is enumerated
     /// once, and a lazy sequence is read at this point rather than later.
     /// </summary>
-    public TSelf WithChilds(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Control.CControlContainer.Child> values)
+    public TSelf WithChilds(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Control.CControlContainer.Child> values)
         => WithChilds(values.ToArray());
 
     public TSelf WithControlFlags(uint value)
@@ -115,7 +115,7 @@ public abstract class CGameControlCardNetOnlineNewsBuilderBase<TSelf> : NodeBuil
     public TSelf WithObjectLink(params GBX.NET.Engines.Scene.CSceneObjectLink[] values)
         => WithObjectLink(new NodeRefList<GBX.NET.Engines.Scene.CSceneObjectLink>(values));
 
-    public TSelf WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Scene.CSceneObjectLink> values)
+    public TSelf WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Scene.CSceneObjectLink> values)
         => WithObjectLink(values.ToArray());
 
     public TSelf WithStackText(string value)
@@ -199,7 +199,7 @@ public class CGameControlCardNetOnlineNewsBuilder : CGameControlCardNetOnlineNew
         public TMF WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF?[] values)
             => base.WithObjectLink(values.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF>(false));
 
-        public TMF WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF?> values)
+        public TMF WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF?> values)
             => WithObjectLink(values.ToArray());
 
         public TMF WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMF? value)

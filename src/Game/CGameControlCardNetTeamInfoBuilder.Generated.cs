@@ -41,7 +41,7 @@ public abstract class CGameControlCardNetTeamInfoBuilderBase<TSelf> : NodeBuilde
     /// The sequence is copied into an array so it is enumerated only once, when this method is
     /// called.
     /// </summary>
-    public TSelf WithChilds(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Control.CControlContainer.Child> values)
+    public TSelf WithChilds(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Control.CControlContainer.Child> values)
         => WithChilds(values.ToArray());
 
     public TSelf WithControlFlags(uint value)
@@ -93,7 +93,7 @@ public abstract class CGameControlCardNetTeamInfoBuilderBase<TSelf> : NodeBuilde
     public TSelf WithObjectLink(params GBX.NET.Engines.Scene.CSceneObjectLink[] values)
         => WithObjectLink(new NodeRefList<GBX.NET.Engines.Scene.CSceneObjectLink>(values));
 
-    public TSelf WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Scene.CSceneObjectLink> values)
+    public TSelf WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Scene.CSceneObjectLink> values)
         => WithObjectLink(values.ToArray());
 
     public TSelf WithStackText(string value)

@@ -259,7 +259,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
                 {
                     // Throwing here keeps a non-null argument from silently turning into null. The
                     // base setter is not reached, so the builder is left as it was.
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -285,7 +285,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -310,7 +310,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -335,7 +335,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -360,7 +360,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -381,7 +381,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
             return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10>(values, false));
         }
 
-        public CGameControlCardProfileBuilder.TM10 WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10> values)
+        public CGameControlCardProfileBuilder.TM10 WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10> values)
         {
             // ToArray makes this call bind to the params overload above. Passing the sequence
             // itself would bind back to this method and recurse without end. The sequence is
@@ -428,7 +428,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -451,7 +451,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -474,7 +474,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -497,7 +497,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -520,7 +520,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -538,7 +538,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
             return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU>(values, false));
         }
 
-        public CGameControlCardProfileBuilder.TMPU WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU> values)
+        public CGameControlCardProfileBuilder.TMPU WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU> values)
         {
             // As in TM10, ToArray makes this bind to the params overload, not back to this method.
             // The sequence is read once.
@@ -579,7 +579,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -602,7 +602,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -625,7 +625,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -665,7 +665,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -693,7 +693,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -711,7 +711,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
             return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX>(values, false));
         }
 
-        public CGameControlCardProfileBuilder.TMSX WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX> values)
+        public CGameControlCardProfileBuilder.TMSX WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX> values)
         {
             // ToArray makes this bind to the params overload rather than recurse into this method.
             return this.WithObjectLink(values.ToArray());
@@ -731,7 +731,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -777,7 +777,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -800,7 +800,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -823,7 +823,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -856,7 +856,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -881,7 +881,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -899,7 +899,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
             return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC>(values, false));
         }
 
-        public CGameControlCardProfileBuilder.TMNESWC WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC> values)
+        public CGameControlCardProfileBuilder.TMNESWC WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC> values)
         {
             // ToArray makes this bind to the params overload rather than recurse into this method.
             return this.WithObjectLink(values.ToArray());
@@ -915,7 +915,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -961,7 +961,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -984,7 +984,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1007,7 +1007,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1040,7 +1040,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1065,7 +1065,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1083,7 +1083,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
             return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU>(values, false));
         }
 
-        public CGameControlCardProfileBuilder.TMU WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU> values)
+        public CGameControlCardProfileBuilder.TMU WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU> values)
         {
             // ToArray makes this bind to the params overload rather than recurse into this method.
             return this.WithObjectLink(values.ToArray());
@@ -1099,7 +1099,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1144,7 +1144,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1167,7 +1167,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1190,7 +1190,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1223,7 +1223,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1248,7 +1248,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1266,7 +1266,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
             return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5>(values, false));
         }
 
-        public CGameControlCardProfileBuilder.VSK5 WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5> values)
+        public CGameControlCardProfileBuilder.VSK5 WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5> values)
         {
             // ToArray makes this bind to the params overload rather than recurse into this method.
             return this.WithObjectLink(values.ToArray());
@@ -1282,7 +1282,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1328,7 +1328,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1351,7 +1351,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1374,7 +1374,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1407,7 +1407,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1432,7 +1432,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1450,7 +1450,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
             return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF>(values, false));
         }
 
-        public CGameControlCardProfileBuilder.TMF WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF> values)
+        public CGameControlCardProfileBuilder.TMF WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF> values)
         {
             // ToArray makes this bind to the params overload rather than recurse into this method.
             return this.WithObjectLink(values.ToArray());
@@ -1466,7 +1466,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1512,7 +1512,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1535,7 +1535,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1555,7 +1555,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
             return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3>(values, false));
         }
 
-        public CGameControlCardProfileBuilder.MP3 WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3> values)
+        public CGameControlCardProfileBuilder.MP3 WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3> values)
         {
             // ToArray makes this bind to the params overload rather than recurse into this method.
             return this.WithObjectLink(values.ToArray());
@@ -1571,7 +1571,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1629,7 +1629,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1652,7 +1652,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1675,7 +1675,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1695,7 +1695,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
             return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT>(values, false));
         }
 
-        public CGameControlCardProfileBuilder.TMT WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT> values)
+        public CGameControlCardProfileBuilder.TMT WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT> values)
         {
             // ToArray makes this bind to the params overload rather than recurse into this method.
             return this.WithObjectLink(values.ToArray());
@@ -1711,7 +1711,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1764,7 +1764,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1787,7 +1787,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1810,7 +1810,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1830,7 +1830,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
             return base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4>(values, false));
         }
 
-        public CGameControlCardProfileBuilder.MP4 WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4> values)
+        public CGameControlCardProfileBuilder.MP4 WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4> values)
         {
             // ToArray makes this bind to the params overload rather than recurse into this method.
             return this.WithObjectLink(values.ToArray());
@@ -1846,7 +1846,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1900,7 +1900,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1923,7 +1923,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1946,7 +1946,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;
@@ -1969,7 +1969,7 @@ public class CGameControlCardProfileBuilder : CGameControlCardProfileBuilderBase
 
                 if (typedNode is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
 
                 node = typedNode;

@@ -1,6 +1,5 @@
 using GBX.NET.Builders.Engines.Control;
 using GBX.NET.Builders.Engines.Scene;
-using GBX.NET.Builders.Helpers;
 using GBX.NET.Engines.Control;
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.Hms;
@@ -23,22 +22,22 @@ namespace GBX.NET.Builders.Engines.Game;
 public abstract class CGameControlCardProfileBuilderBase<TSelf> : NodeBuilder<CGameControlCardProfile, TSelf> where TSelf : CGameControlCardProfileBuilderBase<TSelf>
 {
     /// <summary>
-    /// Widest support set: the three game versions whose flags are combined here. Every property
+    /// Widest support set: every edition whose flag is combined here. Every property
     /// declared in this base class uses it, so it is the set shared by every builder derived from
     /// this one. Adding a flag here widens every With method below at once.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.Canaan | GameVersion.Schumann | GameVersion.Achmed;
+    private protected const GameVersion SupportedGames1 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
     /// <summary>
     /// Narrower set used only by the style properties in CGameControlCardProfileBuilderMembers2. It
-    /// is the first set without Achmed, so those members must not be moved up into this base.
+    /// is the first set without TM10 and TMPU, so those members must not be moved up into this base.
     /// </summary>
-    private protected const GameVersion SupportedGames2 = GameVersion.Canaan | GameVersion.Schumann;
+    private protected const GameVersion SupportedGames2 = GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
     /// <summary>
     /// Set used only by the message handler properties in CGameControlCardProfileBuilderMembers1.
-    /// It is the first set without Schumann, which is why those members have their own subclass and
+    /// It is the first set without MP3 and later, which is why those members have their own subclass and
     /// do not live here.
     /// </summary>
-    private protected const GameVersion SupportedGames3 = GameVersion.Canaan | GameVersion.Achmed;
+    private protected const GameVersion SupportedGames3 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF;
 
     // Explicit base constructors to specify scope
     private protected CGameControlCardProfileBuilderBase() { }
@@ -103,7 +102,7 @@ public abstract class CGameControlCardProfileBuilderBase<TSelf> : NodeBuilder<CG
     /// Supported games: <see cref="SupportedGames1"/>
     /// </para>
     /// </remarks>
-    [System.Diagnostics.CodeAnalysis.SuppressMessage(
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage(
         "Style", 
         "IDE0305:Simplify collection initialization", 
         Justification = "Prefer reinvented LINQ.")]
@@ -411,7 +410,7 @@ public abstract class CGameControlCardProfileBuilderBase<TSelf> : NodeBuilder<CG
     /// Supported games: <see cref="SupportedGames1"/>
     /// </para>
     /// </remarks>
-    [System.Diagnostics.CodeAnalysis.SuppressMessage(
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage(
         "Style", 
         "IDE0305:Simplify collection initialization", 
         Justification = "Prefer reinvented LINQ.")]

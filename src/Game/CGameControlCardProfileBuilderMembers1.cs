@@ -1,5 +1,4 @@
 using GBX.NET.Builders.Engines.Scene;
-using GBX.NET.Builders.Helpers;
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.Scene;
 using System.Diagnostics.CodeAnalysis;

@@ -1,5 +1,4 @@
 using GBX.NET.Builders.Engines.Control;
-using GBX.NET.Builders.Helpers;
 using GBX.NET.Engines.Control;
 using GBX.NET.Engines.Game;
 using System.Diagnostics.CodeAnalysis;

@@ -1,12 +1,11 @@
-using GBX.NET.Builders.Helpers;
 using GBX.NET.Engines.Game;
 using System.Diagnostics.CodeAnalysis;
 
 namespace GBX.NET.Builders.Engines.Game;
 
 /// <summary>
-/// Adds the card-level UseDelays setter on top of the style setters. Its support set is the single
-/// GameVersion.TmForever flag, not one of the shared SupportedGames constants.
+/// Adds the card-level UseDelays setter on top of the style setters. Its support set is the
+/// TMU, MP4 and TM2020 set, not one of the shared SupportedGames constants.
 /// </summary>
 public abstract class CGameControlCardProfileBuilderMembers3<TSelf> : CGameControlCardProfileBuilderMembers2<TSelf> where TSelf : CGameControlCardProfileBuilderMembers3<TSelf>
 {
@@ -26,8 +25,8 @@ public abstract class CGameControlCardProfileBuilderMembers3<TSelf> : CGameContr
     /// </item>
     /// </list>
     /// <br/>
-    /// Supported games: <see cref="GameVersion.TmForever"/>
+    /// Supported games: <see cref="GameVersion.TMU"/>, <see cref="GameVersion.MP4"/>, <see cref="GameVersion.TM2020"/>
     /// </para>
     /// </remarks>
-    public TSelf WithUseDelays(bool value) => Set(CGameControlCardBuilderAssignments.GetUseDelaysAssignment(), value, GameVersion.TmForever);
+    public TSelf WithUseDelays(bool value) => Set(CGameControlCardBuilderAssignments.GetUseDelaysAssignment(), value, GameVersion.TMU | GameVersion.MP4 | GameVersion.TM2020);
 }

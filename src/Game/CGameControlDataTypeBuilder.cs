@@ -73,7 +73,7 @@ public class CGameControlDataTypeBuilder : CGameControlDataTypeBuilderBase<CGame
             {
                 null => null,
                 CGameControlCard asCGameControlCard => asCGameControlCard,
-                _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)),
+                _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)),
             });
 
         /// <summary>
@@ -116,7 +116,7 @@ public class CGameControlDataTypeBuilder : CGameControlDataTypeBuilderBase<CGame
             {
                 null => null,
                 CGameControlCard asCGameControlCard => asCGameControlCard,
-                _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)),
+                _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)),
             });
 
         /// <summary>
@@ -159,7 +159,7 @@ public class CGameControlDataTypeBuilder : CGameControlDataTypeBuilderBase<CGame
             {
                 null => null,
                 CGameControlCard asCGameControlCard => asCGameControlCard,
-                _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)),
+                _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)),
             });
 
         /// <summary>

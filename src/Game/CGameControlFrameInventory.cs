@@ -71,7 +71,7 @@ public abstract class CGameControlFrameInventoryBuilderBase<TSelf> : NodeBuilder
     /// <summary>
     /// Sets the runtime values for the <c>Childs</c> member.
     /// </summary>
-    public TSelf WithChilds(System.Collections.Generic.IEnumerable<CControlContainer.Child> values)
+    public TSelf WithChilds(global::System.Collections.Generic.IEnumerable<CControlContainer.Child> values)
         => WithChilds(values.ToArray());
 
     /// <summary>
@@ -195,7 +195,7 @@ public abstract class CGameControlFrameInventoryBuilderBase<TSelf> : NodeBuilder
     /// <summary>
     /// Sets the runtime reference values for the <c>ObjectLinks</c> member.
     /// </summary>
-    public TSelf WithObjectLink(System.Collections.Generic.IEnumerable<CSceneObjectLink> values)
+    public TSelf WithObjectLink(global::System.Collections.Generic.IEnumerable<CSceneObjectLink> values)
         => WithObjectLink(values.ToArray());
 
     /// <summary>

@@ -1,18 +1,12 @@
-using GBX.NET.Attributes;
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.GameData;
-using GBX.NET.Engines.Iconography;
 using GBX.NET.Engines.Motion;
 using GBX.NET.Engines.MwFoundations;
-using GBX.NET.Engines.MwGui;
-using GBX.NET.Engines.Pxz;
 using GBX.NET.Engines.Script;
 using GBX.NET.Engines.Plug;
 using GBX.NET.Interfaces;
-using GBX.NET.Inventory;
 using static GBX.NET.Builders.NodeBuilderReferences;
 using GBX.NET.Builders.Engines.Game;
-using GBX.NET.Builders.Inventory;
 
 
 namespace GBX.NET.Builders.Engines.Game

@@ -97,7 +97,7 @@ public class CGameCtnAutoTerrainBuilder : CGameCtnAutoTerrainBuilderBase<CGameCt
         public new MP3 WithGenealogy(GBX.NET.Interfaces.Game.IGameCtnZoneGenealogyMP3 value) => base.WithGenealogy(value is null
             ? null!
             : value as GBX.NET.Engines.Game.CGameCtnZoneGenealogy
-              ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+              ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>Builds the node.</summary>
         public GBX.NET.Engines.Game.CGameCtnAutoTerrain Build() => BuildNode(CreateRecipe0(GameVersion.MP3), GameVersion.MP3);
@@ -121,7 +121,7 @@ public class CGameCtnAutoTerrainBuilder : CGameCtnAutoTerrainBuilderBase<CGameCt
         public new TMT WithGenealogy(GBX.NET.Interfaces.Game.IGameCtnZoneGenealogyTMT value) => base.WithGenealogy(value is null
             ? null!
             : value as GBX.NET.Engines.Game.CGameCtnZoneGenealogy
-              ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+              ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>Builds the node.</summary>
         public GBX.NET.Engines.Game.CGameCtnAutoTerrain Build() => BuildNode(CreateRecipe0(GameVersion.TMT), GameVersion.TMT);
@@ -146,7 +146,7 @@ public class CGameCtnAutoTerrainBuilder : CGameCtnAutoTerrainBuilderBase<CGameCt
         public new MP4 WithGenealogy(GBX.NET.Interfaces.Game.IGameCtnZoneGenealogyMP4 value) => base.WithGenealogy(value is null
             ? null!
             : value as GBX.NET.Engines.Game.CGameCtnZoneGenealogy
-              ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+              ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>Builds the node.</summary>
         public GBX.NET.Engines.Game.CGameCtnAutoTerrain Build() => BuildNode(CreateRecipe0(GameVersion.MP4), GameVersion.MP4);
@@ -170,7 +170,7 @@ public class CGameCtnAutoTerrainBuilder : CGameCtnAutoTerrainBuilderBase<CGameCt
         public new TM2020 WithGenealogy(GBX.NET.Interfaces.Game.IGameCtnZoneGenealogyTM2020 value) => base.WithGenealogy(value is null
             ? null!
             : value as GBX.NET.Engines.Game.CGameCtnZoneGenealogy
-              ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+              ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>Builds the node.</summary>
         public GBX.NET.Engines.Game.CGameCtnAutoTerrain Build() => BuildNode(CreateRecipe0(GameVersion.TM2020), GameVersion.TM2020);

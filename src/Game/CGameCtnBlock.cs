@@ -198,7 +198,7 @@ public class CGameCtnBlockBuilder : CGameCtnBlockBuilderBase<CGameCtnBlockBuilde
         public TM10 WithSkin(GBX.NET.Interfaces.Game.IGameCtnBlockSkinTM10 value) => WithSkin(value is null
             ? null!
             : value as GBX.NET.Engines.Game.CGameCtnBlockSkin
-              ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+              ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>Builds the node.</summary>
         public GBX.NET.Engines.Game.CGameCtnBlock Build() => BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
@@ -259,7 +259,7 @@ public class CGameCtnBlockBuilder : CGameCtnBlockBuilderBase<CGameCtnBlockBuilde
         public new MP4 WithWaypointSpecialProperty(GBX.NET.Interfaces.GameData.IGameWaypointSpecialPropertyMP4 value) => base.WithWaypointSpecialProperty(value is null
             ? null!
             : value as GBX.NET.Engines.GameData.CGameWaypointSpecialProperty
-              ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+              ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>Builds the node.</summary>
         public GBX.NET.Engines.Game.CGameCtnBlock Build() => BuildNode(CreateRecipe1(GameVersion.MP4), GameVersion.MP4);
@@ -281,7 +281,7 @@ public class CGameCtnBlockBuilder : CGameCtnBlockBuilderBase<CGameCtnBlockBuilde
         }
 
         /// <summary>Sets the absolute position in map.</summary>
-        public TM2020 WithAbsolutePositionInMap(System.Nullable<Vec3> value) => Set(CGameCtnBlockBuilderAssignments.GetAbsolutePositionInMapAssignment(), value, SupportedGames5);
+        public TM2020 WithAbsolutePositionInMap(global::System.Nullable<Vec3> value) => Set(CGameCtnBlockBuilderAssignments.GetAbsolutePositionInMapAssignment(), value, SupportedGames5);
 
         /// <summary>Sets the color.</summary>
         public TM2020 WithColor(DifficultyColor value) => Set(CGameCtnBlockBuilderAssignments.GetColorAssignment(), value, SupportedGames5);
@@ -299,10 +299,10 @@ public class CGameCtnBlockBuilder : CGameCtnBlockBuilderBase<CGameCtnBlockBuilde
         public new TM2020 WithWaypointSpecialProperty(GBX.NET.Interfaces.GameData.IGameWaypointSpecialPropertyTM2020 value) => base.WithWaypointSpecialProperty(value is null
             ? null!
             : value as GBX.NET.Engines.GameData.CGameWaypointSpecialProperty
-              ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+              ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>Sets the YawPitchRoll.</summary>
-        public TM2020 WithYawPitchRoll(System.Nullable<Vec3> value) => Set(CGameCtnBlockBuilderAssignments.GetYawPitchRollAssignment(), value, SupportedGames5);
+        public TM2020 WithYawPitchRoll(global::System.Nullable<Vec3> value) => Set(CGameCtnBlockBuilderAssignments.GetYawPitchRollAssignment(), value, SupportedGames5);
 
         /// <summary>Builds the node.</summary>
         public GBX.NET.Engines.Game.CGameCtnBlock Build() => BuildNode(CreateRecipe1(GameVersion.TM2020), GameVersion.TM2020);

@@ -13,7 +13,7 @@ public abstract class CGameCtnBlockInfoFrontierBuilderMembers9<TSelf> : CGameCtn
     /// Only derived builders can call this constructor, because it is private protected. The
     /// builder keeps no state of its own: every With method writes into the shared state through
     /// the base Set or SetReference and returns TSelf, so chained calls keep the concrete builder
-    /// type. Each value is tagged with MP4 | TMT32_Beta_2012_02_12, which marks the assignment as
+    /// type. Each value is tagged with MP3 | TMT ((GameVersion)6144), which marks the assignment as
     /// applying to those game versions only. The Precalc part parameters and the waypoint special
     /// property each come in two forms: an editable node or a NodeRef. The two forms go through
     /// separate assignments, GetPrecalcPartParamsAssignment versus
@@ -30,7 +30,7 @@ public abstract class CGameCtnBlockInfoFrontierBuilderMembers9<TSelf> : CGameCtn
     /// </summary>
     /// <param name="value">The new value.</param>
     /// <returns>The modified builder.</returns>
-    public TSelf WithPrecalcPartLoc(Iso4 value) => Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartLocAssignment(), value, GameVersion.MP4 | GameVersion.TMT32_Beta_2012_02_12);
+    public TSelf WithPrecalcPartLoc(Iso4 value) => Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartLocAssignment(), value, (GameVersion)6144);
 
     /// <summary>
     /// Sets the <see cref="CGameCtnBlockInfoFrontier.PrecalcPartParams"/> chunk value
@@ -38,7 +38,7 @@ public abstract class CGameCtnBlockInfoFrontierBuilderMembers9<TSelf> : CGameCtn
     /// </summary>
     /// <param name="value">The new value.</param>
     /// <returns>The modified builder.</returns>
-    public TSelf WithPrecalcPartParams(CGameCtnPrecalcPartParams value) => Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsAssignment(), value, GameVersion.MP4 | GameVersion.TMT32_Beta_2012_02_12);
+    public TSelf WithPrecalcPartParams(CGameCtnPrecalcPartParams value) => Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsAssignment(), value, (GameVersion)6144);
 
     /// <summary>
     /// Sets the <see cref="CGameCtnBlockInfoFrontier.PrecalcPartParams"/> chunk value
@@ -46,7 +46,7 @@ public abstract class CGameCtnBlockInfoFrontierBuilderMembers9<TSelf> : CGameCtn
     /// </summary>
     /// <param name="value">The new value.</param>
     /// <returns>The modified builder.</returns>
-    public TSelf WithPrecalcPartParamsReference(NodeRef<CGameCtnPrecalcPartParams> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsReferenceAssignment(), value, GameVersion.MP4 | GameVersion.TMT32_Beta_2012_02_12);
+    public TSelf WithPrecalcPartParamsReference(NodeRef<CGameCtnPrecalcPartParams> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsReferenceAssignment(), value, (GameVersion)6144);
 
     /// <summary>
     /// Sets the <see cref="CGameCtnBlockInfoFrontier.SpawnUnderground"/> chunk value
@@ -54,7 +54,7 @@ public abstract class CGameCtnBlockInfoFrontierBuilderMembers9<TSelf> : CGameCtn
     /// </summary>
     /// <param name="value">The new value.</param>
     /// <returns>The modified builder.</returns>
-    public TSelf WithSpawnUnderground(bool value) => Set(CGameCtnBlockInfoBuilderAssignments.GetSpawnUndergroundAssignment(), value, GameVersion.MP4 | GameVersion.TMT32_Beta_2012_02_12);
+    public TSelf WithSpawnUnderground(bool value) => Set(CGameCtnBlockInfoBuilderAssignments.GetSpawnUndergroundAssignment(), value, (GameVersion)6144);
 
     /// <summary>
     /// Sets the <see cref="CGameCtnBlockInfoFrontier.WaypointSpecialProperty"/> chunk value
@@ -62,7 +62,7 @@ public abstract class CGameCtnBlockInfoFrontierBuilderMembers9<TSelf> : CGameCtn
     /// </summary>
     /// <param name="value">The new value.</param>
     /// <returns>The modified builder.</returns>
-    public TSelf WithWaypointSpecialProperty(CGameWaypointSpecialProperty value) => Set(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyAssignment(), value, GameVersion.MP4 | GameVersion.TMT32_Beta_2012_02_12);
+    public TSelf WithWaypointSpecialProperty(CGameWaypointSpecialProperty value) => Set(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyAssignment(), value, (GameVersion)6144);
 
     /// <summary>
     /// Sets the <see cref="CGameCtnBlockInfoFrontier.WaypointSpecialProperty"/> chunk value
@@ -70,5 +70,5 @@ public abstract class CGameCtnBlockInfoFrontierBuilderMembers9<TSelf> : CGameCtn
     /// </summary>
     /// <param name="value">The new value.</param>
     /// <returns>The modified builder.</returns>
-    public TSelf WithWaypointSpecialPropertyReference(NodeRef<CGameWaypointSpecialProperty> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyReferenceAssignment(), value, GameVersion.MP4 | GameVersion.TMT32_Beta_2012_02_12);
+    public TSelf WithWaypointSpecialPropertyReference(NodeRef<CGameWaypointSpecialProperty> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyReferenceAssignment(), value, (GameVersion)6144);
 }

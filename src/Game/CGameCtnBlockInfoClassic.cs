@@ -102,7 +102,7 @@ public abstract class CGameCtnBlockInfoClassicBuilderMembers1<TSelf> : CGameCtnB
     public TSelf WithIconWebP(params byte[] value) => Set(Engines.GameData.CGameCtnCollectorBuilderAssignments.GetIconWebPAssignment(), value, SupportedGames2);
 
     /// <summary>Sets the raw icon WebP bytes.</summary>
-    public TSelf WithIconWebP(System.Collections.Generic.IEnumerable<byte> values) => WithIconWebP(System.Linq.Enumerable.ToArray(values));
+    public TSelf WithIconWebP(global::System.Collections.Generic.IEnumerable<byte> values) => WithIconWebP(global::System.Linq.Enumerable.ToArray(values));
 }
 
 /// <summary>

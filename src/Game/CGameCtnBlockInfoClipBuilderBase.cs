@@ -1,3 +1,4 @@
+using GBX.NET.Builders.Engines.GameData;
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.GameData;
 using GBX.NET.Engines.MwFoundations;

@@ -580,7 +580,7 @@ namespace GBX.NET.Builders.Engines.Game {
             }
 
             /// <inheritdoc cref="CGameCtnCollectorBuilder.TM10.WithLightmapComputeTime(System.DateTime?)"/>
-            public new TM10 WithLightmapComputeTime(System.DateTime? value) {
+            public new TM10 WithLightmapComputeTime(global::System.DateTime? value) {
                 // The mask for this property includes TMNESWC and VSK5 but leaves out TMF and TMU.
                 // The TMF and TMU builders have no WithLightmapComputeTime.
                 return Set(CGameCtnCollectorBuilderAssignments.GetLightmapComputeTimeAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
@@ -711,7 +711,7 @@ namespace GBX.NET.Builders.Engines.Game {
             }
 
             /// <inheritdoc cref="CGameCtnCollectorBuilder.TMPU.WithLightmapComputeTime(System.DateTime?)"/>
-            public new TMPU WithLightmapComputeTime(System.DateTime? value) {
+            public new TMPU WithLightmapComputeTime(global::System.DateTime? value) {
                 return Set(CGameCtnCollectorBuilderAssignments.GetLightmapComputeTimeAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
             }
 
@@ -842,7 +842,7 @@ namespace GBX.NET.Builders.Engines.Game {
             }
 
             /// <inheritdoc cref="CGameCtnCollectorBuilder.TMSX.WithLightmapComputeTime(System.DateTime?)"/>
-            public new TMSX WithLightmapComputeTime(System.DateTime? value) {
+            public new TMSX WithLightmapComputeTime(global::System.DateTime? value) {
                 return Set(CGameCtnCollectorBuilderAssignments.GetLightmapComputeTimeAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
             }
 
@@ -953,7 +953,7 @@ namespace GBX.NET.Builders.Engines.Game {
             }
 
             /// <inheritdoc cref="CGameCtnCollectorBuilder.TMNESWC.WithLightmapComputeTime(System.DateTime?)"/>
-            public new TMNESWC WithLightmapComputeTime(System.DateTime? value) {
+            public new TMNESWC WithLightmapComputeTime(global::System.DateTime? value) {
                 return Set(CGameCtnCollectorBuilderAssignments.GetLightmapComputeTimeAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
             }
 
@@ -1170,7 +1170,7 @@ namespace GBX.NET.Builders.Engines.Game {
             }
 
             /// <inheritdoc cref="CGameCtnCollectorBuilder.VSK5.WithLightmapComputeTime(System.DateTime?)"/>
-            public new VSK5 WithLightmapComputeTime(System.DateTime? value) {
+            public new VSK5 WithLightmapComputeTime(global::System.DateTime? value) {
                 return Set(CGameCtnCollectorBuilderAssignments.GetLightmapComputeTimeAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
             }
 

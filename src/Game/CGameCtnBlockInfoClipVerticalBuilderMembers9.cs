@@ -14,5 +14,5 @@ public abstract class CGameCtnBlockInfoClipVerticalBuilderMembers9<TSelf> : CGam
     /// Sets: <c>GBX.NET.Engines.Game.CGameCtnBlockInfo.PillarShapeMultiDir</c><br/>
     /// <inheritdoc/>
     /// </summary>
-    public TSelf WithPillarShapeMultiDir(GBX.NET.Engines.Game.CGameCtnBlockInfo.EMultiDir value) => Set(CGameCtnBlockInfoBuilderAssignments.GetPillarShapeMultiDirAssignment(), value, GameVersion._24576);
+    public TSelf WithPillarShapeMultiDir(GBX.NET.Engines.Game.CGameCtnBlockInfo.EMultiDir value) => Set(CGameCtnBlockInfoBuilderAssignments.GetPillarShapeMultiDirAssignment(), value, (GameVersion)24576);
 }

@@ -20,7 +20,7 @@ public abstract class CGameCtnBlockInfoRectAsymBuilderMembers9<TSelf> : CGameCtn
 	/// <summary>
 	/// Sets <see cref="GBX.NET.Engines.Game.CGameCtnBlockInfoRectAsym.PrecalcPartLoc"/> and returns the builder.
 	/// </summary>
-	public TSelf WithPrecalcPartLoc(TmEssentials.Iso4 value)
+	public TSelf WithPrecalcPartLoc(GBX.NET.Iso4 value)
 		=> Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartLocAssignment(), value, (GameVersion)6144);
 
 	/// <summary>

@@ -63,7 +63,7 @@ public abstract class CGameCtnBlockInfoRoadBuilderMembers6<TSelf> : CGameCtnBloc
     /// This is the only setter in this file with an inline version set instead of SupportedGames3.
     /// The value is nullable, so null can be set.
     /// </summary>
-    public TSelf WithLightmapComputeTime(System.DateTime? value) => Set(GetLightmapComputeTimeAssignment(), value, (GameVersion)30899);
+    public TSelf WithLightmapComputeTime(global::System.DateTime? value) => Set(GetLightmapComputeTimeAssignment(), value, (GameVersion)30899);
     public TSelf WithName(string value) => Set(GetNameAssignment(), value, SupportedGames3);
     public TSelf WithPodiumInfo(CMwNod value) => Set(GetPodiumInfoAssignment(), value, SupportedGames3);
     public TSelf WithPodiumInfoReference(NodeRef<CMwNod> value) => SetReference(GetPodiumInfoReferenceAssignment(), value, SupportedGames3);

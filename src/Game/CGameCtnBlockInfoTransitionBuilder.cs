@@ -35,12 +35,12 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         }
 
         /// <summary>
-        /// The block unit infos are converted with recursive: false, so only the top-level items go
-        /// through ToNodes.
+        /// The block unit infos are converted with allowNull: false, so a null item is refused like a
+        /// foreign implementation.
         /// </summary>
         public TM10 WithAirBlockUnitInfos(params GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTM10[] values)
         {
-            return base.WithAirBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTM10>(values, recursive: false));
+            return base.WithAirBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTM10>(values, allowNull: false));
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public TM10 WithGroundBlockUnitInfos(params GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTM10[] values)
         {
-            return base.WithGroundBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTM10>(values, recursive: false));
+            return base.WithGroundBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTM10>(values, allowNull: false));
         }
 
         public TM10 WithGroundBlockUnitInfos(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTM10> values)
@@ -179,11 +179,11 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         }
 
         /// <summary>
-        /// Top-level conversion only (recursive: false), same as the other editions.
+        /// Null items are refused (allowNull: false), same as the other editions.
         /// </summary>
         public TMPU WithAirBlockUnitInfos(params GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMPU[] values)
         {
-            return base.WithAirBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMPU>(values, recursive: false));
+            return base.WithAirBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMPU>(values, allowNull: false));
         }
 
         /// <summary>
@@ -216,7 +216,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public TMPU WithGroundBlockUnitInfos(params GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMPU[] values)
         {
-            return base.WithGroundBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMPU>(values, recursive: false));
+            return base.WithGroundBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMPU>(values, allowNull: false));
         }
 
         public TMPU WithGroundBlockUnitInfos(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMPU> values)
@@ -301,11 +301,11 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         }
 
         /// <summary>
-        /// The same conversion rule applies: recursive: false, top level only.
+        /// The same conversion rule applies: allowNull: false, null items are refused.
         /// </summary>
         public TMSX WithAirBlockUnitInfos(params GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMSX[] values)
         {
-            return base.WithAirBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMSX>(values, recursive: false));
+            return base.WithAirBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMSX>(values, allowNull: false));
         }
 
         public TMSX WithAirBlockUnitInfos(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMSX> values)
@@ -340,7 +340,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public TMSX WithGroundBlockUnitInfos(params GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMSX[] values)
         {
-            return base.WithGroundBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMSX>(values, recursive: false));
+            return base.WithGroundBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMSX>(values, allowNull: false));
         }
 
         public TMSX WithGroundBlockUnitInfos(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMSX> values)
@@ -421,7 +421,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public TMNESWC WithAirBlockUnitInfos(params GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMNESWC[] values)
         {
-            return base.WithAirBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMNESWC>(values, recursive: false));
+            return base.WithAirBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMNESWC>(values, allowNull: false));
         }
 
         public TMNESWC WithAirBlockUnitInfos(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMNESWC> values)
@@ -447,7 +447,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public TMNESWC WithGroundBlockUnitInfos(params GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMNESWC[] values)
         {
-            return base.WithGroundBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMNESWC>(values, recursive: false));
+            return base.WithGroundBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMNESWC>(values, allowNull: false));
         }
 
         public TMNESWC WithGroundBlockUnitInfos(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMNESWC> values)
@@ -513,7 +513,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public TMU WithAirBlockUnitInfos(params GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMU[] values)
         {
-            return base.WithAirBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMU>(values, recursive: false));
+            return base.WithAirBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMU>(values, allowNull: false));
         }
 
         public TMU WithAirBlockUnitInfos(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMU> values)
@@ -539,7 +539,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public TMU WithGroundBlockUnitInfos(params GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMU[] values)
         {
-            return base.WithGroundBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMU>(values, recursive: false));
+            return base.WithGroundBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMU>(values, allowNull: false));
         }
 
         public TMU WithGroundBlockUnitInfos(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMU> values)
@@ -599,7 +599,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public VSK5 WithAirBlockUnitInfos(params GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoVSK5[] values)
         {
-            return base.WithAirBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoVSK5>(values, recursive: false));
+            return base.WithAirBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoVSK5>(values, allowNull: false));
         }
 
         public VSK5 WithAirBlockUnitInfos(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoVSK5> values)
@@ -625,7 +625,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public VSK5 WithGroundBlockUnitInfos(params GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoVSK5[] values)
         {
-            return base.WithGroundBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoVSK5>(values, recursive: false));
+            return base.WithGroundBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoVSK5>(values, allowNull: false));
         }
 
         public VSK5 WithGroundBlockUnitInfos(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoVSK5> values)
@@ -688,7 +688,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public TMF WithAirBlockUnitInfos(params GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMF[] values)
         {
-            return base.WithAirBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMF>(values, recursive: false));
+            return base.WithAirBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMF>(values, allowNull: false));
         }
 
         public TMF WithAirBlockUnitInfos(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMF> values)
@@ -722,7 +722,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public TMF WithGroundBlockUnitInfos(params GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMF[] values)
         {
-            return base.WithGroundBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMF>(values, recursive: false));
+            return base.WithGroundBlockUnitInfos(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMF>(values, allowNull: false));
         }
 
         public TMF WithGroundBlockUnitInfos(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockUnitInfoTMF> values)
@@ -803,11 +803,11 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         }
 
         /// <summary>
-        /// The variant nodes are converted top-level only (recursive: false).
+        /// The variant nodes are converted with null items refused (allowNull: false).
         /// </summary>
         public MP3 WithAdditionalVariantsAir(params GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantAirMP3[] values)
         {
-            return base.WithAdditionalVariantsAir(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantAir, GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantAirMP3>(values, recursive: false));
+            return base.WithAdditionalVariantsAir(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantAir, GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantAirMP3>(values, allowNull: false));
         }
 
         public MP3 WithAdditionalVariantsAir(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantAirMP3> values)
@@ -817,7 +817,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public MP3 WithAdditionalVariantsGround(params GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantGroundMP3[] values)
         {
-            return base.WithAdditionalVariantsGround(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantGround, GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantGroundMP3>(values, recursive: false));
+            return base.WithAdditionalVariantsGround(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantGround, GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantGroundMP3>(values, allowNull: false));
         }
 
         public MP3 WithAdditionalVariantsGround(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantGroundMP3> values)
@@ -907,7 +907,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public TMT WithAdditionalVariantsAir(params GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantAirTMT[] values)
         {
-            return base.WithAdditionalVariantsAir(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantAir, GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantAirTMT>(values, recursive: false));
+            return base.WithAdditionalVariantsAir(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantAir, GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantAirTMT>(values, allowNull: false));
         }
 
         public TMT WithAdditionalVariantsAir(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantAirTMT> values)
@@ -917,7 +917,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public TMT WithAdditionalVariantsGround(params GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantGroundTMT[] values)
         {
-            return base.WithAdditionalVariantsGround(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantGround, GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantGroundTMT>(values, recursive: false));
+            return base.WithAdditionalVariantsGround(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantGround, GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantGroundTMT>(values, allowNull: false));
         }
 
         public TMT WithAdditionalVariantsGround(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantGroundTMT> values)
@@ -1055,7 +1055,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public MP4 WithAdditionalVariantsAir(params GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantAirMP4[] values)
         {
-            return base.WithAdditionalVariantsAir(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantAir, GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantAirMP4>(values, recursive: false));
+            return base.WithAdditionalVariantsAir(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantAir, GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantAirMP4>(values, allowNull: false));
         }
 
         public MP4 WithAdditionalVariantsAir(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantAirMP4> values)
@@ -1065,7 +1065,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public MP4 WithAdditionalVariantsGround(params GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantGroundMP4[] values)
         {
-            return base.WithAdditionalVariantsGround(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantGround, GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantGroundMP4>(values, recursive: false));
+            return base.WithAdditionalVariantsGround(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantGround, GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantGroundMP4>(values, allowNull: false));
         }
 
         public MP4 WithAdditionalVariantsGround(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantGroundMP4> values)
@@ -1150,7 +1150,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public TM2020 WithAdditionalVariantsAir(params GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantAirTM2020[] values)
         {
-            return base.WithAdditionalVariantsAir(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantAir, GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantAirTM2020>(values, recursive: false));
+            return base.WithAdditionalVariantsAir(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantAir, GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantAirTM2020>(values, allowNull: false));
         }
 
         public TM2020 WithAdditionalVariantsAir(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantAirTM2020> values)
@@ -1160,7 +1160,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
 
         public TM2020 WithAdditionalVariantsGround(params GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantGroundTM2020[] values)
         {
-            return base.WithAdditionalVariantsGround(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantGround, GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantGroundTM2020>(values, recursive: false));
+            return base.WithAdditionalVariantsGround(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantGround, GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantGroundTM2020>(values, allowNull: false));
         }
 
         public TM2020 WithAdditionalVariantsGround(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockInfoVariantGroundTM2020> values)

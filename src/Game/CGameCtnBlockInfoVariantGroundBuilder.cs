@@ -144,7 +144,7 @@ public class CGameCtnBlockInfoVariantGroundBuilder : CGameCtnBlockInfoVariantGro
 
         /// <inheritdoc cref="CGameCtnBlockInfoVariantGround.AutoTerrains"/>
         public MP3 WithAutoTerrains(params IGameCtnAutoTerrainMP3[] values)
-            => base.WithAutoTerrains(values.ToNodes(false));
+            => base.WithAutoTerrains(values.ToNodes<CGameCtnAutoTerrain, IGameCtnAutoTerrainMP3>(false));
 
         /// <inheritdoc cref="CGameCtnBlockInfoVariantGround.AutoTerrains"/>
         public MP3 WithAutoTerrains(IEnumerable<IGameCtnAutoTerrainMP3> values)
@@ -152,7 +152,7 @@ public class CGameCtnBlockInfoVariantGroundBuilder : CGameCtnBlockInfoVariantGro
 
         /// <inheritdoc cref="CGameCtnBlockInfoVariantGround.BlockUnitModels"/>
         public MP3 WithBlockUnitModels(params IGameCtnBlockUnitInfoMP3[] values)
-            => base.WithBlockUnitModels(values.ToNodes(false));
+            => base.WithBlockUnitModels(values.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoMP3>(false));
 
         /// <inheritdoc cref="CGameCtnBlockInfoVariantGround.BlockUnitModels"/>
         public MP3 WithBlockUnitModels(IEnumerable<IGameCtnBlockUnitInfoMP3> values)
@@ -224,7 +224,7 @@ public class CGameCtnBlockInfoVariantGroundBuilder : CGameCtnBlockInfoVariantGro
 
         /// <inheritdoc cref="CGameCtnBlockInfoVariantGround.AutoTerrains"/>
         public TMT WithAutoTerrains(params IGameCtnAutoTerrainTMT[] values)
-            => base.WithAutoTerrains(values.ToNodes(false));
+            => base.WithAutoTerrains(values.ToNodes<CGameCtnAutoTerrain, IGameCtnAutoTerrainTMT>(false));
 
         /// <inheritdoc cref="CGameCtnBlockInfoVariantGround.AutoTerrains"/>
         public TMT WithAutoTerrains(IEnumerable<IGameCtnAutoTerrainTMT> values)
@@ -232,7 +232,7 @@ public class CGameCtnBlockInfoVariantGroundBuilder : CGameCtnBlockInfoVariantGro
 
         /// <inheritdoc cref="CGameCtnBlockInfoVariantGround.BlockUnitModels"/>
         public TMT WithBlockUnitModels(params IGameCtnBlockUnitInfoTMT[] values)
-            => base.WithBlockUnitModels(values.ToNodes(false));
+            => base.WithBlockUnitModels(values.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoTMT>(false));
 
         /// <inheritdoc cref="CGameCtnBlockInfoVariantGround.BlockUnitModels"/>
         public TMT WithBlockUnitModels(IEnumerable<IGameCtnBlockUnitInfoTMT> values)
@@ -303,7 +303,7 @@ public class CGameCtnBlockInfoVariantGroundBuilder : CGameCtnBlockInfoVariantGro
 
         /// <inheritdoc cref="CGameCtnBlockInfoVariantGround.AutoTerrains"/>
         public MP4 WithAutoTerrains(params IGameCtnAutoTerrainMP4[] values)
-            => base.WithAutoTerrains(values.ToNodes(false));
+            => base.WithAutoTerrains(values.ToNodes<CGameCtnAutoTerrain, IGameCtnAutoTerrainMP4>(false));
 
         /// <inheritdoc cref="CGameCtnBlockInfoVariantGround.AutoTerrains"/>
         public MP4 WithAutoTerrains(IEnumerable<IGameCtnAutoTerrainMP4> values)
@@ -311,7 +311,7 @@ public class CGameCtnBlockInfoVariantGroundBuilder : CGameCtnBlockInfoVariantGro
 
         /// <inheritdoc cref="CGameCtnBlockInfoVariantGround.BlockUnitModels"/>
         public MP4 WithBlockUnitModels(params IGameCtnBlockUnitInfoMP4[] values)
-            => base.WithBlockUnitModels(values.ToNodes(false));
+            => base.WithBlockUnitModels(values.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoMP4>(false));
 
         /// <inheritdoc cref="CGameCtnBlockInfoVariantGround.BlockUnitModels"/>
         public MP4 WithBlockUnitModels(IEnumerable<IGameCtnBlockUnitInfoMP4> values)
@@ -389,7 +389,7 @@ public class CGameCtnBlockInfoVariantGroundBuilder : CGameCtnBlockInfoVariantGro
 
         /// <inheritdoc cref="CGameCtnBlockInfoVariantGround.AutoTerrains"/>
         public TM2020 WithAutoTerrains(params IGameCtnAutoTerrainTM2020[] values)
-            => base.WithAutoTerrains(values.ToNodes(false));
+            => base.WithAutoTerrains(values.ToNodes<CGameCtnAutoTerrain, IGameCtnAutoTerrainTM2020>(false));
 
         /// <inheritdoc cref="CGameCtnBlockInfoVariantGround.AutoTerrains"/>
         public TM2020 WithAutoTerrains(IEnumerable<IGameCtnAutoTerrainTM2020> values)
@@ -397,7 +397,7 @@ public class CGameCtnBlockInfoVariantGroundBuilder : CGameCtnBlockInfoVariantGro
 
         /// <inheritdoc cref="CGameCtnBlockInfoVariantGround.BlockUnitModels"/>
         public TM2020 WithBlockUnitModels(params IGameCtnBlockUnitInfoTM2020[] values)
-            => base.WithBlockUnitModels(values.ToNodes(false));
+            => base.WithBlockUnitModels(values.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoTM2020>(false));
 
         /// <inheritdoc cref="CGameCtnBlockInfoVariantGround.BlockUnitModels"/>
         public TM2020 WithBlockUnitModels(IEnumerable<IGameCtnBlockUnitInfoTM2020> values)

@@ -3,13 +3,10 @@ using System.CodeDom.Compiler;
 using System.Collections.Immutable;
 using GBX.NET.Engines.Game;
 using GBX.NET;
-using GBX.NET.Converters;
 using GBX.NET.Engines.MwFoundations;
-using GBX.NET.Extensions;
 using GBX.NET.Serialization;
 using TmEssentials;
 using GBX.NET.Engines.MwFoundations;
-using Iso8601Converter = GBX.NET.Converters.Iso8601Converter;
 namespace GBX.NET.Builders.Engines.Game
 {
 	/// <reference>

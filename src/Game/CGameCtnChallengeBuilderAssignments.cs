@@ -132,21 +132,21 @@ namespace GBX.NET.Builders.Engines.Game
         {
             return blockOctreeAssignment ??= new("BlockOctree", static (node, value) => ((GBX.NET.Engines.Game.CGameCtnChallenge)node).BlockOctree = value);
         }
-        private static NodeBuilderProperty<GBX.NET.Engines.Game.CGameCtnCollectorList> blockStockAssignment;
+        private static NodeBuilderProperty<GBX.NET.Engines.GameData.CGameCtnCollectorList> blockStockAssignment;
         /// <summary>
         /// Sets the node object itself. The entry below sets a reference to it under the same name,
         /// "BlockStock".
         /// </summary>
-        internal static NodeBuilderProperty<GBX.NET.Engines.Game.CGameCtnCollectorList> GetBlockStockAssignment()
+        internal static NodeBuilderProperty<GBX.NET.Engines.GameData.CGameCtnCollectorList> GetBlockStockAssignment()
         {
             return blockStockAssignment ??= new("BlockStock", static (node, value) => ((GBX.NET.Engines.Game.CGameCtnChallenge)node).BlockStock = value);
         }
-        private static NodeBuilderProperty<NodeRef<GBX.NET.Engines.Game.CGameCtnCollectorList>> blockStockReferenceAssignment;
+        private static NodeBuilderProperty<NodeRef<GBX.NET.Engines.GameData.CGameCtnCollectorList>> blockStockReferenceAssignment;
         /// <summary>
         /// The reference variant shares its name with the plain BlockStock entry, so both entries
         /// target the same map property through different paths.
         /// </summary>
-        internal static NodeBuilderProperty<NodeRef<GBX.NET.Engines.Game.CGameCtnCollectorList>> GetBlockStockReferenceAssignment()
+        internal static NodeBuilderProperty<NodeRef<GBX.NET.Engines.GameData.CGameCtnCollectorList>> GetBlockStockReferenceAssignment()
         {
             // The setter does not replace References.BlockStock. It calls CopyFrom on the NodeRef
             // the map already holds, so that NodeRef instance stays attached to the map.
@@ -155,7 +155,7 @@ namespace GBX.NET.Builders.Engines.Game
                 // The copy function always creates a fresh NodeRef and fills it from the given
                 // one. The copy never aliases the caller's reference, and there is no null check
                 // here, unlike the list and array copies.
-                var newRef = new NodeRef<GBX.NET.Engines.Game.CGameCtnCollectorList>();
+                var newRef = new NodeRef<GBX.NET.Engines.GameData.CGameCtnCollectorList>();
                 newRef.CopyFrom(value);
                 return newRef;
             });

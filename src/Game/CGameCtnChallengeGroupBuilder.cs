@@ -135,10 +135,10 @@ public class CGameCtnChallengeGroupBuilder : CGameCtnChallengeGroupBuilderBase<C
 		}
 
 		/// <summary>
-		/// Maps are turned into nodes with isCloned: false, and the result is passed to the shared
+		/// Maps are turned into nodes with allowNull: false, and the result is passed to the shared
 		/// setter.
 		/// </summary>
-		public new TM10 WithMapFiles(params IGameCtnChallengeTM10[] values) => base.WithMapFiles(values.ToNodes<CGameCtnChallenge, IGameCtnChallengeTM10>(isCloned: false));
+		public new TM10 WithMapFiles(params IGameCtnChallengeTM10[] values) => base.WithMapFiles(values.ToNodes<CGameCtnChallenge, IGameCtnChallengeTM10>(allowNull: false));
 
 		/// <summary>
 		/// Materializes the sequence once so that the array overload does the conversion.
@@ -159,7 +159,7 @@ public class CGameCtnChallengeGroupBuilder : CGameCtnChallengeGroupBuilderBase<C
 		{
 		}
 
-		public new TMPU WithMapFiles(params IGameCtnChallengeTMPU[] values) => base.WithMapFiles(values.ToNodes<CGameCtnChallenge, IGameCtnChallengeTMPU>(isCloned: false));
+		public new TMPU WithMapFiles(params IGameCtnChallengeTMPU[] values) => base.WithMapFiles(values.ToNodes<CGameCtnChallenge, IGameCtnChallengeTMPU>(allowNull: false));
 
 		public new TMPU WithMapFiles(IEnumerable<IGameCtnChallengeTMPU> values) => WithMapFiles(values.ToArray());
 
@@ -200,7 +200,7 @@ public class CGameCtnChallengeGroupBuilder : CGameCtnChallengeGroupBuilderBase<C
 			_ => throw new ArgumentException("A GBX.NET node is required.", nameof(value))
 		});
 
-		public new TMSX WithMapFiles(params IGameCtnChallengeTMSX[] values) => base.WithMapFiles(values.ToNodes<CGameCtnChallenge, IGameCtnChallengeTMSX>(isCloned: false));
+		public new TMSX WithMapFiles(params IGameCtnChallengeTMSX[] values) => base.WithMapFiles(values.ToNodes<CGameCtnChallenge, IGameCtnChallengeTMSX>(allowNull: false));
 
 		public new TMSX WithMapFiles(IEnumerable<IGameCtnChallengeTMSX> values) => WithMapFiles(values.ToArray());
 
@@ -229,7 +229,7 @@ public class CGameCtnChallengeGroupBuilder : CGameCtnChallengeGroupBuilderBase<C
 			_ => throw new ArgumentException("A GBX.NET node is required.", nameof(value))
 		});
 
-		public new TMNESWC WithMapFiles(params IGameCtnChallengeTMNESWC[] values) => base.WithMapFiles(values.ToNodes<CGameCtnChallenge, IGameCtnChallengeTMNESWC>(isCloned: false));
+		public new TMNESWC WithMapFiles(params IGameCtnChallengeTMNESWC[] values) => base.WithMapFiles(values.ToNodes<CGameCtnChallenge, IGameCtnChallengeTMNESWC>(allowNull: false));
 
 		public new TMNESWC WithMapFiles(IEnumerable<IGameCtnChallengeTMNESWC> values) => WithMapFiles(values.ToArray());
 
@@ -254,7 +254,7 @@ public class CGameCtnChallengeGroupBuilder : CGameCtnChallengeGroupBuilderBase<C
 			_ => throw new ArgumentException("A GBX.NET node is required.", nameof(value))
 		});
 
-		public new TMU WithMapFiles(params IGameCtnChallengeTMU[] values) => base.WithMapFiles(values.ToNodes<CGameCtnChallenge, IGameCtnChallengeTMU>(isCloned: false));
+		public new TMU WithMapFiles(params IGameCtnChallengeTMU[] values) => base.WithMapFiles(values.ToNodes<CGameCtnChallenge, IGameCtnChallengeTMU>(allowNull: false));
 
 		public new TMU WithMapFiles(IEnumerable<IGameCtnChallengeTMU> values) => WithMapFiles(values.ToArray());
 
@@ -276,7 +276,7 @@ public class CGameCtnChallengeGroupBuilder : CGameCtnChallengeGroupBuilderBase<C
 			_ => throw new ArgumentException("A GBX.NET node is required.", nameof(value))
 		});
 
-		public new VSK5 WithMapFiles(params IGameCtnChallengeVSK5[] values) => base.WithMapFiles(values.ToNodes<CGameCtnChallenge, IGameCtnChallengeVSK5>(isCloned: false));
+		public new VSK5 WithMapFiles(params IGameCtnChallengeVSK5[] values) => base.WithMapFiles(values.ToNodes<CGameCtnChallenge, IGameCtnChallengeVSK5>(allowNull: false));
 
 		public new VSK5 WithMapFiles(IEnumerable<IGameCtnChallengeVSK5> values) => WithMapFiles(values.ToArray());
 
@@ -291,7 +291,7 @@ public class CGameCtnChallengeGroupBuilder : CGameCtnChallengeGroupBuilderBase<C
 		{
 		}
 
-		public new TMF WithMapFiles(params IGameCtnChallengeTMF[] values) => base.WithMapFiles(values.ToNodes<CGameCtnChallenge, IGameCtnChallengeTMF>(isCloned: false));
+		public new TMF WithMapFiles(params IGameCtnChallengeTMF[] values) => base.WithMapFiles(values.ToNodes<CGameCtnChallenge, IGameCtnChallengeTMF>(allowNull: false));
 
 		public new TMF WithMapFiles(IEnumerable<IGameCtnChallengeTMF> values) => WithMapFiles(values.ToArray());
 

@@ -1,7 +1,7 @@
 namespace GBX.NET.Builders.Engines.Game;
 
-using System.Collections.Generic;
-using System.Linq;
+using global::System.Collections.Generic;
+using global::System.Linq;
 using GBX.NET;
 using GBX.NET.Builders;
 using GBX.NET.Engines.Game;

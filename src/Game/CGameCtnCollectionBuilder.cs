@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using GBX.NET.Engines.Function;
 using GBX.NET.Engines.Game;
-using GBX.NET.Engines.Meta;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;
 using GBX.NET.Engines.Scene;
@@ -365,9 +364,9 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public TM10 WithCompleteZoneList(params IGameCtnZoneTM10[] values)
         {
-            // Entries go through ToNodes with throwIfNull set to false, so a null entry is not
+            // Entries go through ToNodes with allowNull set to true, so a null entry is not
             // rejected at this step. Each non-null entry must still be a CGameCtnZone node.
-            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTM10>(throwIfNull: false));
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTM10>(allowNull: true));
         }
 
         public TM10 WithCompleteZoneList(IEnumerable<IGameCtnZoneTM10> values)
@@ -432,9 +431,9 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public TMPU WithCompleteZoneList(params IGameCtnZoneTMPU[] values)
         {
-            // A null entry is not rejected here because throwIfNull is false. Non-null entries
+            // A null entry is not rejected here because allowNull is true. Non-null entries
             // must be CGameCtnZone nodes.
-            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMPU>(throwIfNull: false));
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMPU>(allowNull: true));
         }
 
         public TMPU WithCompleteZoneList(IEnumerable<IGameCtnZoneTMPU> values)
@@ -489,7 +488,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public TMSX WithCompleteZoneList(params IGameCtnZoneTMSX[] values)
         {
-            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMSX>(throwIfNull: false));
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMSX>(allowNull: true));
         }
 
         public TMSX WithCompleteZoneList(IEnumerable<IGameCtnZoneTMSX> values)
@@ -587,7 +586,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public TMNESWC WithCompleteZoneList(params IGameCtnZoneTMNESWC[] values)
         {
-            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMNESWC>(throwIfNull: false));
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMNESWC>(allowNull: true));
         }
 
         public TMNESWC WithCompleteZoneList(IEnumerable<IGameCtnZoneTMNESWC> values)
@@ -669,7 +668,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public TMU WithCompleteZoneList(params IGameCtnZoneTMU[] values)
         {
-            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMU>(throwIfNull: false));
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMU>(allowNull: true));
         }
 
         public TMU WithCompleteZoneList(IEnumerable<IGameCtnZoneTMU> values)
@@ -714,9 +713,9 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public TMU WithReplacementTerrainModifiers(params IGameCtnDecorationTerrainModifierTMU[] values)
         {
-            // Null entries are not rejected here because throwIfNull is false. Non-null entries
+            // Null entries are not rejected here because allowNull is true. Non-null entries
             // must be CGameCtnDecorationTerrainModifier nodes.
-            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierTMU>(throwIfNull: false));
+            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierTMU>(allowNull: true));
         }
 
         public TMU WithReplacementTerrainModifiers(IEnumerable<IGameCtnDecorationTerrainModifierTMU> values)
@@ -754,7 +753,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public VSK5 WithCompleteZoneList(params IGameCtnZoneVSK5[] values)
         {
-            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneVSK5>(throwIfNull: false));
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneVSK5>(allowNull: true));
         }
 
         public VSK5 WithCompleteZoneList(IEnumerable<IGameCtnZoneVSK5> values)
@@ -799,9 +798,9 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public VSK5 WithParticleEmitterModelsFids(params IPlugParticleEmitterModelVSK5[] values)
         {
-            // Null entries are not rejected here because throwIfNull is false. Non-null entries
+            // Null entries are not rejected here because allowNull is true. Non-null entries
             // must be CPlugParticleEmitterModel nodes.
-            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelVSK5>(throwIfNull: false));
+            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelVSK5>(allowNull: true));
         }
 
         public VSK5 WithParticleEmitterModelsFids(IEnumerable<IPlugParticleEmitterModelVSK5> values)
@@ -811,7 +810,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public VSK5 WithReplacementTerrainModifiers(params IGameCtnDecorationTerrainModifierVSK5[] values)
         {
-            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierVSK5>(throwIfNull: false));
+            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierVSK5>(allowNull: true));
         }
 
         public VSK5 WithReplacementTerrainModifiers(IEnumerable<IGameCtnDecorationTerrainModifierVSK5> values)
@@ -863,7 +862,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public TMF WithCompleteZoneList(params IGameCtnZoneTMF[] values)
         {
-            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMF>(throwIfNull: false));
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMF>(allowNull: true));
         }
 
         public TMF WithCompleteZoneList(IEnumerable<IGameCtnZoneTMF> values)
@@ -910,7 +909,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public TMF WithParticleEmitterModelsFids(params IPlugParticleEmitterModelTMF[] values)
         {
-            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelTMF>(throwIfNull: false));
+            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelTMF>(allowNull: true));
         }
 
         public TMF WithParticleEmitterModelsFids(IEnumerable<IPlugParticleEmitterModelTMF> values)
@@ -920,7 +919,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public TMF WithReplacementTerrainModifiers(params IGameCtnDecorationTerrainModifierTMF[] values)
         {
-            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierTMF>(throwIfNull: false));
+            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierTMF>(allowNull: true));
         }
 
         public TMF WithReplacementTerrainModifiers(IEnumerable<IGameCtnDecorationTerrainModifierTMF> values)
@@ -958,7 +957,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public MP3 WithCompleteZoneList(params IGameCtnZoneMP3[] values)
         {
-            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneMP3>(throwIfNull: false));
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneMP3>(allowNull: true));
         }
 
         public MP3 WithCompleteZoneList(IEnumerable<IGameCtnZoneMP3> values)
@@ -1017,7 +1016,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public MP3 WithParticleEmitterModelsFids(params IPlugParticleEmitterModelMP3[] values)
         {
-            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelMP3>(throwIfNull: false));
+            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelMP3>(allowNull: true));
         }
 
         public MP3 WithParticleEmitterModelsFids(IEnumerable<IPlugParticleEmitterModelMP3> values)
@@ -1027,7 +1026,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public MP3 WithReplacementTerrainModifiers(params IGameCtnDecorationTerrainModifierMP3[] values)
         {
-            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierMP3>(throwIfNull: false));
+            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierMP3>(allowNull: true));
         }
 
         public MP3 WithReplacementTerrainModifiers(IEnumerable<IGameCtnDecorationTerrainModifierMP3> values)
@@ -1058,7 +1057,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public TMT WithCompleteZoneList(params IGameCtnZoneTMT[] values)
         {
-            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMT>(throwIfNull: false));
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMT>(allowNull: true));
         }
 
         public TMT WithCompleteZoneList(IEnumerable<IGameCtnZoneTMT> values)
@@ -1120,7 +1119,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public TMT WithParticleEmitterModelsFids(params IPlugParticleEmitterModelTMT[] values)
         {
-            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelTMT>(throwIfNull: false));
+            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelTMT>(allowNull: true));
         }
 
         public TMT WithParticleEmitterModelsFids(IEnumerable<IPlugParticleEmitterModelTMT> values)
@@ -1130,7 +1129,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public TMT WithReplacementTerrainModifiers(params IGameCtnDecorationTerrainModifierTMT[] values)
         {
-            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierTMT>(throwIfNull: false));
+            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierTMT>(allowNull: true));
         }
 
         public TMT WithReplacementTerrainModifiers(IEnumerable<IGameCtnDecorationTerrainModifierTMT> values)
@@ -1170,7 +1169,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public MP4 WithCompleteZoneList(params IGameCtnZoneMP4[] values)
         {
-            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneMP4>(throwIfNull: false));
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneMP4>(allowNull: true));
         }
 
         public MP4 WithCompleteZoneList(IEnumerable<IGameCtnZoneMP4> values)
@@ -1230,7 +1229,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public MP4 WithParticleEmitterModelsFids(params IPlugParticleEmitterModelMP4[] values)
         {
-            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelMP4>(throwIfNull: false));
+            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelMP4>(allowNull: true));
         }
 
         public MP4 WithParticleEmitterModelsFids(IEnumerable<IPlugParticleEmitterModelMP4> values)
@@ -1240,7 +1239,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public MP4 WithReplacementTerrainModifiers(params IGameCtnDecorationTerrainModifierMP4[] values)
         {
-            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierMP4>(throwIfNull: false));
+            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierMP4>(allowNull: true));
         }
 
         public MP4 WithReplacementTerrainModifiers(IEnumerable<IGameCtnDecorationTerrainModifierMP4> values)
@@ -1479,7 +1478,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public TM2020 WithCompleteZoneList(params IGameCtnZoneTM2020[] values)
         {
-            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTM2020>(throwIfNull: false));
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTM2020>(allowNull: true));
         }
 
         public TM2020 WithCompleteZoneList(IEnumerable<IGameCtnZoneTM2020> values)
@@ -1766,7 +1765,7 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
 
         public TM2020 WithParticleEmitterModelsFids(params IPlugParticleEmitterModelTM2020[] values)
         {
-            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelTM2020>(throwIfNull: false));
+            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelTM2020>(allowNull: true));
         }
 
         public TM2020 WithParticleEmitterModelsFids(IEnumerable<IPlugParticleEmitterModelTM2020> values)
@@ -1828,20 +1827,17 @@ public class CGameCtnCollectionBuilder : CGameCtnCollectionBuilderBase<CGameCtnC
             return base.WithVehicleStyles(AsNode<CPlugVehicleVisStyles>(value));
         }
 
-        /// <summary>
-        /// Nullable Ident, so null can be recorded to mean no transform.
-        /// </summary>
-        public TM2020 WithVehicleTransform_CarDesert(Ident? value)
+        public TM2020 WithVehicleTransform_CarDesert(Ident value)
         {
             return Set(CGameCtnCollectionBuilderAssignments.GetVehicleTransform_CarDesertAssignment(), value, GameVersion.TM2020);
         }
 
-        public TM2020 WithVehicleTransform_CarRally(Ident? value)
+        public TM2020 WithVehicleTransform_CarRally(Ident value)
         {
             return Set(CGameCtnCollectionBuilderAssignments.GetVehicleTransform_CarRallyAssignment(), value, GameVersion.TM2020);
         }
 
-        public TM2020 WithVehicleTransform_CarSnow(Ident? value)
+        public TM2020 WithVehicleTransform_CarSnow(Ident value)
         {
             return Set(CGameCtnCollectionBuilderAssignments.GetVehicleTransform_CarSnowAssignment(), value, GameVersion.TM2020);
         }

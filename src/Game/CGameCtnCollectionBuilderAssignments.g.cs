@@ -3,7 +3,6 @@ using GBX.NET.Engines.Game;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;
 using GBX.NET.Engines.Scene;
-using GBX.NET.Engines.Meta;
 using System.Diagnostics.CodeAnalysis;
 
 namespace GBX.NET.Builders.Engines.Game;

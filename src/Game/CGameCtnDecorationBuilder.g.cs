@@ -8,8 +8,8 @@ using GBX.NET.Engines.Game;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;
 using System;
-using System.Collections.Generic;
-using System.Linq;
+using global::System.Collections.Generic;
+using global::System.Linq;
 
 /// <summary>
 /// Builder for <see cref="CGameCtnDecoration"/>.

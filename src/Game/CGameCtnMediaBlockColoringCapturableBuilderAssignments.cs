@@ -1,6 +1,6 @@
 namespace GBX.NET.Builders.Engines.Game
 {
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
     using GBX.NET;
     using GBX.NET.Engines.Game;
     using TmEssentials;

@@ -39,5 +39,5 @@ public abstract class CGameCtnMediaBlockFxBlurDepthBuilderBase<TSelf> : NodeBuil
     /// <summary>
     /// Changes the value of the following property: <see cref="CGameCtnMediaBlockFxBlurDepth.Keys"/>.
     /// </summary>
-    public TSelf WithKeys(IEnumerable<CGameCtnMediaBlockFxBlurDepth.Key> values) => WithKeys(System.Linq.Enumerable.ToArray(values));
+    public TSelf WithKeys(IEnumerable<CGameCtnMediaBlockFxBlurDepth.Key> values) => WithKeys(global::System.Linq.Enumerable.ToArray(values));
 }

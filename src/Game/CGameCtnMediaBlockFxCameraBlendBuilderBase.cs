@@ -37,5 +37,5 @@ public abstract class CGameCtnMediaBlockFxCameraBlendBuilderBase<TSelf> : NodeBu
     /// <summary>
     /// Changes the value of the following property: <see cref="CGameCtnMediaBlockFxCameraBlend.Keys"/>.
     /// </summary>
-    public TSelf WithKeys(IEnumerable<CGameCtnMediaBlockFxCameraBlend.Key> values) => WithKeys(System.Linq.Enumerable.ToArray(values));
+    public TSelf WithKeys(IEnumerable<CGameCtnMediaBlockFxCameraBlend.Key> values) => WithKeys(global::System.Linq.Enumerable.ToArray(values));
 }

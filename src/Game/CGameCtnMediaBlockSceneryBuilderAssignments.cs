@@ -10,7 +10,7 @@ internal static class CGameCtnMediaBlockSceneryBuilderAssignments
     private static NodeBuilderProperty<int>? cached0;
     private static NodeBuilderProperty<CPlugDataTape>? cached1;
     private static NodeBuilderProperty<NodeRef<CPlugDataTape>>? cached1Reference;
-    private static NodeBuilderProperty<System.Collections.Generic.List<CGameCtnMediaBlockScenery.Key>>? cached2;
+    private static NodeBuilderProperty<global::System.Collections.Generic.List<CGameCtnMediaBlockScenery.Key>>? cached2;
     internal static NodeBuilderProperty<int> GetCapturableCountAssignment() => cached0 ??= new NodeBuilderProperty<int>("CapturableCount", Assign0);
     private static void Assign0(object node, int value) => ((CGameCtnMediaBlockScenery)node).CapturableCount = value;
     internal static NodeBuilderProperty<CPlugDataTape> GetDataTapeAssignment() => cached1 ??= new NodeBuilderProperty<CPlugDataTape>("DataTape", Assign1);
@@ -25,8 +25,8 @@ internal static class CGameCtnMediaBlockSceneryBuilderAssignments
     /// its own NodeRef instance.
     /// </summary>
     private static void Assign1Reference(object node, NodeRef<CPlugDataTape> value) => ((CGameCtnMediaBlockScenery)node).References.DataTape.CopyFrom(value);
-    internal static NodeBuilderProperty<System.Collections.Generic.List<CGameCtnMediaBlockScenery.Key>> GetKeysAssignment() => cached2 ??= new NodeBuilderProperty<System.Collections.Generic.List<CGameCtnMediaBlockScenery.Key>>("Keys", Assign2, copy: Copy1);
-    private static void Assign2(object node, System.Collections.Generic.List<CGameCtnMediaBlockScenery.Key> value) => ((CGameCtnMediaBlockScenery)node).Keys = value;
+    internal static NodeBuilderProperty<global::System.Collections.Generic.List<CGameCtnMediaBlockScenery.Key>> GetKeysAssignment() => cached2 ??= new NodeBuilderProperty<global::System.Collections.Generic.List<CGameCtnMediaBlockScenery.Key>>("Keys", Assign2, copy: Copy1);
+    private static void Assign2(object node, global::System.Collections.Generic.List<CGameCtnMediaBlockScenery.Key> value) => ((CGameCtnMediaBlockScenery)node).Keys = value;
     /// <summary>
     /// Gives the builder a fresh NodeRef filled from the given one, so later changes to the
     /// caller's reference do not reach the built node.
@@ -40,5 +40,5 @@ internal static class CGameCtnMediaBlockSceneryBuilderAssignments
     /// A null list stays null. Otherwise the copy is shallow: a new list holding the same Key
     /// items, so adding or removing keys on the source list leaves the node's list untouched.
     /// </summary>
-    private static System.Collections.Generic.List<CGameCtnMediaBlockScenery.Key>? Copy1(System.Collections.Generic.List<CGameCtnMediaBlockScenery.Key>? value) => value is null ? null : new System.Collections.Generic.List<CGameCtnMediaBlockScenery.Key>(value);
+    private static global::System.Collections.Generic.List<CGameCtnMediaBlockScenery.Key>? Copy1(global::System.Collections.Generic.List<CGameCtnMediaBlockScenery.Key>? value) => value is null ? null : new global::System.Collections.Generic.List<CGameCtnMediaBlockScenery.Key>(value);
 }

@@ -14,7 +14,7 @@ internal static class CGameCtnMediaBlockSoundBuilderAssignments
     private static NodeBuilderProperty<int>? cached1;
     private static NodeBuilderProperty<bool>? cached2;
     private static NodeBuilderProperty<bool>? cached3;
-    private static NodeBuilderProperty<System.Collections.Generic.List<CGameCtnMediaBlockSound.Key>>? cached4;
+    private static NodeBuilderProperty<global::System.Collections.Generic.List<CGameCtnMediaBlockSound.Key>>? cached4;
     private static NodeBuilderProperty<int>? cached5;
     /// <summary>
     /// Descriptors for plain values such as PackDesc and the flags take no copy function, so the
@@ -34,8 +34,8 @@ internal static class CGameCtnMediaBlockSoundBuilderAssignments
     /// Keys is the only member here copied on assignment, so the node does not share the caller's
     /// list.
     /// </summary>
-    internal static NodeBuilderProperty<System.Collections.Generic.List<CGameCtnMediaBlockSound.Key>> GetKeysAssignment() => cached4 ??= new NodeBuilderProperty<System.Collections.Generic.List<CGameCtnMediaBlockSound.Key>>("Keys", Assign4, copy: Copy0);
-    private static void Assign4(object node, System.Collections.Generic.List<CGameCtnMediaBlockSound.Key> value) => ((CGameCtnMediaBlockSound)node).Keys = value;
+    internal static NodeBuilderProperty<global::System.Collections.Generic.List<CGameCtnMediaBlockSound.Key>> GetKeysAssignment() => cached4 ??= new NodeBuilderProperty<global::System.Collections.Generic.List<CGameCtnMediaBlockSound.Key>>("Keys", Assign4, copy: Copy0);
+    private static void Assign4(object node, global::System.Collections.Generic.List<CGameCtnMediaBlockSound.Key> value) => ((CGameCtnMediaBlockSound)node).Keys = value;
     internal static NodeBuilderProperty<int> GetPlayCountAssignment() => cached5 ??= new NodeBuilderProperty<int>("PlayCount", Assign5);
     private static void Assign5(object node, int value) => ((CGameCtnMediaBlockSound)node).PlayCount = value;
     internal static NodeBuilderProperty<PackDesc> GetSoundAssignment() => cached6 ??= new NodeBuilderProperty<PackDesc>("Sound", Assign6);
@@ -45,5 +45,5 @@ internal static class CGameCtnMediaBlockSoundBuilderAssignments
     /// <summary>
     /// Makes a shallow list copy. Null stays null, and an empty list becomes a new empty list.
     /// </summary>
-    private static System.Collections.Generic.List<CGameCtnMediaBlockSound.Key>? Copy0(System.Collections.Generic.List<CGameCtnMediaBlockSound.Key>? value) => value is null ? null : new System.Collections.Generic.List<CGameCtnMediaBlockSound.Key>(value);
+    private static global::System.Collections.Generic.List<CGameCtnMediaBlockSound.Key>? Copy0(global::System.Collections.Generic.List<CGameCtnMediaBlockSound.Key>? value) => value is null ? null : new global::System.Collections.Generic.List<CGameCtnMediaBlockSound.Key>(value);
 }

@@ -9,11 +9,11 @@ namespace GBX.NET.Builders.Engines.Game;
 /// </summary>
 internal static class CGameCtnMediaBlockSpectatorsBuilderAssignments
 {
-    private static NodeBuilderProperty<System.Collections.Generic.List<CGameCtnMediaBlockSpectators.Key>>? cached0;
-    internal static NodeBuilderProperty<System.Collections.Generic.List<CGameCtnMediaBlockSpectators.Key>> GetKeysAssignment() => cached0 ??= new NodeBuilderProperty<System.Collections.Generic.List<CGameCtnMediaBlockSpectators.Key>>("Keys", Assign0, copy: Copy0);
-    private static void Assign0(object node, System.Collections.Generic.List<CGameCtnMediaBlockSpectators.Key> value) => ((CGameCtnMediaBlockSpectators)node).Keys = value;
+    private static NodeBuilderProperty<global::System.Collections.Generic.List<CGameCtnMediaBlockSpectators.Key>>? cached0;
+    internal static NodeBuilderProperty<global::System.Collections.Generic.List<CGameCtnMediaBlockSpectators.Key>> GetKeysAssignment() => cached0 ??= new NodeBuilderProperty<global::System.Collections.Generic.List<CGameCtnMediaBlockSpectators.Key>>("Keys", Assign0, copy: Copy0);
+    private static void Assign0(object node, global::System.Collections.Generic.List<CGameCtnMediaBlockSpectators.Key> value) => ((CGameCtnMediaBlockSpectators)node).Keys = value;
     /// <summary>
     /// Null passes through. Otherwise a new list is made with the same Key references.
     /// </summary>
-    private static System.Collections.Generic.List<CGameCtnMediaBlockSpectators.Key>? Copy0(System.Collections.Generic.List<CGameCtnMediaBlockSpectators.Key>? value) => value is null ? null : new System.Collections.Generic.List<CGameCtnMediaBlockSpectators.Key>(value);
+    private static global::System.Collections.Generic.List<CGameCtnMediaBlockSpectators.Key>? Copy0(global::System.Collections.Generic.List<CGameCtnMediaBlockSpectators.Key>? value) => value is null ? null : new global::System.Collections.Generic.List<CGameCtnMediaBlockSpectators.Key>(value);
 }

@@ -10,14 +10,14 @@ namespace GBX.NET.Builders.Engines.Game;
 internal static class CGameCtnMediaBlockTransitionFadeBuilderAssignments
 {
     private static NodeBuilderProperty<Vec4>? cached0;
-    private static NodeBuilderProperty<System.Collections.Generic.List<CGameCtnMediaBlockTransitionFade.Key>>? cached1;
+    private static NodeBuilderProperty<global::System.Collections.Generic.List<CGameCtnMediaBlockTransitionFade.Key>>? cached1;
     internal static NodeBuilderProperty<Vec4> GetColorAssignment() => cached0 ??= new NodeBuilderProperty<Vec4>("Color", Assign0);
     private static void Assign0(object node, Vec4 value) => ((CGameCtnMediaBlockTransitionFade)node).Color = value;
-    internal static NodeBuilderProperty<System.Collections.Generic.List<CGameCtnMediaBlockTransitionFade.Key>> GetKeysAssignment() => cached1 ??= new NodeBuilderProperty<System.Collections.Generic.List<CGameCtnMediaBlockTransitionFade.Key>>("Keys", Assign1, copy: Copy0);
-    private static void Assign1(object node, System.Collections.Generic.List<CGameCtnMediaBlockTransitionFade.Key> value) => ((CGameCtnMediaBlockTransitionFade)node).Keys = value;
+    internal static NodeBuilderProperty<global::System.Collections.Generic.List<CGameCtnMediaBlockTransitionFade.Key>> GetKeysAssignment() => cached1 ??= new NodeBuilderProperty<global::System.Collections.Generic.List<CGameCtnMediaBlockTransitionFade.Key>>("Keys", Assign1, copy: Copy0);
+    private static void Assign1(object node, global::System.Collections.Generic.List<CGameCtnMediaBlockTransitionFade.Key> value) => ((CGameCtnMediaBlockTransitionFade)node).Keys = value;
     /// <summary>
     /// Null passes through. The new list means adding or removing keys on the source later does not
     /// change the built node.
     /// </summary>
-    private static System.Collections.Generic.List<CGameCtnMediaBlockTransitionFade.Key>? Copy0(System.Collections.Generic.List<CGameCtnMediaBlockTransitionFade.Key>? value) => value is null ? null : new System.Collections.Generic.List<CGameCtnMediaBlockTransitionFade.Key>(value);
+    private static global::System.Collections.Generic.List<CGameCtnMediaBlockTransitionFade.Key>? Copy0(global::System.Collections.Generic.List<CGameCtnMediaBlockTransitionFade.Key>? value) => value is null ? null : new global::System.Collections.Generic.List<CGameCtnMediaBlockTransitionFade.Key>(value);
 }

@@ -1,7 +1,6 @@
 using System.Linq;
 using GBX.NET.Engines.Game;
 using GBX.NET.Interfaces.Game;
-using GBX.NET.Serialization.Builders;
 
 namespace GBX.NET.Builders.Engines.Game
 {
@@ -14,7 +13,7 @@ namespace GBX.NET.Builders.Engines.Game
         /// This forwards to ForTMF and returns the same TMF group type. Calling it therefore
         /// behaves exactly like ForTMF, including taking a snapshot of the current state.
         /// </summary>
-        [System.Obsolete("Use ForTMF() instead.")]
+        [global::System.Obsolete("Use ForTMF() instead.")]
         public CGameCtnMediaClipBuilder.TMF ForTMUF() => ForTMF();
         
         /// <summary>
@@ -213,7 +212,7 @@ namespace GBX.NET.Builders.Engines.Game
             public CGameCtnMediaClipBuilder.MP4 WithTracks(params GBX.NET.Interfaces.Game.IGameCtnMediaTrackMP4[] values)
                 => base.WithTracks(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnMediaTrack, GBX.NET.Interfaces.Game.IGameCtnMediaTrackMP4>(values, false));
             /// <inheritdoc cref="WithTracks(GBX.NET.Interfaces.Game.IGameCtnMediaTrackMP4[])"/>
-            public CGameCtnMediaClipBuilder.MP4 WithTracks(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackMP4> values)
+            public CGameCtnMediaClipBuilder.MP4 WithTracks(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackMP4> values)
                 => WithTracks(values.ToArray());
             
             /// <summary>
@@ -267,7 +266,7 @@ namespace GBX.NET.Builders.Engines.Game
             public CGameCtnMediaClipBuilder.TM2020 WithTracks(params GBX.NET.Interfaces.Game.IGameCtnMediaTrackTM2020[] values)
                 => base.WithTracks(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnMediaTrack, GBX.NET.Interfaces.Game.IGameCtnMediaTrackTM2020>(values, false));
             /// <inheritdoc cref="WithTracks(GBX.NET.Interfaces.Game.IGameCtnMediaTrackTM2020[])"/>
-            public CGameCtnMediaClipBuilder.TM2020 WithTracks(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackTM2020> values)
+            public CGameCtnMediaClipBuilder.TM2020 WithTracks(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackTM2020> values)
                 => WithTracks(values.ToArray());
             
             /// <summary>
@@ -309,7 +308,7 @@ namespace GBX.NET.Builders.Engines.Game
             public CGameCtnMediaClipBuilder.TMSX WithTracks(params GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMSX[] values)
                 => base.WithTracks(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnMediaTrack, GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMSX>(values, false));
             /// <inheritdoc cref="WithTracks(GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMSX[])"/>
-            public CGameCtnMediaClipBuilder.TMSX WithTracks(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMSX> values)
+            public CGameCtnMediaClipBuilder.TMSX WithTracks(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMSX> values)
                 => WithTracks(values.ToArray());
             
             /// <summary>
@@ -344,7 +343,7 @@ namespace GBX.NET.Builders.Engines.Game
             public CGameCtnMediaClipBuilder.TMNESWC WithTracks(params GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMNESWC[] values)
                 => base.WithTracks(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnMediaTrack, GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMNESWC>(values, false));
             /// <inheritdoc cref="WithTracks(GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMNESWC[])"/>
-            public CGameCtnMediaClipBuilder.TMNESWC WithTracks(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMNESWC> values)
+            public CGameCtnMediaClipBuilder.TMNESWC WithTracks(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMNESWC> values)
                 => WithTracks(values.ToArray());
             
             /// <summary>
@@ -377,7 +376,7 @@ namespace GBX.NET.Builders.Engines.Game
             /// <param name="value">A new scene value.</param>
             /// <returns>The same builder instance, but with an updated scene.</returns>
             public CGameCtnMediaClipBuilder.TMU WithScene(GBX.NET.Interfaces.Scene.ISceneTMU value)
-                => base.WithScene((value is null ? null : value as GBX.NET.Engines.Scene.CScene ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))));
+                => base.WithScene((value is null ? null : value as GBX.NET.Engines.Scene.CScene ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))));
 
             /// <summary>
             /// Sets the <see cref="IGameCtnMediaClipTMU.Tracks"/> property to the provided argument.
@@ -387,7 +386,7 @@ namespace GBX.NET.Builders.Engines.Game
             public CGameCtnMediaClipBuilder.TMU WithTracks(params GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMU[] values)
                 => base.WithTracks(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnMediaTrack, GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMU>(values, false));
             /// <inheritdoc cref="WithTracks(GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMU[])"/>
-            public CGameCtnMediaClipBuilder.TMU WithTracks(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMU> values)
+            public CGameCtnMediaClipBuilder.TMU WithTracks(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMU> values)
                 => WithTracks(values.ToArray());
             
             /// <summary>
@@ -420,7 +419,7 @@ namespace GBX.NET.Builders.Engines.Game
             /// <param name="value">A new scene value.</param>
             /// <returns>The same builder instance, but with an updated scene.</returns>
             public CGameCtnMediaClipBuilder.VSK5 WithScene(GBX.NET.Interfaces.Scene.ISceneVSK5 value)
-                => base.WithScene((value is null ? null : value as GBX.NET.Engines.Scene.CScene ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))));
+                => base.WithScene((value is null ? null : value as GBX.NET.Engines.Scene.CScene ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))));
 
             /// <summary>
             /// Sets the <see cref="IGameCtnMediaClipVSK5.Tracks"/> property to the provided argument.
@@ -430,7 +429,7 @@ namespace GBX.NET.Builders.Engines.Game
             public CGameCtnMediaClipBuilder.VSK5 WithTracks(params GBX.NET.Interfaces.Game.IGameCtnMediaTrackVSK5[] values)
                 => base.WithTracks(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnMediaTrack, GBX.NET.Interfaces.Game.IGameCtnMediaTrackVSK5>(values, false));
             /// <inheritdoc cref="WithTracks(GBX.NET.Interfaces.Game.IGameCtnMediaTrackVSK5[])"/>
-            public CGameCtnMediaClipBuilder.VSK5 WithTracks(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackVSK5> values)
+            public CGameCtnMediaClipBuilder.VSK5 WithTracks(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackVSK5> values)
                 => WithTracks(values.ToArray());
             
             /// <summary>
@@ -470,7 +469,7 @@ namespace GBX.NET.Builders.Engines.Game
             /// <param name="value">A new scene value.</param>
             /// <returns>The same builder instance, but with an updated scene.</returns>
             public CGameCtnMediaClipBuilder.TMF WithScene(GBX.NET.Interfaces.Scene.ISceneTMF value)
-                => base.WithScene((value is null ? null : value as GBX.NET.Engines.Scene.CScene ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))));
+                => base.WithScene((value is null ? null : value as GBX.NET.Engines.Scene.CScene ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))));
 
             /// <summary>
             /// Sets the <see cref="IGameCtnMediaClipTMF.Tracks"/> property to the provided argument.
@@ -480,7 +479,7 @@ namespace GBX.NET.Builders.Engines.Game
             public CGameCtnMediaClipBuilder.TMF WithTracks(params GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMF[] values)
                 => base.WithTracks(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnMediaTrack, GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMF>(values, false));
             /// <inheritdoc cref="WithTracks(GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMF[])"/>
-            public CGameCtnMediaClipBuilder.TMF WithTracks(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMF> values)
+            public CGameCtnMediaClipBuilder.TMF WithTracks(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMF> values)
                 => WithTracks(values.ToArray());
             
             /// <summary>
@@ -515,7 +514,7 @@ namespace GBX.NET.Builders.Engines.Game
             public CGameCtnMediaClipBuilder.MP3 WithTracks(params GBX.NET.Interfaces.Game.IGameCtnMediaTrackMP3[] values)
                 => base.WithTracks(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnMediaTrack, GBX.NET.Interfaces.Game.IGameCtnMediaTrackMP3>(values, false));
             /// <inheritdoc cref="WithTracks(GBX.NET.Interfaces.Game.IGameCtnMediaTrackMP3[])"/>
-            public CGameCtnMediaClipBuilder.MP3 WithTracks(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackMP3> values)
+            public CGameCtnMediaClipBuilder.MP3 WithTracks(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackMP3> values)
                 => WithTracks(values.ToArray());
             
             /// <summary>
@@ -550,7 +549,7 @@ namespace GBX.NET.Builders.Engines.Game
             public CGameCtnMediaClipBuilder.TMT WithTracks(params GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMT[] values)
                 => base.WithTracks(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnMediaTrack, GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMT>(values, false));
             /// <inheritdoc cref="WithTracks(GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMT[])"/>
-            public CGameCtnMediaClipBuilder.TMT WithTracks(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMT> values)
+            public CGameCtnMediaClipBuilder.TMT WithTracks(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMT> values)
                 => WithTracks(values.ToArray());
             
             /// <summary>

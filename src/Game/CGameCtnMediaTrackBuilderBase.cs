@@ -13,7 +13,7 @@ public abstract class CGameCtnMediaTrackBuilderBase<TSelf> : NodeBuilder<CGameCt
 	/// <summary>
 	/// Every edition from TMSX to TM2020 can take the members declared on this base.
 	/// </summary>
-	private protected const GameVersion SupportedGames1 = GameVersion.TMSX | GameVersion.TMN | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
+	private protected const GameVersion SupportedGames1 = GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
 	/// <summary>
 	/// Only these newer editions can take the cycling and repeating-segment members declared in
 	/// Members1.

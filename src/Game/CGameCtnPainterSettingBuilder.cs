@@ -1,5 +1,4 @@
 using System;
-using GBX.NET.Builders.Abstractions;
 using GBX.NET.Engines.Function;
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.Plug;

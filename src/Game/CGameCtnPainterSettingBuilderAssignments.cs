@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 
 using GBX.NET;
-using GBX.NET.Attributes;
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;

@@ -1,13 +1,7 @@
 using GBX.NET.Builders.Engines;
 using GBX.NET.Builders.Engines.Plug;
-using GBX.NET.Builders.Extensions;
-using GBX.NET.Builders.Serialization;
 using GBX.NET.Engines.Plug;
-using GBX.NET.Enums;
-using GBX.NET.Exceptions;
 using GBX.NET.Serialization;
-using GBX.NET.Serialization.Attributes;
-using GBX.NET.Validation;
 using System;
 using GBX.NET;
 using GBX.NET.Builders;
@@ -25,7 +19,7 @@ public class CGameCtnPrecalcPartParamsBuilder : CGameCtnPrecalcPartParamsBuilder
     private static GBX.NET.Engines.Game.CGameCtnPrecalcPartParams CreateRecipe0(GameVersion game)
     {
         var result = new GBX.NET.Engines.Game.CGameCtnPrecalcPartParams();
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnPrecalcPartParams.Chunk0311C000(game));
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnPrecalcPartParams.Chunk0311C000(game));
         return result;
     }
 

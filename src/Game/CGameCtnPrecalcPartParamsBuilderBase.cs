@@ -1,13 +1,7 @@
 using GBX.NET.Builders.Engines;
 using GBX.NET.Builders.Engines.Plug;
-using GBX.NET.Builders.Extensions;
-using GBX.NET.Builders.Serialization;
 using GBX.NET.Engines.Plug;
-using GBX.NET.Enums;
-using GBX.NET.Exceptions;
 using GBX.NET.Serialization;
-using GBX.NET.Serialization.Attributes;
-using GBX.NET.Validation;
 using GBX.NET;
 using GBX.NET.Builders;
 using GBX.NET.Interfaces.Game;

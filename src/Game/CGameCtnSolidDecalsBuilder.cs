@@ -1,13 +1,7 @@
 using GBX.NET.Builders.Engines;
 using GBX.NET.Builders.Engines.Plug;
-using GBX.NET.Builders.Extensions;
-using GBX.NET.Builders.Serialization;
 using GBX.NET.Engines.Plug;
-using GBX.NET.Enums;
-using GBX.NET.Exceptions;
 using GBX.NET.Serialization;
-using GBX.NET.Serialization.Attributes;
-using GBX.NET.Validation;
 using GBX.NET;
 using GBX.NET.Builders;
 using GBX.NET.Interfaces.Game;
@@ -24,10 +18,10 @@ public class CGameCtnSolidDecalsBuilder : CGameCtnSolidDecalsBuilderBase<CGameCt
     private static GBX.NET.Engines.Game.CGameCtnSolidDecals CreateRecipe0(GameVersion game)
     {
         var result = new GBX.NET.Engines.Game.CGameCtnSolidDecals();
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnSolidDecals.Chunk03121001(game));
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnSolidDecals.Chunk03121002());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnSolidDecals.Chunk03121003());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnSolidDecals.Chunk03121004());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnSolidDecals.Chunk03121001(game));
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnSolidDecals.Chunk03121002());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnSolidDecals.Chunk03121003());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnSolidDecals.Chunk03121004());
         return result;
     }
 

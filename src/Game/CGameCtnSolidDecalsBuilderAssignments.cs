@@ -1,6 +1,6 @@
 namespace GBX.NET.Builders.Engines.Game;
 
-using System.Runtime.CompilerServices;
+using global::System.Runtime.CompilerServices;
 using GBX.NET;
 using GBX.NET.Engines.Game;
 

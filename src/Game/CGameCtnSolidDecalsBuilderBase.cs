@@ -1,13 +1,7 @@
 using GBX.NET.Builders.Engines;
 using GBX.NET.Builders.Engines.Plug;
-using GBX.NET.Builders.Extensions;
-using GBX.NET.Builders.Serialization;
 using GBX.NET.Engines.Plug;
-using GBX.NET.Enums;
-using GBX.NET.Exceptions;
 using GBX.NET.Serialization;
-using GBX.NET.Serialization.Attributes;
-using GBX.NET.Validation;
 using System.Linq;
 using GBX.NET;
 using GBX.NET.Builders;
@@ -44,7 +38,7 @@ public abstract class CGameCtnSolidDecalsBuilderBase<TSelf> : NodeBuilder<GBX.NE
     /// Copies the sequence into an array before storing it, so later changes to the source do not
     /// reach the builder. A null sequence throws from ToArray.
     /// </summary>
-    public TSelf WithSceneDecals(System.Collections.Generic.IEnumerable<byte> values)
+    public TSelf WithSceneDecals(global::System.Collections.Generic.IEnumerable<byte> values)
         => WithSceneDecals(values.ToArray());
     public TSelf WithTypeId(string value)
         => Set(CGameCtnSolidDecalsBuilderAssignments.GetTypeIdAssignment(), value, SupportedGames1);

@@ -1,20 +1,11 @@
 using GBX.NET.Builders.Engines;
-using GBX.NET.Builders.Engines.Graphics;
 using GBX.NET.Builders.Engines.Plug;
-using GBX.NET.Builders.Extensions;
-using GBX.NET.Builders.Serialization;
-using GBX.NET.Engines.Graphics;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;
-using GBX.NET.Enums;
-using GBX.NET.Exceptions;
 using GBX.NET.Serialization;
-using GBX.NET.Serialization.Attributes;
-using GBX.NET.Validation;
 using GBX.NET;
 using GBX.NET.Builders;
 using GBX.NET.Interfaces.Game;
-using GBX.NET.Interfaces.Graphics;
 using GBX.NET.Interfaces.Plug;
 
 namespace GBX.NET.Builders.Engines.Game;
@@ -28,7 +19,7 @@ public class CGameCtnZoneBuilder : CGameCtnZoneBuilderBase<CGameCtnZoneBuilder>
     private static GBX.NET.Engines.Game.CGameCtnZone CreateRecipe0(GameVersion game)
     {
         var result = new GBX.NET.Engines.Game.CGameCtnZone();
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C003());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C003());
         return result;
     }
 
@@ -38,8 +29,8 @@ public class CGameCtnZoneBuilder : CGameCtnZoneBuilderBase<CGameCtnZoneBuilder>
     private static GBX.NET.Engines.Game.CGameCtnZone CreateRecipe1(GameVersion game)
     {
         var result = CreateRecipe0(game);
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C004());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C005());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C004());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C005());
         return result;
     }
 
@@ -51,11 +42,11 @@ public class CGameCtnZoneBuilder : CGameCtnZoneBuilderBase<CGameCtnZoneBuilder>
     private static GBX.NET.Engines.Game.CGameCtnZone CreateRecipe2(GameVersion game)
     {
         var result = CreateRecipe0(game);
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C004());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C006());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C007());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C00B());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C00C());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C004());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C006());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C007());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C00B());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C00C());
         return result;
     }
 

@@ -1,20 +1,11 @@
 using GBX.NET.Builders.Engines;
-using GBX.NET.Builders.Engines.Graphics;
 using GBX.NET.Builders.Engines.Plug;
-using GBX.NET.Builders.Extensions;
-using GBX.NET.Builders.Serialization;
-using GBX.NET.Engines.Graphics;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;
-using GBX.NET.Enums;
-using GBX.NET.Exceptions;
 using GBX.NET.Serialization;
-using GBX.NET.Serialization.Attributes;
-using GBX.NET.Validation;
 using GBX.NET;
 using GBX.NET.Builders;
 using GBX.NET.Interfaces.Game;
-using GBX.NET.Interfaces.Graphics;
 using GBX.NET.Interfaces.Plug;
 
 namespace GBX.NET.Builders.Engines.Game;

@@ -1,7 +1,7 @@
 namespace GBX.NET.Builders.Engines.Game;
 
 using System;
-using System.Linq;
+using global::System.Linq;
 using GBX.NET.Engines.Game;
 using GBX.NET.Interfaces;
 using GBX.NET.Interfaces.Game;
@@ -346,7 +346,7 @@ public class CGameCtnZoneFrontierBuilder
         /// <summary>
         /// Sets the value used by the generated assignment.
         /// </summary>
-        public MP3 WithCompatibleZones(System.Collections.Generic.IEnumerable<IGameCtnZoneFusionInfoMP3> values)
+        public MP3 WithCompatibleZones(global::System.Collections.Generic.IEnumerable<IGameCtnZoneFusionInfoMP3> values)
             => WithCompatibleZones(values.ToArray());
 
         /// <summary>
@@ -383,7 +383,7 @@ public class CGameCtnZoneFrontierBuilder
         /// <summary>
         /// Sets the value used by the generated assignment.
         /// </summary>
-        public TMT WithCompatibleZones(System.Collections.Generic.IEnumerable<IGameCtnZoneFusionInfoTMT> values)
+        public TMT WithCompatibleZones(global::System.Collections.Generic.IEnumerable<IGameCtnZoneFusionInfoTMT> values)
             => WithCompatibleZones(values.ToArray());
 
         /// <summary>
@@ -420,7 +420,7 @@ public class CGameCtnZoneFrontierBuilder
         /// <summary>
         /// Sets the value used by the generated assignment.
         /// </summary>
-        public MP4 WithCompatibleZones(System.Collections.Generic.IEnumerable<IGameCtnZoneFusionInfoMP4> values)
+        public MP4 WithCompatibleZones(global::System.Collections.Generic.IEnumerable<IGameCtnZoneFusionInfoMP4> values)
             => WithCompatibleZones(values.ToArray());
 
         /// <summary>
@@ -461,7 +461,7 @@ public class CGameCtnZoneFrontierBuilder
         /// <summary>
         /// Sets the value used by the generated assignment.
         /// </summary>
-        public TM2020 WithCompatibleZones(System.Collections.Generic.IEnumerable<IGameCtnZoneFusionInfoTM2020> values)
+        public TM2020 WithCompatibleZones(global::System.Collections.Generic.IEnumerable<IGameCtnZoneFusionInfoTM2020> values)
             => WithCompatibleZones(values.ToArray());
 
         /// <summary>

@@ -5,7 +5,6 @@ using GBX.NET;
 using TmEssentials;
 using GBX.NET.Engines.MwFoundations;
 using System.Buffers;
-using GBX.NET.Exceptions;
 
 namespace GBX.NET.Builders.Engines.Game;
 

@@ -1,4 +1,3 @@
-using GBX.NET.Builders.Serialization;
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Interfaces.Game;

@@ -169,22 +169,22 @@ namespace GBX.NET.Builders.Engines.Game
             /// </summary>
             public new TM10 WithCampaign(GBX.NET.Interfaces.Game.IGameCtnCampaignTM10? value)
             {
-                return base.WithCampaign(value is null ? null : value is not GBX.NET.Engines.Game.CGameCtnCampaign match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCtnCampaign?)match);
+                return base.WithCampaign(value is null ? null : value is not GBX.NET.Engines.Game.CGameCtnCampaign match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCtnCampaign?)match);
             }
 
             public new TM10 WithCampaign2(GBX.NET.Interfaces.Game.IGameCtnCampaignTM10? value)
             {
-                return base.WithCampaign2(value is null ? null : value is not GBX.NET.Engines.Game.CGameCtnCampaign match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCtnCampaign?)match);
+                return base.WithCampaign2(value is null ? null : value is not GBX.NET.Engines.Game.CGameCtnCampaign match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCtnCampaign?)match);
             }
 
             public new TM10 WithCampaign3(GBX.NET.Interfaces.Game.IGameCtnCampaignTM10? value)
             {
-                return base.WithCampaign3(value is null ? null : value is not GBX.NET.Engines.Game.CGameCtnCampaign match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCtnCampaign?)match);
+                return base.WithCampaign3(value is null ? null : value is not GBX.NET.Engines.Game.CGameCtnCampaign match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCtnCampaign?)match);
             }
 
             public new TM10 WithCampaign4(GBX.NET.Interfaces.Game.IGameCtnCampaignTM10? value)
             {
-                return base.WithCampaign4(value is null ? null : value is not GBX.NET.Engines.Game.CGameCtnCampaign match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCtnCampaign?)match);
+                return base.WithCampaign4(value is null ? null : value is not GBX.NET.Engines.Game.CGameCtnCampaign match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCtnCampaign?)match);
             }
 
             /// <summary>
@@ -217,22 +217,22 @@ namespace GBX.NET.Builders.Engines.Game
             /// </summary>
             public new TMPU WithCampaign(GBX.NET.Interfaces.Game.IGameCtnCampaignTMPU? value)
             {
-                return base.WithCampaign(value is null ? null : value is not GBX.NET.Engines.Game.CGameCtnCampaign match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCtnCampaign?)match);
+                return base.WithCampaign(value is null ? null : value is not GBX.NET.Engines.Game.CGameCtnCampaign match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCtnCampaign?)match);
             }
 
             public new TMPU WithCampaign2(GBX.NET.Interfaces.Game.IGameCtnCampaignTMPU? value)
             {
-                return base.WithCampaign2(value is null ? null : value is not GBX.NET.Engines.Game.CGameCtnCampaign match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCtnCampaign?)match);
+                return base.WithCampaign2(value is null ? null : value is not GBX.NET.Engines.Game.CGameCtnCampaign match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCtnCampaign?)match);
             }
 
             public new TMPU WithCampaign3(GBX.NET.Interfaces.Game.IGameCtnCampaignTMPU? value)
             {
-                return base.WithCampaign3(value is null ? null : value is not GBX.NET.Engines.Game.CGameCtnCampaign match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCtnCampaign?)match);
+                return base.WithCampaign3(value is null ? null : value is not GBX.NET.Engines.Game.CGameCtnCampaign match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCtnCampaign?)match);
             }
 
             public new TMPU WithCampaign4(GBX.NET.Interfaces.Game.IGameCtnCampaignTMPU? value)
             {
-                return base.WithCampaign4(value is null ? null : value is not GBX.NET.Engines.Game.CGameCtnCampaign match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCtnCampaign?)match);
+                return base.WithCampaign4(value is null ? null : value is not GBX.NET.Engines.Game.CGameCtnCampaign match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCtnCampaign?)match);
             }
 
             public GBX.NET.Interfaces.Game.IGameManiaPlanetTMPU BuildInterface()
@@ -266,7 +266,7 @@ namespace GBX.NET.Builders.Engines.Game
             /// ToArray materialises the sequence once, before forwarding. A null sequence throws
             /// from ToArray.
             /// </summary>
-            public new TMSX WithBaseOfficialCampaigns(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnCampaignTMSX> values)
+            public new TMSX WithBaseOfficialCampaigns(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnCampaignTMSX> values)
             {
                 return WithBaseOfficialCampaigns(values.ToArray());
             }
@@ -287,7 +287,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return WithLegacyFileFids(new NodeRefList<GBX.NET.Engines.MwFoundations.CMwNod>(values));
             }
 
-            public TMSX WithLegacyFileFids(System.Collections.Generic.IEnumerable<GBX.NET.Engines.MwFoundations.CMwNod> values)
+            public TMSX WithLegacyFileFids(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.MwFoundations.CMwNod> values)
             {
                 return WithLegacyFileFids(values.ToArray());
             }
@@ -315,7 +315,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return base.WithBaseOfficialCampaigns(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnCampaign, GBX.NET.Interfaces.Game.IGameCtnCampaignTMNESWC>(values));
             }
 
-            public new TMNESWC WithBaseOfficialCampaigns(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnCampaignTMNESWC> values)
+            public new TMNESWC WithBaseOfficialCampaigns(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnCampaignTMNESWC> values)
             {
                 return WithBaseOfficialCampaigns(values.ToArray());
             }
@@ -326,7 +326,7 @@ namespace GBX.NET.Builders.Engines.Game
             /// </summary>
             public new TMNESWC WithDefaultCollectorVehicle(GBX.NET.Interfaces.GameData.IGameItemModelTMNESWC? value)
             {
-                return base.WithDefaultCollectorVehicle(value is null ? null : value is not GBX.NET.Engines.GameData.CGameItemModel match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.GameData.CGameItemModel?)match);
+                return base.WithDefaultCollectorVehicle(value is null ? null : value is not GBX.NET.Engines.GameData.CGameItemModel match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.GameData.CGameItemModel?)match);
             }
 
             public GBX.NET.Interfaces.Game.IGameManiaPlanetTMNESWC BuildInterface()
@@ -361,7 +361,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return WithAdditionalCollectorsFids(new NodeRefList<GBX.NET.Engines.MwFoundations.CMwNod>(values));
             }
 
-            public TMU WithAdditionalCollectorsFids(System.Collections.Generic.IEnumerable<GBX.NET.Engines.MwFoundations.CMwNod> values)
+            public TMU WithAdditionalCollectorsFids(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.MwFoundations.CMwNod> values)
             {
                 return WithAdditionalCollectorsFids(values.ToArray());
             }
@@ -371,7 +371,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return base.WithBaseOfficialCampaigns(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnCampaign, GBX.NET.Interfaces.Game.IGameCtnCampaignTMU>(values));
             }
 
-            public new TMU WithBaseOfficialCampaigns(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnCampaignTMU> values)
+            public new TMU WithBaseOfficialCampaigns(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnCampaignTMU> values)
             {
                 return WithBaseOfficialCampaigns(values.ToArray());
             }
@@ -387,14 +387,14 @@ namespace GBX.NET.Builders.Engines.Game
                 return WithCollectionFids(new NodeRefList<GBX.NET.Engines.MwFoundations.CMwNod>(values));
             }
 
-            public TMU WithCollectionFids(System.Collections.Generic.IEnumerable<GBX.NET.Engines.MwFoundations.CMwNod> values)
+            public TMU WithCollectionFids(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.MwFoundations.CMwNod> values)
             {
                 return WithCollectionFids(values.ToArray());
             }
 
             public new TMU WithDefaultCollectorVehicle(GBX.NET.Interfaces.GameData.IGameItemModelTMU? value)
             {
-                return base.WithDefaultCollectorVehicle(value is null ? null : value is not GBX.NET.Engines.GameData.CGameItemModel match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.GameData.CGameItemModel?)match);
+                return base.WithDefaultCollectorVehicle(value is null ? null : value is not GBX.NET.Engines.GameData.CGameItemModel match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.GameData.CGameItemModel?)match);
             }
 
             /// <summary>
@@ -402,7 +402,7 @@ namespace GBX.NET.Builders.Engines.Game
             /// </summary>
             public TMU WithResources(GBX.NET.Interfaces.Game.IGameResourcesTMU? value)
             {
-                return base.WithResources(value is null ? null : value is not GBX.NET.Engines.Game.CGameResources match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameResources?)match);
+                return base.WithResources(value is null ? null : value is not GBX.NET.Engines.Game.CGameResources match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameResources?)match);
             }
 
             public GBX.NET.Interfaces.Game.IGameManiaPlanetTMU BuildInterface()
@@ -437,7 +437,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return WithAdditionalCollectorsFids(new NodeRefList<GBX.NET.Engines.MwFoundations.CMwNod>(values));
             }
 
-            public VSK5 WithAdditionalCollectorsFids(System.Collections.Generic.IEnumerable<GBX.NET.Engines.MwFoundations.CMwNod> values)
+            public VSK5 WithAdditionalCollectorsFids(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.MwFoundations.CMwNod> values)
             {
                 return WithAdditionalCollectorsFids(values.ToArray());
             }
@@ -457,7 +457,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return WithBaseOfficialCampaigns(new NodeRefList<GBX.NET.Engines.Game.CGameCtnCampaign>(values));
             }
 
-            public VSK5 WithBaseOfficialCampaigns(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnCampaign?> values)
+            public VSK5 WithBaseOfficialCampaigns(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnCampaign?> values)
             {
                 return WithBaseOfficialCampaigns(values.ToArray());
             }
@@ -471,7 +471,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return WithBaseOfficialCampaigns(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnCampaign, GBX.NET.Interfaces.Game.IGameCtnCampaignVSK5>(values));
             }
 
-            public new VSK5 WithBaseOfficialCampaigns(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnCampaignVSK5> values)
+            public new VSK5 WithBaseOfficialCampaigns(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnCampaignVSK5> values)
             {
                 return WithBaseOfficialCampaigns(values.ToArray());
             }
@@ -486,7 +486,7 @@ namespace GBX.NET.Builders.Engines.Game
                 return WithCollectionFids(new NodeRefList<GBX.NET.Engines.MwFoundations.CMwNod>(values));
             }
 
-            public VSK5 WithCollectionFids(System.Collections.Generic.IEnumerable<GBX.NET.Engines.MwFoundations.CMwNod> values)
+            public VSK5 WithCollectionFids(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.MwFoundations.CMwNod> values)
             {
                 return WithCollectionFids(values.ToArray());
             }
@@ -509,7 +509,7 @@ namespace GBX.NET.Builders.Engines.Game
             {
                 // Null clears the value. Any non-CGameItemModel implementation throws
                 // ArgumentException naming "value".
-                return WithDefaultCollectorVehicle(value is null ? null : value is not GBX.NET.Engines.GameData.CGameItemModel match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.GameData.CGameItemModel?)match);
+                return WithDefaultCollectorVehicle(value is null ? null : value is not GBX.NET.Engines.GameData.CGameItemModel match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.GameData.CGameItemModel?)match);
             }
 
             public VSK5 WithMenuBackground_MustLoopIntro(bool value)
@@ -556,7 +556,7 @@ namespace GBX.NET.Builders.Engines.Game
             /// </summary>
             public TMF WithDefaultCollectorVehicle(GBX.NET.Interfaces.GameData.IGameItemModelTMF? value)
             {
-                return WithDefaultCollectorVehicle(value is null ? null : value is not GBX.NET.Engines.GameData.CGameItemModel match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.GameData.CGameItemModel?)match);
+                return WithDefaultCollectorVehicle(value is null ? null : value is not GBX.NET.Engines.GameData.CGameItemModel match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.GameData.CGameItemModel?)match);
             }
 
             public GBX.NET.Interfaces.Game.IGameManiaPlanetTMF BuildInterface()
@@ -583,7 +583,7 @@ namespace GBX.NET.Builders.Engines.Game
             /// </summary>
             public new TMT WithCoverFlowDesc(GBX.NET.Interfaces.Game.IGameCoverFlowDescTMT? value)
             {
-                return base.WithCoverFlowDesc(value is null ? null : value is not GBX.NET.Engines.Game.CGameCoverFlowDesc match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCoverFlowDesc?)match);
+                return base.WithCoverFlowDesc(value is null ? null : value is not GBX.NET.Engines.Game.CGameCoverFlowDesc match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCoverFlowDesc?)match);
             }
 
             /// <summary>
@@ -591,7 +591,7 @@ namespace GBX.NET.Builders.Engines.Game
             /// </summary>
             public new TMT WithDefaultStyleSheet(GBX.NET.Interfaces.Control.IControlStyleSheetTMT? value)
             {
-                return base.WithDefaultStyleSheet(value is null ? null : value is not GBX.NET.Engines.Control.CControlStyleSheet match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Control.CControlStyleSheet?)match);
+                return base.WithDefaultStyleSheet(value is null ? null : value is not GBX.NET.Engines.Control.CControlStyleSheet match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Control.CControlStyleSheet?)match);
             }
 
             public GBX.NET.Interfaces.Game.IGameManiaPlanetTMT BuildInterface()
@@ -614,12 +614,12 @@ namespace GBX.NET.Builders.Engines.Game
 
             public new MP4 WithCoverFlowDesc(GBX.NET.Interfaces.Game.IGameCoverFlowDescMP4? value)
             {
-                return base.WithCoverFlowDesc(value is null ? null : value is not GBX.NET.Engines.Game.CGameCoverFlowDesc match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCoverFlowDesc?)match);
+                return base.WithCoverFlowDesc(value is null ? null : value is not GBX.NET.Engines.Game.CGameCoverFlowDesc match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCoverFlowDesc?)match);
             }
 
             public new MP4 WithDefaultStyleSheet(GBX.NET.Interfaces.Control.IControlStyleSheetMP4? value)
             {
-                return base.WithDefaultStyleSheet(value is null ? null : value is not GBX.NET.Engines.Control.CControlStyleSheet match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Control.CControlStyleSheet?)match);
+                return base.WithDefaultStyleSheet(value is null ? null : value is not GBX.NET.Engines.Control.CControlStyleSheet match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Control.CControlStyleSheet?)match);
             }
 
             /// <summary>
@@ -628,7 +628,7 @@ namespace GBX.NET.Builders.Engines.Game
             /// </summary>
             public new MP4 WithResources(GBX.NET.Interfaces.Game.IGameResourcesMP4? value)
             {
-                return base.WithResources(value is null ? null : value is not GBX.NET.Engines.Game.CGameResources match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameResources?)match);
+                return base.WithResources(value is null ? null : value is not GBX.NET.Engines.Game.CGameResources match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameResources?)match);
             }
 
             public GBX.NET.Interfaces.Game.IGameManiaPlanetMP4 BuildInterface()
@@ -726,17 +726,17 @@ namespace GBX.NET.Builders.Engines.Game
 
             public new TM2020 WithCoverFlowDesc(GBX.NET.Interfaces.Game.IGameCoverFlowDescTM2020? value)
             {
-                return base.WithCoverFlowDesc(value is null ? null : value is not GBX.NET.Engines.Game.CGameCoverFlowDesc match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCoverFlowDesc?)match);
+                return base.WithCoverFlowDesc(value is null ? null : value is not GBX.NET.Engines.Game.CGameCoverFlowDesc match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameCoverFlowDesc?)match);
             }
 
             public new TM2020 WithDefaultStyleSheet(GBX.NET.Interfaces.Control.IControlStyleSheetTM2020? value)
             {
-                return base.WithDefaultStyleSheet(value is null ? null : value is not GBX.NET.Engines.Control.CControlStyleSheet match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Control.CControlStyleSheet?)match);
+                return base.WithDefaultStyleSheet(value is null ? null : value is not GBX.NET.Engines.Control.CControlStyleSheet match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Control.CControlStyleSheet?)match);
             }
 
             public new TM2020 WithResources(GBX.NET.Interfaces.Game.IGameResourcesTM2020? value)
             {
-                return base.WithResources(value is null ? null : value is not GBX.NET.Engines.Game.CGameResources match ? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameResources?)match);
+                return base.WithResources(value is null ? null : value is not GBX.NET.Engines.Game.CGameResources match ? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)) : (GBX.NET.Engines.Game.CGameResources?)match);
             }
 
             public GBX.NET.Interfaces.Game.IGameManiaPlanetTM2020 BuildInterface()

@@ -1,7 +1,5 @@
-using GBX.NET.Builders.Serialization;
 using GBX.NET.Engines.Control;
 using GBX.NET.Engines.Game;
-using GBX.NET.Engines.Graphs;
 using GBX.NET.Engines.Hms;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Serialization.Chunking;

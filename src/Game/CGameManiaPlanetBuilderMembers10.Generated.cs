@@ -31,7 +31,7 @@ public abstract class CGameManiaPlanetBuilderMembers10<TSelf> : CGameManiaPlanet
         return Set<NodeRefList<CMwNod>>(
             CGameCtnAppBuilderAssignments.GetAdditionalSkinsFidsAssignment(),
             value,
-            version: (GameVersion)0x6000
+            supportedGames: (GameVersion)0x6000
         );
     }
 
@@ -39,10 +39,10 @@ public abstract class CGameManiaPlanetBuilderMembers10<TSelf> : CGameManiaPlanet
     {
         // The cast selects the NodeRefList constructor that takes a sequence, so the array is
         // wrapped as a sequence of nodes.
-        return WithAdditionalSkinsFids(new NodeRefList<CMwNod>((System.Collections.Generic.IEnumerable<CMwNod>)values));
+        return WithAdditionalSkinsFids(new NodeRefList<CMwNod>((global::System.Collections.Generic.IEnumerable<CMwNod>)values));
     }
 
-    public TSelf WithAdditionalSkinsFids(System.Collections.Generic.IEnumerable<CMwNod> values)
+    public TSelf WithAdditionalSkinsFids(global::System.Collections.Generic.IEnumerable<CMwNod> values)
     {
         // ToArray enumerates the sequence exactly once before the array overload runs. A null
         // sequence throws ArgumentNullException here.
@@ -54,7 +54,7 @@ public abstract class CGameManiaPlanetBuilderMembers10<TSelf> : CGameManiaPlanet
         return Set<CMwNod?>(
             CGameCtnAppBuilderAssignments.GetAdvertisingAssignment(),
             value,
-            version: (GameVersion)0x60F0
+            supportedGames: (GameVersion)0x60F0
         );
     }
 
@@ -63,7 +63,7 @@ public abstract class CGameManiaPlanetBuilderMembers10<TSelf> : CGameManiaPlanet
         return SetReference(
             CGameCtnAppBuilderAssignments.GetAdvertisingReferenceAssignment(),
             value,
-            version: (GameVersion)0x60F0
+            supportedGames: (GameVersion)0x60F0
         );
     }
 
@@ -76,7 +76,7 @@ public abstract class CGameManiaPlanetBuilderMembers10<TSelf> : CGameManiaPlanet
         return Set<bool>(
             CGameCtnAppBuilderAssignments.GetMenuBackground_MustLoopIntroAssignment(),
             value,
-            version: (GameVersion)0x6080
+            supportedGames: (GameVersion)0x6080
         );
     }
 
@@ -89,7 +89,7 @@ public abstract class CGameManiaPlanetBuilderMembers10<TSelf> : CGameManiaPlanet
         return Set<CGameResources?>(
             CGameCtnAppBuilderAssignments.GetResourcesAssignment(),
             value,
-            version: (GameVersion)0x60F3
+            supportedGames: (GameVersion)0x60F3
         );
     }
 
@@ -98,7 +98,7 @@ public abstract class CGameManiaPlanetBuilderMembers10<TSelf> : CGameManiaPlanet
         return SetReference(
             CGameCtnAppBuilderAssignments.GetResourcesReferenceAssignment(),
             value,
-            version: (GameVersion)0x60F3
+            supportedGames: (GameVersion)0x60F3
         );
     }
 }

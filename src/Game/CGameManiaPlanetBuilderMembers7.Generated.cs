@@ -29,7 +29,7 @@ public abstract class CGameManiaPlanetBuilderMembers7<TSelf> : CGameManiaPlanetB
         return Set<CGameItemModel?>(
             CGameCtnAppBuilderAssignments.GetDefaultCollectorVehicleAssignment(),
             value,
-            version: (GameVersion)0x1E0
+            supportedGames: (GameVersion)0x1E0
         );
     }
 
@@ -38,7 +38,7 @@ public abstract class CGameManiaPlanetBuilderMembers7<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameCtnAppBuilderAssignments.GetDefaultCollectorVehicleReferenceAssignment(),
             value,
-            version: (GameVersion)0x1E0
+            supportedGames: (GameVersion)0x1E0
         );
     }
 
@@ -51,7 +51,7 @@ public abstract class CGameManiaPlanetBuilderMembers7<TSelf> : CGameManiaPlanetB
         return Set<CPlugFileText?>(
             CGameCtnAppBuilderAssignments.GetNationsListAssignment(),
             value,
-            version: (GameVersion)0x60
+            supportedGames: (GameVersion)0x60
         );
     }
 
@@ -60,7 +60,7 @@ public abstract class CGameManiaPlanetBuilderMembers7<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameCtnAppBuilderAssignments.GetNationsListReferenceAssignment(),
             value,
-            version: (GameVersion)0x60
+            supportedGames: (GameVersion)0x60
         );
     }
 }

@@ -29,7 +29,7 @@ public abstract class CGameManiaPlanetBuilderMembers8<TSelf> : CGameManiaPlanetB
         return Set<CGameCtnCampaign?>(
             CGameCtnAppBuilderAssignments.GetCampaignAssignment(),
             value,
-            version: (GameVersion)0x3
+            supportedGames: (GameVersion)0x3
         );
     }
 
@@ -42,7 +42,7 @@ public abstract class CGameManiaPlanetBuilderMembers8<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameCtnAppBuilderAssignments.GetCampaignReferenceAssignment(),
             value,
-            version: (GameVersion)0x3
+            supportedGames: (GameVersion)0x3
         );
     }
 
@@ -55,7 +55,7 @@ public abstract class CGameManiaPlanetBuilderMembers8<TSelf> : CGameManiaPlanetB
         return Set<CGameCtnCampaign?>(
             CGameCtnAppBuilderAssignments.GetCampaign2Assignment(),
             value,
-            version: (GameVersion)0x3
+            supportedGames: (GameVersion)0x3
         );
     }
 
@@ -64,7 +64,7 @@ public abstract class CGameManiaPlanetBuilderMembers8<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameCtnAppBuilderAssignments.GetCampaign2ReferenceAssignment(),
             value,
-            version: (GameVersion)0x3
+            supportedGames: (GameVersion)0x3
         );
     }
 
@@ -76,7 +76,7 @@ public abstract class CGameManiaPlanetBuilderMembers8<TSelf> : CGameManiaPlanetB
         return Set<CGameCtnCampaign?>(
             CGameCtnAppBuilderAssignments.GetCampaign3Assignment(),
             value,
-            version: (GameVersion)0x3
+            supportedGames: (GameVersion)0x3
         );
     }
 
@@ -85,7 +85,7 @@ public abstract class CGameManiaPlanetBuilderMembers8<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameCtnAppBuilderAssignments.GetCampaign3ReferenceAssignment(),
             value,
-            version: (GameVersion)0x3
+            supportedGames: (GameVersion)0x3
         );
     }
 
@@ -97,7 +97,7 @@ public abstract class CGameManiaPlanetBuilderMembers8<TSelf> : CGameManiaPlanetB
         return Set<CGameCtnCampaign?>(
             CGameCtnAppBuilderAssignments.GetCampaign4Assignment(),
             value,
-            version: (GameVersion)0x3
+            supportedGames: (GameVersion)0x3
         );
     }
 
@@ -106,7 +106,7 @@ public abstract class CGameManiaPlanetBuilderMembers8<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameCtnAppBuilderAssignments.GetCampaign4ReferenceAssignment(),
             value,
-            version: (GameVersion)0x3
+            supportedGames: (GameVersion)0x3
         );
     }
 }

@@ -26,7 +26,7 @@ public abstract class CGameManiaPlanetBuilderMembers9<TSelf> : CGameManiaPlanetB
         return Set<CGameCoverFlowDesc?>(
             CGameManiaPlanetBuilderAssignments.GetCoverFlowDescAssignment(),
             value,
-            version: (GameVersion)0x7000
+            supportedGames: (GameVersion)0x7000
         );
     }
 
@@ -35,7 +35,7 @@ public abstract class CGameManiaPlanetBuilderMembers9<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameManiaPlanetBuilderAssignments.GetCoverFlowDescReferenceAssignment(),
             value,
-            version: (GameVersion)0x7000
+            supportedGames: (GameVersion)0x7000
         );
     }
 
@@ -44,7 +44,7 @@ public abstract class CGameManiaPlanetBuilderMembers9<TSelf> : CGameManiaPlanetB
         return Set<CControlStyleSheet?>(
             CGameManiaPlanetBuilderAssignments.GetDefaultStyleSheetAssignment(),
             value,
-            version: (GameVersion)0x7000
+            supportedGames: (GameVersion)0x7000
         );
     }
 
@@ -53,7 +53,7 @@ public abstract class CGameManiaPlanetBuilderMembers9<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameManiaPlanetBuilderAssignments.GetDefaultStyleSheetReferenceAssignment(),
             value,
-            version: (GameVersion)0x7000
+            supportedGames: (GameVersion)0x7000
         );
     }
 
@@ -66,7 +66,7 @@ public abstract class CGameManiaPlanetBuilderMembers9<TSelf> : CGameManiaPlanetB
         return Set<string?>(
             CGameManiaPlanetBuilderAssignments.GetManiaTitlesFolderAssignment(),
             value,
-            version: (GameVersion)0x7000
+            supportedGames: (GameVersion)0x7000
         );
     }
 
@@ -78,7 +78,7 @@ public abstract class CGameManiaPlanetBuilderMembers9<TSelf> : CGameManiaPlanetB
         return Set<CMwNod?>(
             CGameManiaPlanetBuilderAssignments.GetTitleMainDefaultBgFidAssignment(),
             value,
-            version: (GameVersion)0x7000
+            supportedGames: (GameVersion)0x7000
         );
     }
 
@@ -87,7 +87,7 @@ public abstract class CGameManiaPlanetBuilderMembers9<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameManiaPlanetBuilderAssignments.GetTitleMainDefaultBgFidReferenceAssignment(),
             value,
-            version: (GameVersion)0x7000
+            supportedGames: (GameVersion)0x7000
         );
     }
 
@@ -100,7 +100,7 @@ public abstract class CGameManiaPlanetBuilderMembers9<TSelf> : CGameManiaPlanetB
         return Set<string?>(
             CGameCtnAppBuilderAssignments.GetVehicleCollectionIdAssignment(),
             value,
-            version: (GameVersion)0x7000
+            supportedGames: (GameVersion)0x7000
         );
     }
 }

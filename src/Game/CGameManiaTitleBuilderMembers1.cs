@@ -21,7 +21,7 @@ public abstract class CGameManiaTitleBuilderMembers1<TSelf>
     public TSelf WithAnimEditor_DefaultChallenge(CGameCtnChallenge? value) => Set(
         CGameManiaTitleBuilderAssignments.GetAnimEditor_DefaultChallengeAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     /// <summary>
@@ -31,19 +31,19 @@ public abstract class CGameManiaTitleBuilderMembers1<TSelf>
     public TSelf WithAnimEditor_DefaultChallengeReference(NodeRef<CGameCtnChallenge>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetAnimEditor_DefaultChallengeReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithBoxCaseManialinkUrl(string? value) => Set(
         CGameManiaTitleBuilderAssignments.GetBoxCaseManialinkUrlAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithCollectionGroup(string? value) => Set(
         CGameManiaTitleBuilderAssignments.GetCollectionGroupAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     /// <summary>
@@ -53,7 +53,7 @@ public abstract class CGameManiaTitleBuilderMembers1<TSelf>
     public TSelf WithCollections(NodeRefList<CGameCtnCollection>? value) => Set(
         CGameManiaTitleBuilderAssignments.GetCollectionsAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     /// <summary>
@@ -66,30 +66,30 @@ public abstract class CGameManiaTitleBuilderMembers1<TSelf>
     /// ToArray enumerates the sequence once, so a lazy source is evaluated here and not at build
     /// time; a null sequence throws before any assignment.
     /// </summary>
-    public TSelf WithCollections(System.Collections.Generic.IEnumerable<CGameCtnCollection> values) => WithCollections(values.ToArray());
+    public TSelf WithCollections(global::System.Collections.Generic.IEnumerable<CGameCtnCollection> values) => WithCollections(values.ToArray());
 
     public TSelf WithDesc(string? value) => Set(
         CGameManiaTitleBuilderAssignments.GetDescAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithEditorMapType(CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetEditorMapTypeAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithEditorMapTypeReference(NodeRef<CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetEditorMapTypeReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithEditorSimpleChallenges(NodeRefList<CGameCtnChallenge>? value) => Set(
         CGameManiaTitleBuilderAssignments.GetEditorSimpleChallengesAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     /// <summary>
@@ -101,132 +101,132 @@ public abstract class CGameManiaTitleBuilderMembers1<TSelf>
     /// The sequence is materialized immediately with ToArray; a null argument throws inside
     /// ToArray.
     /// </summary>
-    public TSelf WithEditorSimpleChallenges(System.Collections.Generic.IEnumerable<CGameCtnChallenge> values) => WithEditorSimpleChallenges(values.ToArray());
+    public TSelf WithEditorSimpleChallenges(global::System.Collections.Generic.IEnumerable<CGameCtnChallenge> values) => WithEditorSimpleChallenges(values.ToArray());
 
     public TSelf WithHud3dFont(GBX.NET.Engines.Plug.CPlugFont? value) => Set(
         CGameManiaTitleBuilderAssignments.GetHud3dFontAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithHud3dFontReference(NodeRef<GBX.NET.Engines.Plug.CPlugFont>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetHud3dFontReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithInfoUrl(string? value) => Set(
         CGameManiaTitleBuilderAssignments.GetInfoUrlAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithLogos(CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetLogosAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithLogosReference(NodeRef<CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetLogosReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithMenuBg(CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetMenuBgAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithMenuBgReference(NodeRef<CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetMenuBgReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithMenuBgFolder(string? value) => Set(
         CGameManiaTitleBuilderAssignments.GetMenuBgFolderAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithMenuBgReplay(CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetMenuBgReplayAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithMenuBgReplayReference(NodeRef<CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetMenuBgReplayReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithMenuHeader(CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetMenuHeaderAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithMenuHeaderReference(NodeRef<CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetMenuHeaderReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithMenuMainManialinkUrl(string? value) => Set(
         CGameManiaTitleBuilderAssignments.GetMenuMainManialinkUrlAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithMenuMusic(CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetMenuMusicAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithMenuMusicReference(NodeRef<CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetMenuMusicReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithMenuSkyGrad(CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetMenuSkyGradAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithMenuSkyGradReference(NodeRef<CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetMenuSkyGradReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithMenuStyle3d(CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetMenuStyle3dAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithMenuStyle3dReference(NodeRef<CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetMenuStyle3dReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithMod(CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetModAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithModReference(NodeRef<CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetModReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     /// <summary>
@@ -236,85 +236,85 @@ public abstract class CGameManiaTitleBuilderMembers1<TSelf>
     public TSelf WithModelSkinInit(int value) => Set(
         CGameManiaTitleBuilderAssignments.GetModelSkinInitAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithName(string? value) => Set(
         CGameManiaTitleBuilderAssignments.GetNameAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithNetMode(CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetNetModeAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithNetModeReference(NodeRef<CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetNetModeReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithNetPlaylist(CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetNetPlaylistAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithNetPlaylistReference(NodeRef<CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetNetPlaylistReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithSkinnedBoxCase(CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetSkinnedBoxCaseAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithSkinnedBoxCaseReference(NodeRef<CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetSkinnedBoxCaseReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithSkinnedLogosStyle(CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetSkinnedLogosStyleAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithSkinnedLogosStyleReference(NodeRef<CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetSkinnedLogosStyleReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithSoloDataPack(CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetSoloDataPackAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithSoloDataPackReference(NodeRef<CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetSoloDataPackReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithSoloMode(CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetSoloModeAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithSoloModeReference(NodeRef<CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetSoloModeReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     /// <summary>
@@ -324,49 +324,49 @@ public abstract class CGameManiaTitleBuilderMembers1<TSelf>
     public TSelf WithSortIndex(int value) => Set(
         CGameManiaTitleBuilderAssignments.GetSortIndexAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithSplitScreenMode(CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetSplitScreenModeAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithSplitScreenModeReference(NodeRef<CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetSplitScreenModeReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithSplitScreenPlaylist(CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetSplitScreenPlaylistAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithSplitScreenPlaylistReference(NodeRef<CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetSplitScreenPlaylistReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithStationManialinkUrl(string? value) => Set(
         CGameManiaTitleBuilderAssignments.GetStationManialinkUrlAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithTitleCore(CGameManiaTitleCore? value) => Set(
         CGameManiaTitleBuilderAssignments.GetTitleCoreAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     public TSelf WithTitleCoreReference(NodeRef<CGameManiaTitleCore>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetTitleCoreReferenceAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 
     /// <summary>
@@ -375,6 +375,6 @@ public abstract class CGameManiaTitleBuilderMembers1<TSelf>
     public TSelf WithVehicleIdent(Ident value) => Set(
         CGameManiaTitleBuilderAssignments.GetVehicleIdentAssignment(),
         value,
-        gameSupport: SupportedGames2
+        supportedGames: SupportedGames2
     );
 }

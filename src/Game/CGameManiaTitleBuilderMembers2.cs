@@ -21,24 +21,24 @@ public abstract class CGameManiaTitleBuilderMembers2<TSelf>
     public TSelf WithCampaigns(params CGameManiaTitle.Campaign[] value) => Set(
         CGameManiaTitleBuilderAssignments.GetCampaignsAssignment(),
         value,
-        gameSupport: SupportedGames1
+        supportedGames: SupportedGames1
     );
 
     /// <summary>
     /// Materializes the sequence once through ToArray and forwards it to the params overload.
     /// </summary>
-    public TSelf WithCampaigns(System.Collections.Generic.IEnumerable<CGameManiaTitle.Campaign> values) => WithCampaigns(values.ToArray());
+    public TSelf WithCampaigns(global::System.Collections.Generic.IEnumerable<CGameManiaTitle.Campaign> values) => WithCampaigns(values.ToArray());
 
     public TSelf WithHudDefaultModule(GBX.NET.Engines.MwFoundations.CMwNod? value) => Set(
         CGameManiaTitleBuilderAssignments.GetHudDefaultModuleAssignment(),
         value,
-        gameSupport: SupportedGames1
+        supportedGames: SupportedGames1
     );
 
     public TSelf WithHudDefaultModuleReference(NodeRef<GBX.NET.Engines.MwFoundations.CMwNod>? value) => SetReference(
         CGameManiaTitleBuilderAssignments.GetHudDefaultModuleReferenceAssignment(),
         value,
-        gameSupport: SupportedGames1
+        supportedGames: SupportedGames1
     );
 
     /// <summary>
@@ -48,7 +48,7 @@ public abstract class CGameManiaTitleBuilderMembers2<TSelf>
     public TSelf WithMusic(NodeRefList<CPlugSound> value) => Set(
         CGameManiaTitleBuilderAssignments.GetMusicAssignment(),
         value,
-        gameSupport: SupportedGames1
+        supportedGames: SupportedGames1
     );
 
     /// <summary>
@@ -56,7 +56,7 @@ public abstract class CGameManiaTitleBuilderMembers2<TSelf>
     /// </summary>
     public TSelf WithMusic(params CPlugSound[] values) => WithMusic(new NodeRefList<CPlugSound>(values));
 
-    public TSelf WithMusic(System.Collections.Generic.IEnumerable<CPlugSound> values) => WithMusic(values.ToArray());
+    public TSelf WithMusic(global::System.Collections.Generic.IEnumerable<CPlugSound> values) => WithMusic(values.ToArray());
 
     /// <summary>
     /// Same storage rule as WithCampaigns: the array goes to Set directly, and an empty call gives
@@ -65,8 +65,8 @@ public abstract class CGameManiaTitleBuilderMembers2<TSelf>
     public TSelf WithScoreContexts(params CGameManiaTitle.ScoreContext[] value) => Set(
         CGameManiaTitleBuilderAssignments.GetScoreContextsAssignment(),
         value,
-        gameSupport: SupportedGames1
+        supportedGames: SupportedGames1
     );
 
-    public TSelf WithScoreContexts(System.Collections.Generic.IEnumerable<CGameManiaTitle.ScoreContext> values) => WithScoreContexts(values.ToArray());
+    public TSelf WithScoreContexts(global::System.Collections.Generic.IEnumerable<CGameManiaTitle.ScoreContext> values) => WithScoreContexts(values.ToArray());
 }

@@ -7,7 +7,7 @@ namespace GBX.NET.Builders.Engines.Game;
 /// Holds one lazily built property descriptor per settable member of CGameManiaTitleCore, so
 /// builders reuse the same instance instead of allocating one per use.
 /// </summary>
-internal static class CGameManiaTitleCoreBuilderAssignments
+internal static partial class CGameManiaTitleCoreBuilderAssignments
 {
     private static NodeBuilderProperty<GBX.NET.Engines.Game.CGameCtnCollection>? cached0;
 	private static NodeBuilderProperty<NodeRef<GBX.NET.Engines.Game.CGameCtnCollection>>? cached0Reference;

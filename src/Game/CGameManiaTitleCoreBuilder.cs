@@ -20,7 +20,7 @@ public abstract class CGameManiaTitleCoreBuilderBase<TSelf> : NodeBuilder<CGameM
     /// Name is the only setting every game can take. It sits on the base so the untargeted builder
     /// and all per-game builders expose it.
     /// </summary>
-    public TSelf WithName(string value) => Set(CGameNodBuilderAssignments.GetNameAssignment<CGameManiaTitleCore, TSelf>(), value, GameVersion.TM1 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
+    public TSelf WithName(string value) => Set(CGameNodBuilderAssignments.GetNameAssignment<CGameManiaTitleCore, TSelf>(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 }
 
 /// <summary>
@@ -106,7 +106,7 @@ public class CGameManiaTitleCoreBuilder : CGameManiaTitleCoreBuilderBase<CGameMa
         /// A new node is made from the recipe on every Build, so nodes built one after another do
         /// not share chunk instances.
         /// </summary>
-        public CGameManiaTitleCore Build() => BuildNode(CreateRecipe0(GameVersion.TM1), GameVersion.TM1);
+        public CGameManiaTitleCore Build() => BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
     }
 
     public class TMPU : CGameManiaTitleCoreBuilderBase<TMPU>

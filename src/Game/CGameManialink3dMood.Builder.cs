@@ -175,4 +175,27 @@ internal static class CGameManialink3dMoodBuilderAssignments
 		node.CopyFrom(value);
 		return node;
 	}
+    /// <summary>
+    /// The forms the builders call with the node and builder types; each returns the same cached
+    /// descriptor as the form without type arguments.
+    /// </summary>
+    internal static NodeBuilderProperty<GBX.NET.Vec3> GetCloudsRgbMaxLinearAssignment<TNode, TSelf>() => GetCloudsRgbMaxLinearAssignment();
+    internal static NodeBuilderProperty<GBX.NET.Vec3> GetCloudsRgbMinLinearAssignment<TNode, TSelf>() => GetCloudsRgbMinLinearAssignment();
+    internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugFileImg> GetFidImageCloudsMinMaxDayTimeAssignment<TNode, TSelf>() => GetFidImageCloudsMinMaxDayTimeAssignment();
+    internal static NodeBuilderProperty<NodeRef<GBX.NET.Engines.Plug.CPlugFileImg>> GetFidImageCloudsMinMaxDayTimeReferenceAssignment<TNode, TSelf>() => GetFidImageCloudsMinMaxDayTimeReferenceAssignment();
+    internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugFileImg> GetFidImageSkyGradientVAssignment<TNode, TSelf>() => GetFidImageSkyGradientVAssignment();
+    internal static NodeBuilderProperty<NodeRef<GBX.NET.Engines.Plug.CPlugFileImg>> GetFidImageSkyGradientVReferenceAssignment<TNode, TSelf>() => GetFidImageSkyGradientVReferenceAssignment();
+    internal static NodeBuilderProperty<GBX.NET.Vec3> GetFogColorSrgbAssignment<TNode, TSelf>() => GetFogColorSrgbAssignment();
+    internal static NodeBuilderProperty<GBX.NET.Vec3> GetLAmbient_LinearRgbAssignment<TNode, TSelf>() => GetLAmbient_LinearRgbAssignment();
+    internal static NodeBuilderProperty<float> GetLBall_IntensAssignment<TNode, TSelf>() => GetLBall_IntensAssignment();
+    internal static NodeBuilderProperty<GBX.NET.Vec3> GetLBall_LinearRgbAssignment<TNode, TSelf>() => GetLBall_LinearRgbAssignment();
+    internal static NodeBuilderProperty<float> GetLBall_RadiusAssignment<TNode, TSelf>() => GetLBall_RadiusAssignment();
+    internal static NodeBuilderProperty<float> GetLDir0_DirPhiAssignment<TNode, TSelf>() => GetLDir0_DirPhiAssignment();
+    internal static NodeBuilderProperty<float> GetLDir0_DirThetaAssignment<TNode, TSelf>() => GetLDir0_DirThetaAssignment();
+    internal static NodeBuilderProperty<float> GetLDir0_IntensAssignment<TNode, TSelf>() => GetLDir0_IntensAssignment();
+    internal static NodeBuilderProperty<GBX.NET.Vec3> GetLDir0_LinearRgbAssignment<TNode, TSelf>() => GetLDir0_LinearRgbAssignment();
+    internal static NodeBuilderProperty<float> GetLDir1_DirPhiAssignment<TNode, TSelf>() => GetLDir1_DirPhiAssignment();
+    internal static NodeBuilderProperty<float> GetLDir1_DirThetaAssignment<TNode, TSelf>() => GetLDir1_DirThetaAssignment();
+    internal static NodeBuilderProperty<float> GetLDir1_IntensAssignment<TNode, TSelf>() => GetLDir1_IntensAssignment();
+    internal static NodeBuilderProperty<GBX.NET.Vec3> GetLDir1_LinearRgbAssignment<TNode, TSelf>() => GetLDir1_LinearRgbAssignment();
 }

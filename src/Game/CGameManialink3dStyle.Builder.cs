@@ -37,4 +37,10 @@ internal static class CGameManialink3dStyleBuilderAssignments
 		node.CopyFrom(value);
 		return node;
 	}
+    /// <summary>
+    /// The forms the builders call with the node and builder types; each returns the same cached
+    /// descriptor as the form without type arguments.
+    /// </summary>
+    internal static NodeBuilderProperty<GBX.NET.Engines.Game.CGameManialink3dMood> GetMoodAssignment<TNode, TSelf>() => GetMoodAssignment();
+    internal static NodeBuilderProperty<NodeRef<GBX.NET.Engines.Game.CGameManialink3dMood>> GetMoodReferenceAssignment<TNode, TSelf>() => GetMoodReferenceAssignment();
 }

@@ -9,10 +9,10 @@ namespace GBX.NET.Builders.Engines.Game;
 /// </summary>
 public abstract class CGameMenuBuilderBase<TSelf> : NodeBuilder<CGameMenu, TSelf> where TSelf : CGameMenuBuilderBase<TSelf>
 {
-    private protected const GameVersion SupportedGames1 = GameVersion.TM1 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.TMT | GameVersion.MP4;
+    private protected const GameVersion SupportedGames1 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.TMT | GameVersion.MP4;
     private protected const GameVersion SupportedGames2 = GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
     private protected const GameVersion SupportedGames3 = GameVersion.TMF | GameVersion.TMT | GameVersion.MP4;
-    private protected const GameVersion SupportedGames4 = GameVersion.TM1 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMT | GameVersion.TM2020;
+    private protected const GameVersion SupportedGames4 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMT | GameVersion.TM2020;
     /// <summary>
     /// Narrowest set: only TMT and TM2020.
     /// </summary>

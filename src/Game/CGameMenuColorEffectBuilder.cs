@@ -2,7 +2,6 @@ using GBX.NET.Engines.Game;
 using GBX.NET.Serialization;
 using GBX.NET.Serialization.Chunking;
 using System.Linq;
-using GameVersion = GBX.NET.Serialization.Versioning.GameVersion;
 
 namespace GBX.NET.Builders.Engines.Game;
 
@@ -39,10 +38,10 @@ public abstract class CGameMenuColorEffectBuilderBase<TSelf> : NodeBuilder<CGame
         => Set(
             CGameMenuColorEffectBuilderAssignments.GetColorBeamsAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CGameMenuColorEffect.ColorBeams"/>
-    public TSelf WithColorBeams(System.Collections.Generic.IEnumerable<CGameMenuColorEffect.ColorBeam> values)
+    public TSelf WithColorBeams(global::System.Collections.Generic.IEnumerable<CGameMenuColorEffect.ColorBeam> values)
         => WithColorBeams(values.ToArray());
 
     /// <inheritdoc cref="CGameMenuColorEffect.ForceFirstColorWord"/>
@@ -50,70 +49,70 @@ public abstract class CGameMenuColorEffectBuilderBase<TSelf> : NodeBuilder<CGame
         => Set(
             CGameMenuColorEffectBuilderAssignments.GetForceFirstColorWordAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CGameMenuColorEffect.ForceNoMove"/>
     public TSelf WithForceNoMove(bool value)
         => Set(
             CGameMenuColorEffectBuilderAssignments.GetForceNoMoveAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CGameMenuColorEffect.IsBeamColorEvolving"/>
     public TSelf WithIsBeamColorEvolving(bool value)
         => Set(
             CGameMenuColorEffectBuilderAssignments.GetIsBeamColorEvolvingAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CGameMenuColorEffect.IsBeamMoving"/>
     public TSelf WithIsBeamMoving(bool value)
         => Set(
             CGameMenuColorEffectBuilderAssignments.GetIsBeamMovingAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CGameMenuColorEffect.IsColorEvolveHalf"/>
     public TSelf WithIsColorEvolveHalf(bool value)
         => Set(
             CGameMenuColorEffectBuilderAssignments.GetIsColorEvolveHalfAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CGameMenuColorEffect.IsColorEvolveInverse"/>
     public TSelf WithIsColorEvolveInverse(bool value)
         => Set(
             CGameMenuColorEffectBuilderAssignments.GetIsColorEvolveInverseAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CGameMenuColorEffect.IsMoveHalf"/>
     public TSelf WithIsMoveHalf(bool value)
         => Set(
             CGameMenuColorEffectBuilderAssignments.GetIsMoveHalfAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CGameMenuColorEffect.IsMoveInverse"/>
     public TSelf WithIsMoveInverse(bool value)
         => Set(
             CGameMenuColorEffectBuilderAssignments.GetIsMoveInverseAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CGameMenuColorEffect.LastInterWidth"/>
     public TSelf WithLastInterWidth(float value)
         => Set(
             CGameMenuColorEffectBuilderAssignments.GetLastInterWidthAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CGameMenuColorEffect.PeriodMs"/>
     public TSelf WithPeriodMs(int value)
         => Set(
             CGameMenuColorEffectBuilderAssignments.GetPeriodMsAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
 }
 
@@ -183,7 +182,7 @@ public class CGameMenuColorEffectBuilder : CGameMenuColorEffectBuilderBase<CGame
         public GBX.NET.Interfaces.Game.IGameMenuColorEffectTMSX BuildInterface() => Build();
 
         /// <summary>Builds node <see cref="CGameMenuColorEffect"/> for <b>TMSX</b>.</summary>
-        public CGameMenuColorEffect Build() => BuildNode(CreateRecipe0(GameVersion.TMSX), SupportedGames: GameVersion.TMSX);
+        public CGameMenuColorEffect Build() => BuildNode(CreateRecipe0(GameVersion.TMSX), game: GameVersion.TMSX);
     }
 
     /// <inheritdoc cref="CGameMenuColorEffectBuilder"/>
@@ -201,7 +200,7 @@ public class CGameMenuColorEffectBuilder : CGameMenuColorEffectBuilderBase<CGame
         public GBX.NET.Interfaces.Game.IGameMenuColorEffectTMNESWC BuildInterface() => Build();
 
         /// <summary>Builds node <see cref="CGameMenuColorEffect"/> for <b>TMNESWC</b>.</summary>
-        public CGameMenuColorEffect Build() => BuildNode(CreateRecipe0(GameVersion.TMNESWC), SupportedGames: GameVersion.TMNESWC);
+        public CGameMenuColorEffect Build() => BuildNode(CreateRecipe0(GameVersion.TMNESWC), game: GameVersion.TMNESWC);
     }
 
     /// <inheritdoc cref="CGameMenuColorEffectBuilder"/>
@@ -219,7 +218,7 @@ public class CGameMenuColorEffectBuilder : CGameMenuColorEffectBuilderBase<CGame
         public GBX.NET.Interfaces.Game.IGameMenuColorEffectTMU BuildInterface() => Build();
 
         /// <summary>Builds node <see cref="CGameMenuColorEffect"/> for <b>TMU</b>.</summary>
-        public CGameMenuColorEffect Build() => BuildNode(CreateRecipe0(GameVersion.TMU), SupportedGames: GameVersion.TMU);
+        public CGameMenuColorEffect Build() => BuildNode(CreateRecipe0(GameVersion.TMU), game: GameVersion.TMU);
     }
 
     /// <inheritdoc cref="CGameMenuColorEffectBuilder"/>
@@ -237,7 +236,7 @@ public class CGameMenuColorEffectBuilder : CGameMenuColorEffectBuilderBase<CGame
         public GBX.NET.Interfaces.Game.IGameMenuColorEffectVSK5 BuildInterface() => Build();
 
         /// <summary>Builds node <see cref="CGameMenuColorEffect"/> for <b>VSK5</b>.</summary>
-        public CGameMenuColorEffect Build() => BuildNode(CreateRecipe0(GameVersion.VSK5), SupportedGames: GameVersion.VSK5);
+        public CGameMenuColorEffect Build() => BuildNode(CreateRecipe0(GameVersion.VSK5), game: GameVersion.VSK5);
     }
 
     /// <inheritdoc cref="CGameMenuColorEffectBuilder"/>
@@ -255,7 +254,7 @@ public class CGameMenuColorEffectBuilder : CGameMenuColorEffectBuilderBase<CGame
         public GBX.NET.Interfaces.Game.IGameMenuColorEffectTMF BuildInterface() => Build();
 
         /// <summary>Builds node <see cref="CGameMenuColorEffect"/> for <b>TMF</b>.</summary>
-        public CGameMenuColorEffect Build() => BuildNode(CreateRecipe0(GameVersion.TMF), SupportedGames: GameVersion.TMF);
+        public CGameMenuColorEffect Build() => BuildNode(CreateRecipe0(GameVersion.TMF), game: GameVersion.TMF);
     }
 
     /// <inheritdoc cref="CGameMenuColorEffectBuilder"/>
@@ -273,7 +272,7 @@ public class CGameMenuColorEffectBuilder : CGameMenuColorEffectBuilderBase<CGame
         public GBX.NET.Interfaces.Game.IGameMenuColorEffectTMT BuildInterface() => Build();
 
         /// <summary>Builds node <see cref="CGameMenuColorEffect"/> for <b>TMT</b>.</summary>
-        public CGameMenuColorEffect Build() => BuildNode(CreateRecipe0(GameVersion.TMT), SupportedGames: GameVersion.TMT);
+        public CGameMenuColorEffect Build() => BuildNode(CreateRecipe0(GameVersion.TMT), game: GameVersion.TMT);
     }
 
     /// <inheritdoc cref="CGameMenuColorEffectBuilder"/>
@@ -291,6 +290,6 @@ public class CGameMenuColorEffectBuilder : CGameMenuColorEffectBuilderBase<CGame
         public GBX.NET.Interfaces.Game.IGameMenuColorEffectMP4 BuildInterface() => Build();
 
         /// <summary>Builds node <see cref="CGameMenuColorEffect"/> for <b>MP4</b>.</summary>
-        public CGameMenuColorEffect Build() => BuildNode(CreateRecipe0(GameVersion.MP4), SupportedGames: GameVersion.MP4);
+        public CGameMenuColorEffect Build() => BuildNode(CreateRecipe0(GameVersion.MP4), game: GameVersion.MP4);
     }
 }

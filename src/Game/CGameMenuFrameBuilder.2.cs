@@ -1,5 +1,8 @@
 #nullable enable
 
+using GBX.NET.Builders.Engines.Control;
+using GBX.NET.Builders.Engines.Scene;
+
 namespace GBX.NET.Builders.Engines.Game;
 
 /// <summary>

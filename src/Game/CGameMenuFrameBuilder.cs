@@ -10,7 +10,6 @@ using GBX.NET.Engines.Scene;
 using GBX.NET.Serialization;
 using GBX.NET.Serialization.Chunking;
 using System.Linq;
-using GameVersion = GBX.NET.Serialization.Versioning.GameVersion;
 
 namespace GBX.NET.Builders.Engines.Game;
 
@@ -71,17 +70,17 @@ public abstract class CGameMenuFrameBuilderBase<TSelf> : NodeBuilder<CGameMenuFr
         => Set(
             CControlContainerBuilderAssignments.GetAcceptOwnControlsAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CControlContainer.Childs"/>
     public TSelf WithChilds(params CControlContainer.Child[] value)
         => Set(
             CControlContainerBuilderAssignments.GetChildsAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CControlContainer.Childs"/>
-    public TSelf WithChilds(System.Collections.Generic.IEnumerable<CControlContainer.Child> values)
+    public TSelf WithChilds(global::System.Collections.Generic.IEnumerable<CControlContainer.Child> values)
         => WithChilds(values.ToArray());
 
     /// <inheritdoc cref="CControlBase.ControlFlags"/>
@@ -89,105 +88,105 @@ public abstract class CGameMenuFrameBuilderBase<TSelf> : NodeBuilder<CGameMenuFr
         => Set(
             CControlBaseBuilderAssignments.GetControlFlagsAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CControlContainer.CreateScript"/>
     public TSelf WithCreateScript(CMwCmdBlockMain? value)
         => Set(
             CControlContainerBuilderAssignments.GetCreateScriptAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CControlContainer.CreateScript"/>
     public TSelf WithCreateScriptReference(NodeRef<CMwCmdBlockMain?> value)
         => SetReference(
             CControlContainerBuilderAssignments.GetCreateScriptReferenceAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CSceneMobil.Item_v12"/>
     public TSelf WithItem(CHmsItem? value)
         => Set(
             CSceneMobilBuilderAssignments.GetItemAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CControlBase.Layout"/>
     public TSelf WithLayout(CControlLayout? value)
         => Set(
             CControlBaseBuilderAssignments.GetLayoutAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CControlBase.Layout"/>
     public TSelf WithLayoutReference(NodeRef<CControlLayout?> value)
         => SetReference(
             CControlBaseBuilderAssignments.GetLayoutReferenceAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CControlBase.LegacyStyle"/>
     public TSelf WithLegacyStyle(CControlStyle? value)
         => Set(
             CControlBaseBuilderAssignments.GetLegacyStyleAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CControlBase.LegacyStyle"/>
     public TSelf WithLegacyStyleReference(NodeRef<CControlStyle?> value)
         => SetReference(
             CControlBaseBuilderAssignments.GetLegacyStyleReferenceAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CSceneObject.Motion"/>
     public TSelf WithMotion(CMotion? value)
         => Set(
             CSceneObjectBuilderAssignments.GetMotionAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CSceneObject.Motion"/>
     public TSelf WithMotionReference(NodeRef<CMotion?> value)
         => SetReference(
             CSceneObjectBuilderAssignments.GetMotionReferenceAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CSceneObject.Name"/>
     public TSelf WithName(string? value)
         => Set(
             CSceneObjectBuilderAssignments.GetNameAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CControlBase.Nod"/>
     public TSelf WithNod(CMwNod? value)
         => Set(
             CControlBaseBuilderAssignments.GetNodAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CControlBase.Nod"/>
     public TSelf WithNodReference(NodeRef<CMwNod?> value)
         => SetReference(
             CControlBaseBuilderAssignments.GetNodReferenceAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CSceneMobil.ObjectLink"/>
     public TSelf WithObjectLink(NodeRefList<CSceneObjectLink> value)
         => Set(
             CSceneMobilBuilderAssignments.GetObjectLinkAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CSceneMobil.ObjectLink"/>
     public TSelf WithObjectLink(params CSceneObjectLink?[] values)
         => WithObjectLink(new NodeRefList<CSceneObjectLink>(values));
 
     /// <inheritdoc cref="CSceneMobil.ObjectLink"/>
-    public TSelf WithObjectLink(System.Collections.Generic.IEnumerable<CSceneObjectLink?> values)
+    public TSelf WithObjectLink(global::System.Collections.Generic.IEnumerable<CSceneObjectLink?> values)
         => WithObjectLink(values.ToArray());
 
     /// <inheritdoc cref="CControlBase.StackText"/>
@@ -195,14 +194,14 @@ public abstract class CGameMenuFrameBuilderBase<TSelf> : NodeBuilder<CGameMenuFr
         => Set(
             CControlBaseBuilderAssignments.GetStackTextAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 
     /// <inheritdoc cref="CControlContainer.UseScript"/>
     public TSelf WithUseScript(bool value)
         => Set(
             CControlContainerBuilderAssignments.GetUseScriptAssignment(),
             value,
-            SupportedGames: SupportedGames1);
+            supportedGames: SupportedGames1);
 }
 
 /// <inheritdoc cref="CGameMenuFrame"/>
@@ -223,49 +222,49 @@ public abstract class CGameMenuFrameBuilderMembers1<TSelf> : CGameMenuFrameBuild
         => Set(
             CGameMenuFrameBuilderAssignments.GetAutoBackButtonIdAssignment(),
             value,
-            SupportedGames: SupportedGames3);
+            supportedGames: SupportedGames3);
 
     /// <inheritdoc cref="CGameMenuFrame.FrameScene"/>
     public TSelf WithFrameScene(CMwNod? value)
         => Set(
             CGameMenuFrameBuilderAssignments.GetFrameSceneAssignment(),
             value,
-            SupportedGames: SupportedGames3);
+            supportedGames: SupportedGames3);
 
     /// <inheritdoc cref="CGameMenuFrame.FrameScene"/>
     public TSelf WithFrameSceneReference(NodeRef<CMwNod?> value)
         => SetReference(
             CGameMenuFrameBuilderAssignments.GetFrameSceneReferenceAssignment(),
             value,
-            SupportedGames: SupportedGames3);
+            supportedGames: SupportedGames3);
 
     /// <inheritdoc cref="CGameMenuFrame.ShowSound"/>
     public TSelf WithShowSound(CPlugSound? value)
         => Set(
             CGameMenuFrameBuilderAssignments.GetShowSoundAssignment(),
             value,
-            SupportedGames: SupportedGames3);
+            supportedGames: SupportedGames3);
 
     /// <inheritdoc cref="CGameMenuFrame.ShowSound"/>
     public TSelf WithShowSoundReference(NodeRef<CPlugSound?> value)
         => SetReference(
             CGameMenuFrameBuilderAssignments.GetShowSoundReferenceAssignment(),
             value,
-            SupportedGames: SupportedGames3);
+            supportedGames: SupportedGames3);
 
     /// <inheritdoc cref="CGameMenuFrame.UpDownSound"/>
     public TSelf WithUpDownSound(CPlugSound? value)
         => Set(
             CGameMenuFrameBuilderAssignments.GetUpDownSoundAssignment(),
             value,
-            SupportedGames: SupportedGames3);
+            supportedGames: SupportedGames3);
 
     /// <inheritdoc cref="CGameMenuFrame.UpDownSound"/>
     public TSelf WithUpDownSoundReference(NodeRef<CPlugSound?> value)
         => SetReference(
             CGameMenuFrameBuilderAssignments.GetUpDownSoundReferenceAssignment(),
             value,
-            SupportedGames: SupportedGames3);
+            supportedGames: SupportedGames3);
 }
 
 /// <inheritdoc cref="CGameMenuFrame"/>
@@ -286,14 +285,14 @@ public abstract class CGameMenuFrameBuilderMembers2<TSelf> : CGameMenuFrameBuild
         => Set(
             CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(),
             value,
-            SupportedGames: SupportedGames5);
+            supportedGames: SupportedGames5);
 
     /// <inheritdoc cref="CSceneMobil.MessageHandler"/>
     public TSelf WithMessageHandlerReference(NodeRef<CSceneMessageHandler?> value)
         => SetReference(
             CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(),
             value,
-            SupportedGames: SupportedGames5);
+            supportedGames: SupportedGames5);
 }
 
 /// <inheritdoc cref="CGameMenuFrame"/>
@@ -314,28 +313,28 @@ public abstract class CGameMenuFrameBuilderMembers3<TSelf> : CGameMenuFrameBuild
         => Set(
             CGameMenuFrameBuilderAssignments.GetAllowBgCameraAssignment(),
             value,
-            SupportedGames: GameVersion.TMF | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
+            supportedGames: GameVersion.TMF | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
     /// <inheritdoc cref="CControlBase.Style"/>
     public TSelf WithStyle(CControlStyle? value)
         => Set(
             CControlBaseBuilderAssignments.GetStyleAssignment(),
             value,
-            SupportedGames: SupportedGames2);
+            supportedGames: SupportedGames2);
 
     /// <inheritdoc cref="CControlBase.Style"/>
     public TSelf WithStyleReference(NodeRef<CControlStyle?> value)
         => SetReference(
             CControlBaseBuilderAssignments.GetStyleReferenceAssignment(),
             value,
-            SupportedGames: SupportedGames2);
+            supportedGames: SupportedGames2);
 
     /// <inheritdoc cref="CControlBase.StyleId"/>
     public TSelf WithStyleId(string? value)
         => Set(
             CControlBaseBuilderAssignments.GetStyleIdAssignment(),
             value,
-            SupportedGames: SupportedGames2);
+            supportedGames: SupportedGames2);
 }
 
 /// <inheritdoc cref="CGameMenuFrame"/>
@@ -355,12 +354,12 @@ public abstract class CGameMenuFrameBuilderMembers4<TSelf> : CGameMenuFrameBuild
         => Set(
             CControlContainerBuilderAssignments.GetIsClippingContainerAssignment(),
             value,
-            SupportedGames: SupportedGames4);
+            supportedGames: SupportedGames4);
 
     /// <inheritdoc cref="CGameMenuFrame.NavigationDepth_Manialink3d_Unused"/>
     public TSelf WithNavigationDepth_Manialink3d_Unused(int value)
         => Set(
             CGameMenuFrameBuilderAssignments.GetNavigationDepth_Manialink3d_UnusedAssignment(),
             value,
-            SupportedGames: SupportedGames4);
+            supportedGames: SupportedGames4);
 }

@@ -15,4 +15,9 @@ internal static class CGameNodBuilderAssignments
 	{
 		return cached0 ?? (cached0 = new NodeBuilderProperty<string>("Name", static (node, value) => ((GBX.NET.Engines.Game.CGameNod)node).Name = value, default!));
 	}
+
+	internal static NodeBuilderProperty<string> GetNameAssignment<TNode, TSelf>()
+	{
+		return GetNameAssignment();
+	}
 }

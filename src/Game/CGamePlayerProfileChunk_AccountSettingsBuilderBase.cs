@@ -123,7 +123,7 @@ public abstract class CGamePlayerProfileChunk_AccountSettingsBuilderBase<TSelf> 
     /// <summary>
     /// CGamePlayerProfileChunk_AccountSettings.Buddies
     /// </summary>
-    public TSelf WithBuddies(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameBuddy> values) => WithBuddies(System.Linq.Enumerable.ToArray(values));
+    public TSelf WithBuddies(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameBuddy> values) => WithBuddies(global::System.Linq.Enumerable.ToArray(values));
 
     /// <summary>
     /// CGamePlayerProfileChunk_AccountSettings.BuddyArchiveVersion
@@ -183,7 +183,7 @@ public abstract class CGamePlayerProfileChunk_AccountSettingsBuilderBase<TSelf> 
     /// <summary>
     /// CGamePlayerProfileChunk_AccountSettings.InboxMessages
     /// </summary>
-    public TSelf WithInboxMessages(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameNetOnlineMessage> values) => WithInboxMessages(System.Linq.Enumerable.ToArray(values));
+    public TSelf WithInboxMessages(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameNetOnlineMessage> values) => WithInboxMessages(global::System.Linq.Enumerable.ToArray(values));
 
     /// <summary>
     /// CGamePlayerProfileChunk_AccountSettings.LastSessionId
@@ -298,7 +298,7 @@ public abstract class CGamePlayerProfileChunk_AccountSettingsBuilderBase<TSelf> 
     /// <summary>
     /// CGamePlayerProfileChunk_AccountSettings.OutboxMessages
     /// </summary>
-    public TSelf WithOutboxMessages(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameNetOnlineMessage> values) => WithOutboxMessages(System.Linq.Enumerable.ToArray(values));
+    public TSelf WithOutboxMessages(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameNetOnlineMessage> values) => WithOutboxMessages(global::System.Linq.Enumerable.ToArray(values));
 
     /// <summary>
     /// CGamePlayerProfileChunk_AccountSettings.PlayerTagsConfig
@@ -328,7 +328,7 @@ public abstract class CGamePlayerProfileChunk_AccountSettingsBuilderBase<TSelf> 
     /// <summary>
     /// CGamePlayerProfileChunk_AccountSettings.ReadMessages
     /// </summary>
-    public TSelf WithReadMessages(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameNetOnlineMessage> values) => WithReadMessages(System.Linq.Enumerable.ToArray(values));
+    public TSelf WithReadMessages(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameNetOnlineMessage> values) => WithReadMessages(global::System.Linq.Enumerable.ToArray(values));
 
     /// <summary>
     /// CGamePlayerProfileChunk_AccountSettings.ReceiveNews
@@ -338,7 +338,7 @@ public abstract class CGamePlayerProfileChunk_AccountSettingsBuilderBase<TSelf> 
     /// <summary>
     /// CGamePlayerProfileChunk_AccountSettings.ReceivedMessagesAt
     /// </summary>
-    public TSelf WithReceivedMessagesAt(System.DateTime? value) => Set(CGamePlayerProfileChunk_AccountSettingsBuilderAssignments.GetReceivedMessagesAtAssignment(), value, SupportedGames1);
+    public TSelf WithReceivedMessagesAt(global::System.DateTime? value) => Set(CGamePlayerProfileChunk_AccountSettingsBuilderAssignments.GetReceivedMessagesAtAssignment(), value, SupportedGames1);
 
     /// <summary>
     /// CGamePlayerProfileChunk_AccountSettings.RumbleIntensity

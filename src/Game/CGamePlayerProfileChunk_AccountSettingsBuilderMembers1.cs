@@ -29,5 +29,5 @@ public abstract class CGamePlayerProfileChunk_AccountSettingsBuilderMembers1<TSe
     /// <summary>
     /// CGamePlayerProfileChunk_AccountSettings.YoutubeUploads
     /// </summary>
-    public TSelf WithYoutubeUploads(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGamePlayerProfileChunk_AccountSettings.YoutubeUpload> values) => WithYoutubeUploads(System.Linq.Enumerable.ToArray(values));
+    public TSelf WithYoutubeUploads(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGamePlayerProfileChunk_AccountSettings.YoutubeUpload> values) => WithYoutubeUploads(global::System.Linq.Enumerable.ToArray(values));
 }

@@ -16,8 +16,8 @@ namespace GBX.NET.Builders.Engines.Game
             // build one, and the last write wins.
             return cached0 ??= new NodeBuilderProperty<CGamePlayerProfileChunk_ChallengesScores.SContextMapRecordForProfile[]>(
                 name: "ContextMapRecordsForProfile",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_ChallengesScores)node).ContextMapRecordsForProfile = value,
-                cloner: value => value is null ? null! : (CGamePlayerProfileChunk_ChallengesScores.SContextMapRecordForProfile[])value.Clone());
+                assign: (node, value) => ((CGamePlayerProfileChunk_ChallengesScores)node).ContextMapRecordsForProfile = value,
+                copy: value => value is null ? null! : (CGamePlayerProfileChunk_ChallengesScores.SContextMapRecordForProfile[])value.Clone());
         }
     }
 }

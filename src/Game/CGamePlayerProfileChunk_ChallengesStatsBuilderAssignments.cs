@@ -13,8 +13,8 @@ namespace GBX.NET.Builders.Engines.Game
         {
             return cached0 ??= new NodeBuilderProperty<CGamePlayerProfileChunk_ChallengesStats.SChallengeStats[]>(
                 name: "ChallengeStats",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_ChallengesStats)node).ChallengeStats = value,
-                cloner: value => value is null ? null! : (CGamePlayerProfileChunk_ChallengesStats.SChallengeStats[])value.Clone());
+                assign: (node, value) => ((CGamePlayerProfileChunk_ChallengesStats)node).ChallengeStats = value,
+                copy: value => value is null ? null! : (CGamePlayerProfileChunk_ChallengesStats.SChallengeStats[])value.Clone());
         }
     }
 }

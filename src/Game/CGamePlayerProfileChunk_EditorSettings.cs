@@ -5,9 +5,6 @@ using System.Linq;
 using GBX.NET;
 using GBX.NET.Engines.Game;
 using GBX.NET.Interfaces.Game;
-using GBX.NET.Serialization.Attributes;
-using GBX.NET.Serialization.Readers;
-using GBX.NET.Serialization.Writers;
 
 namespace GBX.NET.Builders.Engines.Game;
 

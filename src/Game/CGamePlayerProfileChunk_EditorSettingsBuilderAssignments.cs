@@ -15,16 +15,16 @@ namespace GBX.NET.Builders.Engines.Game
         {
             return cached0 ??= new NodeBuilderProperty<int>(
                 name: "MapEditorCoppersLimit",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_EditorSettings)node).MapEditorCoppersLimit = value,
-                cloner: null!);
+                assign: (node, value) => ((CGamePlayerProfileChunk_EditorSettings)node).MapEditorCoppersLimit = value,
+                copy: null!);
         }
 
         internal static NodeBuilderProperty<CGamePlayerProfileChunk_EditorSettings.PluginInfo[]> GetPluginInfosAssignment()
         {
             return cached1 ??= new NodeBuilderProperty<CGamePlayerProfileChunk_EditorSettings.PluginInfo[]>(
                 name: "PluginInfos",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_EditorSettings)node).PluginInfos = value,
-                cloner: value => value is null ? null! : (CGamePlayerProfileChunk_EditorSettings.PluginInfo[])value.Clone());
+                assign: (node, value) => ((CGamePlayerProfileChunk_EditorSettings)node).PluginInfos = value,
+                copy: value => value is null ? null! : (CGamePlayerProfileChunk_EditorSettings.PluginInfo[])value.Clone());
         }
     }
 }

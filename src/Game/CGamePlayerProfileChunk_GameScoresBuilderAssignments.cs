@@ -23,8 +23,8 @@ namespace GBX.NET.Builders.Engines.Game
         {
             return cached0 ??= new NodeBuilderProperty<CGamePlayerProfileChunk_GameScores.LadderMatchResult[]>(
                 name: "LadderMatchResults",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameScores)node).LadderMatchResults = value,
-                cloner: value => value is null ? null! : (CGamePlayerProfileChunk_GameScores.LadderMatchResult[])value.Clone());
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameScores)node).LadderMatchResults = value,
+                copy: value => value is null ? null! : (CGamePlayerProfileChunk_GameScores.LadderMatchResult[])value.Clone());
         }
 
         internal static NodeBuilderProperty<CGamePlayerOfficialScores> GetOfficialScores1Assignment()
@@ -33,16 +33,16 @@ namespace GBX.NET.Builders.Engines.Game
             // share the same instance.
             return cached1 ??= new NodeBuilderProperty<CGamePlayerOfficialScores>(
                 name: "OfficialScores1",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameScores)node).OfficialScores1 = value,
-                cloner: null!);
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameScores)node).OfficialScores1 = value,
+                copy: null!);
         }
 
         internal static NodeBuilderProperty<NodeRef<CGamePlayerOfficialScores>> GetOfficialScores1ReferenceAssignment()
         {
             return cached1Reference ??= new NodeBuilderProperty<NodeRef<CGamePlayerOfficialScores>>(
                 name: "OfficialScores1",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameScores)node).References.OfficialScores1.CopyFrom(value),
-                cloner: value =>
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameScores)node).References.OfficialScores1.CopyFrom(value),
+                copy: value =>
                 {
                     // A fresh NodeRef is filled from the source, so later changes to the source
                     // reference do not reach the copy.
@@ -56,8 +56,8 @@ namespace GBX.NET.Builders.Engines.Game
         {
             return cached2 ??= new NodeBuilderProperty<CGamePlayerOfficialScores>(
                 name: "OfficialScores2",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameScores)node).OfficialScores2 = value,
-                cloner: null!);
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameScores)node).OfficialScores2 = value,
+                copy: null!);
         }
 
         internal static NodeBuilderProperty<NodeRef<CGamePlayerOfficialScores>> GetOfficialScores2ReferenceAssignment()
@@ -66,8 +66,8 @@ namespace GBX.NET.Builders.Engines.Game
             // either.
             return cached2Reference ??= new NodeBuilderProperty<NodeRef<CGamePlayerOfficialScores>>(
                 name: "OfficialScores2",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameScores)node).References.OfficialScores2.CopyFrom(value),
-                cloner: value =>
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameScores)node).References.OfficialScores2.CopyFrom(value),
+                copy: value =>
                 {
                     var cloned = new NodeRef<CGamePlayerOfficialScores>();
                     cloned.CopyFrom(value);
@@ -79,8 +79,8 @@ namespace GBX.NET.Builders.Engines.Game
         {
             return cached3 ??= new NodeBuilderProperty<CGamePlayerProfileChunk_GameScores.STrainingMedalsScores[]>(
                 name: "TrainingMedalsScores",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameScores)node).TrainingMedalsScores = value,
-                cloner: value => value is null ? null! : (CGamePlayerProfileChunk_GameScores.STrainingMedalsScores[])value.Clone());
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameScores)node).TrainingMedalsScores = value,
+                copy: value => value is null ? null! : (CGamePlayerProfileChunk_GameScores.STrainingMedalsScores[])value.Clone());
         }
     }
 }

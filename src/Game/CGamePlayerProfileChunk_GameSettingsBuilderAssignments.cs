@@ -28,104 +28,104 @@ namespace GBX.NET.Builders.Engines.Game
         {
             return cached0 ??= new NodeBuilderProperty<CGamePlayerProfileChunk_GameSettings.SChallengeOpponents[]>(
                 name: "ChallengeOpponents",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).ChallengeOpponents = value,
-                cloner: value => value is null ? null! : (CGamePlayerProfileChunk_GameSettings.SChallengeOpponents[])value.Clone());
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).ChallengeOpponents = value,
+                copy: value => value is null ? null! : (CGamePlayerProfileChunk_GameSettings.SChallengeOpponents[])value.Clone());
         }
 
         internal static NodeBuilderProperty<bool> GetEditorHelpAssignment()
         {
             return cached1 ??= new NodeBuilderProperty<bool>(
                 name: "EditorHelp",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).EditorHelp = value,
-                cloner: null!);
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).EditorHelp = value,
+                copy: null!);
         }
 
         internal static NodeBuilderProperty<byte> GetMaxSpectatorCountAssignment()
         {
             return cached2 ??= new NodeBuilderProperty<byte>(
                 name: "MaxSpectatorCount",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).MaxSpectatorCount = value,
-                cloner: null!);
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).MaxSpectatorCount = value,
+                copy: null!);
         }
 
         internal static NodeBuilderProperty<float> GetMouseAccelQuantityAssignment()
         {
             return cached3 ??= new NodeBuilderProperty<float>(
                 name: "MouseAccelQuantity",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).MouseAccelQuantity = value,
-                cloner: null!);
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).MouseAccelQuantity = value,
+                copy: null!);
         }
 
         internal static NodeBuilderProperty<float> GetMouseSensitivity_DefaultAssignment()
         {
             return cached4 ??= new NodeBuilderProperty<float>(
                 name: "MouseSensitivity_Default",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).MouseSensitivity_Default = value,
-                cloner: null!);
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).MouseSensitivity_Default = value,
+                copy: null!);
         }
 
         internal static NodeBuilderProperty<int> GetNetworkGameModeAssignment()
         {
             return cached5 ??= new NodeBuilderProperty<int>(
                 name: "NetworkGameMode",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).NetworkGameMode = value,
-                cloner: null!);
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).NetworkGameMode = value,
+                copy: null!);
         }
 
         internal static NodeBuilderProperty<byte> GetOpponentVisibilityAssignment()
         {
             return cached6 ??= new NodeBuilderProperty<byte>(
                 name: "OpponentVisibility",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).OpponentVisibility = value,
-                cloner: null!);
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).OpponentVisibility = value,
+                copy: null!);
         }
 
         internal static NodeBuilderProperty<int> GetOpponentsVersionLastAssignment()
         {
             return cached7 ??= new NodeBuilderProperty<int>(
                 name: "OpponentsVersionLast",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).OpponentsVersionLast = value,
-                cloner: null!);
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).OpponentsVersionLast = value,
+                copy: null!);
         }
 
         internal static NodeBuilderProperty<string> GetServerCommentAssignment()
         {
             return cached8 ??= new NodeBuilderProperty<string>(
                 name: "ServerComment",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).ServerComment = value,
-                cloner: null!);
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).ServerComment = value,
+                copy: null!);
         }
 
         internal static NodeBuilderProperty<string> GetServerNameAssignment()
         {
             return cached9 ??= new NodeBuilderProperty<string>(
                 name: "ServerName",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).ServerName = value,
-                cloner: null!);
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).ServerName = value,
+                copy: null!);
         }
 
         internal static NodeBuilderProperty<CGameCtnMediaShootParams> GetShootParamsVideoAssignment()
         {
             return cached10 ??= new NodeBuilderProperty<CGameCtnMediaShootParams>(
                 name: "ShootParamsVideo",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).ShootParamsVideo = value,
-                cloner: null!);
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).ShootParamsVideo = value,
+                copy: null!);
         }
 
         internal static NodeBuilderProperty<float> GetStereoscopyAdvancedScreenDistAssignment()
         {
             return cached11 ??= new NodeBuilderProperty<float>(
                 name: "StereoscopyAdvancedScreenDist",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).StereoscopyAdvancedScreenDist = value,
-                cloner: null!);
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).StereoscopyAdvancedScreenDist = value,
+                copy: null!);
         }
 
         internal static NodeBuilderProperty<float> GetStereoscopyStrength01Assignment()
         {
             return cached12 ??= new NodeBuilderProperty<float>(
                 name: "StereoscopyStrength01",
-                assigner: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).StereoscopyStrength01 = value,
-                cloner: null!);
+                assign: (node, value) => ((CGamePlayerProfileChunk_GameSettings)node).StereoscopyStrength01 = value,
+                copy: null!);
         }
     }
 }

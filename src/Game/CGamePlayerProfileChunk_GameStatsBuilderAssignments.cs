@@ -1,5 +1,4 @@
 using System;
-using GBX.NET.Builders.Tree.NodeBuilding;
 using GBX.NET.Engines.Game;
 
 namespace GBX.NET.Builders.Engines.Game;

@@ -105,7 +105,7 @@ public class CGamePlayerProfileChunk_InputBindingsConfigBuilder : CGamePlayerPro
         /// </summary>
         public CGamePlayerProfileChunk_InputBindingsConfig Build() => BuildNode(
             recipe: CreateRecipe0(GameVersion.MP3),
-            overriddenVersion: GameVersion.MP3);
+            game: GameVersion.MP3);
     }
 
     /// <summary>
@@ -154,7 +154,7 @@ public class CGamePlayerProfileChunk_InputBindingsConfigBuilder : CGamePlayerPro
         /// </summary>
         public CGamePlayerProfileChunk_InputBindingsConfig Build() => BuildNode(
             recipe: CreateRecipe0(GameVersion.TMT),
-            overriddenVersion: GameVersion.TMT);
+            game: GameVersion.TMT);
     }
 
     /// <summary>
@@ -204,7 +204,7 @@ public class CGamePlayerProfileChunk_InputBindingsConfigBuilder : CGamePlayerPro
         /// </summary>
         public CGamePlayerProfileChunk_InputBindingsConfig Build() => BuildNode(
             recipe: CreateRecipe0(GameVersion.MP4),
-            overriddenVersion: GameVersion.MP4);
+            game: GameVersion.MP4);
     }
 
     /// <summary>
@@ -253,6 +253,6 @@ public class CGamePlayerProfileChunk_InputBindingsConfigBuilder : CGamePlayerPro
         /// </summary>
         public CGamePlayerProfileChunk_InputBindingsConfig Build() => BuildNode(
             recipe: CreateRecipe0(GameVersion.TM2020),
-            overriddenVersion: GameVersion.TM2020);
+            game: GameVersion.TM2020);
     }
 }

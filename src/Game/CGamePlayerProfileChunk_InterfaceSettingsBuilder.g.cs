@@ -74,7 +74,7 @@ public class CGamePlayerProfileChunk_InterfaceSettingsBuilder : CGamePlayerProfi
         /// </summary>
         public CGamePlayerProfileChunk_InterfaceSettings Build() => BuildNode(
             recipe: CreateRecipe0(GameVersion.MP3),
-            overriddenVersion: GameVersion.MP3);
+            game: GameVersion.MP3);
     }
 
     /// <summary>
@@ -95,7 +95,7 @@ public class CGamePlayerProfileChunk_InterfaceSettingsBuilder : CGamePlayerProfi
         /// </summary>
         public CGamePlayerProfileChunk_InterfaceSettings Build() => BuildNode(
             recipe: CreateRecipe0(GameVersion.TMT),
-            overriddenVersion: GameVersion.TMT);
+            game: GameVersion.TMT);
     }
 
     /// <summary>
@@ -116,7 +116,7 @@ public class CGamePlayerProfileChunk_InterfaceSettingsBuilder : CGamePlayerProfi
         /// </summary>
         public CGamePlayerProfileChunk_InterfaceSettings Build() => BuildNode(
             recipe: CreateRecipe1(GameVersion.MP4),
-            overriddenVersion: GameVersion.MP4);
+            game: GameVersion.MP4);
     }
 
     /// <summary>
@@ -137,6 +137,6 @@ public class CGamePlayerProfileChunk_InterfaceSettingsBuilder : CGamePlayerProfi
         /// </summary>
         public CGamePlayerProfileChunk_InterfaceSettings Build() => BuildNode(
             recipe: CreateRecipe1(GameVersion.TM2020),
-            overriddenVersion: GameVersion.TM2020);
+            game: GameVersion.TM2020);
     }
 }

@@ -64,7 +64,7 @@ public class CGamePlayerProfileChunk_ManiaPlanetStationsBuilder : CGamePlayerPro
         /// </summary>
         public CGamePlayerProfileChunk_ManiaPlanetStations Build() => BuildNode(
             recipe: CreateRecipe0(GameVersion.MP3),
-            overriddenVersion: GameVersion.MP3);
+            game: GameVersion.MP3);
     }
 
     /// <summary>
@@ -85,7 +85,7 @@ public class CGamePlayerProfileChunk_ManiaPlanetStationsBuilder : CGamePlayerPro
         /// </summary>
         public CGamePlayerProfileChunk_ManiaPlanetStations Build() => BuildNode(
             recipe: CreateRecipe0(GameVersion.TMT),
-            overriddenVersion: GameVersion.TMT);
+            game: GameVersion.TMT);
     }
 
     /// <summary>
@@ -106,7 +106,7 @@ public class CGamePlayerProfileChunk_ManiaPlanetStationsBuilder : CGamePlayerPro
         /// </summary>
         public CGamePlayerProfileChunk_ManiaPlanetStations Build() => BuildNode(
             recipe: CreateRecipe0(GameVersion.MP4),
-            overriddenVersion: GameVersion.MP4);
+            game: GameVersion.MP4);
     }
 
     /// <summary>
@@ -127,6 +127,6 @@ public class CGamePlayerProfileChunk_ManiaPlanetStationsBuilder : CGamePlayerPro
         /// </summary>
         public CGamePlayerProfileChunk_ManiaPlanetStations Build() => BuildNode(
             recipe: CreateRecipe0(GameVersion.TM2020),
-            overriddenVersion: GameVersion.TM2020);
+            game: GameVersion.TM2020);
     }
 }

@@ -63,7 +63,7 @@ public class CGamePlayerProfileChunk_PackagesInfosBuilder : CGamePlayerProfileCh
         /// </summary>
         public CGamePlayerProfileChunk_PackagesInfos Build() => BuildNode(
             recipe: CreateRecipe0(GameVersion.MP3),
-            overriddenVersion: GameVersion.MP3);
+            game: GameVersion.MP3);
     }
 
     /// <summary>
@@ -84,7 +84,7 @@ public class CGamePlayerProfileChunk_PackagesInfosBuilder : CGamePlayerProfileCh
         /// </summary>
         public CGamePlayerProfileChunk_PackagesInfos Build() => BuildNode(
             recipe: CreateRecipe0(GameVersion.TMT),
-            overriddenVersion: GameVersion.TMT);
+            game: GameVersion.TMT);
     }
 
     /// <summary>
@@ -105,7 +105,7 @@ public class CGamePlayerProfileChunk_PackagesInfosBuilder : CGamePlayerProfileCh
         /// </summary>
         public CGamePlayerProfileChunk_PackagesInfos Build() => BuildNode(
             recipe: CreateRecipe0(GameVersion.MP4),
-            overriddenVersion: GameVersion.MP4);
+            game: GameVersion.MP4);
     }
 
     /// <summary>
@@ -126,6 +126,6 @@ public class CGamePlayerProfileChunk_PackagesInfosBuilder : CGamePlayerProfileCh
         /// </summary>
         public CGamePlayerProfileChunk_PackagesInfos Build() => BuildNode(
             recipe: CreateRecipe0(GameVersion.TM2020),
-            overriddenVersion: GameVersion.TM2020);
+            game: GameVersion.TM2020);
     }
 }

@@ -66,9 +66,9 @@ public class MP3 : CGamePlayerProfileChunk_ScriptPersistentTraitsBuilderBase<MP3
     /// <returns><see cref="GBX.NET.Engines.Game.CGamePlayerProfileChunk_ScriptPersistentTraits"/></returns>
     public GBX.NET.Engines.Game.CGamePlayerProfileChunk_ScriptPersistentTraits Build()
     {
-        // The recipe and verifyGame must name the same edition. If they differ, the node's chunks
+        // The recipe and game must name the same edition. If they differ, the node's chunks
         // would not match the edition the values are checked against.
-        return base.BuildNode(CreateRecipe0(GameVersion.MP3), verifyGame: GameVersion.MP3);
+        return base.BuildNode(CreateRecipe0(GameVersion.MP3), game: GameVersion.MP3);
     }
 
 }
@@ -80,7 +80,7 @@ public class TMT : CGamePlayerProfileChunk_ScriptPersistentTraitsBuilderBase<TMT
     /// <returns><see cref="GBX.NET.Engines.Game.CGamePlayerProfileChunk_ScriptPersistentTraits"/></returns>
     public GBX.NET.Engines.Game.CGamePlayerProfileChunk_ScriptPersistentTraits Build()
     {
-        return base.BuildNode(CreateRecipe0(GameVersion.TMT), verifyGame: GameVersion.TMT);
+        return base.BuildNode(CreateRecipe0(GameVersion.TMT), game: GameVersion.TMT);
     }
 
 }
@@ -92,7 +92,7 @@ public class MP4 : CGamePlayerProfileChunk_ScriptPersistentTraitsBuilderBase<MP4
     /// <returns><see cref="GBX.NET.Engines.Game.CGamePlayerProfileChunk_ScriptPersistentTraits"/></returns>
     public GBX.NET.Engines.Game.CGamePlayerProfileChunk_ScriptPersistentTraits Build()
     {
-        return base.BuildNode(CreateRecipe0(GameVersion.MP4), verifyGame: GameVersion.MP4);
+        return base.BuildNode(CreateRecipe0(GameVersion.MP4), game: GameVersion.MP4);
     }
 
 }
@@ -104,7 +104,7 @@ public class TM2020 : CGamePlayerProfileChunk_ScriptPersistentTraitsBuilderBase<
     /// <returns><see cref="GBX.NET.Engines.Game.CGamePlayerProfileChunk_ScriptPersistentTraits"/></returns>
     public GBX.NET.Engines.Game.CGamePlayerProfileChunk_ScriptPersistentTraits Build()
     {
-        return base.BuildNode(CreateRecipe0(GameVersion.TM2020), verifyGame: GameVersion.TM2020);
+        return base.BuildNode(CreateRecipe0(GameVersion.TM2020), game: GameVersion.TM2020);
     }
 
 }

@@ -17,6 +17,6 @@ public abstract class CGamePlayerProfileChunk_ScriptPersistentTraitsBuilderBase<
     /// <summary>
     /// Sets <see cref="GBX.NET.Engines.Game.CGamePlayerProfileChunk_ScriptPersistentTraits.ScriptPersistentTraits"/>.
     /// </summary>
-    public TSelf WithScriptPersistentTraits(GBX.NET.Engines.Script.CScriptTraitsPersistent value) => Set(CGamePlayerProfileChunk_ScriptPersistentTraitsBuilderAssignments.GetScriptPersistentTraitsAssignment(), value, setGame: GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
+    public TSelf WithScriptPersistentTraits(GBX.NET.Engines.Script.CScriptTraitsPersistent value) => Set(CGamePlayerProfileChunk_ScriptPersistentTraitsBuilderAssignments.GetScriptPersistentTraitsAssignment(), value, supportedGames: GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 }
 }

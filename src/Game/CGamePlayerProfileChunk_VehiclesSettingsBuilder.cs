@@ -85,7 +85,7 @@ public class MP3 : CGamePlayerProfileChunk_VehiclesSettingsBuilderBase<MP3>
     /// <returns><see cref="GBX.NET.Engines.Game.CGamePlayerProfileChunk_VehiclesSettings"/></returns>
     public GBX.NET.Engines.Game.CGamePlayerProfileChunk_VehiclesSettings Build()
     {
-        return base.BuildNode(CreateRecipe0(GameVersion.MP3), verifyGame: GameVersion.MP3);
+        return base.BuildNode(CreateRecipe0(GameVersion.MP3), game: GameVersion.MP3);
     }
 
 }
@@ -97,7 +97,7 @@ public class TMT : CGamePlayerProfileChunk_VehiclesSettingsBuilderBase<TMT>
     /// <returns><see cref="GBX.NET.Engines.Game.CGamePlayerProfileChunk_VehiclesSettings"/></returns>
     public GBX.NET.Engines.Game.CGamePlayerProfileChunk_VehiclesSettings Build()
     {
-        return base.BuildNode(CreateRecipe0(GameVersion.TMT), verifyGame: GameVersion.TMT);
+        return base.BuildNode(CreateRecipe0(GameVersion.TMT), game: GameVersion.TMT);
     }
 
 }
@@ -110,7 +110,7 @@ public class MP4 : CGamePlayerProfileChunk_VehiclesSettingsBuilderBase<MP4>
     public GBX.NET.Engines.Game.CGamePlayerProfileChunk_VehiclesSettings Build()
     {
         // Switching this to CreateRecipe0 would drop chunk 03130004 from MP4 nodes.
-        return base.BuildNode(CreateRecipe1(GameVersion.MP4), verifyGame: GameVersion.MP4);
+        return base.BuildNode(CreateRecipe1(GameVersion.MP4), game: GameVersion.MP4);
     }
 
 }
@@ -124,7 +124,7 @@ public class TM2020 : CGamePlayerProfileChunk_VehiclesSettingsBuilderBase<TM2020
     {
         // Must stay on CreateRecipe1 together with MP4, since the two share the extended chunk
         // set.
-        return base.BuildNode(CreateRecipe1(GameVersion.TM2020), verifyGame: GameVersion.TM2020);
+        return base.BuildNode(CreateRecipe1(GameVersion.TM2020), game: GameVersion.TM2020);
     }
 
 }

@@ -16,11 +16,11 @@ public abstract class CGamePlayerProfileChunk_VehiclesSettingsBuilderBase<TSelf>
     /// <summary>
     /// Sets <see cref="GBX.NET.Engines.Game.CGamePlayerProfileChunk_VehiclesSettings.VehicleProfiles"/>.
     /// </summary>
-    public TSelf WithVehicleProfiles(params GBX.NET.Engines.Game.CGamePlayerProfileChunk_VehiclesSettings.VehicleProfile[] value) => Set(CGamePlayerProfileChunk_VehiclesSettingsBuilderAssignments.GetVehicleProfilesAssignment(), value, setGame: GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
+    public TSelf WithVehicleProfiles(params GBX.NET.Engines.Game.CGamePlayerProfileChunk_VehiclesSettings.VehicleProfile[] value) => Set(CGamePlayerProfileChunk_VehiclesSettingsBuilderAssignments.GetVehicleProfilesAssignment(), value, supportedGames: GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
     /// <summary>
     /// Sets <see cref="GBX.NET.Engines.Game.CGamePlayerProfileChunk_VehiclesSettings.VehicleProfiles"/>.
     /// </summary>
-    public TSelf WithVehicleProfiles(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGamePlayerProfileChunk_VehiclesSettings.VehicleProfile> values) => WithVehicleProfiles(values.ToArray());
+    public TSelf WithVehicleProfiles(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGamePlayerProfileChunk_VehiclesSettings.VehicleProfile> values) => WithVehicleProfiles(values.ToArray());
 }
 }

@@ -11,7 +11,7 @@ public abstract class CGamePlayerScoreBuilderBase<TSelf> :
     where TSelf : CGamePlayerScoreBuilderBase<TSelf>
 {
     /// <summary>
-    /// Edition masks passed as setGame. The setters shown use only SupportedGames1 and
+    /// Edition masks passed as supportedGames. The setters shown use only SupportedGames1 and
     /// SupportedGames3. Each member must use the mask of the editions whose chunks hold that
     /// member, otherwise the value would be rejected at verification.
     /// </summary>
@@ -32,32 +32,32 @@ public abstract class CGamePlayerScoreBuilderBase<TSelf> :
     /// <summary>
     /// Sets <see cref="GBX.NET.Engines.Game.CGamePlayerScore.NickName"/>.
     /// </summary>
-    public TSelf WithNickName(string value) => Set(CGamePlayerScoreBuilderAssignments.GetNickNameAssignment(), value, setGame: SupportedGames1);
+    public TSelf WithNickName(string value) => Set(CGamePlayerScoreBuilderAssignments.GetNickNameAssignment(), value, supportedGames: SupportedGames1);
 
     /// <summary>
     /// Sets <see cref="GBX.NET.Engines.Game.CGamePlayerScore.PlayerId"/>.
     /// </summary>
-    public TSelf WithPlayerId(string value) => Set(CGamePlayerScoreBuilderAssignments.GetPlayerIdAssignment(), value, setGame: SupportedGames1);
+    public TSelf WithPlayerId(string value) => Set(CGamePlayerScoreBuilderAssignments.GetPlayerIdAssignment(), value, supportedGames: SupportedGames1);
 
     /// <summary>
     /// Sets <see cref="GBX.NET.Engines.Game.CGamePlayerScore.PlayerName"/>.
     /// </summary>
-    public TSelf WithPlayerName(string value) => Set(CGamePlayerScoreBuilderAssignments.GetPlayerNameAssignment(), value, setGame: SupportedGames1);
+    public TSelf WithPlayerName(string value) => Set(CGamePlayerScoreBuilderAssignments.GetPlayerNameAssignment(), value, supportedGames: SupportedGames1);
 
     /// <summary>
     /// Sets <see cref="GBX.NET.Engines.Game.CGamePlayerScore.Scores"/>.
     /// </summary>
-    public TSelf WithScores(params GBX.NET.Engines.Game.CGamePlayerScore.Score[] value) => Set(CGamePlayerScoreBuilderAssignments.GetScoresAssignment(), value, setGame: SupportedGames1);
+    public TSelf WithScores(params GBX.NET.Engines.Game.CGamePlayerScore.Score[] value) => Set(CGamePlayerScoreBuilderAssignments.GetScoresAssignment(), value, supportedGames: SupportedGames1);
 
     /// <summary>
     /// Sets <see cref="GBX.NET.Engines.Game.CGamePlayerScore.Scores"/>.
     /// </summary>
-    public TSelf WithScores(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGamePlayerScore.Score> values) => WithScores(values.ToArray());
+    public TSelf WithScores(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGamePlayerScore.Score> values) => WithScores(values.ToArray());
 
     /// <summary>
     /// Sets <see cref="GBX.NET.Engines.Game.CGamePlayerScore.ScoresVersion"/>.
     /// </summary>
-    public TSelf WithScoresVersion(int value) => Set(CGamePlayerScoreBuilderAssignments.GetScoresVersionAssignment(), value, setGame: SupportedGames1);
+    public TSelf WithScoresVersion(int value) => Set(CGamePlayerScoreBuilderAssignments.GetScoresVersionAssignment(), value, supportedGames: SupportedGames1);
 }
 
 /// <summary>
@@ -73,16 +73,16 @@ public abstract class CGamePlayerScoreBuilderMembers1<TSelf> :
     /// <summary>
     /// Sets <see cref="GBX.NET.Engines.Game.CGamePlayerScore.SurvivalScores"/>.
     /// </summary>
-    public TSelf WithSurvivalScores(params GBX.NET.Engines.Game.CGamePlayerScore.SurvivalScore[] value) => Set(CGamePlayerScoreBuilderAssignments.GetSurvivalScoresAssignment(), value, setGame: SupportedGames3);
+    public TSelf WithSurvivalScores(params GBX.NET.Engines.Game.CGamePlayerScore.SurvivalScore[] value) => Set(CGamePlayerScoreBuilderAssignments.GetSurvivalScoresAssignment(), value, supportedGames: SupportedGames3);
 
     /// <summary>
     /// Sets <see cref="GBX.NET.Engines.Game.CGamePlayerScore.SurvivalScores"/>.
     /// </summary>
-    public TSelf WithSurvivalScores(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGamePlayerScore.SurvivalScore> values) => WithSurvivalScores(values.ToArray());
+    public TSelf WithSurvivalScores(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGamePlayerScore.SurvivalScore> values) => WithSurvivalScores(values.ToArray());
 
     /// <summary>
     /// Sets <see cref="GBX.NET.Engines.Game.CGamePlayerScore.SurvivalScoresVersion"/>.
     /// </summary>
-    public TSelf WithSurvivalScoresVersion(int value) => Set(CGamePlayerScoreBuilderAssignments.GetSurvivalScoresVersionAssignment(), value, setGame: SupportedGames3);
+    public TSelf WithSurvivalScoresVersion(int value) => Set(CGamePlayerScoreBuilderAssignments.GetSurvivalScoresVersionAssignment(), value, supportedGames: SupportedGames3);
 }
 }

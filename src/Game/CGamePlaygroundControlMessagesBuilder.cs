@@ -227,7 +227,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithCreateScript(asNode);
+			return base.WithCreateScript(value as CMwCmdBlockMain);
 		}
 
 		public TM10 WithLayout(IControlLayoutTM10? value)
@@ -237,7 +237,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLayout(asNode);
+			return base.WithLayout(value as CControlLayout);
 		}
 
 		public TM10 WithLegacyStyle(IControlStyleTM10? value)
@@ -247,7 +247,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLegacyStyle(asNode);
+			return base.WithLegacyStyle(value as CControlStyle);
 		}
 
 		public TM10 WithMessageHandler(ISceneMessageHandlerTM10? value)
@@ -257,7 +257,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithMessageHandler(asNode);
+			return base.WithMessageHandler(value as CSceneMessageHandler);
 		}
 
 		public TM10 WithMotion(IMotionTM10? value)
@@ -267,7 +267,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithMotion(asNode);
+			return base.WithMotion(value as CMotion);
 		}
 
 		/// <summary>
@@ -320,7 +320,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithCreateScript(asNode);
+			return base.WithCreateScript(value as CMwCmdBlockMain);
 		}
 
 		public TMPU WithLayout(IControlLayoutTMPU? value)
@@ -330,7 +330,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLayout(asNode);
+			return base.WithLayout(value as CControlLayout);
 		}
 
 		public TMPU WithLegacyStyle(IControlStyleTMPU? value)
@@ -340,7 +340,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLegacyStyle(asNode);
+			return base.WithLegacyStyle(value as CControlStyle);
 		}
 
 		public TMPU WithMessageHandler(ISceneMessageHandlerTMPU? value)
@@ -350,7 +350,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithMessageHandler(asNode);
+			return base.WithMessageHandler(value as CSceneMessageHandler);
 		}
 
 		public TMPU WithMotion(IMotionTMPU? value)
@@ -360,7 +360,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithMotion(asNode);
+			return base.WithMotion(value as CMotion);
 		}
 
 		public TMPU WithObjectLink(params ISceneObjectLinkTMPU?[]? values)
@@ -404,7 +404,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithCreateScript(asNode);
+			return base.WithCreateScript(value as CMwCmdBlockMain);
 		}
 
 		public TMSX WithLayout(IControlLayoutTMSX? value)
@@ -414,7 +414,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLayout(asNode);
+			return base.WithLayout(value as CControlLayout);
 		}
 
 		public TMSX WithLegacyStyle(IControlStyleTMSX? value)
@@ -424,7 +424,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLegacyStyle(asNode);
+			return base.WithLegacyStyle(value as CControlStyle);
 		}
 
 		/// <summary>
@@ -458,7 +458,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return WithMessageHandler(asNode);
+			return WithMessageHandler(value as CSceneMessageHandler);
 		}
 
 		public TMSX WithMotion(IMotionTMSX? value)
@@ -468,7 +468,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithMotion(asNode);
+			return base.WithMotion(value as CMotion);
 		}
 
 		public TMSX WithObjectLink(params ISceneObjectLinkTMSX?[]? values)
@@ -488,7 +488,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithStyle(asNode);
+			return base.WithStyle(value as CControlStyle);
 		}
 
 		public new IGamePlaygroundControlMessagesTMSX BuildInterface()
@@ -519,7 +519,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithCreateScript(asNode);
+			return base.WithCreateScript(value as CMwCmdBlockMain);
 		}
 
 		public TMNESWC WithLayout(IControlLayoutTMNESWC? value)
@@ -529,7 +529,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLayout(asNode);
+			return base.WithLayout(value as CControlLayout);
 		}
 
 		public TMNESWC WithLegacyStyle(IControlStyleTMNESWC? value)
@@ -539,7 +539,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLegacyStyle(asNode);
+			return base.WithLegacyStyle(value as CControlStyle);
 		}
 
 		/// <summary>
@@ -565,7 +565,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return WithMessageHandler(asNode);
+			return WithMessageHandler(value as CSceneMessageHandler);
 		}
 
 		public TMNESWC WithMotion(IMotionTMNESWC? value)
@@ -575,7 +575,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithMotion(asNode);
+			return base.WithMotion(value as CMotion);
 		}
 
 		public TMNESWC WithObjectLink(params ISceneObjectLinkTMNESWC?[]? values)
@@ -595,7 +595,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithStyle(asNode);
+			return base.WithStyle(value as CControlStyle);
 		}
 
 		public new IGamePlaygroundControlMessagesTMNESWC BuildInterface()
@@ -626,7 +626,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithCreateScript(asNode);
+			return base.WithCreateScript(value as CMwCmdBlockMain);
 		}
 
 		public TMU WithLayout(IControlLayoutTMU? value)
@@ -636,7 +636,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLayout(asNode);
+			return base.WithLayout(value as CControlLayout);
 		}
 
 		public TMU WithLegacyStyle(IControlStyleTMU? value)
@@ -646,7 +646,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLegacyStyle(asNode);
+			return base.WithLegacyStyle(value as CControlStyle);
 		}
 
 		/// <summary>
@@ -672,7 +672,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return WithMessageHandler(asNode);
+			return WithMessageHandler(value as CSceneMessageHandler);
 		}
 
 		public TMU WithMotion(IMotionTMU? value)
@@ -682,7 +682,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithMotion(asNode);
+			return base.WithMotion(value as CMotion);
 		}
 
 		public TMU WithObjectLink(params ISceneObjectLinkTMU?[]? values)
@@ -702,7 +702,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithStyle(asNode);
+			return base.WithStyle(value as CControlStyle);
 		}
 
 		public new IGamePlaygroundControlMessagesTMU BuildInterface()
@@ -733,7 +733,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithCreateScript(asNode);
+			return base.WithCreateScript(value as CMwCmdBlockMain);
 		}
 
 		public VSK5 WithLayout(IControlLayoutVSK5? value)
@@ -743,7 +743,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLayout(asNode);
+			return base.WithLayout(value as CControlLayout);
 		}
 
 		public VSK5 WithLegacyStyle(IControlStyleVSK5? value)
@@ -753,7 +753,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLegacyStyle(asNode);
+			return base.WithLegacyStyle(value as CControlStyle);
 		}
 
 		/// <summary>
@@ -779,7 +779,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return WithMessageHandler(asNode);
+			return WithMessageHandler(value as CSceneMessageHandler);
 		}
 
 		public VSK5 WithMotion(IMotionVSK5? value)
@@ -789,7 +789,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithMotion(asNode);
+			return base.WithMotion(value as CMotion);
 		}
 
 		public VSK5 WithObjectLink(params ISceneObjectLinkVSK5?[]? values)
@@ -809,7 +809,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithStyle(asNode);
+			return base.WithStyle(value as CControlStyle);
 		}
 
 		public new IGamePlaygroundControlMessagesVSK5 BuildInterface()
@@ -839,7 +839,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithCreateScript(asNode);
+			return base.WithCreateScript(value as CMwCmdBlockMain);
 		}
 
 		public TMF WithLayout(IControlLayoutTMF? value)
@@ -849,7 +849,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLayout(asNode);
+			return base.WithLayout(value as CControlLayout);
 		}
 
 		public TMF WithLegacyStyle(IControlStyleTMF? value)
@@ -859,7 +859,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLegacyStyle(asNode);
+			return base.WithLegacyStyle(value as CControlStyle);
 		}
 
 		/// <summary>
@@ -885,7 +885,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return WithMessageHandler(asNode);
+			return WithMessageHandler(value as CSceneMessageHandler);
 		}
 
 		public TMF WithMotion(IMotionTMF? value)
@@ -895,7 +895,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithMotion(asNode);
+			return base.WithMotion(value as CMotion);
 		}
 
 		public TMF WithObjectLink(params ISceneObjectLinkTMF?[]? values)
@@ -915,7 +915,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithStyle(asNode);
+			return base.WithStyle(value as CControlStyle);
 		}
 
 		public new IGamePlaygroundControlMessagesTMF BuildInterface()
@@ -949,7 +949,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLegacyStyle(asNode);
+			return base.WithLegacyStyle(value as CControlStyle);
 		}
 
 		public MP3 WithMotion(IMotionMP3? value)
@@ -959,7 +959,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithMotion(asNode);
+			return base.WithMotion(value as CMotion);
 		}
 
 		public MP3 WithObjectLink(params ISceneObjectLinkMP3?[]? values)
@@ -979,7 +979,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithStyle(asNode);
+			return base.WithStyle(value as CControlStyle);
 		}
 
 		public new IGamePlaygroundControlMessagesMP3 BuildInterface()
@@ -1014,7 +1014,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLayout(asNode);
+			return base.WithLayout(value as CControlLayout);
 		}
 
 		public TMT WithLegacyStyle(IControlStyleTMT? value)
@@ -1024,7 +1024,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLegacyStyle(asNode);
+			return base.WithLegacyStyle(value as CControlStyle);
 		}
 
 		/// <summary>
@@ -1038,7 +1038,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithMessageModel(asNode);
+			return base.WithMessageModel(value as CControlContainer);
 		}
 
 		public TMT WithMotion(IMotionTMT? value)
@@ -1048,7 +1048,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithMotion(asNode);
+			return base.WithMotion(value as CMotion);
 		}
 
 		public TMT WithObjectLink(params ISceneObjectLinkTMT?[]? values)
@@ -1068,7 +1068,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithStyle(asNode);
+			return base.WithStyle(value as CControlStyle);
 		}
 
 		public new IGamePlaygroundControlMessagesTMT BuildInterface()
@@ -1099,7 +1099,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLayout(asNode);
+			return base.WithLayout(value as CControlLayout);
 		}
 
 		public MP4 WithLegacyStyle(IControlStyleMP4? value)
@@ -1109,7 +1109,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLegacyStyle(asNode);
+			return base.WithLegacyStyle(value as CControlStyle);
 		}
 
 		public MP4 WithMessageModel(IControlContainerMP4? value)
@@ -1119,7 +1119,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithMessageModel(asNode);
+			return base.WithMessageModel(value as CControlContainer);
 		}
 
 		public MP4 WithMotion(IMotionMP4? value)
@@ -1129,7 +1129,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithMotion(asNode);
+			return base.WithMotion(value as CMotion);
 		}
 
 		public MP4 WithObjectLink(params ISceneObjectLinkMP4?[]? values)
@@ -1149,7 +1149,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithStyle(asNode);
+			return base.WithStyle(value as CControlStyle);
 		}
 
 		public new IGamePlaygroundControlMessagesMP4 BuildInterface()
@@ -1183,7 +1183,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLayout(asNode);
+			return base.WithLayout(value as CControlLayout);
 		}
 
 		public TM2020 WithLegacyStyle(IControlStyleTM2020? value)
@@ -1193,7 +1193,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithLegacyStyle(asNode);
+			return base.WithLegacyStyle(value as CControlStyle);
 		}
 
 		public TM2020 WithMessageModel(IControlContainerTM2020? value)
@@ -1203,7 +1203,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithMessageModel(asNode);
+			return base.WithMessageModel(value as CControlContainer);
 		}
 
 		public TM2020 WithMotion(IMotionTM2020? value)
@@ -1213,7 +1213,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithMotion(asNode);
+			return base.WithMotion(value as CMotion);
 		}
 
 		public TM2020 WithStyle(IControlStyleTM2020? value)
@@ -1223,7 +1223,7 @@ public class CGamePlaygroundControlMessagesBuilder : CGamePlaygroundControlMessa
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
-			return base.WithStyle(asNode);
+			return base.WithStyle(value as CControlStyle);
 		}
 
 		public new IGamePlaygroundControlMessagesTM2020 BuildInterface()

@@ -94,7 +94,7 @@ namespace GBX.NET.Builders.Engines.Game
 		/// read exactly once, here, and later changes to its source are not seen by the builder; a
 		/// null sequence fails here instead of being stored.
 		/// </summary>
-		public TSelf WithMusics(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameResources.NamedNod> values)
+		public TSelf WithMusics(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameResources.NamedNod> values)
 			=> WithMusics(values.ToArray());
 
 		public TSelf WithPainterSetting(GBX.NET.Engines.Game.CGameCtnPainterSetting value)
@@ -120,7 +120,7 @@ namespace GBX.NET.Builders.Engines.Game
 		/// Same as the music overload: the sequence is copied into an array at call time and then
 		/// handed to the params overload, so both overloads store the same kind of value.
 		/// </summary>
-		public TSelf WithSounds(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameResources.NamedNod> values)
+		public TSelf WithSounds(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameResources.NamedNod> values)
 			=> WithSounds(values.ToArray());
 
 		public TSelf WithStyleSheetFid(GBX.NET.Engines.MwFoundations.CMwNod value)

@@ -550,7 +550,7 @@ public abstract class CGameResourcesBuilderMembers2<TSelf> : CGameResourcesBuild
     /// here. A null sequence throws ArgumentNullException from ToArray before anything is set. An
     /// empty sequence produces an empty array, which is stored like any other value.
     /// </summary>
-    public TSelf WithMenuManialink3dResources(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugModelShading.FidId> values)
+    public TSelf WithMenuManialink3dResources(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugModelShading.FidId> values)
     {
         return this.WithMenuManialink3dResources(values.ToArray());
     }

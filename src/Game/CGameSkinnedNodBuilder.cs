@@ -4,6 +4,7 @@ using GBX.NET.Engines.Plug;
 using GBX.NET.Interfaces.Game;
 using GBX.NET.Interfaces.Plug;
 using GBX.NET.Serialization;
+using System.CodeDom.Compiler;
 
 namespace GBX.NET.Builders.Engines.Game;
 

@@ -1,6 +1,7 @@
 using GBX.NET.Engines.Game;
 using GBX.NET.Interfaces.Game;
 using GBX.NET.Serialization;
+using System.CodeDom.Compiler;
 
 namespace GBX.NET.Builders.Engines.Game;
 

@@ -111,7 +111,7 @@ namespace GBX.NET.Builders.Engines.GameData
             /// The sequence is copied into an array first; an empty sequence gives an empty array
             /// rather than null.
             /// </summary>
-            public TMT WithLegacyInventoryValues(System.Collections.Generic.IEnumerable<int> values) => WithLegacyInventoryValues(values.ToArray());
+            public TMT WithLegacyInventoryValues(global::System.Collections.Generic.IEnumerable<int> values) => WithLegacyInventoryValues(values.ToArray());
 
             public TMT WithScript(IPlugScriptWithSettingsTMT? value)
             {
@@ -172,7 +172,7 @@ namespace GBX.NET.Builders.Engines.GameData
 
             public MP4 WithBulletModels_Nadeo(params CPlugBulletModel[] values) => WithBulletModels_Nadeo(new GBX.NET.NodeRefList<CPlugBulletModel>(values));
 
-            public MP4 WithBulletModels_Nadeo(System.Collections.Generic.IEnumerable<CPlugBulletModel> values) => WithBulletModels_Nadeo(values.ToArray());
+            public MP4 WithBulletModels_Nadeo(global::System.Collections.Generic.IEnumerable<CPlugBulletModel> values) => WithBulletModels_Nadeo(values.ToArray());
 
             /// <summary>
             /// Interface items are turned into concrete nodes before they are stored, so the same
@@ -180,7 +180,7 @@ namespace GBX.NET.Builders.Engines.GameData
             /// </summary>
             public MP4 WithBulletModels_Nadeo(params IPlugBulletModelMP4[] values) => WithBulletModels_Nadeo(NodeInterfaceReferences.ToNodes<CPlugBulletModel, IPlugBulletModelMP4>(values));
 
-            public MP4 WithBulletModels_Nadeo(System.Collections.Generic.IEnumerable<IPlugBulletModelMP4> values) => WithBulletModels_Nadeo(values.ToArray());
+            public MP4 WithBulletModels_Nadeo(global::System.Collections.Generic.IEnumerable<IPlugBulletModelMP4> values) => WithBulletModels_Nadeo(values.ToArray());
 
             /// <summary>
             /// Only MP4 supports lock mode; TM2020 exposes no setter for it.
@@ -260,11 +260,11 @@ namespace GBX.NET.Builders.Engines.GameData
 
             public TM2020 WithBulletModels_Nadeo(params CPlugBulletModel[] values) => WithBulletModels_Nadeo(new GBX.NET.NodeRefList<CPlugBulletModel>(values));
 
-            public TM2020 WithBulletModels_Nadeo(System.Collections.Generic.IEnumerable<CPlugBulletModel> values) => WithBulletModels_Nadeo(values.ToArray());
+            public TM2020 WithBulletModels_Nadeo(global::System.Collections.Generic.IEnumerable<CPlugBulletModel> values) => WithBulletModels_Nadeo(values.ToArray());
 
             public TM2020 WithBulletModels_Nadeo(params IPlugBulletModelTM2020[] values) => WithBulletModels_Nadeo(NodeInterfaceReferences.ToNodes<CPlugBulletModel, IPlugBulletModelTM2020>(values));
 
-            public TM2020 WithBulletModels_Nadeo(System.Collections.Generic.IEnumerable<IPlugBulletModelTM2020> values) => WithBulletModels_Nadeo(values.ToArray());
+            public TM2020 WithBulletModels_Nadeo(global::System.Collections.Generic.IEnumerable<IPlugBulletModelTM2020> values) => WithBulletModels_Nadeo(values.ToArray());
 
             public TM2020 WithCompatBullet_Nadeo(CPlugBulletModel? value) => Set(CGameActionModelBuilderAssignments.GetCompatBullet_NadeoAssignment(), value, GameVersion.TM2020);
 
@@ -309,7 +309,7 @@ namespace GBX.NET.Builders.Engines.GameData
             /// </summary>
             public TM2020 WithItems(params CGameItemModel[] value) => Set(CGameActionModelBuilderAssignments.GetItemsAssignment(), value, GameVersion.TM2020);
 
-            public TM2020 WithItems(System.Collections.Generic.IEnumerable<CGameItemModel> values) => WithItems(values.ToArray());
+            public TM2020 WithItems(global::System.Collections.Generic.IEnumerable<CGameItemModel> values) => WithItems(values.ToArray());
 
             public TM2020 WithScript(IPlugScriptWithSettingsTM2020? value)
             {
@@ -343,7 +343,7 @@ namespace GBX.NET.Builders.Engines.GameData
             /// </summary>
             public TM2020 WithSpriteBlocks(params CGameActionModel.SpriteBlock[] value) => Set(CGameActionModelBuilderAssignments.GetSpriteBlocksAssignment(), value, GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
-            public TM2020 WithSpriteBlocks(System.Collections.Generic.IEnumerable<CGameActionModel.SpriteBlock> values) => WithSpriteBlocks(values.ToArray());
+            public TM2020 WithSpriteBlocks(global::System.Collections.Generic.IEnumerable<CGameActionModel.SpriteBlock> values) => WithSpriteBlocks(values.ToArray());
 
             public TM2020 WithUseVehicleGuns(bool value) => Set(CGameActionModelBuilderAssignments.GetUseVehicleGunsAssignment(), value, GameVersion.MP4 | GameVersion.TM2020);
 

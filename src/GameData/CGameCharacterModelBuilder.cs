@@ -40,7 +40,7 @@ public class CGameCharacterModelBuilder : CGameCharacterModelBuilderBase<CGameCh
         /// <summary>
         /// Internal so that the only way to get this builder is through ForTM2020.
         /// </summary>
-        internal TM2020(GBX.NET.NodeBuilderState<CGameCharacterModel> state) : base(state)
+        internal TM2020(GBX.NET.Builders.NodeBuilderState<CGameCharacterModel> state) : base(state)
         {
         }
 

@@ -5,7 +5,7 @@ using GBX.NET.Engines.GameData;
 namespace GBX.NET.Builders.Engines.GameData;
 
 /// <summary><see cref="CGameCharacterModel"/> builder for use with <see cref="GBX.NET.NodeBuilder"/>.</summary>
-public abstract class CGameCharacterModelBuilderBase<TSelf> : GBX.NET.NodeBuilder<CGameCharacterModel, TSelf>
+public abstract class CGameCharacterModelBuilderBase<TSelf> : GBX.NET.Builders.NodeBuilder<CGameCharacterModel, TSelf>
     where TSelf : CGameCharacterModelBuilderBase<TSelf>
 {
     /// <summary>
@@ -26,7 +26,7 @@ public abstract class CGameCharacterModelBuilderBase<TSelf> : GBX.NET.NodeBuilde
     /// Edition switches pass a snapshot of the state, so later calls on one builder do not change
     /// another.
     /// </summary>
-    private protected CGameCharacterModelBuilderBase(GBX.NET.NodeBuilderState<CGameCharacterModel> state)
+    private protected CGameCharacterModelBuilderBase(GBX.NET.Builders.NodeBuilderState<CGameCharacterModel> state)
         : base(state)
     {
     }

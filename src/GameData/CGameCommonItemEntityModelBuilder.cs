@@ -60,34 +60,34 @@ public class CGameCommonItemEntityModelBuilder : CGameCommonItemEntityModelBuild
         /// <summary>
         /// Reached only through ForMP4, ForTM2 or ForSM.
         /// </summary>
-        internal MP4(GBX.NET.NodeBuilderState<CGameCommonItemEntityModel> state) : base(state)
+        internal MP4(GBX.NET.Builders.NodeBuilderState<CGameCommonItemEntityModel> state) : base(state)
         {
         }
         
         /// <summary><see cref="CGameCommonItemEntityModel.PhyModel"/> assignment.</summary>
         public MP4 WithPhyModel(CMwNod? value)
         {
-            // Tagged with GameVersion.TM2, which is also the edition that Build passes.
-            return Set(CGameCommonItemEntityModelBuilderAssignments.GetPhyModelAssignment(), value, GameVersion.TM2);
+            // Tagged with GameVersion.MP4, which is also the edition that Build passes.
+            return Set(CGameCommonItemEntityModelBuilderAssignments.GetPhyModelAssignment(), value, GameVersion.MP4);
         }
         
         /// <summary><see cref="CGameCommonItemEntityModel.PhyModel"/> reference assignment.</summary>
         public MP4 WithPhyModelReference(GBX.NET.NodeRef<CMwNod>? value)
         {
             // Reference form of PhyModel, recorded under its own assignment key.
-            return SetReference(CGameCommonItemEntityModelBuilderAssignments.GetPhyModelReferenceAssignment(), value, GameVersion.TM2);
+            return SetReference(CGameCommonItemEntityModelBuilderAssignments.GetPhyModelReferenceAssignment(), value, GameVersion.MP4);
         }
 
         /// <summary><see cref="CGameCommonItemEntityModel.VisModel"/> assignment.</summary>
         public MP4 WithVisModel(CMwNod? value)
         {
-            return Set(CGameCommonItemEntityModelBuilderAssignments.GetVisModelAssignment(), value, GameVersion.TM2);
+            return Set(CGameCommonItemEntityModelBuilderAssignments.GetVisModelAssignment(), value, GameVersion.MP4);
         }
         
         /// <summary><see cref="CGameCommonItemEntityModel.VisModel"/> reference assignment.</summary>
         public MP4 WithVisModelReference(GBX.NET.NodeRef<CMwNod>? value)
         {
-            return SetReference(CGameCommonItemEntityModelBuilderAssignments.GetVisModelReferenceAssignment(), value, GameVersion.TM2);
+            return SetReference(CGameCommonItemEntityModelBuilderAssignments.GetVisModelReferenceAssignment(), value, GameVersion.MP4);
         }
 
         /// <summary>Assembles the node and returns it as its game interface.</summary>
@@ -96,7 +96,7 @@ public class CGameCommonItemEntityModelBuilder : CGameCommonItemEntityModelBuild
         /// <summary>Assembles a <see cref="CGameCommonItemEntityModel"/> node from the current builder instance state.</summary>
         public new CGameCommonItemEntityModel Build()
         {
-            // SupportedGames1 is TM2, so MP4, TM2 and SM builds all use the same chunk edition.
+            // SupportedGames1 is MP4, so MP4, TM2 and SM builds all use the same chunk edition.
             return BuildNode(CreateRecipe0(SupportedGames1), SupportedGames1);
         }
     }
@@ -107,7 +107,7 @@ public class CGameCommonItemEntityModelBuilder : CGameCommonItemEntityModelBuild
         /// <summary>
         /// Reached only through ForTM2020.
         /// </summary>
-        internal TM2020(GBX.NET.NodeBuilderState<CGameCommonItemEntityModel> state) : base(state)
+        internal TM2020(GBX.NET.Builders.NodeBuilderState<CGameCommonItemEntityModel> state) : base(state)
         {
         }
         

@@ -5,13 +5,13 @@ using GBX.NET.Engines.GameData;
 namespace GBX.NET.Builders.Engines.GameData;
 
 /// <summary><see cref="CGameCommonItemEntityModel"/> builder for use with <see cref="GBX.NET.NodeBuilder"/>.</summary>
-public abstract class CGameCommonItemEntityModelBuilderBase<TSelf> : GBX.NET.NodeBuilder<CGameCommonItemEntityModel, TSelf>
+public abstract class CGameCommonItemEntityModelBuilderBase<TSelf> : GBX.NET.Builders.NodeBuilder<CGameCommonItemEntityModel, TSelf>
     where TSelf : CGameCommonItemEntityModelBuilderBase<TSelf>
 {
     /// <summary>
     /// Edition used by the MP4 builder; ForTM2 and ForSM both lead to it.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.TM2;
+    private protected const GameVersion SupportedGames1 = GameVersion.MP4;
     /// <summary>
     /// Edition used by the TM2020 builder.
     /// </summary>
@@ -24,7 +24,7 @@ public abstract class CGameCommonItemEntityModelBuilderBase<TSelf> : GBX.NET.Nod
     {
     }
 
-    private protected CGameCommonItemEntityModelBuilderBase(GBX.NET.NodeBuilderState<CGameCommonItemEntityModel> state)
+    private protected CGameCommonItemEntityModelBuilderBase(GBX.NET.Builders.NodeBuilderState<CGameCommonItemEntityModel> state)
         : base(state)
     {
     }

@@ -17,7 +17,7 @@ namespace GBX.NET.Builders.Engines.GameData;
 /// </summary>
 public abstract class CGameCtnCollectorBuilderMembers1<TSelf> : CGameCtnCollectorBuilderBase<TSelf> where TSelf : CGameCtnCollectorBuilderMembers1<TSelf>
 {
-    private protected CGameCtnCollectorBuilderMembers1(GBX.NET.Builders.Engines.NodeBuilderState<GBX.NET.Engines.GameData.CGameCtnCollector> state) : base(state)
+    private protected CGameCtnCollectorBuilderMembers1(GBX.NET.Builders.NodeBuilderState<GBX.NET.Engines.GameData.CGameCtnCollector> state) : base(state)
     {
     }
 
@@ -58,7 +58,7 @@ public abstract class CGameCtnCollectorBuilderMembers1<TSelf> : CGameCtnCollecto
 
 public abstract class CGameCtnCollectorBuilderMembers2<TSelf> : CGameCtnCollectorBuilderMembers1<TSelf> where TSelf : CGameCtnCollectorBuilderMembers2<TSelf>
 {
-    private protected CGameCtnCollectorBuilderMembers2(GBX.NET.Builders.Engines.NodeBuilderState<GBX.NET.Engines.GameData.CGameCtnCollector> state) : base(state)
+    private protected CGameCtnCollectorBuilderMembers2(GBX.NET.Builders.NodeBuilderState<GBX.NET.Engines.GameData.CGameCtnCollector> state) : base(state)
     {
     }
 
@@ -77,7 +77,7 @@ public abstract class CGameCtnCollectorBuilderMembers2<TSelf> : CGameCtnCollecto
 /// </summary>
 public abstract class CGameCtnCollectorBuilderMembers3<TSelf> : CGameCtnCollectorBuilderBase<TSelf> where TSelf : CGameCtnCollectorBuilderMembers3<TSelf>
 {
-    private protected CGameCtnCollectorBuilderMembers3(GBX.NET.Builders.Engines.NodeBuilderState<GBX.NET.Engines.GameData.CGameCtnCollector> state) : base(state)
+    private protected CGameCtnCollectorBuilderMembers3(GBX.NET.Builders.NodeBuilderState<GBX.NET.Engines.GameData.CGameCtnCollector> state) : base(state)
     {
     }
 
@@ -128,7 +128,7 @@ public abstract class CGameCtnCollectorBuilderMembers3<TSelf> : CGameCtnCollecto
 }
 public abstract class CGameCtnCollectorBuilderMembers4<TSelf> : CGameCtnCollectorBuilderMembers2<TSelf> where TSelf : CGameCtnCollectorBuilderMembers4<TSelf>
 {
-    private protected CGameCtnCollectorBuilderMembers4(GBX.NET.Builders.Engines.NodeBuilderState<GBX.NET.Engines.GameData.CGameCtnCollector> state) : base(state)
+    private protected CGameCtnCollectorBuilderMembers4(GBX.NET.Builders.NodeBuilderState<GBX.NET.Engines.GameData.CGameCtnCollector> state) : base(state)
     {
     }
 
@@ -226,7 +226,7 @@ public abstract class CGameCtnCollectorBuilderMembers4<TSelf> : CGameCtnCollecto
 
 public abstract class CGameCtnCollectorBuilderMembers5<TSelf> : CGameCtnCollectorBuilderMembers4<TSelf> where TSelf : CGameCtnCollectorBuilderMembers5<TSelf>
 {
-    private protected CGameCtnCollectorBuilderMembers5(GBX.NET.Builders.Engines.NodeBuilderState<GBX.NET.Engines.GameData.CGameCtnCollector> state) : base(state)
+    private protected CGameCtnCollectorBuilderMembers5(GBX.NET.Builders.NodeBuilderState<GBX.NET.Engines.GameData.CGameCtnCollector> state) : base(state)
     {
     }
 

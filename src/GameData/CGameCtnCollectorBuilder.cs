@@ -229,7 +229,7 @@ namespace GBX.NET.Builders.Engines.GameData
                 return Set(CGameCtnCollectorBuilderAssignments.GetFlagsAssignment(), value, GameVersion.TM10 | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
             }
 
-            public TM10 WithIcon(global::System.Drawing.Color[,] value)
+            public TM10 WithIcon(global::GBX.NET.Color[,] value)
             {
                 return Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
             }
@@ -280,7 +280,7 @@ namespace GBX.NET.Builders.Engines.GameData
             {
             }
 
-            public TMPU WithIcon(global::System.Drawing.Color[,] value)
+            public TMPU WithIcon(global::GBX.NET.Color[,] value)
             {
                 return Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
             }
@@ -322,7 +322,7 @@ namespace GBX.NET.Builders.Engines.GameData
                 return Set(CGameCtnCollectorBuilderAssignments.GetFlagsAssignment(), value, GameVersion.TM10 | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
             }
 
-            public TMSX WithIcon(global::System.Drawing.Color[,] value)
+            public TMSX WithIcon(global::GBX.NET.Color[,] value)
             {
                 return Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
             }
@@ -458,7 +458,7 @@ namespace GBX.NET.Builders.Engines.GameData
                 return Set(CGameCtnCollectorBuilderAssignments.GetFlagsAssignment(), value, GameVersion.TM10 | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
             }
 
-            public TMF WithIcon(global::System.Drawing.Color[,] value)
+            public TMF WithIcon(global::GBX.NET.Color[,] value)
             {
                 return Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
             }

@@ -39,6 +39,16 @@ public abstract class CGameItemModelBuilderBase<TSelf> : NodeBuilder<CGameItemMo
     private protected const GameVersion SupportedGames16 = (GameVersion)480;
     private protected const GameVersion SupportedGames17 = (GameVersion)448;
     private protected const GameVersion SupportedGames18 = GameVersion.TMT;
+    /// <summary>
+    /// Version sets of the Members9 to Members11 levels: each holds the editions whose builders
+    /// derive from the level that uses it.
+    /// </summary>
+    private protected const GameVersion TmAssignmentSinceTmu = GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
+    private protected const GameVersion Tm2020AssignmentsSinceTmu = GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
+    private protected const GameVersion Tm2020AssignmentsSince238 = GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
+    private protected const GameVersion Tm2020AssignmentsSince248 = GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
+    private protected const GameVersion Tm2020AssignmentsSince76 = GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
+    private protected const GameVersion Tm2020AssignmentsSince52 = GameVersion.MP4 | GameVersion.TM2020;
 
     /// <summary>
     /// Private protected constructors let only builder types in this assembly derive from the base.

@@ -58,14 +58,14 @@ public class CGameObjectVisModelBuilder : CGameObjectVisModelBuilderBase<CGameOb
         {
             null => null,
             GBX.NET.Engines.Plug.CPlugAnimLocSimple n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         public new MP3 WithMeshShaded(GBX.NET.Interfaces.Plug.IPlugSolid2ModelMP3? value) => base.WithMeshShaded(value switch
         {
             null => null,
             GBX.NET.Engines.Plug.CPlugSolid2Model n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         /// <summary>
@@ -87,14 +87,14 @@ public class CGameObjectVisModelBuilder : CGameObjectVisModelBuilderBase<CGameOb
         {
             null => null,
             GBX.NET.Engines.Plug.CPlugAnimLocSimple n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         public new TMT WithMeshShaded(GBX.NET.Interfaces.Plug.IPlugSolid2ModelTMT? value) => base.WithMeshShaded(value switch
         {
             null => null,
             GBX.NET.Engines.Plug.CPlugSolid2Model n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         /// <summary>
@@ -105,7 +105,7 @@ public class CGameObjectVisModelBuilder : CGameObjectVisModelBuilderBase<CGameOb
         {
             null => null,
             GBX.NET.Engines.Plug.CPlugSolid n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         public GBX.NET.Interfaces.GameData.IGameObjectVisModelTMT BuildInterface() => Build();
@@ -120,21 +120,21 @@ public class CGameObjectVisModelBuilder : CGameObjectVisModelBuilderBase<CGameOb
         {
             null => null,
             GBX.NET.Engines.Plug.CPlugAnimLocSimple n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         public new MP4 WithMeshShaded(GBX.NET.Interfaces.Plug.IPlugSolid2ModelMP4? value) => base.WithMeshShaded(value switch
         {
             null => null,
             GBX.NET.Engines.Plug.CPlugSolid2Model n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         public new MP4 WithSolid(GBX.NET.Interfaces.Plug.IPlugSolidMP4? value) => base.WithSolid(value switch
         {
             null => null,
             GBX.NET.Engines.Plug.CPlugSolid n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         public GBX.NET.Interfaces.GameData.IGameObjectVisModelMP4 BuildInterface() => Build();
@@ -154,21 +154,21 @@ public class CGameObjectVisModelBuilder : CGameObjectVisModelBuilderBase<CGameOb
         {
             null => null,
             GBX.NET.Engines.Plug.CPlugAnimLocSimple n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         public new TM2020 WithMeshShaded(GBX.NET.Interfaces.Plug.IPlugSolid2ModelTM2020? value) => base.WithMeshShaded(value switch
         {
             null => null,
             GBX.NET.Engines.Plug.CPlugSolid2Model n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         public new TM2020 WithSolid(GBX.NET.Interfaces.Plug.IPlugSolidTM2020? value) => base.WithSolid(value switch
         {
             null => null,
             GBX.NET.Engines.Plug.CPlugSolid n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         public GBX.NET.Interfaces.GameData.IGameObjectVisModelTM2020 BuildInterface() => Build();

@@ -56,7 +56,7 @@ public class CGameTeleporterModelBuilder : CGameTeleporterModelBuilderBase<CGame
         {
             null => null,
             GBX.NET.Engines.GameData.CGameSpawnModel n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         /// <summary>
@@ -66,7 +66,7 @@ public class CGameTeleporterModelBuilder : CGameTeleporterModelBuilderBase<CGame
         {
             null => null,
             GBX.NET.Engines.Plug.CPlugSurface n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         public GBX.NET.Interfaces.GameData.IGameTeleporterModelMP3 BuildInterface() => Build();
@@ -81,14 +81,14 @@ public class CGameTeleporterModelBuilder : CGameTeleporterModelBuilderBase<CGame
         {
             null => null,
             GBX.NET.Engines.GameData.CGameSpawnModel n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         public new TMT WithTriggerShape(GBX.NET.Interfaces.Plug.IPlugSurfaceTMT? value) => base.WithTriggerShape(value switch
         {
             null => null,
             GBX.NET.Engines.Plug.CPlugSurface n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         public GBX.NET.Interfaces.GameData.IGameTeleporterModelTMT BuildInterface() => Build();
@@ -103,14 +103,14 @@ public class CGameTeleporterModelBuilder : CGameTeleporterModelBuilderBase<CGame
         {
             null => null,
             GBX.NET.Engines.GameData.CGameSpawnModel n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         public new MP4 WithTriggerShape(GBX.NET.Interfaces.Plug.IPlugSurfaceMP4? value) => base.WithTriggerShape(value switch
         {
             null => null,
             GBX.NET.Engines.Plug.CPlugSurface n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         public GBX.NET.Interfaces.GameData.IGameTeleporterModelMP4 BuildInterface() => Build();
@@ -129,7 +129,7 @@ public class CGameTeleporterModelBuilder : CGameTeleporterModelBuilderBase<CGame
         {
             null => null,
             GBX.NET.Engines.Plug.CPlugSurface n => n,
-            _ => throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))
+            _ => throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))
         });
 
         public GBX.NET.Interfaces.GameData.IGameTeleporterModelTM2020 BuildInterface() => Build();

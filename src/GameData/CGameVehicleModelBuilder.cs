@@ -97,7 +97,7 @@ public class CGameVehicleModelBuilder : CGameVehicleModelBuilderBase<CGameVehicl
                 // is rejected rather than silently dropped.
                 if (node is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
                 value2 = node;
             }
@@ -116,7 +116,7 @@ public class CGameVehicleModelBuilder : CGameVehicleModelBuilderBase<CGameVehicl
                 GBX.NET.Engines.Plug.CPlugVehicleVisModel? node = value as GBX.NET.Engines.Plug.CPlugVehicleVisModel;
                 if (node is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
                 value2 = node;
             }
@@ -156,7 +156,7 @@ public class CGameVehicleModelBuilder : CGameVehicleModelBuilderBase<CGameVehicl
                 GBX.NET.Engines.Plug.CPlugVehiclePhyModel? node = value as GBX.NET.Engines.Plug.CPlugVehiclePhyModel;
                 if (node is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
                 value2 = node;
             }
@@ -210,7 +210,7 @@ public class CGameVehicleModelBuilder : CGameVehicleModelBuilderBase<CGameVehicl
                 GBX.NET.Engines.Plug.CPlugVehicleVisModel? node = value as GBX.NET.Engines.Plug.CPlugVehicleVisModel;
                 if (node is null)
                 {
-                    throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+                    throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
                 }
                 value2 = node;
             }

@@ -1,8 +1,6 @@
 using GBX.NET.Builders;
 using GBX.NET.Builders.Engines;
-using GBX.NET.Builders.Exceptions;
 using GBX.NET.Engines.Game;
-using GBX.NET.Engines.GameDirectory;
 using GBX.NET.Engines.GameData;
 using GBX.NET.Serialization;
 using System.Collections.Immutable;

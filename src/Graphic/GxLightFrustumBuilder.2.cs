@@ -1,6 +1,5 @@
 using GBX.NET.Engines.Graphic;
 using GBX.NET.Interfaces.Graphic;
-using GBX.NET.Serialization.Attributes;
 using System;
 using System.Collections.Immutable;
 using static GBX.NET.Engines.Graphic.GxLight;

@@ -1,5 +1,4 @@
 using GBX.NET.Engines.Graphic;
-using GBX.NET.Serialization.Attributes;
 
 namespace GBX.NET.Builders.Engines.Graphic;
 

@@ -1,17 +1,12 @@
-using GBX.NET.Builders.Attributes;
-using GBX.NET.Builders.Factory;
 using GBX.NET.Engines.Graphic;
 using GBX.NET.Engines.Hms;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;
 using GBX.NET.Engines.Scene;
-using GBX.NET.Engines.Shared;
 using GBX.NET.Interfaces.Hms;
 using GBX.NET.Interfaces.Plug;
-using GBX.NET.Interfaces.Shared;
 using GBX.NET.Serialization.Chunking;
 using System;
-using static GBX.NET.Builders.Factory.MwNodeBuilderCloneProjection;
 
 namespace GBX.NET.Builders.Engines.Hms;
 

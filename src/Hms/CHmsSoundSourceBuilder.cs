@@ -139,7 +139,7 @@ public class CHmsSoundSourceBuilder : CHmsSoundSourceBuilderBase<CHmsSoundSource
         /// <param name="value">The PlugSound node to assign.</param>
         /// <exception cref="System.ArgumentException">Thrown when the value is not a supported GBX.NET node.</exception>
         public TM10 WithPlugSound(IPlugSoundTM10? value) =>
-            base.WithPlugSound(value is null ? null : value as CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            base.WithPlugSound(value is null ? null : value as CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>
         /// Builds the node as <see cref="IHmsSoundSourceTM10" />.
@@ -172,7 +172,7 @@ public class CHmsSoundSourceBuilder : CHmsSoundSourceBuilderBase<CHmsSoundSource
         /// <param name="value">The PlugSound node to assign.</param>
         /// <exception cref="System.ArgumentException">Thrown when the value is not a supported GBX.NET node.</exception>
         public TMPU WithPlugSound(IPlugSoundTMPU? value) =>
-            base.WithPlugSound(value is null ? null : value as CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            base.WithPlugSound(value is null ? null : value as CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>
         /// Builds the node as <see cref="IHmsSoundSourceTMPU" />.
@@ -204,7 +204,7 @@ public class CHmsSoundSourceBuilder : CHmsSoundSourceBuilderBase<CHmsSoundSource
         /// <param name="value">The PlugSound node to assign.</param>
         /// <exception cref="System.ArgumentException">Thrown when the value is not a supported GBX.NET node.</exception>
         public TMSX WithPlugSound(IPlugSoundTMSX? value) =>
-            base.WithPlugSound(value is null ? null : value as CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            base.WithPlugSound(value is null ? null : value as CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>
         /// Builds the node as <see cref="IHmsSoundSourceTMSX" />.
@@ -237,7 +237,7 @@ public class CHmsSoundSourceBuilder : CHmsSoundSourceBuilderBase<CHmsSoundSource
         /// <param name="value">The PlugSound node to assign.</param>
         /// <exception cref="System.ArgumentException">Thrown when the value is not a supported GBX.NET node.</exception>
         public TMNESWC WithPlugSound(IPlugSoundTMNESWC? value) =>
-            base.WithPlugSound(value is null ? null : value as CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            base.WithPlugSound(value is null ? null : value as CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>
         /// Builds the node as <see cref="IHmsSoundSourceTMNESWC" />.
@@ -266,7 +266,7 @@ public class CHmsSoundSourceBuilder : CHmsSoundSourceBuilderBase<CHmsSoundSource
         /// <param name="value">The PlugSound node to assign.</param>
         /// <exception cref="System.ArgumentException">Thrown when the value is not a supported GBX.NET node.</exception>
         public TMU WithPlugSound(IPlugSoundTMU? value) =>
-            base.WithPlugSound(value is null ? null : value as CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            base.WithPlugSound(value is null ? null : value as CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>
         /// Builds the node as <see cref="IHmsSoundSourceTMU" />.
@@ -295,7 +295,7 @@ public class CHmsSoundSourceBuilder : CHmsSoundSourceBuilderBase<CHmsSoundSource
         /// <param name="value">The PlugSound node to assign.</param>
         /// <exception cref="System.ArgumentException">Thrown when the value is not a supported GBX.NET node.</exception>
         public VSK5 WithPlugSound(IPlugSoundVSK5? value) =>
-            base.WithPlugSound(value is null ? null : value as CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            base.WithPlugSound(value is null ? null : value as CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>
         /// Builds the node as <see cref="IHmsSoundSourceVSK5" />.
@@ -328,7 +328,7 @@ public class CHmsSoundSourceBuilder : CHmsSoundSourceBuilderBase<CHmsSoundSource
         /// <param name="value">The PlugSound node to assign.</param>
         /// <exception cref="System.ArgumentException">Thrown when the value is not a supported GBX.NET node.</exception>
         public TMF WithPlugSound(IPlugSoundTMF? value) =>
-            base.WithPlugSound(value is null ? null : value as CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            base.WithPlugSound(value is null ? null : value as CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>
         /// Builds the node as <see cref="IHmsSoundSourceTMF" />.
@@ -361,7 +361,7 @@ public class CHmsSoundSourceBuilder : CHmsSoundSourceBuilderBase<CHmsSoundSource
         /// <param name="value">The PlugSound node to assign.</param>
         /// <exception cref="System.ArgumentException">Thrown when the value is not a supported GBX.NET node.</exception>
         public MP3 WithPlugSound(IPlugSoundMP3? value) =>
-            base.WithPlugSound(value is null ? null : value as CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            base.WithPlugSound(value is null ? null : value as CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>
         /// Builds the node as <see cref="IHmsSoundSourceMP3" />.

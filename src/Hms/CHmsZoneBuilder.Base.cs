@@ -83,7 +83,7 @@ public abstract class CHmsZoneBuilderBase<TSelf> : NodeBuilder<CHmsZone, TSelf>
     public TSelf WithFogPlanes(params CHmsFogPlane[] values) => WithFogPlanes(new GBX.NET.NodeRefList<CHmsFogPlane>(values));
 
     /// <summary>Sets FogPlanes.</summary>
-    public TSelf WithFogPlanes(System.Collections.Generic.IEnumerable<CHmsFogPlane> values) => WithFogPlanes(System.Linq.Enumerable.ToArray(values));
+    public TSelf WithFogPlanes(global::System.Collections.Generic.IEnumerable<CHmsFogPlane> values) => WithFogPlanes(global::System.Linq.Enumerable.ToArray(values));
 
     /// <summary>Sets FogRGB.</summary>
     public TSelf WithFogRGB(Vec3 value) => Set(G.GetFogRGBAssignment(), value, SupportedGames1);
@@ -107,5 +107,5 @@ public abstract class CHmsZoneBuilderBase<TSelf> : NodeBuilder<CHmsZone, TSelf>
     public TSelf WithPrecalcRenders(params CHmsPrecalcRender[] values) => WithPrecalcRenders(new GBX.NET.NodeRefList<CHmsPrecalcRender>(values));
 
     /// <summary>Sets PrecalcRenders.</summary>
-    public TSelf WithPrecalcRenders(System.Collections.Generic.IEnumerable<CHmsPrecalcRender> values) => WithPrecalcRenders(System.Linq.Enumerable.ToArray(values));
+    public TSelf WithPrecalcRenders(global::System.Collections.Generic.IEnumerable<CHmsPrecalcRender> values) => WithPrecalcRenders(global::System.Linq.Enumerable.ToArray(values));
 }

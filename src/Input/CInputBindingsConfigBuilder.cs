@@ -210,8 +210,8 @@ namespace GBX.NET.Builders.Engines.Input
             /// The sequence is materialized into an array immediately, so later changes to the
             /// source enumerable are not seen.
             /// </summary>
-            public TM2020 WithConfiguredDeviceModels(System.Collections.Generic.IEnumerable<string> values)
-                => WithConfiguredDeviceModels(System.Linq.Enumerable.ToArray(values));
+            public TM2020 WithConfiguredDeviceModels(global::System.Collections.Generic.IEnumerable<string> values)
+                => WithConfiguredDeviceModels(global::System.Linq.Enumerable.ToArray(values));
 
             public GBX.NET.Interfaces.Input.IInputBindingsConfigTM2020 BuildInterface() => Build();
 

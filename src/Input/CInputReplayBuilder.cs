@@ -28,8 +28,8 @@ namespace GBX.NET.Builders.Engines.Input
         /// <summary>
         /// Copies the sequence into an array at call time before delegating to the params overload.
         /// </summary>
-        public TSelf WithActionIds(System.Collections.Generic.IEnumerable<string> values)
-            => WithActionIds(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithActionIds(global::System.Collections.Generic.IEnumerable<string> values)
+            => WithActionIds(global::System.Linq.Enumerable.ToArray(values));
 
         public TSelf WithEvents(params GBX.NET.Engines.Input.CInputReplay.Event[] value)
             => Set(
@@ -37,8 +37,8 @@ namespace GBX.NET.Builders.Engines.Input
                 value,
                 SupportedGames1);
 
-        public TSelf WithEvents(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Input.CInputReplay.Event> values)
-            => WithEvents(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithEvents(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Input.CInputReplay.Event> values)
+            => WithEvents(global::System.Linq.Enumerable.ToArray(values));
 
         /// <summary>
         /// Same game mask as the other replay setters; no range check is made on the count here.

@@ -48,7 +48,7 @@ public class CMotionShaderBuilder : CMotionShaderBuilderBase<CMotionShaderBuilde
     public MP4 ForSM() => ForMP4();
 
     /// <summary>
-    /// Edition builder for TM1_0. Its setters accept only the TM1_0 interfaces, so the compiler
+    /// Edition builder for TM10. Its setters accept only the TM10 interfaces, so the compiler
     /// rejects parts from other editions before anything is built.
     /// </summary>
     public class TM10 : CMotionShaderBuilderBase<TM10>
@@ -98,7 +98,7 @@ public class CMotionShaderBuilder : CMotionShaderBuilderBase<CMotionShaderBuilde
         /// A new recipe node is created on every call, so calling Build twice gives two separate
         /// nodes and never returns one node shared between them.
         /// </summary>
-        public CMotionShader Build() => BuildNode(CreateRecipe0(GameVersion.TM1_0), GameVersion.TM1_0);
+        public CMotionShader Build() => BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
     }
 
     /// <summary>

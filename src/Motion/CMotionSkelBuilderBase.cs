@@ -15,9 +15,9 @@ public abstract class CMotionSkelBuilderBase<TSelf> : NodeBuilder<CMotionSkel, T
 {
     /// <summary>
     /// This flag set lists the editions that support the skeleton keys and values, and every setter
-    /// below passes it. It includes TM1_0 through TMF but not MP3, TMT or MP4.
+    /// below passes it. It includes TM10 through TMF but not MP3, TMT or MP4.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.TM1_0 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF;
+    private protected const GameVersion SupportedGames1 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF;
 
     private protected CMotionSkelBuilderBase()
     {

@@ -32,6 +32,6 @@ namespace GBX.NET.Builders.Engines.Motion
         /// <summary>
         /// The sequence is copied to an array first; a null sequence throws at ToArray.
         /// </summary>
-        public TSelf WithMotions(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Motion.CMotion> values) => WithMotions(values.ToArray());
+        public TSelf WithMotions(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Motion.CMotion> values) => WithMotions(values.ToArray());
     }
 }

@@ -1,6 +1,5 @@
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Interfaces.MwFoundations;
-using GBX.NET.Serialization.Contexts;
 
 namespace GBX.NET.Builders.Engines.MwFoundations;
 

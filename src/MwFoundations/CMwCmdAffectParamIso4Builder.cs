@@ -1,7 +1,6 @@
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Interfaces.MwFoundations;
 using GBX.NET.Serialization.Chunking;
-using GBX.NET.Serialization.Contexts;
 
 namespace GBX.NET.Builders.Engines.MwFoundations;
 

@@ -7,7 +7,6 @@ using GBX.NET.Builders.Engines.GameData;
 using GBX.NET.Builders.Engines.Game;
 using GBX.NET.Builders.Engines.Scene;
 using System.IO.Compression;
-using static GBX.NET.Engines.GameData.CGameCtnCollectorList;
 using static GBX.NET.Engines.MwFoundations.CMwCmdExpClassParam;
 
 namespace GBX.NET.Builders.Engines.MwFoundations;

@@ -3,7 +3,6 @@ namespace GBX.NET.Builders.Engines.MwFoundations;
 
 using GBX.NET.Engines.MwFoundations;
 
-using Position = GameVersionUtil.Position;
 
 /// <summary>
 /// Builds a comparison node; pick an edition with a ForXxx method before building, since only the

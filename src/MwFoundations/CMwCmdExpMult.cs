@@ -3,7 +3,6 @@ namespace GBX.NET.Builders.Engines.MwFoundations;
 
 using GBX.NET.Engines.MwFoundations;
 
-using Position = GameVersionUtil.Position;
 
 /// <summary>
 /// Shared setters for every multiplication builder. Each setter is tagged with the set of editions

@@ -3,7 +3,6 @@ namespace GBX.NET.Builders.Engines.MwFoundations;
 
 using GBX.NET.Engines.MwFoundations;
 
-using Position = GameVersionUtil.Position;
 
 /// <summary>
 /// Shared setters for every negation builder, including VSK5.

@@ -2,7 +2,6 @@ namespace GBX.NET.Builders.Engines.MwFoundations;
 
 using GBX.NET.Engines.MwFoundations;
 
-using Position = GameVersionUtil.Position;
 
 /// <summary>
 /// Shared setters for every logical-not builder. The mask includes VSK5.

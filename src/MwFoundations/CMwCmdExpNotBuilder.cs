@@ -50,7 +50,7 @@ public class CMwCmdExpNotBuilder : CMwCmdExpNotBuilderBase<CMwCmdExpNotBuilder>
         internal TM10(NodeBuilderState<CMwCmdExpNot> state) : base(state) { }
 
         public IMwCmdExpNotTM10 BuildInterface() => Build();
-        public new CMwCmdExpNot Build() => BuildNode(CreateRecipe0(GameVersion.TM), GameVersion.TM);
+        public new CMwCmdExpNot Build() => BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
     }
     
     public class TMPU : CMwCmdExpNotBuilderMembers1<TMPU>
@@ -58,7 +58,7 @@ public class CMwCmdExpNotBuilder : CMwCmdExpNotBuilderBase<CMwCmdExpNotBuilder>
         internal TMPU(NodeBuilderState<CMwCmdExpNot> state) : base(state) { }
 
         public IMwCmdExpNotTMPU BuildInterface() => Build();
-        public new CMwCmdExpNot Build() => BuildNode(CreateRecipe0(GameVersion.TMPu), GameVersion.TMPu);
+        public new CMwCmdExpNot Build() => BuildNode(CreateRecipe0(GameVersion.TMPU), GameVersion.TMPU);
     }
     
     public class TMSX : CMwCmdExpNotBuilderMembers1<TMSX>
@@ -97,7 +97,7 @@ public class CMwCmdExpNotBuilder : CMwCmdExpNotBuilderBase<CMwCmdExpNotBuilder>
         /// <summary>
         /// Uses CreateRecipe1 where every other release uses CreateRecipe0.
         /// </summary>
-        public new CMwCmdExpNot Build() => BuildNode(CreateRecipe1(GameVersion.VSK), GameVersion.VSK);
+        public new CMwCmdExpNot Build() => BuildNode(CreateRecipe1(GameVersion.VSK5), GameVersion.VSK5);
     }
     
     public class TMF : CMwCmdExpNotBuilderMembers1<TMF>

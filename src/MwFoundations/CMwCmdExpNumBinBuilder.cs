@@ -51,7 +51,7 @@ public class CMwCmdExpNumBinBuilder : CMwCmdExpNumBinBuilderBase<CMwCmdExpNumBin
         internal TM10(NodeBuilderState<CMwCmdExpNumBin> state) : base(state) { }
 
         public IMwCmdExpNumBinTM10 BuildInterface() => Build();
-        public new CMwCmdExpNumBin Build() => BuildNode(CreateRecipe0(GameVersion.TM), GameVersion.TM);
+        public new CMwCmdExpNumBin Build() => BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
     }
     
     public class TMPU : CMwCmdExpNumBinBuilderBase<TMPU>
@@ -59,7 +59,7 @@ public class CMwCmdExpNumBinBuilder : CMwCmdExpNumBinBuilderBase<CMwCmdExpNumBin
         internal TMPU(NodeBuilderState<CMwCmdExpNumBin> state) : base(state) { }
 
         public IMwCmdExpNumBinTMPU BuildInterface() => Build();
-        public new CMwCmdExpNumBin Build() => BuildNode(CreateRecipe0(GameVersion.TMPu), GameVersion.TMPu);
+        public new CMwCmdExpNumBin Build() => BuildNode(CreateRecipe0(GameVersion.TMPU), GameVersion.TMPU);
     }
     
     public class TMSX : CMwCmdExpNumBinBuilderBase<TMSX>

@@ -12,8 +12,8 @@ public abstract class CMwCmdExpNumBinBuilderBase<TSelf> : NodeBuilder<CMwCmdExpN
     /// <summary>
     /// Covers the same six releases that the concrete builder offers. VSK is not included.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.TM
-        | GameVersion.TMPu
+    private protected const GameVersion SupportedGames1 = GameVersion.TM10
+        | GameVersion.TMPU
         | GameVersion.TMSX
         | GameVersion.TMNESWC
         | GameVersion.TMU

@@ -37,7 +37,7 @@ public class CMwCmdExpNumBuilder : CMwCmdExpNumBuilderBase<CMwCmdExpNumBuilder>
         internal TM10(NodeBuilderState<CMwCmdExpNum> state) : base(state) { }
 
         public IMwCmdExpNumTM10 BuildInterface() => Build();
-        public new CMwCmdExpNum Build() => BuildNode(CreateRecipe0(GameVersion.TM), GameVersion.TM);
+        public new CMwCmdExpNum Build() => BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
     }
     
     public class TMPU : CMwCmdExpNumBuilderBase<TMPU>
@@ -45,7 +45,7 @@ public class CMwCmdExpNumBuilder : CMwCmdExpNumBuilderBase<CMwCmdExpNumBuilder>
         internal TMPU(NodeBuilderState<CMwCmdExpNum> state) : base(state) { }
 
         public IMwCmdExpNumTMPU BuildInterface() => Build();
-        public new CMwCmdExpNum Build() => BuildNode(CreateRecipe0(GameVersion.TMPu), GameVersion.TMPu);
+        public new CMwCmdExpNum Build() => BuildNode(CreateRecipe0(GameVersion.TMPU), GameVersion.TMPU);
     }
     
     public class TMSX : CMwCmdExpNumBuilderBase<TMSX>

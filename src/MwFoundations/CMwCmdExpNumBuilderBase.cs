@@ -16,8 +16,8 @@ public abstract class CMwCmdExpNumBuilderBase<TSelf> : NodeBuilder<CMwCmdExpNum,
     /// Every setter in this class uses this one mask, so a release outside it cannot take any of
     /// these settings.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.TM
-        | GameVersion.TMPu
+    private protected const GameVersion SupportedGames1 = GameVersion.TM10
+        | GameVersion.TMPU
         | GameVersion.TMSX
         | GameVersion.TMNESWC
         | GameVersion.TMU

@@ -49,7 +49,7 @@ public class CMwCmdExpNumFunctionBuilder : CMwCmdExpNumFunctionBuilderBase<CMwCm
         internal TM10(NodeBuilderState<CMwCmdExpNumFunction> state) : base(state) { }
 
         public IMwCmdExpNumFunctionTM10 BuildInterface() => Build();
-        public new CMwCmdExpNumFunction Build() => BuildNode(CreateRecipe0(GameVersion.TM), GameVersion.TM);
+        public new CMwCmdExpNumFunction Build() => BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
     }
     
     public class TMPU : CMwCmdExpNumFunctionBuilderBase<TMPU>
@@ -57,7 +57,7 @@ public class CMwCmdExpNumFunctionBuilder : CMwCmdExpNumFunctionBuilderBase<CMwCm
         internal TMPU(NodeBuilderState<CMwCmdExpNumFunction> state) : base(state) { }
 
         public IMwCmdExpNumFunctionTMPU BuildInterface() => Build();
-        public new CMwCmdExpNumFunction Build() => BuildNode(CreateRecipe0(GameVersion.TMPu), GameVersion.TMPu);
+        public new CMwCmdExpNumFunction Build() => BuildNode(CreateRecipe0(GameVersion.TMPU), GameVersion.TMPU);
     }
     
     public class TMNESWC : CMwCmdExpNumFunctionBuilderBase<TMNESWC>

@@ -12,8 +12,8 @@ public abstract class CMwCmdExpNumFunctionBuilderBase<TSelf> : NodeBuilder<CMwCm
     /// <summary>
     /// TMSX is left out of this mask, unlike the constant and binary builders.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.TM
-        | GameVersion.TMPu
+    private protected const GameVersion SupportedGames1 = GameVersion.TM10
+        | GameVersion.TMPU
         | GameVersion.TMNESWC
         | GameVersion.TMU
         | GameVersion.TMF;

@@ -17,6 +17,6 @@ public abstract class CMwCmdExpNumIdentBuilderBase<TSelf> : NodeBuilder<CMwCmdEx
     {
         // This mask includes VSK, which differs from the other numeric bases. It is written inline
         // instead of as a SupportedGames constant.
-        return Set(CMwCmdExpNumIdentBuilderAssignments.GetIdentAssignment(), value, GameVersion.TM | GameVersion.TMPu | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK | GameVersion.TMF);
+        return Set(CMwCmdExpNumIdentBuilderAssignments.GetIdentAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
     }
 }

@@ -25,4 +25,4 @@ private protected CMwCmdExpOrBuilderMembers1(NodeBuilderState<CMwCmdExpOr>state)
 /// <summary>
 /// The value goes to the CMwCmdExpBool assignment; VSK5 is left out of the allowed editions.
 /// </summary>
-public TSelf WithBool(System.Boolean value)=>Set(CMwCmdExpBoolBuilderAssignments.GetBoolAssignment(),value,GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.TMF);}
+public TSelf WithBool(global::System.Boolean value)=>Set(CMwCmdExpBoolBuilderAssignments.GetBoolAssignment(),value,GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.TMF);}

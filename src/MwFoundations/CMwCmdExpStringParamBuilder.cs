@@ -114,7 +114,7 @@ public class CMwCmdExpStringParamBuilder : CMwCmdExpStringParamBuilderBase<CMwCm
         {
             // The recipe and the edition passed to BuildNode have to name the same game; each
             // edition class pairs its own recipe with its own game value.
-            return BuildNode(CreateRecipe0(GameVersion.TM10_2011), GameVersion.TM10_2011);
+            return BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
         }
     }
 
@@ -134,7 +134,7 @@ public class CMwCmdExpStringParamBuilder : CMwCmdExpStringParamBuilderBase<CMwCm
         /// <inheritdoc cref="CMwCmdExpStringParam"/>
         public CMwCmdExpStringParam Build()
         {
-            return BuildNode(CreateRecipe0(GameVersion.TMPU_2012), GameVersion.TMPU_2012);
+            return BuildNode(CreateRecipe0(GameVersion.TMPU), GameVersion.TMPU);
         }
     }
 
@@ -156,7 +156,7 @@ public class CMwCmdExpStringParamBuilder : CMwCmdExpStringParamBuilderBase<CMwCm
         {
             // TMSX shares its recipe with TMNESWC and VSK5, so changing CreateRecipe1 changes all
             // three editions.
-            return BuildNode(CreateRecipe1(GameVersion.TMSX_2013), GameVersion.TMSX_2013);
+            return BuildNode(CreateRecipe1(GameVersion.TMSX), GameVersion.TMSX);
         }
     }
 
@@ -176,7 +176,7 @@ public class CMwCmdExpStringParamBuilder : CMwCmdExpStringParamBuilderBase<CMwCm
         /// <inheritdoc cref="CMwCmdExpStringParam"/>
         public CMwCmdExpStringParam Build()
         {
-            return BuildNode(CreateRecipe1(GameVersion.TMNESWC_2014), GameVersion.TMNESWC_2014);
+            return BuildNode(CreateRecipe1(GameVersion.TMNESWC), GameVersion.TMNESWC);
         }
     }
 
@@ -197,7 +197,7 @@ public class CMwCmdExpStringParamBuilder : CMwCmdExpStringParamBuilderBase<CMwCm
         public CMwCmdExpStringParam Build()
         {
             // TMU and TMF both use the two-chunk recipe.
-            return BuildNode(CreateRecipe2(GameVersion.TMU_2015), GameVersion.TMU_2015);
+            return BuildNode(CreateRecipe2(GameVersion.TMU), GameVersion.TMU);
         }
     }
 
@@ -217,7 +217,7 @@ public class CMwCmdExpStringParamBuilder : CMwCmdExpStringParamBuilderBase<CMwCm
         /// <inheritdoc cref="CMwCmdExpStringParam"/>
         public CMwCmdExpStringParam Build()
         {
-            return BuildNode(CreateRecipe1(GameVersion.VSK5_2016), GameVersion.VSK5_2016);
+            return BuildNode(CreateRecipe1(GameVersion.VSK5), GameVersion.VSK5);
         }
     }
 
@@ -237,7 +237,7 @@ public class CMwCmdExpStringParamBuilder : CMwCmdExpStringParamBuilderBase<CMwCm
         /// <inheritdoc cref="CMwCmdExpStringParam"/>
         public CMwCmdExpStringParam Build()
         {
-            return BuildNode(CreateRecipe2(GameVersion.TMF_2017), GameVersion.TMF_2017);
+            return BuildNode(CreateRecipe2(GameVersion.TMF), GameVersion.TMF);
         }
     }
 }

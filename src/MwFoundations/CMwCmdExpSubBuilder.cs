@@ -11,7 +11,7 @@ public abstract class CMwCmdExpSubBuilderBase<TSelf> : NodeBuilder<CMwCmdExpSub,
     /// Covers every edition that has a nested builder here, so each With method below applies to
     /// all of them.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.TM10_2011 | GameVersion.TMPU_2012 | GameVersion.TMSX_2013 | GameVersion.TMNESWC_2014 | GameVersion.TMU_2015 | GameVersion.TMF_2017;
+    private protected const GameVersion SupportedGames1 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.TMF;
 
     private protected CMwCmdExpSubBuilderBase() { }
 
@@ -133,7 +133,7 @@ public class CMwCmdExpSubBuilder : CMwCmdExpSubBuilderBase<CMwCmdExpSubBuilder>
         public CMwCmdExpSub Build()
         {
             // The recipe and the game value passed to BuildNode must name the same edition.
-            return BuildNode(CreateRecipe0(GameVersion.TM10_2011), GameVersion.TM10_2011);
+            return BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
         }
     }
 
@@ -153,7 +153,7 @@ public class CMwCmdExpSubBuilder : CMwCmdExpSubBuilderBase<CMwCmdExpSubBuilder>
         /// <inheritdoc cref="CMwCmdExpSub"/>
         public CMwCmdExpSub Build()
         {
-            return BuildNode(CreateRecipe0(GameVersion.TMPU_2012), GameVersion.TMPU_2012);
+            return BuildNode(CreateRecipe0(GameVersion.TMPU), GameVersion.TMPU);
         }
     }
 
@@ -173,7 +173,7 @@ public class CMwCmdExpSubBuilder : CMwCmdExpSubBuilderBase<CMwCmdExpSubBuilder>
         /// <inheritdoc cref="CMwCmdExpSub"/>
         public CMwCmdExpSub Build()
         {
-            return BuildNode(CreateRecipe0(GameVersion.TMSX_2013), GameVersion.TMSX_2013);
+            return BuildNode(CreateRecipe0(GameVersion.TMSX), GameVersion.TMSX);
         }
     }
 
@@ -193,7 +193,7 @@ public class CMwCmdExpSubBuilder : CMwCmdExpSubBuilderBase<CMwCmdExpSubBuilder>
         /// <inheritdoc cref="CMwCmdExpSub"/>
         public CMwCmdExpSub Build()
         {
-            return BuildNode(CreateRecipe0(GameVersion.TMNESWC_2014), GameVersion.TMNESWC_2014);
+            return BuildNode(CreateRecipe0(GameVersion.TMNESWC), GameVersion.TMNESWC);
         }
     }
 
@@ -215,7 +215,7 @@ public class CMwCmdExpSubBuilder : CMwCmdExpSubBuilderBase<CMwCmdExpSubBuilder>
         {
             // TMU and TMF share the two-chunk recipe; the other four editions use the single-chunk
             // one.
-            return BuildNode(CreateRecipe1(GameVersion.TMU_2015), GameVersion.TMU_2015);
+            return BuildNode(CreateRecipe1(GameVersion.TMU), GameVersion.TMU);
         }
     }
 
@@ -235,7 +235,7 @@ public class CMwCmdExpSubBuilder : CMwCmdExpSubBuilderBase<CMwCmdExpSubBuilder>
         /// <inheritdoc cref="CMwCmdExpSub"/>
         public CMwCmdExpSub Build()
         {
-            return BuildNode(CreateRecipe1(GameVersion.TMF_2017), GameVersion.TMF_2017);
+            return BuildNode(CreateRecipe1(GameVersion.TMF), GameVersion.TMF);
         }
     }
 }

@@ -10,7 +10,7 @@ public abstract class CMwCmdExpSupBuilderBase<TSelf> : NodeBuilder<CMwCmdExpSup,
     /// <summary>
     /// Lists every edition that has a nested builder here; there is no VSK5 builder for this type.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.TM10_2011 | GameVersion.TMPU_2012 | GameVersion.TMSX_2013 | GameVersion.TMNESWC_2014 | GameVersion.TMU_2015 | GameVersion.TMF_2017;
+    private protected const GameVersion SupportedGames1 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.TMF;
 
     private protected CMwCmdExpSupBuilderBase() { }
 
@@ -129,7 +129,7 @@ public class CMwCmdExpSupBuilder : CMwCmdExpSupBuilderBase<CMwCmdExpSupBuilder>
         public CMwCmdExpSup Build()
         {
             // The recipe and the game value passed to BuildNode must name the same edition.
-            return BuildNode(CreateRecipe0(GameVersion.TM10_2011), GameVersion.TM10_2011);
+            return BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
         }
     }
 
@@ -149,7 +149,7 @@ public class CMwCmdExpSupBuilder : CMwCmdExpSupBuilderBase<CMwCmdExpSupBuilder>
         /// <inheritdoc cref="CMwCmdExpSup"/>
         public CMwCmdExpSup Build()
         {
-            return BuildNode(CreateRecipe0(GameVersion.TMPU_2012), GameVersion.TMPU_2012);
+            return BuildNode(CreateRecipe0(GameVersion.TMPU), GameVersion.TMPU);
         }
     }
 
@@ -169,7 +169,7 @@ public class CMwCmdExpSupBuilder : CMwCmdExpSupBuilderBase<CMwCmdExpSupBuilder>
         /// <inheritdoc cref="CMwCmdExpSup"/>
         public CMwCmdExpSup Build()
         {
-            return BuildNode(CreateRecipe0(GameVersion.TMSX_2013), GameVersion.TMSX_2013);
+            return BuildNode(CreateRecipe0(GameVersion.TMSX), GameVersion.TMSX);
         }
     }
 
@@ -189,7 +189,7 @@ public class CMwCmdExpSupBuilder : CMwCmdExpSupBuilderBase<CMwCmdExpSupBuilder>
         /// <inheritdoc cref="CMwCmdExpSup"/>
         public CMwCmdExpSup Build()
         {
-            return BuildNode(CreateRecipe0(GameVersion.TMNESWC_2014), GameVersion.TMNESWC_2014);
+            return BuildNode(CreateRecipe0(GameVersion.TMNESWC), GameVersion.TMNESWC);
         }
     }
 
@@ -210,7 +210,7 @@ public class CMwCmdExpSupBuilder : CMwCmdExpSupBuilderBase<CMwCmdExpSupBuilder>
         public CMwCmdExpSup Build()
         {
             // TMU and TMF share the two-chunk recipe.
-            return BuildNode(CreateRecipe1(GameVersion.TMU_2015), GameVersion.TMU_2015);
+            return BuildNode(CreateRecipe1(GameVersion.TMU), GameVersion.TMU);
         }
     }
 
@@ -230,7 +230,7 @@ public class CMwCmdExpSupBuilder : CMwCmdExpSupBuilderBase<CMwCmdExpSupBuilder>
         /// <inheritdoc cref="CMwCmdExpSup"/>
         public CMwCmdExpSup Build()
         {
-            return BuildNode(CreateRecipe1(GameVersion.TMF_2017), GameVersion.TMF_2017);
+            return BuildNode(CreateRecipe1(GameVersion.TMF), GameVersion.TMF);
         }
     }
 }

@@ -11,7 +11,7 @@ public abstract class CMwCmdExpSupEgalBuilderBase<TSelf> : NodeBuilder<CMwCmdExp
     /// Lists the same six editions as the Sup builder; every With method here checks against this
     /// set.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.TM10_2011 | GameVersion.TMPU_2012 | GameVersion.TMSX_2013 | GameVersion.TMNESWC_2014 | GameVersion.TMU_2015 | GameVersion.TMF_2017;
+    private protected const GameVersion SupportedGames1 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.TMF;
 
     private protected CMwCmdExpSupEgalBuilderBase() { }
 

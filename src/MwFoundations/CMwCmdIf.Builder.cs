@@ -60,7 +60,7 @@ public class CMwCmdIfBuilder : CMwCmdIfBuilderBase<CMwCmdIfBuilder>
 			return base.WithElseBlock(
 				value == null
 					? null
-					: (value as CMwCmdBlock ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))));
+					: (value as CMwCmdBlock ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))));
 		}
 
 		/// <summary>
@@ -72,7 +72,7 @@ public class CMwCmdIfBuilder : CMwCmdIfBuilderBase<CMwCmdIfBuilder>
 			return base.WithIfBlock(
 				value == null
 					? null
-					: (value as CMwCmdBlock ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))));
+					: (value as CMwCmdBlock ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))));
 		}
 
 		/// <summary>
@@ -103,7 +103,7 @@ public class CMwCmdIfBuilder : CMwCmdIfBuilderBase<CMwCmdIfBuilder>
 			return base.WithElseBlock(
 				value == null
 					? null
-					: (value as CMwCmdBlock ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))));
+					: (value as CMwCmdBlock ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))));
 		}
 
 		public TMPU WithIfBlock(IMwCmdBlockTMPU value)
@@ -111,7 +111,7 @@ public class CMwCmdIfBuilder : CMwCmdIfBuilderBase<CMwCmdIfBuilder>
 			return base.WithIfBlock(
 				value == null
 					? null
-					: (value as CMwCmdBlock ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))));
+					: (value as CMwCmdBlock ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))));
 		}
 
 		public IMwCmdIfTMPU BuildInterface() => Build();
@@ -134,7 +134,7 @@ public class CMwCmdIfBuilder : CMwCmdIfBuilderBase<CMwCmdIfBuilder>
 			return base.WithElseBlock(
 				value == null
 					? null
-					: (value as CMwCmdBlock ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))));
+					: (value as CMwCmdBlock ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))));
 		}
 
 		public TMSX WithIfBlock(IMwCmdBlockTMSX value)
@@ -142,7 +142,7 @@ public class CMwCmdIfBuilder : CMwCmdIfBuilderBase<CMwCmdIfBuilder>
 			return base.WithIfBlock(
 				value == null
 					? null
-					: (value as CMwCmdBlock ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))));
+					: (value as CMwCmdBlock ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))));
 		}
 
 		public IMwCmdIfTMSX BuildInterface() => Build();
@@ -162,7 +162,7 @@ public class CMwCmdIfBuilder : CMwCmdIfBuilderBase<CMwCmdIfBuilder>
 			return base.WithElseBlock(
 				value == null
 					? null
-					: (value as CMwCmdBlock ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))));
+					: (value as CMwCmdBlock ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))));
 		}
 
 		public TMNESWC WithIfBlock(IMwCmdBlockTMNESWC value)
@@ -170,7 +170,7 @@ public class CMwCmdIfBuilder : CMwCmdIfBuilderBase<CMwCmdIfBuilder>
 			return base.WithIfBlock(
 				value == null
 					? null
-					: (value as CMwCmdBlock ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))));
+					: (value as CMwCmdBlock ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))));
 		}
 
 		public IMwCmdIfTMNESWC BuildInterface() => Build();
@@ -190,7 +190,7 @@ public class CMwCmdIfBuilder : CMwCmdIfBuilderBase<CMwCmdIfBuilder>
 			return base.WithElseBlock(
 				value == null
 					? null
-					: (value as CMwCmdBlock ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))));
+					: (value as CMwCmdBlock ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))));
 		}
 
 		public TMU WithIfBlock(IMwCmdBlockTMU value)
@@ -198,7 +198,7 @@ public class CMwCmdIfBuilder : CMwCmdIfBuilderBase<CMwCmdIfBuilder>
 			return base.WithIfBlock(
 				value == null
 					? null
-					: (value as CMwCmdBlock ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))));
+					: (value as CMwCmdBlock ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))));
 		}
 
 		public IMwCmdIfTMU BuildInterface() => Build();
@@ -218,7 +218,7 @@ public class CMwCmdIfBuilder : CMwCmdIfBuilderBase<CMwCmdIfBuilder>
 			return base.WithElseBlock(
 				value == null
 					? null
-					: (value as CMwCmdBlock ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))));
+					: (value as CMwCmdBlock ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))));
 		}
 
 		public VSK5 WithIfBlock(IMwCmdBlockVSK5 value)
@@ -226,7 +226,7 @@ public class CMwCmdIfBuilder : CMwCmdIfBuilderBase<CMwCmdIfBuilder>
 			return base.WithIfBlock(
 				value == null
 					? null
-					: (value as CMwCmdBlock ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))));
+					: (value as CMwCmdBlock ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))));
 		}
 
 		public IMwCmdIfVSK5 BuildInterface() => Build();
@@ -250,7 +250,7 @@ public class CMwCmdIfBuilder : CMwCmdIfBuilderBase<CMwCmdIfBuilder>
 			return base.WithElseBlock(
 				value == null
 					? null
-					: (value as CMwCmdBlock ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))));
+					: (value as CMwCmdBlock ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))));
 		}
 
 		public TMF WithIfBlock(IMwCmdBlockTMF value)
@@ -258,7 +258,7 @@ public class CMwCmdIfBuilder : CMwCmdIfBuilderBase<CMwCmdIfBuilder>
 			return base.WithIfBlock(
 				value == null
 					? null
-					: (value as CMwCmdBlock ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))));
+					: (value as CMwCmdBlock ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))));
 		}
 
 		public IMwCmdIfTMF BuildInterface() => Build();

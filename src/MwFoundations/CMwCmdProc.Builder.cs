@@ -42,7 +42,7 @@ public abstract class CMwCmdProcBuilderBase<TSelf> : NodeBuilder<CMwCmdProc, TSe
 	/// The sequence is read once here into an array, so later changes to the source do not reach
 	/// the builder. A null sequence throws ArgumentNullException from ToArray.
 	/// </summary>
-	public TSelf WithArguments(System.Collections.Generic.IEnumerable<GBX.NET.Engines.MwFoundations.CMwCmdExp>/*NN*/ values)
+	public TSelf WithArguments(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.MwFoundations.CMwCmdExp>/*NN*/ values)
 		=> WithArguments(values.ToArray());
 
 	/// <summary>

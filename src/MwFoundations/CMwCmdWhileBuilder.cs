@@ -1,8 +1,5 @@
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Serialization.Chunking;
-using GBX.NET.Serialization.Clone;
-using GBX.NET.Serialization.Reading;
-using GBX.NET.Serialization.Writing;
 using GBX.NET.Interfaces.MwFoundations;
 using System.Collections.Immutable;
 using System.Linq.Expressions;

@@ -28,7 +28,7 @@ namespace GBX.NET.Builders.Engines.Plug
 		{
 			// Null stays null; otherwise the list is copied so a builder reused for several nodes
 			// does not hand them one shared list.
-			return value is null ? default : value.CopyList();
+			return value is null ? default : NodeBuilderReferences.CopyList(value);
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace GBX.NET.Builders.Engines.Plug
 		internal static NodeBuilderProperty<CPlugAnimSkelBaked> GetBakedAssignment()
 		{
 			return cached0 
-				?? (cached0 = new NodeBuilderProperty<CPlugAnimSkelBaked>("Baked", Assign0, default(System.Func<CPlugAnimSkelBaked, CPlugAnimSkelBaked>)));
+				?? (cached0 = new NodeBuilderProperty<CPlugAnimSkelBaked>("Baked", Assign0, default(global::System.Func<CPlugAnimSkelBaked, CPlugAnimSkelBaked>)));
 		}
 		private static void Assign0(object node, CPlugAnimSkelBaked value)
 		{
@@ -44,7 +44,7 @@ namespace GBX.NET.Builders.Engines.Plug
 		internal static NodeBuilderProperty<CPlugAnimSkelEdition> GetEditionAssignment()
 		{
 			return cached1 
-				?? (cached1 = new NodeBuilderProperty<CPlugAnimSkelEdition>("Edition", Assign1, default(System.Func<CPlugAnimSkelEdition, CPlugAnimSkelEdition>)));
+				?? (cached1 = new NodeBuilderProperty<CPlugAnimSkelEdition>("Edition", Assign1, default(global::System.Func<CPlugAnimSkelEdition, CPlugAnimSkelEdition>)));
 		}
 		private static void Assign1(object node, CPlugAnimSkelEdition value)
 		{
@@ -62,7 +62,7 @@ namespace GBX.NET.Builders.Engines.Plug
 		internal static NodeBuilderProperty<CPlugAnimClip.ClipFlags> GetFlagsAssignment()
 		{
 			return cached2 
-				?? (cached2 = new NodeBuilderProperty<CPlugAnimClip.ClipFlags>("Flags", Assign2, default(System.Func<CPlugAnimClip.ClipFlags, CPlugAnimClip.ClipFlags>)));
+				?? (cached2 = new NodeBuilderProperty<CPlugAnimClip.ClipFlags>("Flags", Assign2, default(global::System.Func<CPlugAnimClip.ClipFlags, CPlugAnimClip.ClipFlags>)));
 		}
 		private static void Assign2(object node, CPlugAnimClip.ClipFlags value)
 		{
@@ -71,7 +71,7 @@ namespace GBX.NET.Builders.Engines.Plug
 		internal static NodeBuilderProperty<int> GetFlagsVersionAssignment()
 		{
 			return cached3 
-				?? (cached3 = new NodeBuilderProperty<int>("FlagsVersion", Assign3, default(System.Func<int, int>)));
+				?? (cached3 = new NodeBuilderProperty<int>("FlagsVersion", Assign3, default(global::System.Func<int, int>)));
 		}
 		private static void Assign3(object node, int value)
 		{
@@ -80,7 +80,7 @@ namespace GBX.NET.Builders.Engines.Plug
 		internal static NodeBuilderProperty<string> GetNameAssignment()
 		{
 			return cached4 
-				?? (cached4 = new NodeBuilderProperty<string>("Name", Assign4, default(System.Func<string, string>)));
+				?? (cached4 = new NodeBuilderProperty<string>("Name", Assign4, default(global::System.Func<string, string>)));
 		}
 		private static void Assign4(object node, string value)
 		{

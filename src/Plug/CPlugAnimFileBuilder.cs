@@ -113,14 +113,14 @@ public class CPlugAnimFileBuilder : CPlugAnimFileBuilderBase<CPlugAnimFileBuilde
         /// </summary>
         /// <param name="value">new value for the Clips member</param>
         /// <returns>current builder instance</returns>
-        public MP4 WithClips(params CPlugAnimClip[] values) => WithClips(new(values));
+        public MP4 WithClips(params CPlugAnimClip[] values) => WithClips(new NodeRefList<CPlugAnimClip>(values));
 
         /// <summary>
         /// set value for the Clips member
         /// </summary>
         /// <param name="value">new value for the Clips member</param>
         /// <returns>current builder instance</returns>
-        public MP4 WithClips(System.Collections.Generic.IEnumerable<CPlugAnimClip> values) => WithClips(values.ToArray());
+        public MP4 WithClips(global::System.Collections.Generic.IEnumerable<CPlugAnimClip> values) => WithClips(values.ToArray());
 
         /// <summary>
         /// set value for the Clips member
@@ -134,7 +134,7 @@ public class CPlugAnimFileBuilder : CPlugAnimFileBuilderBase<CPlugAnimFileBuilde
         /// </summary>
         /// <param name="value">new value for the Clips member</param>
         /// <returns>current builder instance</returns>
-        public MP4 WithClips(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugAnimClipMP4> values) => WithClips(values.ToArray());
+        public MP4 WithClips(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugAnimClipMP4> values) => WithClips(values.ToArray());
         
         /// <summary>
         /// set value for the GraphStacks member
@@ -148,7 +148,7 @@ public class CPlugAnimFileBuilder : CPlugAnimFileBuilderBase<CPlugAnimFileBuilde
         /// </summary>
         /// <param name="value">new value for the GraphStacks member</param>
         /// <returns>current builder instance</returns>
-        public MP4 WithGraphStacks(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugAnimGraphStackMP4> values) => WithGraphStacks(values.ToArray());
+        public MP4 WithGraphStacks(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugAnimGraphStackMP4> values) => WithGraphStacks(values.ToArray());
         
         /// <summary>
         /// set value for the PoseGrids member
@@ -162,7 +162,7 @@ public class CPlugAnimFileBuilder : CPlugAnimFileBuilderBase<CPlugAnimFileBuilde
         /// </summary>
         /// <param name="value">new value for the PoseGrids member</param>
         /// <returns>current builder instance</returns>
-        public MP4 WithPoseGrids(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugAnimPoseGridMP4> values) => WithPoseGrids(values.ToArray());
+        public MP4 WithPoseGrids(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugAnimPoseGridMP4> values) => WithPoseGrids(values.ToArray());
         
         /// <summary>
         /// set value for the Skels member
@@ -177,7 +177,7 @@ public class CPlugAnimFileBuilder : CPlugAnimFileBuilderBase<CPlugAnimFileBuilde
         /// </summary>
         /// <param name="value">new value for the Skels member</param>
         /// <returns>current builder instance</returns>
-        public MP4 WithSkels(System.Collections.Generic.IEnumerable<CPlugSkel> values) => WithSkels(values.ToArray());
+        public MP4 WithSkels(global::System.Collections.Generic.IEnumerable<CPlugSkel> values) => WithSkels(values.ToArray());
         
         /// <summary>
         /// Gives the built node typed as the MP4 interface. TM2 and SM callers get this same
@@ -237,7 +237,7 @@ public class CPlugAnimFileBuilder : CPlugAnimFileBuilderBase<CPlugAnimFileBuilde
         /// </summary>
         /// <param name="value">new value for the BakedResources member</param>
         /// <returns>current builder instance</returns>
-        public TM2020 WithBakedResources(System.Collections.Generic.IEnumerable<CPlugAnimFile.Resource> values) => WithBakedResources(values.ToArray());
+        public TM2020 WithBakedResources(global::System.Collections.Generic.IEnumerable<CPlugAnimFile.Resource> values) => WithBakedResources(values.ToArray());
         
         /// <summary>
         /// set value for the ClassIds member
@@ -252,7 +252,7 @@ public class CPlugAnimFileBuilder : CPlugAnimFileBuilderBase<CPlugAnimFileBuilde
         /// </summary>
         /// <param name="value">new value for the ClassIds member</param>
         /// <returns>current builder instance</returns>
-        public TM2020 WithClassIds(System.Collections.Generic.IEnumerable<uint> values) => WithClassIds(values.ToArray());
+        public TM2020 WithClassIds(global::System.Collections.Generic.IEnumerable<uint> values) => WithClassIds(values.ToArray());
         
         /// <summary>
         /// set value for the ClipResources member
@@ -267,7 +267,7 @@ public class CPlugAnimFileBuilder : CPlugAnimFileBuilderBase<CPlugAnimFileBuilde
         /// </summary>
         /// <param name="value">new value for the ClipResources member</param>
         /// <returns>current builder instance</returns>
-        public TM2020 WithClipResources(System.Collections.Generic.IEnumerable<CPlugAnimFile.Resource> values) => WithClipResources(values.ToArray());
+        public TM2020 WithClipResources(global::System.Collections.Generic.IEnumerable<CPlugAnimFile.Resource> values) => WithClipResources(values.ToArray());
         
         /// <summary>
         /// set value for the GraphStacks member
@@ -281,7 +281,7 @@ public class CPlugAnimFileBuilder : CPlugAnimFileBuilderBase<CPlugAnimFileBuilde
         /// </summary>
         /// <param name="value">new value for the GraphStacks member</param>
         /// <returns>current builder instance</returns>
-        public TM2020 WithGraphStacks(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugAnimGraphStackTM2020> values) => WithGraphStacks(values.ToArray());
+        public TM2020 WithGraphStacks(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugAnimGraphStackTM2020> values) => WithGraphStacks(values.ToArray());
         
         /// <summary>
         /// set value for the GraphVersion member
@@ -304,7 +304,7 @@ public class CPlugAnimFileBuilder : CPlugAnimFileBuilderBase<CPlugAnimFileBuilde
         /// </summary>
         /// <param name="value">new value for the Graphs member</param>
         /// <returns>current builder instance</returns>
-        public TM2020 WithGraphs(System.Collections.Generic.IEnumerable<CPlugAnimFile.GraphRoot> values) => WithGraphs(values.ToArray());
+        public TM2020 WithGraphs(global::System.Collections.Generic.IEnumerable<CPlugAnimFile.GraphRoot> values) => WithGraphs(values.ToArray());
         
         /// <summary>
         /// set value for the JointGroupResources member
@@ -319,7 +319,7 @@ public class CPlugAnimFileBuilder : CPlugAnimFileBuilderBase<CPlugAnimFileBuilde
         /// </summary>
         /// <param name="value">new value for the JointGroupResources member</param>
         /// <returns>current builder instance</returns>
-        public TM2020 WithJointGroupResources(System.Collections.Generic.IEnumerable<CPlugAnimFile.Resource> values) => WithJointGroupResources(values.ToArray());
+        public TM2020 WithJointGroupResources(global::System.Collections.Generic.IEnumerable<CPlugAnimFile.Resource> values) => WithJointGroupResources(values.ToArray());
         
         /// <summary>
         /// set value for the LegacyResources1 member
@@ -334,7 +334,7 @@ public class CPlugAnimFileBuilder : CPlugAnimFileBuilderBase<CPlugAnimFileBuilde
         /// </summary>
         /// <param name="value">new value for the LegacyResources1 member</param>
         /// <returns>current builder instance</returns>
-        public TM2020 WithLegacyResources1(System.Collections.Generic.IEnumerable<CPlugAnimFile.Resource> values) => WithLegacyResources1(values.ToArray());
+        public TM2020 WithLegacyResources1(global::System.Collections.Generic.IEnumerable<CPlugAnimFile.Resource> values) => WithLegacyResources1(values.ToArray());
         
         /// <summary>
         /// set value for the LegacyResources2 member
@@ -349,7 +349,7 @@ public class CPlugAnimFileBuilder : CPlugAnimFileBuilderBase<CPlugAnimFileBuilde
         /// </summary>
         /// <param name="value">new value for the LegacyResources2 member</param>
         /// <returns>current builder instance</returns>
-        public TM2020 WithLegacyResources2(System.Collections.Generic.IEnumerable<CPlugAnimFile.Resource> values) => WithLegacyResources2(values.ToArray());
+        public TM2020 WithLegacyResources2(global::System.Collections.Generic.IEnumerable<CPlugAnimFile.Resource> values) => WithLegacyResources2(values.ToArray());
         
         /// <summary>
         /// set value for the PoseGrids member
@@ -363,7 +363,7 @@ public class CPlugAnimFileBuilder : CPlugAnimFileBuilderBase<CPlugAnimFileBuilde
         /// </summary>
         /// <param name="value">new value for the PoseGrids member</param>
         /// <returns>current builder instance</returns>
-        public TM2020 WithPoseGrids(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugAnimPoseGridTM2020> values) => WithPoseGrids(values.ToArray());
+        public TM2020 WithPoseGrids(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugAnimPoseGridTM2020> values) => WithPoseGrids(values.ToArray());
         
         /// <summary>
         /// set value for the ResourceNames member
@@ -378,7 +378,7 @@ public class CPlugAnimFileBuilder : CPlugAnimFileBuilderBase<CPlugAnimFileBuilde
         /// </summary>
         /// <param name="value">new value for the ResourceNames member</param>
         /// <returns>current builder instance</returns>
-        public TM2020 WithResourceNames(System.Collections.Generic.IEnumerable<string> values) => WithResourceNames(values.ToArray());
+        public TM2020 WithResourceNames(global::System.Collections.Generic.IEnumerable<string> values) => WithResourceNames(values.ToArray());
         
         /// <summary>
         /// set value for the SkelResources member
@@ -393,7 +393,7 @@ public class CPlugAnimFileBuilder : CPlugAnimFileBuilderBase<CPlugAnimFileBuilde
         /// </summary>
         /// <param name="value">new value for the SkelResources member</param>
         /// <returns>current builder instance</returns>
-        public TM2020 WithSkelResources(System.Collections.Generic.IEnumerable<CPlugAnimFile.Resource> values) => WithSkelResources(values.ToArray());
+        public TM2020 WithSkelResources(global::System.Collections.Generic.IEnumerable<CPlugAnimFile.Resource> values) => WithSkelResources(values.ToArray());
         
         /// <summary>
         /// set value for the VariableVersion member

@@ -22,7 +22,7 @@ public abstract class CPlugAnimFileBuilderMembers3<TSelf> : CPlugAnimFileBuilder
     /// </summary>
     /// <param name="value">new value for the BakedClips member</param>
     /// <returns>current builder instance</returns>
-    public TSelf WithBakedClips(System.Collections.Generic.IEnumerable<CPlugAnimFile.LegacyBaked> values) => WithBakedClips(values.ToArray());
+    public TSelf WithBakedClips(global::System.Collections.Generic.IEnumerable<CPlugAnimFile.LegacyBaked> values) => WithBakedClips(values.ToArray());
 
     /// <summary>
     /// set value for the BakedVersion member
@@ -61,7 +61,7 @@ public abstract class CPlugAnimFileBuilderMembers3<TSelf> : CPlugAnimFileBuilder
     /// </summary>
     /// <param name="value">new value for the EditionClips member</param>
     /// <returns>current builder instance</returns>
-    public TSelf WithEditionClips(System.Collections.Generic.IEnumerable<CPlugAnimFile.LegacyEdition> values) => WithEditionClips(values.ToArray());
+    public TSelf WithEditionClips(global::System.Collections.Generic.IEnumerable<CPlugAnimFile.LegacyEdition> values) => WithEditionClips(values.ToArray());
 
     /// <summary>
     /// set value for the EditionPoses member
@@ -76,14 +76,14 @@ public abstract class CPlugAnimFileBuilderMembers3<TSelf> : CPlugAnimFileBuilder
     /// </summary>
     /// <param name="value">new value for the EditionPoses member</param>
     /// <returns>current builder instance</returns>
-    public TSelf WithEditionPoses(params CPlugAnimSkelEditionPose[] values) => WithEditionPoses(new(values));
+    public TSelf WithEditionPoses(params CPlugAnimSkelEditionPose[] values) => WithEditionPoses(new NodeRefList<CPlugAnimSkelEditionPose>(values));
 
     /// <summary>
     /// set value for the EditionPoses member
     /// </summary>
     /// <param name="value">new value for the EditionPoses member</param>
     /// <returns>current builder instance</returns>
-    public TSelf WithEditionPoses(System.Collections.Generic.IEnumerable<CPlugAnimSkelEditionPose> values) => WithEditionPoses(values.ToArray());
+    public TSelf WithEditionPoses(global::System.Collections.Generic.IEnumerable<CPlugAnimSkelEditionPose> values) => WithEditionPoses(values.ToArray());
     
     /// <summary>
     /// set value for the GraphVersion member
@@ -114,7 +114,7 @@ public abstract class CPlugAnimFileBuilderMembers3<TSelf> : CPlugAnimFileBuilder
     /// </summary>
     /// <param name="value">new value for the JointGroups member</param>
     /// <returns>current builder instance</returns>
-    public TSelf WithJointGroups(System.Collections.Generic.IEnumerable<CPlugAnimFile.LegacyJointGroup> values) => WithJointGroups(values.ToArray());
+    public TSelf WithJointGroups(global::System.Collections.Generic.IEnumerable<CPlugAnimFile.LegacyJointGroup> values) => WithJointGroups(values.ToArray());
 
     /// <summary>
     /// set value for the LegacyClips member
@@ -129,7 +129,7 @@ public abstract class CPlugAnimFileBuilderMembers3<TSelf> : CPlugAnimFileBuilder
     /// </summary>
     /// <param name="value">new value for the LegacyClips member</param>
     /// <returns>current builder instance</returns>
-    public TSelf WithLegacyClips(System.Collections.Generic.IEnumerable<CPlugAnimFile.LegacyClip> values) => WithLegacyClips(values.ToArray());
+    public TSelf WithLegacyClips(global::System.Collections.Generic.IEnumerable<CPlugAnimFile.LegacyClip> values) => WithLegacyClips(values.ToArray());
     
     /// <summary>
     /// set value for the LegacyEditionVersion member
@@ -152,7 +152,7 @@ public abstract class CPlugAnimFileBuilderMembers3<TSelf> : CPlugAnimFileBuilder
     /// </summary>
     /// <param name="value">new value for the LegacyGraphStacks member</param>
     /// <returns>current builder instance</returns>
-    public TSelf WithLegacyGraphStacks(System.Collections.Generic.IEnumerable<CPlugAnimFile.LegacyGraphStack> values) => WithLegacyGraphStacks(values.ToArray());
+    public TSelf WithLegacyGraphStacks(global::System.Collections.Generic.IEnumerable<CPlugAnimFile.LegacyGraphStack> values) => WithLegacyGraphStacks(values.ToArray());
 
     /// <summary>
     /// set value for the LegacyGraphs member
@@ -167,7 +167,7 @@ public abstract class CPlugAnimFileBuilderMembers3<TSelf> : CPlugAnimFileBuilder
     /// </summary>
     /// <param name="value">new value for the LegacyGraphs member</param>
     /// <returns>current builder instance</returns>
-    public TSelf WithLegacyGraphs(System.Collections.Generic.IEnumerable<CPlugAnimFile.LegacyGraph> values) => WithLegacyGraphs(values.ToArray());
+    public TSelf WithLegacyGraphs(global::System.Collections.Generic.IEnumerable<CPlugAnimFile.LegacyGraph> values) => WithLegacyGraphs(values.ToArray());
 
     /// <summary>
     /// set value for the LegacyPoseGrids member
@@ -182,7 +182,7 @@ public abstract class CPlugAnimFileBuilderMembers3<TSelf> : CPlugAnimFileBuilder
     /// </summary>
     /// <param name="value">new value for the LegacyPoseGrids member</param>
     /// <returns>current builder instance</returns>
-    public TSelf WithLegacyPoseGrids(System.Collections.Generic.IEnumerable<CPlugAnimFile.LegacyPoseGrid> values) => WithLegacyPoseGrids(values.ToArray());
+    public TSelf WithLegacyPoseGrids(global::System.Collections.Generic.IEnumerable<CPlugAnimFile.LegacyPoseGrid> values) => WithLegacyPoseGrids(values.ToArray());
 
     /// <summary>
     /// set value for the LegacyPoseGroups member
@@ -197,7 +197,7 @@ public abstract class CPlugAnimFileBuilderMembers3<TSelf> : CPlugAnimFileBuilder
     /// </summary>
     /// <param name="value">new value for the LegacyPoseGroups member</param>
     /// <returns>current builder instance</returns>
-    public TSelf WithLegacyPoseGroups(System.Collections.Generic.IEnumerable<CPlugAnimFile.LegacyPoseGroup> values) => WithLegacyPoseGroups(values.ToArray());
+    public TSelf WithLegacyPoseGroups(global::System.Collections.Generic.IEnumerable<CPlugAnimFile.LegacyPoseGroup> values) => WithLegacyPoseGroups(values.ToArray());
 
     /// <summary>
     /// set value for the LegacyRootMotionVersion member

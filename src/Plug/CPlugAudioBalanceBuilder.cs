@@ -29,7 +29,7 @@ public abstract class CPlugAudioBalanceBuilderBase<TSelf> : NodeBuilder<CPlugAud
     {
         // The name uses the generic audio assignments and every game except MP3, so an MP3 node
         // never records it.
-        return Set(CPlugAudioBuilderAssignments.GetNameAssignment(), value, GameVersion.All & ~GameVersion.MP3);
+        return Set(CPlugAudioBuilderAssignments.GetNameAssignment(), value, GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
     }
 }
 

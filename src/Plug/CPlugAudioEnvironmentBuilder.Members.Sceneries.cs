@@ -1,5 +1,6 @@
 using GBX.NET.Engines.Plug;
 using GBX.NET.Interfaces.Plug;
+using System.Diagnostics.CodeAnalysis;
 
 namespace GBX.NET.Builders.Engines.Plug;
 

@@ -1,6 +1,7 @@
 using GBX.NET.Engines.Plug;
 using GBX.NET.Interfaces;
 using GBX.NET.Interfaces.Plug;
+using System.Diagnostics.CodeAnalysis;
 
 namespace GBX.NET.Builders.Engines.Plug;
 

@@ -16,13 +16,13 @@ public abstract class CPlugBitmapBuilderMembers2<TSelf> : CPlugBitmapBuilderMemb
     }
 
     public TSelf WithMipMapFadeAlphas(params float[] value) => Set(
-        Assignment: GetMipMapFadeAlphasAssignment(),
-        Value: value,
-        AddedIn: (GameVersion)31200);
+        assignment: GetMipMapFadeAlphasAssignment(),
+        value: value,
+        supportedGames: (GameVersion)31200);
 
     /// <summary>
     /// Copies the sequence into an array and goes through the params overload, so both overloads
     /// record the same assignment and version.
     /// </summary>
-    public TSelf WithMipMapFadeAlphas(System.Collections.Generic.IEnumerable<float> values) => WithMipMapFadeAlphas(values.ToArray());
+    public TSelf WithMipMapFadeAlphas(global::System.Collections.Generic.IEnumerable<float> values) => WithMipMapFadeAlphas(values.ToArray());
 }

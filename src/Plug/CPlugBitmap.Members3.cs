@@ -15,7 +15,7 @@ public abstract class CPlugBitmapBuilderMembers3<TSelf> : CPlugBitmapBuilderMemb
     }
 
     public TSelf WithAdditional(CPlugBitmap.AdditionalParameters value) => Set(
-        Assignment: GetAdditionalAssignment(),
-        Value: value,
-        AddedIn: (GameVersion)30976);
+        assignment: GetAdditionalAssignment(),
+        value: value,
+        supportedGames: (GameVersion)30976);
 }

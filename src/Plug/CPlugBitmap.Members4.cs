@@ -20,9 +20,9 @@ public abstract class CPlugBitmapBuilderMembers4<TSelf> : CPlugBitmapBuilderMemb
     /// not ordered by version.
     /// </summary>
     public TSelf WithAtlasCountUVs(params CPlugBitmap.AtlasCount[] value) => Set(
-        Assignment: GetAtlasCountUVsAssignment(),
-        Value: value,
-        AddedIn: (GameVersion)480);
+        assignment: GetAtlasCountUVsAssignment(),
+        value: value,
+        supportedGames: (GameVersion)480);
 
-    public TSelf WithAtlasCountUVs(System.Collections.Generic.IEnumerable<CPlugBitmap.AtlasCount> values) => WithAtlasCountUVs(values.ToArray());
+    public TSelf WithAtlasCountUVs(global::System.Collections.Generic.IEnumerable<CPlugBitmap.AtlasCount> values) => WithAtlasCountUVs(values.ToArray());
 }

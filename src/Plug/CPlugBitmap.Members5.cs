@@ -18,61 +18,61 @@ public abstract class CPlugBitmapBuilderMembers5<TSelf> : CPlugBitmapBuilderMemb
     /// The value is stored as given. Null is passed straight to Set without a check here.
     /// </summary>
     public TSelf WithAtlas(CPlugBitmapAtlas value) => Set(
-        Assignment: GetAtlasAssignment(),
-        Value: value,
-        AddedIn: (GameVersion)30720);
+        assignment: GetAtlasAssignment(),
+        value: value,
+        supportedGames: (GameVersion)30720);
 
     /// <summary>'Anti-aliasing Offsets - for Texel Density based AA', might be shading related for relief textures</summary>
     public TSelf WithDecals(CPlugBitmapDecals value) => Set(
-        Assignment: GetDecalsAssignment(),
-        Value: value,
-        AddedIn: (GameVersion)30720);
+        assignment: GetDecalsAssignment(),
+        value: value,
+        supportedGames: (GameVersion)30720);
 
     /// <inheritdoc cref="WithDecals"/>
     public TSelf WithDecalsReference(NodeRef<CPlugBitmapDecals> value) => SetReference(
-        Assignment: GetDecalsReferenceAssignment(),
-        Value: value,
-        AddedIn: (GameVersion)30720);
+        assignment: GetDecalsReferenceAssignment(),
+        value: value,
+        supportedGames: (GameVersion)30720);
 
     /// <summary>
     /// Takes the colour as a raw uint. No channel layout is applied in this builder.
     /// </summary>
     public TSelf WithDefaultRenderClearColor(uint value) => Set(
-        Assignment: GetDefaultRenderClearColorAssignment(),
-        Value: value,
-        AddedIn: (GameVersion)30720);
+        assignment: GetDefaultRenderClearColorAssignment(),
+        value: value,
+        supportedGames: (GameVersion)30720);
 
     /// <summary>Bool</summary>
     public TSelf WithFlags3(uint value) => Set(
-        Assignment: GetFlags3Assignment(),
-        Value: value,
-        AddedIn: (GameVersion)30720);
+        assignment: GetFlags3Assignment(),
+        value: value,
+        supportedGames: (GameVersion)30720);
 
     /// <summary>
     /// Divisor and multiplier are separate steps. Neither checks for zero, so a zero value reaches
     /// Set unchanged.
     /// </summary>
     public TSelf WithRenderSizeDiv(uint value) => Set(
-        Assignment: GetRenderSizeDivAssignment(),
-        Value: value,
-        AddedIn: (GameVersion)30720);
+        assignment: GetRenderSizeDivAssignment(),
+        value: value,
+        supportedGames: (GameVersion)30720);
 
     public TSelf WithRenderSizeMul(uint value) => Set(
-        Assignment: GetRenderSizeMulAssignment(),
-        Value: value,
-        AddedIn: (GameVersion)30720);
+        assignment: GetRenderSizeMulAssignment(),
+        value: value,
+        supportedGames: (GameVersion)30720);
 
     /// <summary>
     /// Set with the node, or SetReference with a NodeRef. Each records a different assignment.
     /// </summary>
     public TSelf WithSpriteParam(CPlugSpriteParam value) => Set(
-        Assignment: GetSpriteParamAssignment(),
-        Value: value,
-        AddedIn: (GameVersion)30720);
+        assignment: GetSpriteParamAssignment(),
+        value: value,
+        supportedGames: (GameVersion)30720);
 
     /// <inheritdoc cref="WithSpriteParam"/>
     public TSelf WithSpriteParamReference(NodeRef<CPlugSpriteParam> value) => SetReference(
-        Assignment: GetSpriteParamReferenceAssignment(),
-        Value: value,
-        AddedIn: (GameVersion)30720);
+        assignment: GetSpriteParamReferenceAssignment(),
+        value: value,
+        supportedGames: (GameVersion)30720);
 }

@@ -21,7 +21,7 @@ public abstract class CPlugBitmapBuilderMembers6<TSelf> : CPlugBitmapBuilderMemb
     /// Actually, unusued in 2K+
     /// </summary>
     public TSelf WithFlagsHigh(uint value) => Set(
-        Assignment: GetFlagsHighAssignment(),
-        Value: value,
-        AddedIn: (GameVersion)28672);
+        assignment: GetFlagsHighAssignment(),
+        value: value,
+        supportedGames: (GameVersion)28672);
 }

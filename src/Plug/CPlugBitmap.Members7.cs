@@ -18,32 +18,32 @@ public abstract class CPlugBitmapBuilderMembers7<TSelf> : CPlugBitmapBuilderMemb
     /// Not an actual dimension. Used in consideration with <see cref="CPlugSurface.Gm"/>.
     /// </summary>
     public TSelf WithHeightInMeters(float value) => Set(
-        Assignment: GetHeightInMetersAssignment(),
-        Value: value,
-        AddedIn: (GameVersion)24576);
+        assignment: GetHeightInMetersAssignment(),
+        value: value,
+        supportedGames: (GameVersion)24576);
 
     /// <summary>
     /// Direct node version. The reference overload below records a separate assignment.
     /// </summary>
     public TSelf WithImageArray(CPlugImageArray value) => Set(
-        Assignment: GetImageArrayAssignment(),
-        Value: value,
-        AddedIn: (GameVersion)24576);
+        assignment: GetImageArrayAssignment(),
+        value: value,
+        supportedGames: (GameVersion)24576);
 
     /// <inheritdoc cref="WithImageArray"/>
     public TSelf WithImageArrayReference(NodeRef<CPlugImageArray> value) => SetReference(
-        Assignment: GetImageArrayReferenceAssignment(),
-        Value: value,
-        AddedIn: (GameVersion)24576);
+        assignment: GetImageArrayReferenceAssignment(),
+        value: value,
+        supportedGames: (GameVersion)24576);
 
     /// <summary>
     /// All fid overloads end here, so one assignment and version are recorded whichever overload is
     /// called.
     /// </summary>
     public TSelf WithImageArrayFids(NodeRefList<CPlugFileImg> value) => Set(
-        Assignment: GetImageArrayFidsAssignment(),
-        Value: value,
-        AddedIn: (GameVersion)24576);
+        assignment: GetImageArrayFidsAssignment(),
+        value: value,
+        supportedGames: (GameVersion)24576);
 
     /// <summary>
     /// Wraps the array in a new NodeRefList.
@@ -53,13 +53,13 @@ public abstract class CPlugBitmapBuilderMembers7<TSelf> : CPlugBitmapBuilderMemb
     /// <summary>
     /// Copies the sequence into an array first and then goes through the array overload.
     /// </summary>
-    public TSelf WithImageArrayFids(System.Collections.Generic.IEnumerable<CPlugFileImg> values) => WithImageArrayFids(values.ToArray());
+    public TSelf WithImageArrayFids(global::System.Collections.Generic.IEnumerable<CPlugFileImg> values) => WithImageArrayFids(values.ToArray());
 
     /// <summary>
     /// Only in TMES.
     /// </summary>
     public TSelf WithImageArraySuffix(string value) => Set(
-        Assignment: GetImageArraySuffixAssignment(),
-        Value: value,
-        AddedIn: (GameVersion)24576);
+        assignment: GetImageArraySuffixAssignment(),
+        value: value,
+        supportedGames: (GameVersion)24576);
 }

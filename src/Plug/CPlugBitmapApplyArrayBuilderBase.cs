@@ -1,5 +1,4 @@
 using GBX.NET.Engines.Plug;
-using GBX.NET.Extensions.Builders;
 using System.Collections.Generic;
 using System.Linq;
 

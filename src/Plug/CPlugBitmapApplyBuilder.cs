@@ -1,6 +1,5 @@
 using System;
 using GBX.NET.Engines.Plug;
-using GBX.NET.Extensions.Builders;
 using GBX.NET.Interfaces.Plug;
 
 namespace GBX.NET.Builders.Engines.Plug;

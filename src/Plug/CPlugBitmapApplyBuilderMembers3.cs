@@ -23,5 +23,5 @@ public abstract class CPlugBitmapApplyBuilderMembers3<TSelf> : CPlugBitmapApplyB
 	/// Materializes the sequence with ToArray before delegating, so a lazy sequence is enumerated
 	/// once, right here.
 	/// </summary>
-	public TSelf WithMapFxDescs(System.Collections.Generic.IEnumerable<CPlugBitmapAddress.SMapFxDescOld> values) => WithMapFxDescs(values.ToArray());
+	public TSelf WithMapFxDescs(global::System.Collections.Generic.IEnumerable<CPlugBitmapAddress.SMapFxDescOld> values) => WithMapFxDescs(values.ToArray());
 }

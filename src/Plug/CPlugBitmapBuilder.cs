@@ -15,7 +15,7 @@ public abstract class CPlugBitmapBuilderBase<TSelf> : NodeBuilder<CPlugBitmap, T
     /// Group 1 is every listed edition; group 2 drops TM and TMPU; group 3 starts at MP3; group 4
     /// is MP4 and TM2020; group 5 is TM2020 only.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.TM | GameVersion.TMPU | GameVersion.TMO | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.TMF | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
+    private protected const GameVersion SupportedGames1 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMO | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.TMF | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
     private protected const GameVersion SupportedGames2 = GameVersion.TMO | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.TMF | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
     private protected const GameVersion SupportedGames3 = GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
     private protected const GameVersion SupportedGames4 = GameVersion.MP4 | GameVersion.TM2020;

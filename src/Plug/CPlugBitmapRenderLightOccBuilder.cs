@@ -230,7 +230,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         {
             // A non-null value that is not a CPlugBitmap (an interface implemented outside
             // GBX.NET) throws ArgumentException; null passes through and clears the assignment.
-            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public TMPU WithBitmapClear(IPlugBitmapTMPU? value)
         {
-            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -305,7 +305,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public TMSX WithBitmapClear(IPlugBitmapTMSX? value)
         {
-            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -337,7 +337,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
             // Interface overload: null clears the assignment, any non-CPlugBitmap implementation
             // throws, and a valid node is forwarded to the CPlugBitmap overload so the mask check
             // happens in one place.
-            return WithBitmapToModulate(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return WithBitmapToModulate(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -381,7 +381,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public TMNESWC WithBitmapClear(IPlugBitmapTMNESWC? value)
         {
-            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -406,7 +406,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public TMNESWC WithBitmapToModulate(IPlugBitmapTMNESWC? value)
         {
-            return WithBitmapToModulate(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return WithBitmapToModulate(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -432,7 +432,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         {
             // Same narrowing as the bitmap setters: the edition-specific interface must be backed
             // by a CPlugBitmapRenderSub, otherwise ArgumentException is thrown.
-            return base.WithRenderSub(value == null ? null : value as CPlugBitmapRenderSub ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithRenderSub(value == null ? null : value as CPlugBitmapRenderSub ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -460,7 +460,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public TMU WithBitmapClear(IPlugBitmapTMU? value)
         {
-            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -485,7 +485,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public TMU WithBitmapToModulate(IPlugBitmapTMU? value)
         {
-            return WithBitmapToModulate(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return WithBitmapToModulate(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -509,7 +509,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public TMU WithRenderSub(IPlugBitmapRenderSubTMU? value)
         {
-            return base.WithRenderSub(value == null ? null : value as CPlugBitmapRenderSub ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithRenderSub(value == null ? null : value as CPlugBitmapRenderSub ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -537,7 +537,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public VSK5 WithBitmapClear(IPlugBitmapVSK5? value)
         {
-            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -562,7 +562,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public VSK5 WithBitmapToModulate(IPlugBitmapVSK5? value)
         {
-            return WithBitmapToModulate(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return WithBitmapToModulate(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -586,7 +586,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public VSK5 WithRenderSub(IPlugBitmapRenderSubVSK5? value)
         {
-            return base.WithRenderSub(value == null ? null : value as CPlugBitmapRenderSub ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithRenderSub(value == null ? null : value as CPlugBitmapRenderSub ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -614,7 +614,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public TMF WithBitmapClear(IPlugBitmapTMF? value)
         {
-            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -639,7 +639,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public TMF WithBitmapToModulate(IPlugBitmapTMF? value)
         {
-            return WithBitmapToModulate(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return WithBitmapToModulate(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -663,7 +663,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public TMF WithRenderSub(IPlugBitmapRenderSubTMF? value)
         {
-            return base.WithRenderSub(value == null ? null : value as CPlugBitmapRenderSub ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithRenderSub(value == null ? null : value as CPlugBitmapRenderSub ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -712,7 +712,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public MP3 WithBitmapToModulate(IPlugBitmapMP3? value)
         {
-            return WithBitmapToModulate(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return WithBitmapToModulate(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -767,7 +767,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         {
             // Forwards to the CPlugBitmapRenderSub overload so the render sub mask is applied
             // once; a null value clears the assignment.
-            return WithRenderSub(value == null ? null : value as CPlugBitmapRenderSub ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return WithRenderSub(value == null ? null : value as CPlugBitmapRenderSub ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -795,7 +795,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public TMT WithBitmapClear(IPlugBitmapTMT? value)
         {
-            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -820,7 +820,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public TMT WithBitmapToModulate(IPlugBitmapTMT? value)
         {
-            return WithBitmapToModulate(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return WithBitmapToModulate(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -844,7 +844,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public TMT WithRenderSub(IPlugBitmapRenderSubTMT? value)
         {
-            return base.WithRenderSub(value == null ? null : value as CPlugBitmapRenderSub ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithRenderSub(value == null ? null : value as CPlugBitmapRenderSub ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -872,7 +872,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public MP4 WithBitmapClear(IPlugBitmapMP4? value)
         {
-            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -897,7 +897,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public MP4 WithBitmapToModulate(IPlugBitmapMP4? value)
         {
-            return WithBitmapToModulate(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return WithBitmapToModulate(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -921,7 +921,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public MP4 WithRenderSub(IPlugBitmapRenderSubMP4? value)
         {
-            return base.WithRenderSub(value == null ? null : value as CPlugBitmapRenderSub ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithRenderSub(value == null ? null : value as CPlugBitmapRenderSub ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -949,7 +949,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public TM2020 WithBitmapClear(IPlugBitmapTM2020? value)
         {
-            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithBitmapClear(value == null ? null : value as CPlugBitmap ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -957,7 +957,7 @@ public class CPlugBitmapRenderLightOccBuilder : CPlugBitmapRenderLightOccBuilder
         /// </summary>
         public TM2020 WithRenderSub(IPlugBitmapRenderSubTM2020? value)
         {
-            return base.WithRenderSub(value == null ? null : value as CPlugBitmapRenderSub ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithRenderSub(value == null ? null : value as CPlugBitmapRenderSub ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>

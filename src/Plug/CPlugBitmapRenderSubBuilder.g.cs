@@ -2,19 +2,12 @@ using System;
 using System.Collections.Immutable;
 using GBX.NET.Engines.GameData;
 using GBX.NET.Engines.Graphic;
-using GBX.NET.Engines.MapModeler;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;
-using GBX.NET.Exceptions;
-using GBX.NET.Extensions;
-using GBX.NET.Inputs;
 using GBX.NET.Interfaces.GameData;
 using GBX.NET.Interfaces.Graphic;
 using GBX.NET.Interfaces.Plug;
-using GBX.NET.Managers;
 using GBX.NET.Serialization;
-using GBX.NET.Serialization.Attributes;
-using GBX.NET.Struct;
 using TmEssentials;
 
 #nullable enable

@@ -80,17 +80,17 @@ namespace GBX.NET.Builders.Engines.Plug
             /// </summary>
             public new TM10 WithBitmapToSwap(GBX.NET.Interfaces.Plug.IPlugBitmapTM10? value)
             {
-                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             /// <summary>
-            /// Each element is converted to CPlugBitmap with nullIfException set to false, so a
+            /// Each element is converted to CPlugBitmap with allowNull set to false, so a
             /// foreign implementation in the array throws rather than being silently replaced by
             /// null.
             /// </summary>
             public new TM10 WithLegacyBitmaps(params GBX.NET.Interfaces.Plug.IPlugBitmapTM10?[] values)
             {
-                return base.WithLegacyBitmaps(values.ToNodes<GBX.NET.Engines.Plug.CPlugBitmap, GBX.NET.Interfaces.Plug.IPlugBitmapTM10>(nullIfException: false));
+                return base.WithLegacyBitmaps(values.ToNodes<GBX.NET.Engines.Plug.CPlugBitmap, GBX.NET.Interfaces.Plug.IPlugBitmapTM10>(allowNull: false));
             }
 
             /// <summary>
@@ -109,7 +109,7 @@ namespace GBX.NET.Builders.Engines.Plug
             /// </summary>
             public new TM10 WithShader(GBX.NET.Interfaces.Plug.IPlugShaderTM10? value)
             {
-                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             /// <summary>
@@ -134,12 +134,12 @@ namespace GBX.NET.Builders.Engines.Plug
 
             public new TMPU WithBitmapToSwap(GBX.NET.Interfaces.Plug.IPlugBitmapTMPU? value)
             {
-                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new TMPU WithLegacyBitmaps(params GBX.NET.Interfaces.Plug.IPlugBitmapTMPU?[] values)
             {
-                return base.WithLegacyBitmaps(values.ToNodes<GBX.NET.Engines.Plug.CPlugBitmap, GBX.NET.Interfaces.Plug.IPlugBitmapTMPU>(nullIfException: false));
+                return base.WithLegacyBitmaps(values.ToNodes<GBX.NET.Engines.Plug.CPlugBitmap, GBX.NET.Interfaces.Plug.IPlugBitmapTMPU>(allowNull: false));
             }
 
             public new TMPU WithLegacyBitmaps(IEnumerable<GBX.NET.Interfaces.Plug.IPlugBitmapTMPU?> values)
@@ -149,7 +149,7 @@ namespace GBX.NET.Builders.Engines.Plug
 
             public new TMPU WithShader(GBX.NET.Interfaces.Plug.IPlugShaderTMPU? value)
             {
-                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new GBX.NET.Interfaces.Plug.IPlugBitmapShaderTMPU BuildInterface() => Build();
@@ -168,12 +168,12 @@ namespace GBX.NET.Builders.Engines.Plug
 
             public new TMSX WithBitmapToSwap(GBX.NET.Interfaces.Plug.IPlugBitmapTMSX? value)
             {
-                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new TMSX WithLegacyBitmaps(params GBX.NET.Interfaces.Plug.IPlugBitmapTMSX?[] values)
             {
-                return base.WithLegacyBitmaps(values.ToNodes<GBX.NET.Engines.Plug.CPlugBitmap, GBX.NET.Interfaces.Plug.IPlugBitmapTMSX>(nullIfException: false));
+                return base.WithLegacyBitmaps(values.ToNodes<GBX.NET.Engines.Plug.CPlugBitmap, GBX.NET.Interfaces.Plug.IPlugBitmapTMSX>(allowNull: false));
             }
 
             public new TMSX WithLegacyBitmaps(IEnumerable<GBX.NET.Interfaces.Plug.IPlugBitmapTMSX?> values)
@@ -183,7 +183,7 @@ namespace GBX.NET.Builders.Engines.Plug
 
             public new TMSX WithShader(GBX.NET.Interfaces.Plug.IPlugShaderTMSX? value)
             {
-                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new GBX.NET.Interfaces.Plug.IPlugBitmapShaderTMSX BuildInterface() => Build();
@@ -210,12 +210,12 @@ namespace GBX.NET.Builders.Engines.Plug
             /// </summary>
             public new TMNESWC WithBitmapToSwap(GBX.NET.Interfaces.Plug.IPlugBitmapTMNESWC? value)
             {
-                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new TMNESWC WithShader(GBX.NET.Interfaces.Plug.IPlugShaderTMNESWC? value)
             {
-                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new GBX.NET.Interfaces.Plug.IPlugBitmapShaderTMNESWC BuildInterface() => Build();
@@ -234,12 +234,12 @@ namespace GBX.NET.Builders.Engines.Plug
 
             public new TMU WithBitmapToSwap(GBX.NET.Interfaces.Plug.IPlugBitmapTMU? value)
             {
-                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new TMU WithShader(GBX.NET.Interfaces.Plug.IPlugShaderTMU? value)
             {
-                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new GBX.NET.Interfaces.Plug.IPlugBitmapShaderTMU BuildInterface() => Build();
@@ -258,12 +258,12 @@ namespace GBX.NET.Builders.Engines.Plug
 
             public new VSK5 WithBitmapToSwap(GBX.NET.Interfaces.Plug.IPlugBitmapVSK5? value)
             {
-                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new VSK5 WithShader(GBX.NET.Interfaces.Plug.IPlugShaderVSK5? value)
             {
-                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new GBX.NET.Interfaces.Plug.IPlugBitmapShaderVSK5 BuildInterface() => Build();
@@ -282,12 +282,12 @@ namespace GBX.NET.Builders.Engines.Plug
 
             public new TMF WithBitmapToSwap(GBX.NET.Interfaces.Plug.IPlugBitmapTMF? value)
             {
-                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new TMF WithShader(GBX.NET.Interfaces.Plug.IPlugShaderTMF? value)
             {
-                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new GBX.NET.Interfaces.Plug.IPlugBitmapShaderTMF BuildInterface() => Build();
@@ -306,12 +306,12 @@ namespace GBX.NET.Builders.Engines.Plug
 
             public new MP3 WithBitmapToSwap(GBX.NET.Interfaces.Plug.IPlugBitmapMP3? value)
             {
-                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new MP3 WithShader(GBX.NET.Interfaces.Plug.IPlugShaderMP3? value)
             {
-                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new GBX.NET.Interfaces.Plug.IPlugBitmapShaderMP3 BuildInterface() => Build();
@@ -330,12 +330,12 @@ namespace GBX.NET.Builders.Engines.Plug
 
             public new TMT WithBitmapToSwap(GBX.NET.Interfaces.Plug.IPlugBitmapTMT? value)
             {
-                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new TMT WithShader(GBX.NET.Interfaces.Plug.IPlugShaderTMT? value)
             {
-                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new GBX.NET.Interfaces.Plug.IPlugBitmapShaderTMT BuildInterface() => Build();
@@ -357,12 +357,12 @@ namespace GBX.NET.Builders.Engines.Plug
 
             public new MP4 WithBitmapToSwap(GBX.NET.Interfaces.Plug.IPlugBitmapMP4? value)
             {
-                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new MP4 WithShader(GBX.NET.Interfaces.Plug.IPlugShaderMP4? value)
             {
-                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new GBX.NET.Interfaces.Plug.IPlugBitmapShaderMP4 BuildInterface() => Build();
@@ -381,12 +381,12 @@ namespace GBX.NET.Builders.Engines.Plug
 
             public new TM2020 WithBitmapToSwap(GBX.NET.Interfaces.Plug.IPlugBitmapTM2020? value)
             {
-                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithBitmapToSwap(value is null ? null : value is GBX.NET.Engines.Plug.CPlugBitmap cPlugBitmap ? cPlugBitmap : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new TM2020 WithShader(GBX.NET.Interfaces.Plug.IPlugShaderTM2020? value)
             {
-                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+                return base.WithShader(value is null ? null : value is GBX.NET.Engines.Plug.CPlugShader cPlugShader ? cPlugShader : throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
             }
 
             public new GBX.NET.Interfaces.Plug.IPlugBitmapShaderTM2020 BuildInterface() => Build();

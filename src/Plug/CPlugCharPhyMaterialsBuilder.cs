@@ -124,7 +124,7 @@ public class CPlugCharPhyMaterialsBuilder : CPlugCharPhyMaterialsBuilderBase<CPl
         {
             // Interfaces are turned into concrete nodes with deduped caching turned off, so each
             // call converts the given values again.
-            return base.WithMaterials(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugCharPhyMaterial, GBX.NET.Interfaces.Plug.IPlugCharPhyMaterialTMT>(values, useInternalDedupedCaching: false));
+            return base.WithMaterials(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugCharPhyMaterial, GBX.NET.Interfaces.Plug.IPlugCharPhyMaterialTMT>(values, allowNull: false));
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ public class CPlugCharPhyMaterialsBuilder : CPlugCharPhyMaterialsBuilderBase<CPl
         /// </summary>
         public new CPlugCharPhyMaterialsBuilder.MP4 WithMaterials(params GBX.NET.Interfaces.Plug.IPlugCharPhyMaterialMP4[] values)
         {
-            return base.WithMaterials(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugCharPhyMaterial, GBX.NET.Interfaces.Plug.IPlugCharPhyMaterialMP4>(values, useInternalDedupedCaching: false));
+            return base.WithMaterials(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugCharPhyMaterial, GBX.NET.Interfaces.Plug.IPlugCharPhyMaterialMP4>(values, allowNull: false));
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ public class CPlugCharPhyMaterialsBuilder : CPlugCharPhyMaterialsBuilderBase<CPl
         /// </summary>
         public new CPlugCharPhyMaterialsBuilder.TM2020 WithMaterials(params GBX.NET.Interfaces.Plug.IPlugCharPhyMaterialTM2020[] values)
         {
-            return base.WithMaterials(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugCharPhyMaterial, GBX.NET.Interfaces.Plug.IPlugCharPhyMaterialTM2020>(values, useInternalDedupedCaching: false));
+            return base.WithMaterials(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugCharPhyMaterial, GBX.NET.Interfaces.Plug.IPlugCharPhyMaterialTM2020>(values, allowNull: false));
         }
 
         /// <summary>

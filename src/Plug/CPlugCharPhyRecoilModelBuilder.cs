@@ -1,6 +1,4 @@
-using GBX.NET.Attributes;
 using GBX.NET.Engines.Plug;
-using GBX.NET.Extensions;
 using GBX.NET.Serialization.Chunking;
 using TmEssentials;
 

@@ -2,7 +2,6 @@ using GBX.NET.Engines.Function;
 using GBX.NET.Engines.Plug;
 using GBX.NET.Engines.Script;
 using GBX.NET.Interfaces.Plug;
-using GBX.NET.Serialization.IO;
 
 using Plug = GBX.NET.Engines.Plug;
 

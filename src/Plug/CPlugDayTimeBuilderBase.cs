@@ -1,6 +1,5 @@
 using GBX.NET.Engines.Plug;
 using GBX.NET.Interfaces.Plug;
-using GBX.NET.Serialization.IO;
 
 using Plug = GBX.NET.Engines.Plug;
 

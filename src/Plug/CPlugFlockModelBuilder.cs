@@ -1,6 +1,4 @@
 using System;
-using GBX.NET.Builders.Assignments.Engines.Plug;
-using GBX.NET.Builders.Dsl;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;
 using GBX.NET.Interfaces.Plug;

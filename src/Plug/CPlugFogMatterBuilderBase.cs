@@ -1,5 +1,3 @@
-using GBX.NET.Builders.Assignments.Engines.Plug;
-using GBX.NET.Builders.Dsl;
 using GBX.NET.Engines.Plug;
 using GBX.NET.Interfaces.Plug;
 

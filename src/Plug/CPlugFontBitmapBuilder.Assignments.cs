@@ -25,20 +25,20 @@ internal static class CPlugFontBitmapBuilderAssignments
     private static NodeBuilderProperty<NodeRef<GBX.NET.Engines.Plug.CPlugMaterial>> cached1Reference;
     private static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugFontBitmap> cached2;
     private static NodeBuilderProperty<NodeRef<GBX.NET.Engines.Plug.CPlugFontBitmap>> cached2Reference;
-    private static NodeBuilderProperty<System.Int32> cached3;
-    private static NodeBuilderProperty<System.Int32> cached4;
-    private static NodeBuilderProperty<System.Boolean> cached5;
-    private static NodeBuilderProperty<System.Boolean> cached6;
-    private static NodeBuilderProperty<System.Int32> cached7;
+    private static NodeBuilderProperty<global::System.Int32> cached3;
+    private static NodeBuilderProperty<global::System.Int32> cached4;
+    private static NodeBuilderProperty<global::System.Boolean> cached5;
+    private static NodeBuilderProperty<global::System.Boolean> cached6;
+    private static NodeBuilderProperty<global::System.Int32> cached7;
     private static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugFontBitmap.Kerning[]> cached8;
     private static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugBitmap> cached9;
     private static NodeBuilderProperty<NodeRef<GBX.NET.Engines.Plug.CPlugBitmap>> cached9Reference;
     private static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugFontBitmap.Letter[]> cached10;
     private static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugFontBitmap.OldLetter[]> cached11;
-    private static NodeBuilderProperty<System.String[]> cached12;
+    private static NodeBuilderProperty<global::System.String[]> cached12;
     private static NodeBuilderProperty<NodeRefList<GBX.NET.Engines.MwFoundations.CMwNod>> cached13;
     private static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugFontBitmap.Page[]> cached14;
-    private static NodeBuilderProperty<System.UInt16[]> cached15;
+    private static NodeBuilderProperty<global::System.UInt16[]> cached15;
     private static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugFontBitmap.RemapPage[]> cached16;
 
     internal static NodeBuilderProperty<Rect> GetBoundsAssignment()
@@ -119,51 +119,51 @@ internal static class CPlugFontBitmapBuilderAssignments
         }
     }
 
-    internal static NodeBuilderProperty<System.Int32> GetFontAscentAssignment()
+    internal static NodeBuilderProperty<global::System.Int32> GetFontAscentAssignment()
     {
         return cached3 ?? (cached3 = new(nameof(CPlugFontBitmap.FontAscent), Assign3, default));
 
-        static void Assign3(object node, System.Int32 value)
+        static void Assign3(object node, global::System.Int32 value)
         {
             ((CPlugFontBitmap)node).FontAscent = value;
         }
     }
 
-    internal static NodeBuilderProperty<System.Int32> GetFontHeightAssignment()
+    internal static NodeBuilderProperty<global::System.Int32> GetFontHeightAssignment()
     {
         return cached4 ?? (cached4 = new(nameof(CPlugFontBitmap.FontHeight), Assign4, default));
 
-        static void Assign4(object node, System.Int32 value)
+        static void Assign4(object node, global::System.Int32 value)
         {
             ((CPlugFontBitmap)node).FontHeight = value;
         }
     }
 
-    internal static NodeBuilderProperty<System.Boolean> GetHasCustomMaterialAssignment()
+    internal static NodeBuilderProperty<global::System.Boolean> GetHasCustomMaterialAssignment()
     {
         return cached5 ?? (cached5 = new(nameof(CPlugFontBitmap.HasCustomMaterial), Assign5, default));
 
-        static void Assign5(object node, System.Boolean value)
+        static void Assign5(object node, global::System.Boolean value)
         {
             ((CPlugFontBitmap)node).HasCustomMaterial = value;
         }
     }
 
-    internal static NodeBuilderProperty<System.Boolean> GetHasTextureDataRefsAssignment()
+    internal static NodeBuilderProperty<global::System.Boolean> GetHasTextureDataRefsAssignment()
     {
         return cached6 ?? (cached6 = new(nameof(CPlugFontBitmap.HasTextureDataRefs), Assign6, default));
 
-        static void Assign6(object node, System.Boolean value)
+        static void Assign6(object node, global::System.Boolean value)
         {
             ((CPlugFontBitmap)node).HasTextureDataRefs = value;
         }
     }
 
-    internal static NodeBuilderProperty<System.Int32> GetKerningCapacityAssignment()
+    internal static NodeBuilderProperty<global::System.Int32> GetKerningCapacityAssignment()
     {
         return cached7 ?? (cached7 = new(nameof(CPlugFontBitmap.KerningCapacity), Assign7, default));
 
-        static void Assign7(object node, System.Int32 value)
+        static void Assign7(object node, global::System.Int32 value)
         {
             ((CPlugFontBitmap)node).KerningCapacity = value;
         }
@@ -273,20 +273,20 @@ internal static class CPlugFontBitmapBuilderAssignments
     /// String elements are immutable, so a shallow Clone is enough to keep each node's
     /// PageTextureDataRefs independent.
     /// </summary>
-    internal static NodeBuilderProperty<System.String[]> GetPageTextureDataRefsAssignment()
+    internal static NodeBuilderProperty<global::System.String[]> GetPageTextureDataRefsAssignment()
     {
         return cached12 ?? (cached12 = new(nameof(CPlugFontBitmap.PageTextureDataRefs), Assign12, Copy6));
 
-        static void Assign12(object node, System.String[] value)
+        static void Assign12(object node, global::System.String[] value)
         {
             ((CPlugFontBitmap)node).PageTextureDataRefs = value;
         }
 
-        static System.String[] Copy6(System.String[] value)
+        static global::System.String[] Copy6(global::System.String[] value)
         {
             if (value != null)
             {
-                return (System.String[])value.Clone();
+                return (global::System.String[])value.Clone();
             }
             else
             {
@@ -347,20 +347,20 @@ internal static class CPlugFontBitmapBuilderAssignments
     /// UInt16 elements are values, so Clone gives a fully independent copy. Example: cloning {3, 7}
     /// and then setting copy[0] = 9 leaves the original as {3, 7}.
     /// </summary>
-    internal static NodeBuilderProperty<System.UInt16[]> GetRemapLettersAssignment()
+    internal static NodeBuilderProperty<global::System.UInt16[]> GetRemapLettersAssignment()
     {
         return cached15 ?? (cached15 = new(nameof(CPlugFontBitmap.RemapLetters), Assign15, Copy9));
 
-        static void Assign15(object node, System.UInt16[] value)
+        static void Assign15(object node, global::System.UInt16[] value)
         {
             ((CPlugFontBitmap)node).RemapLetters = value;
         }
 
-        static System.UInt16[] Copy9(System.UInt16[] value)
+        static global::System.UInt16[] Copy9(global::System.UInt16[] value)
         {
             if (value != null)
             {
-                return (System.UInt16[])value.Clone();
+                return (global::System.UInt16[])value.Clone();
             }
             else
             {

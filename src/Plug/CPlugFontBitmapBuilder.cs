@@ -103,7 +103,7 @@ public abstract class CPlugFontBitmapBuilderMembers1<TSelf> : CPlugFontBitmapBui
     /// <summary>
     /// Certain letters.
     /// </summary>
-    public TSelf WithOldLetters(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugFontBitmap.OldLetter> values)
+    public TSelf WithOldLetters(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugFontBitmap.OldLetter> values)
     {
         // The sequence is copied into an array once, so later changes to the source are not picked
         // up.
@@ -157,7 +157,7 @@ public abstract class CPlugFontBitmapBuilderMembers2<TSelf> : CPlugFontBitmapBui
     /// <summary>
     /// Kernings.
     /// </summary>
-    public TSelf WithKernings(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugFontBitmap.Kerning> values)
+    public TSelf WithKernings(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugFontBitmap.Kerning> values)
     {
         // Enumerates the sequence once and forwards the result to the params overload.
         return this.WithKernings(values.ToArray());
@@ -174,7 +174,7 @@ public abstract class CPlugFontBitmapBuilderMembers2<TSelf> : CPlugFontBitmapBui
     /// <summary>
     /// Letters.
     /// </summary>
-    public TSelf WithLetters(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugFontBitmap.Letter> values)
+    public TSelf WithLetters(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugFontBitmap.Letter> values)
     {
         // Enumerates the sequence once and forwards the result to the params overload.
         return this.WithLetters(values.ToArray());
@@ -191,7 +191,7 @@ public abstract class CPlugFontBitmapBuilderMembers2<TSelf> : CPlugFontBitmapBui
     /// <summary>
     /// Pages.
     /// </summary>
-    public TSelf WithPages(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugFontBitmap.Page> values)
+    public TSelf WithPages(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugFontBitmap.Page> values)
     {
         // Enumerates the sequence once and forwards the result to the params overload.
         return this.WithPages(values.ToArray());
@@ -209,7 +209,7 @@ public abstract class CPlugFontBitmapBuilderMembers2<TSelf> : CPlugFontBitmapBui
     /// <summary>
     /// Letters to remap.
     /// </summary>
-    public TSelf WithRemapLetters(System.Collections.Generic.IEnumerable<ushort> values)
+    public TSelf WithRemapLetters(global::System.Collections.Generic.IEnumerable<ushort> values)
     {
         // Enumerates the sequence once and forwards the result to the params overload.
         return this.WithRemapLetters(values.ToArray());
@@ -226,7 +226,7 @@ public abstract class CPlugFontBitmapBuilderMembers2<TSelf> : CPlugFontBitmapBui
     /// <summary>
     /// Pages to remap.
     /// </summary>
-    public TSelf WithRemapPages(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugFontBitmap.RemapPage> values)
+    public TSelf WithRemapPages(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugFontBitmap.RemapPage> values)
     {
         // Enumerates the sequence once and forwards the result to the params overload.
         return this.WithRemapPages(values.ToArray());
@@ -282,13 +282,13 @@ public abstract class CPlugFontBitmapBuilderMembers3<TSelf> : CPlugFontBitmapBui
     {
         // The array is cast to IEnumerable so the NodeRefList constructor receives a sequence.
         // Null entries are allowed by the element type.
-        return this.WithPageTextures(new NodeRefList<GBX.NET.Engines.MwFoundations.CMwNod>((System.Collections.Generic.IEnumerable<GBX.NET.Engines.MwFoundations.CMwNod?>)values));
+        return this.WithPageTextures(new NodeRefList<GBX.NET.Engines.MwFoundations.CMwNod>((global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.MwFoundations.CMwNod?>)values));
     }
 
     /// <summary>
     /// Page textures.
     /// </summary>
-    public TSelf WithPageTextures(System.Collections.Generic.IEnumerable<GBX.NET.Engines.MwFoundations.CMwNod?> values)
+    public TSelf WithPageTextures(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.MwFoundations.CMwNod?> values)
     {
         // ToArray sends the call to the params overload, which wraps the result in a new
         // NodeRefList.
@@ -362,7 +362,7 @@ public abstract class CPlugFontBitmapBuilderMembers4<TSelf> : CPlugFontBitmapBui
     /// <summary>
     /// Page texture data references.
     /// </summary>
-    public TSelf WithPageTextureDataRefs(System.Collections.Generic.IEnumerable<string> values)
+    public TSelf WithPageTextureDataRefs(global::System.Collections.Generic.IEnumerable<string> values)
     {
         // Enumerates the sequence once and forwards the result to the params overload.
         return this.WithPageTextureDataRefs(values.ToArray());

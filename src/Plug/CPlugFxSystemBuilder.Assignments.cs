@@ -11,51 +11,51 @@ namespace GBX.NET.Builders.Engines.Plug;
 /// </summary>
 internal static class CPlugFxSystemBuilderAssignments
 {
-    private static NodeBuilderProperty<System.Boolean> cached0;
-    private static NodeBuilderProperty<System.UInt32> cached1;
-    private static NodeBuilderProperty<System.Int32> cached2;
-    private static NodeBuilderProperty<System.UInt32> cached3;
+    private static NodeBuilderProperty<global::System.Boolean> cached0;
+    private static NodeBuilderProperty<global::System.UInt32> cached1;
+    private static NodeBuilderProperty<global::System.Int32> cached2;
+    private static NodeBuilderProperty<global::System.UInt32> cached3;
     private static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugFxSystem.EffectNode> cached4;
-    private static NodeBuilderProperty<System.Int32> cached5;
+    private static NodeBuilderProperty<global::System.Int32> cached5;
     private static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugFxSystem.Variable[]> cached6;
 
-    internal static NodeBuilderProperty<System.Boolean> GetHasSourceAssignment()
+    internal static NodeBuilderProperty<global::System.Boolean> GetHasSourceAssignment()
     {
         return cached0 ?? (cached0 = new(nameof(CPlugFxSystem.HasSource), Assign0, default));
 
-        static void Assign0(object node, System.Boolean value)
+        static void Assign0(object node, global::System.Boolean value)
         {
             ((CPlugFxSystem)node).HasSource = value;
         }
     }
 
-    internal static NodeBuilderProperty<System.UInt32> GetInputClassIdAssignment()
+    internal static NodeBuilderProperty<global::System.UInt32> GetInputClassIdAssignment()
     {
         // InputClassId and OutputClassId are stored as given. This code does not check that either
         // one matches a known class.
         return cached1 ?? (cached1 = new(nameof(CPlugFxSystem.InputClassId), Assign1, default));
 
-        static void Assign1(object node, System.UInt32 value)
+        static void Assign1(object node, global::System.UInt32 value)
         {
             ((CPlugFxSystem)node).InputClassId = value;
         }
     }
 
-    internal static NodeBuilderProperty<System.Int32> GetNodeVersionAssignment()
+    internal static NodeBuilderProperty<global::System.Int32> GetNodeVersionAssignment()
     {
         return cached2 ?? (cached2 = new(nameof(CPlugFxSystem.NodeVersion), Assign2, default));
 
-        static void Assign2(object node, System.Int32 value)
+        static void Assign2(object node, global::System.Int32 value)
         {
             ((CPlugFxSystem)node).NodeVersion = value;
         }
     }
 
-    internal static NodeBuilderProperty<System.UInt32> GetOutputClassIdAssignment()
+    internal static NodeBuilderProperty<global::System.UInt32> GetOutputClassIdAssignment()
     {
         return cached3 ?? (cached3 = new(nameof(CPlugFxSystem.OutputClassId), Assign3, default));
 
-        static void Assign3(object node, System.UInt32 value)
+        static void Assign3(object node, global::System.UInt32 value)
         {
             ((CPlugFxSystem)node).OutputClassId = value;
         }
@@ -72,11 +72,11 @@ internal static class CPlugFxSystemBuilderAssignments
         }
     }
 
-    internal static NodeBuilderProperty<System.Int32> GetVariableVersionAssignment()
+    internal static NodeBuilderProperty<global::System.Int32> GetVariableVersionAssignment()
     {
         return cached5 ?? (cached5 = new(nameof(CPlugFxSystem.VariableVersion), Assign5, default));
 
-        static void Assign5(object node, System.Int32 value)
+        static void Assign5(object node, global::System.Int32 value)
         {
             ((CPlugFxSystem)node).VariableVersion = value;
         }

@@ -75,7 +75,7 @@ public class CPlugGameSkinAndFolderBuilder : CPlugGameSkinAndFolderBuilderBase<C
 			// interface is rejected because the assignment needs a concrete GBX.NET node.
 			if (value is not null && value is not CPlugGameSkin)
 			{
-				throw new System.ArgumentException("A GBX.NET node is required.", nameof(value));
+				throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value));
 			}
 
 			// After the check above, the cast can only fail when value is null, so null is what

@@ -227,7 +227,7 @@ public class CPlugGameSkinBuilder : CPlugGameSkinBuilderBase<CPlugGameSkinBuilde
 		}
 
 		/// <inheritdoc cref="WithCustomizableFids(CPlugGameSkin.Fid[])"/>
-		public TMSX WithCustomizableFids(System.Collections.Generic.IEnumerable<CPlugGameSkin.Fid> values)
+		public TMSX WithCustomizableFids(global::System.Collections.Generic.IEnumerable<CPlugGameSkin.Fid> values)
 		{
 			// The sequence is copied into an array when the call is made, so changes to the source
 			// made later are not seen.
@@ -261,7 +261,7 @@ public class CPlugGameSkinBuilder : CPlugGameSkinBuilderBase<CPlugGameSkinBuilde
 		}
 
 		/// <inheritdoc cref="WithCustomizableFids(CPlugGameSkin.Fid[])"/>
-		public TMNESWC WithCustomizableFids(System.Collections.Generic.IEnumerable<CPlugGameSkin.Fid> values)
+		public TMNESWC WithCustomizableFids(global::System.Collections.Generic.IEnumerable<CPlugGameSkin.Fid> values)
 		{
 			return WithCustomizableFids(values.ToArray());
 		}
@@ -293,7 +293,7 @@ public class CPlugGameSkinBuilder : CPlugGameSkinBuilderBase<CPlugGameSkinBuilde
 		}
 
 		/// <inheritdoc cref="WithCustomizableFids(CPlugGameSkin.Fid[])"/>
-		public TMU WithCustomizableFids(System.Collections.Generic.IEnumerable<CPlugGameSkin.Fid> values)
+		public TMU WithCustomizableFids(global::System.Collections.Generic.IEnumerable<CPlugGameSkin.Fid> values)
 		{
 			return WithCustomizableFids(values.ToArray());
 		}
@@ -334,7 +334,7 @@ public class CPlugGameSkinBuilder : CPlugGameSkinBuilderBase<CPlugGameSkinBuilde
 		}
 
 		/// <inheritdoc cref="WithCustomizableFids(CPlugGameSkin.Fid[])"/>
-		public VSK5 WithCustomizableFids(System.Collections.Generic.IEnumerable<CPlugGameSkin.Fid> values)
+		public VSK5 WithCustomizableFids(global::System.Collections.Generic.IEnumerable<CPlugGameSkin.Fid> values)
 		{
 			return WithCustomizableFids(values.ToArray());
 		}
@@ -372,7 +372,7 @@ public class CPlugGameSkinBuilder : CPlugGameSkinBuilderBase<CPlugGameSkinBuilde
 		}
 
 		/// <inheritdoc cref="WithCustomizableFids(CPlugGameSkin.Fid[])"/>
-		public TMF WithCustomizableFids(System.Collections.Generic.IEnumerable<CPlugGameSkin.Fid> values)
+		public TMF WithCustomizableFids(global::System.Collections.Generic.IEnumerable<CPlugGameSkin.Fid> values)
 		{
 			return WithCustomizableFids(values.ToArray());
 		}
@@ -410,7 +410,7 @@ public class CPlugGameSkinBuilder : CPlugGameSkinBuilderBase<CPlugGameSkinBuilde
 		}
 
 		/// <inheritdoc cref="WithCustomizableFids(CPlugGameSkin.Fid[])"/>
-		public MP3 WithCustomizableFids(System.Collections.Generic.IEnumerable<CPlugGameSkin.Fid> values)
+		public MP3 WithCustomizableFids(global::System.Collections.Generic.IEnumerable<CPlugGameSkin.Fid> values)
 		{
 			return WithCustomizableFids(values.ToArray());
 		}
@@ -442,7 +442,7 @@ public class CPlugGameSkinBuilder : CPlugGameSkinBuilderBase<CPlugGameSkinBuilde
 		}
 
 		/// <inheritdoc cref="WithCustomizableFids(CPlugGameSkin.Fid[])"/>
-		public TMT WithCustomizableFids(System.Collections.Generic.IEnumerable<CPlugGameSkin.Fid> values)
+		public TMT WithCustomizableFids(global::System.Collections.Generic.IEnumerable<CPlugGameSkin.Fid> values)
 		{
 			return WithCustomizableFids(values.ToArray());
 		}
@@ -474,7 +474,7 @@ public class CPlugGameSkinBuilder : CPlugGameSkinBuilderBase<CPlugGameSkinBuilde
 		}
 
 		/// <inheritdoc cref="WithCustomizableFids(CPlugGameSkin.Fid[])"/>
-		public MP4 WithCustomizableFids(System.Collections.Generic.IEnumerable<CPlugGameSkin.Fid> values)
+		public MP4 WithCustomizableFids(global::System.Collections.Generic.IEnumerable<CPlugGameSkin.Fid> values)
 		{
 			return WithCustomizableFids(values.ToArray());
 		}
@@ -508,7 +508,7 @@ public class CPlugGameSkinBuilder : CPlugGameSkinBuilderBase<CPlugGameSkinBuilde
 		}
 
 		/// <inheritdoc cref="WithCustomizableFilePaths(CPlugGameSkin.HeaderFid[])"/>
-		public TM2020 WithCustomizableFilePaths(System.Collections.Generic.IEnumerable<CPlugGameSkin.HeaderFid> values)
+		public TM2020 WithCustomizableFilePaths(global::System.Collections.Generic.IEnumerable<CPlugGameSkin.HeaderFid> values)
 		{
 			return WithCustomizableFilePaths(values.ToArray());
 		}

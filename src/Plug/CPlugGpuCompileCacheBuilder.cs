@@ -62,7 +62,7 @@ public abstract class CPlugGpuCompileCacheBuilderMembers1<TSelf> : CPlugGpuCompi
 	}
 
 	/// <inheritdoc cref="WithHashes(ulong[])"/>
-	public TSelf WithHashes(System.Collections.Generic.IEnumerable<ulong> values)
+	public TSelf WithHashes(global::System.Collections.Generic.IEnumerable<ulong> values)
 	{
 		// The sequence is copied into an array at once, so it is enumerated a single time.
 		return WithHashes(values.ToArray());
@@ -75,7 +75,7 @@ public abstract class CPlugGpuCompileCacheBuilderMembers1<TSelf> : CPlugGpuCompi
 	}
 
 	/// <inheritdoc cref="WithIncludes(CPlugGpuCompileCache.Include[])"/>
-	public TSelf WithIncludes(System.Collections.Generic.IEnumerable<CPlugGpuCompileCache.Include> values)
+	public TSelf WithIncludes(global::System.Collections.Generic.IEnumerable<CPlugGpuCompileCache.Include> values)
 	{
 		return WithIncludes(values.ToArray());
 	}

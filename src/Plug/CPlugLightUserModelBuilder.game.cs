@@ -32,34 +32,34 @@ public abstract class CPlugLightUserModelBuilderBase<TSelf> : NodeBuilder<CPlugL
 	/// the same set of editions.
 	/// </summary>
 	public TSelf WithColor(Vec3 value)
-		=> Set(CPlugLightUserModelBuilderAssignments.GetColorAssignment(), value, game: SupportedGames1);
+		=> Set(CPlugLightUserModelBuilderAssignments.GetColorAssignment(), value, supportedGames: SupportedGames1);
 
 	public TSelf WithDistance(float value)
-		=> Set(CPlugLightUserModelBuilderAssignments.GetDistanceAssignment(), value, game: SupportedGames1);
+		=> Set(CPlugLightUserModelBuilderAssignments.GetDistanceAssignment(), value, supportedGames: SupportedGames1);
 
 	public TSelf WithIntensity(float value)
-		=> Set(CPlugLightUserModelBuilderAssignments.GetIntensityAssignment(), value, game: SupportedGames1);
+		=> Set(CPlugLightUserModelBuilderAssignments.GetIntensityAssignment(), value, supportedGames: SupportedGames1);
 
 	public TSelf WithNightOnly(bool value)
-		=> Set(CPlugLightUserModelBuilderAssignments.GetNightOnlyAssignment(), value, game: SupportedGames1);
+		=> Set(CPlugLightUserModelBuilderAssignments.GetNightOnlyAssignment(), value, supportedGames: SupportedGames1);
 
 	public TSelf WithPointEmissionLength(float value)
-		=> Set(CPlugLightUserModelBuilderAssignments.GetPointEmissionLengthAssignment(), value, game: SupportedGames1);
+		=> Set(CPlugLightUserModelBuilderAssignments.GetPointEmissionLengthAssignment(), value, supportedGames: SupportedGames1);
 
 	public TSelf WithPointEmissionRadius(float value)
-		=> Set(CPlugLightUserModelBuilderAssignments.GetPointEmissionRadiusAssignment(), value, game: SupportedGames1);
+		=> Set(CPlugLightUserModelBuilderAssignments.GetPointEmissionRadiusAssignment(), value, supportedGames: SupportedGames1);
 
 	public TSelf WithSpotEmissionSizeX(float value)
-		=> Set(CPlugLightUserModelBuilderAssignments.GetSpotEmissionSizeXAssignment(), value, game: SupportedGames1);
+		=> Set(CPlugLightUserModelBuilderAssignments.GetSpotEmissionSizeXAssignment(), value, supportedGames: SupportedGames1);
 
 	public TSelf WithSpotEmissionSizeY(float value)
-		=> Set(CPlugLightUserModelBuilderAssignments.GetSpotEmissionSizeYAssignment(), value, game: SupportedGames1);
+		=> Set(CPlugLightUserModelBuilderAssignments.GetSpotEmissionSizeYAssignment(), value, supportedGames: SupportedGames1);
 
 	public TSelf WithSpotInnerAngle(float value)
-		=> Set(CPlugLightUserModelBuilderAssignments.GetSpotInnerAngleAssignment(), value, game: SupportedGames1);
+		=> Set(CPlugLightUserModelBuilderAssignments.GetSpotInnerAngleAssignment(), value, supportedGames: SupportedGames1);
 
 	public TSelf WithSpotOuterAngle(float value)
-		=> Set(CPlugLightUserModelBuilderAssignments.GetSpotOuterAngleAssignment(), value, game: SupportedGames1);
+		=> Set(CPlugLightUserModelBuilderAssignments.GetSpotOuterAngleAssignment(), value, supportedGames: SupportedGames1);
 }
 
 /// <summary>

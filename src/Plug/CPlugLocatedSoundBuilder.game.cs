@@ -24,17 +24,17 @@ public abstract class CPlugLocatedSoundBuilderBase<TSelf> : NodeBuilder<CPlugLoc
 	}
 
 	public TSelf WithLoc(Iso4 value)
-		=> Set(CPlugLocatedSoundBuilderAssignments.GetLocAssignment(), value, game: SupportedGames1);
+		=> Set(CPlugLocatedSoundBuilderAssignments.GetLocAssignment(), value, supportedGames: SupportedGames1);
 
 	/// <summary>
 	/// Sets the sound node directly; the Reference variant below records a NodeRef through
 	/// SetReference instead.
 	/// </summary>
 	public TSelf WithSound(CPlugSound? value)
-		=> Set(CPlugLocatedSoundBuilderAssignments.GetSoundAssignment(), value, game: SupportedGames1);
+		=> Set(CPlugLocatedSoundBuilderAssignments.GetSoundAssignment(), value, supportedGames: SupportedGames1);
 
 	public TSelf WithSoundReference(NodeRef<CPlugSound> value)
-		=> SetReference(CPlugLocatedSoundBuilderAssignments.GetSoundReferenceAssignment(), value, game: SupportedGames1);
+		=> SetReference(CPlugLocatedSoundBuilderAssignments.GetSoundReferenceAssignment(), value, supportedGames: SupportedGames1);
 }
 
 public class CPlugLocatedSoundBuilder :

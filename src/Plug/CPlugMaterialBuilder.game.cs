@@ -33,7 +33,7 @@ public abstract class CPlugMaterialBuilderBase<TSelf> : NodeBuilder<CPlugMateria
 	/// Each params call replaces the stored array; it does not append to an earlier one.
 	/// </summary>
 	public TSelf WithDeviceMaterials(params CPlugMaterial.DeviceMat[] value)
-		=> Set(CPlugMaterialBuilderAssignments.GetDeviceMaterialsAssignment(), value, game: SupportedGames1);
+		=> Set(CPlugMaterialBuilderAssignments.GetDeviceMaterialsAssignment(), value, supportedGames: SupportedGames1);
 
 	/// <summary>
 	/// Materializes the sequence once with ToArray, so a lazy sequence is read at this call and
@@ -43,16 +43,16 @@ public abstract class CPlugMaterialBuilderBase<TSelf> : NodeBuilder<CPlugMateria
 		=> WithDeviceMaterials(values.ToArray());
 
 	public TSelf WithMaterialFx(CPlugMaterialFx? value)
-		=> Set(CPlugMaterialBuilderAssignments.GetMaterialFxAssignment(), value, game: SupportedGames1);
+		=> Set(CPlugMaterialBuilderAssignments.GetMaterialFxAssignment(), value, supportedGames: SupportedGames1);
 
 	public TSelf WithMaterialFxReference(NodeRef<CPlugMaterialFx> value)
-		=> SetReference(CPlugMaterialBuilderAssignments.GetMaterialFxReferenceAssignment(), value, game: SupportedGames1);
+		=> SetReference(CPlugMaterialBuilderAssignments.GetMaterialFxReferenceAssignment(), value, supportedGames: SupportedGames1);
 
 	public TSelf WithSurfaceFlags(ushort value)
-		=> Set(CPlugMaterialBuilderAssignments.GetSurfaceFlagsAssignment(), value, game: SupportedGames1);
+		=> Set(CPlugMaterialBuilderAssignments.GetSurfaceFlagsAssignment(), value, supportedGames: SupportedGames1);
 
 	public TSelf WithSurfaceId(CPlugSurface.MaterialId value)
-		=> Set(CPlugMaterialBuilderAssignments.GetSurfaceIdAssignment(), value, game: SupportedGames1);
+		=> Set(CPlugMaterialBuilderAssignments.GetSurfaceIdAssignment(), value, supportedGames: SupportedGames1);
 }
 
 public abstract class CPlugMaterialBuilderMembers1<TSelf> : CPlugMaterialBuilderBase<TSelf>
@@ -68,7 +68,7 @@ public abstract class CPlugMaterialBuilderMembers1<TSelf> : CPlugMaterialBuilder
 	/// from all the SupportedGames masks.
 	/// </summary>
 	public TSelf WithLegacySurfaceMaterialType(byte value)
-		=> Set(CPlugMaterialBuilderAssignments.GetLegacySurfaceMaterialTypeAssignment(), value, game: (GameVersion)243);
+		=> Set(CPlugMaterialBuilderAssignments.GetLegacySurfaceMaterialTypeAssignment(), value, supportedGames: (GameVersion)243);
 }
 
 /// <summary>
@@ -87,16 +87,16 @@ public abstract class CPlugMaterialBuilderMembers2<TSelf> : CPlugMaterialBuilder
 	/// Uses SupportedGames2, whose raw bits differ from those of SupportedGames1.
 	/// </summary>
 	public TSelf WithMaterialCustom(CPlugMaterialCustom? value)
-		=> Set(CPlugMaterialBuilderAssignments.GetMaterialCustomAssignment(), value, game: SupportedGames2);
+		=> Set(CPlugMaterialBuilderAssignments.GetMaterialCustomAssignment(), value, supportedGames: SupportedGames2);
 
 	public TSelf WithMaterialCustomReference(NodeRef<CPlugMaterialCustom> value)
-		=> SetReference(CPlugMaterialBuilderAssignments.GetMaterialCustomReferenceAssignment(), value, game: SupportedGames2);
+		=> SetReference(CPlugMaterialBuilderAssignments.GetMaterialCustomReferenceAssignment(), value, supportedGames: SupportedGames2);
 
 	public TSelf WithMaterialModel(CPlugMaterial? value)
-		=> Set(CPlugMaterialBuilderAssignments.GetMaterialModelAssignment(), value, game: SupportedGames2);
+		=> Set(CPlugMaterialBuilderAssignments.GetMaterialModelAssignment(), value, supportedGames: SupportedGames2);
 
 	public TSelf WithMaterialModelReference(NodeRef<CPlugMaterial> value)
-		=> SetReference(CPlugMaterialBuilderAssignments.GetMaterialModelReferenceAssignment(), value, game: SupportedGames2);
+		=> SetReference(CPlugMaterialBuilderAssignments.GetMaterialModelReferenceAssignment(), value, supportedGames: SupportedGames2);
 }
 
 public abstract class CPlugMaterialBuilderMembers3<TSelf> : CPlugMaterialBuilderMembers2<TSelf>
@@ -109,7 +109,7 @@ public abstract class CPlugMaterialBuilderMembers3<TSelf> : CPlugMaterialBuilder
 
 	/// <summary>
 	/// Extends SupportedGames3 with an extra raw version bit; the mask is passed positionally
-	/// instead of as game:.
+	/// instead of as supportedGames:.
 	/// </summary>
 	public TSelf WithFlags(uint value)
 		=> Set(CPlugMaterialBuilderAssignments.GetFlagsAssignment(), value, SupportedGames3 | (GameVersion)256);
@@ -128,7 +128,7 @@ public abstract class CPlugMaterialBuilderMembers4<TSelf> : CPlugMaterialBuilder
 	}
 
 	public TSelf WithDefaultSkippedBitmapLayers(params string[] value)
-		=> Set(CPlugMaterialBuilderAssignments.GetDefaultSkippedBitmapLayersAssignment(), value, game: SupportedGames3);
+		=> Set(CPlugMaterialBuilderAssignments.GetDefaultSkippedBitmapLayersAssignment(), value, supportedGames: SupportedGames3);
 
 	/// <summary>
 	/// ToArray takes a copy of the sequence at call time; the params overload then stores that
@@ -138,7 +138,7 @@ public abstract class CPlugMaterialBuilderMembers4<TSelf> : CPlugMaterialBuilder
 		=> WithDefaultSkippedBitmapLayers(values.ToArray());
 
 	public TSelf WithPreLightGenScale(float value)
-		=> Set(CPlugMaterialBuilderAssignments.GetPreLightGenScaleAssignment(), value, game: SupportedGames3);
+		=> Set(CPlugMaterialBuilderAssignments.GetPreLightGenScaleAssignment(), value, supportedGames: SupportedGames3);
 }
 
 public abstract class CPlugMaterialBuilderMembers5<TSelf> : CPlugMaterialBuilderMembers4<TSelf>
@@ -154,16 +154,16 @@ public abstract class CPlugMaterialBuilderMembers5<TSelf> : CPlugMaterialBuilder
 	/// class.
 	/// </summary>
 	public TSelf WithMaterialVertexIndex(CPlugMaterial_VertexIndex? value)
-		=> Set(CPlugMaterialBuilderAssignments.GetMaterialVertexIndexAssignment(), value, game: SupportedGames4);
+		=> Set(CPlugMaterialBuilderAssignments.GetMaterialVertexIndexAssignment(), value, supportedGames: SupportedGames4);
 
 	public TSelf WithMaterialVertexIndexReference(NodeRef<CPlugMaterial_VertexIndex> value)
-		=> SetReference(CPlugMaterialBuilderAssignments.GetMaterialVertexIndexReferenceAssignment(), value, game: SupportedGames4);
+		=> SetReference(CPlugMaterialBuilderAssignments.GetMaterialVertexIndexReferenceAssignment(), value, supportedGames: SupportedGames4);
 
 	public TSelf WithShading(CPlugMaterial.ShadingDesc value)
-		=> Set(CPlugMaterialBuilderAssignments.GetShadingAssignment(), value, game: SupportedGames4);
+		=> Set(CPlugMaterialBuilderAssignments.GetShadingAssignment(), value, supportedGames: SupportedGames4);
 
 	public TSelf WithWaterIds(params string[] value)
-		=> Set(CPlugMaterialBuilderAssignments.GetWaterIdsAssignment(), value, game: SupportedGames4);
+		=> Set(CPlugMaterialBuilderAssignments.GetWaterIdsAssignment(), value, supportedGames: SupportedGames4);
 
 	public TSelf WithWaterIds(IEnumerable<string> values)
 		=> WithWaterIds(values.ToArray());

@@ -154,11 +154,11 @@ namespace GBX.NET.Builders.Engines.Plug
             }
 
             /// <summary>
-            /// The shader interfaces are converted to CFuncShader nodes as snapshots, so later
-            /// edits to the caller's shader objects do not change the built material.
+            /// The shader interfaces are converted to CFuncShader nodes; a null or foreign
+            /// implementation throws ArgumentException.
             /// </summary>
             public TMSX WithFuncShaders(params IFuncShaderTMSX[] values)
-                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderTMSX>(asSnapshot: true));
+                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderTMSX>(allowNull: false));
             /// <summary>
             /// The sequence is materialized once and passed to the params overload, so a lazy
             /// enumerable runs only one time.
@@ -188,7 +188,7 @@ namespace GBX.NET.Builders.Engines.Plug
             }
 
             public TMNESWC WithFuncShaders(params IFuncShaderTMNESWC[] values)
-                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderTMNESWC>(asSnapshot: true));
+                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderTMNESWC>(allowNull: false));
             public TMNESWC WithFuncShaders(IEnumerable<IFuncShaderTMNESWC> values)
                 => WithFuncShaders(values.ToArray());
 
@@ -203,7 +203,7 @@ namespace GBX.NET.Builders.Engines.Plug
             }
 
             public TMU WithFuncShaders(params IFuncShaderTMU[] values)
-                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderTMU>(asSnapshot: true));
+                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderTMU>(allowNull: false));
             public TMU WithFuncShaders(IEnumerable<IFuncShaderTMU> values)
                 => WithFuncShaders(values.ToArray());
 
@@ -218,7 +218,7 @@ namespace GBX.NET.Builders.Engines.Plug
             }
 
             public VSK5 WithFuncShaders(params IFuncShaderVSK5[] values)
-                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderVSK5>(asSnapshot: true));
+                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderVSK5>(allowNull: false));
             public VSK5 WithFuncShaders(IEnumerable<IFuncShaderVSK5> values)
                 => WithFuncShaders(values.ToArray());
 
@@ -237,7 +237,7 @@ namespace GBX.NET.Builders.Engines.Plug
             }
 
             public TMF WithFuncShaders(params IFuncShaderTMF[] values)
-                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderTMF>(asSnapshot: true));
+                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderTMF>(allowNull: false));
             public TMF WithFuncShaders(IEnumerable<IFuncShaderTMF> values)
                 => WithFuncShaders(values.ToArray());
 
@@ -258,7 +258,7 @@ namespace GBX.NET.Builders.Engines.Plug
             public MP3 WithBitmapShadowOpacity(IPlugBitmapMP3? value)
                 => base.WithBitmapShadowOpacity(value is null ? null : value as CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
             public MP3 WithFuncShaders(params IFuncShaderMP3[] values)
-                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderMP3>(asSnapshot: true));
+                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderMP3>(allowNull: false));
             public MP3 WithFuncShaders(IEnumerable<IFuncShaderMP3> values)
                 => WithFuncShaders(values.ToArray());
 
@@ -275,7 +275,7 @@ namespace GBX.NET.Builders.Engines.Plug
             public TMT WithBitmapShadowOpacity(IPlugBitmapTMT? value)
                 => base.WithBitmapShadowOpacity(value is null ? null : value as CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
             public TMT WithFuncShaders(params IFuncShaderTMT[] values)
-                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderTMT>(asSnapshot: true));
+                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderTMT>(allowNull: false));
             public TMT WithFuncShaders(IEnumerable<IFuncShaderTMT> values)
                 => WithFuncShaders(values.ToArray());
 
@@ -292,7 +292,7 @@ namespace GBX.NET.Builders.Engines.Plug
             public MP4 WithBitmapShadowOpacity(IPlugBitmapMP4? value)
                 => base.WithBitmapShadowOpacity(value is null ? null : value as CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
             public MP4 WithFuncShaders(params IFuncShaderMP4[] values)
-                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderMP4>(asSnapshot: true));
+                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderMP4>(allowNull: false));
             public MP4 WithFuncShaders(IEnumerable<IFuncShaderMP4> values)
                 => WithFuncShaders(values.ToArray());
 
@@ -309,7 +309,7 @@ namespace GBX.NET.Builders.Engines.Plug
             public TM2020 WithBitmapShadowOpacity(IPlugBitmapTM2020? value)
                 => base.WithBitmapShadowOpacity(value is null ? null : value as CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
             public TM2020 WithFuncShaders(params IFuncShaderTM2020[] values)
-                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderTM2020>(asSnapshot: true));
+                => base.WithFuncShaders(values.ToNodes<CFuncShader, IFuncShaderTM2020>(allowNull: false));
             public TM2020 WithFuncShaders(IEnumerable<IFuncShaderTM2020> values)
                 => WithFuncShaders(values.ToArray());
 

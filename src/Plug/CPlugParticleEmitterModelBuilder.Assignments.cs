@@ -2,13 +2,9 @@ using GBX.NET.Engines.GameData;
 using GBX.NET.Serialization;
 using GBX.NET.Engines.Control;
 using GBX.NET.Engines.Scene;
-using GBX.NET.LZO;
-using GBX.NET.Managers;
-using GBX.NET.Serialization.Attributes;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 using TmEssentials;
-using GBX.NET.Inputs;
 using GBX.NET.Engines.Plug;
 using System.Linq.Expressions;
 

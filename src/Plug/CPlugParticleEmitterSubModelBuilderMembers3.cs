@@ -28,7 +28,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers3<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetMultiState_IsAsyncLinkAssignment(),
             value,
-            minGameVersion: (GameVersion)416);
+            supportedGames: (GameVersion)416);
     }
     
 

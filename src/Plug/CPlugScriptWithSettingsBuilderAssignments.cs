@@ -1,5 +1,4 @@
 using GBX.NET;
-using GBX.NET.Builder;
 using GBX.NET.Builders.Engines.Plug;
 using GBX.NET.Engines.Plug;
 using GBX.NET.Engines.Script;

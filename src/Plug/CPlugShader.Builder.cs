@@ -190,9 +190,9 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public TM10 WithLegacyCustomShaders(params GBX.NET.Interfaces.Plug.IPlugShaderTM10[] values)
 		{
-			// The interface array is converted to CPlugShader nodes with nullable set to false
+			// The interface array is converted to CPlugShader nodes with allowNull set to false
 			// before it reaches the base setter.
-			return base.WithLegacyCustomShaders(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CPlugShader, GBX.NET.Interfaces.Plug.IPlugShaderTM10>(values, nullable: false));
+			return base.WithLegacyCustomShaders(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CPlugShader, GBX.NET.Interfaces.Plug.IPlugShaderTM10>(values, allowNull: false));
 		}
 		public TM10 WithLegacyCustomShaders(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderTM10> values)
 		{
@@ -204,9 +204,9 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public TM10 WithPasses(params GBX.NET.Interfaces.Plug.IPlugShaderPassTM10[] values)
 		{
-			// Passes are converted to CPlugShaderPass nodes with nullable set to false. Every
+			// Passes are converted to CPlugShaderPass nodes with allowNull set to false. Every
 			// release's WithPasses does the same.
-			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassTM10>(values, nullable: false));
+			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassTM10>(values, allowNull: false));
 		}
 		public TM10 WithPasses(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderPassTM10> values)
 		{
@@ -244,7 +244,7 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public TMPU WithLegacyCustomShaders(params GBX.NET.Interfaces.Plug.IPlugShaderTMPU[] values)
 		{
-			return base.WithLegacyCustomShaders(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CPlugShader, GBX.NET.Interfaces.Plug.IPlugShaderTMPU>(values, nullable: false));
+			return base.WithLegacyCustomShaders(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CPlugShader, GBX.NET.Interfaces.Plug.IPlugShaderTMPU>(values, allowNull: false));
 		}
 		public TMPU WithLegacyCustomShaders(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderTMPU> values)
 		{
@@ -252,7 +252,7 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public TMPU WithPasses(params GBX.NET.Interfaces.Plug.IPlugShaderPassTMPU[] values)
 		{
-			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassTMPU>(values, nullable: false));
+			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassTMPU>(values, allowNull: false));
 		}
 		public TMPU WithPasses(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderPassTMPU> values)
 		{
@@ -283,7 +283,7 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public TMSX WithLegacyCustomShaders(params GBX.NET.Interfaces.Plug.IPlugShaderTMSX[] values)
 		{
-			return base.WithLegacyCustomShaders(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CPlugShader, GBX.NET.Interfaces.Plug.IPlugShaderTMSX>(values, nullable: false));
+			return base.WithLegacyCustomShaders(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CPlugShader, GBX.NET.Interfaces.Plug.IPlugShaderTMSX>(values, allowNull: false));
 		}
 		public TMSX WithLegacyCustomShaders(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderTMSX> values)
 		{
@@ -291,7 +291,7 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public TMSX WithPasses(params GBX.NET.Interfaces.Plug.IPlugShaderPassTMSX[] values)
 		{
-			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassTMSX>(values, nullable: false));
+			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassTMSX>(values, allowNull: false));
 		}
 		public TMSX WithPasses(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderPassTMSX> values)
 		{
@@ -343,9 +343,9 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public TMNESWC WithLegacyCustomShaders(params GBX.NET.Interfaces.Plug.IPlugShaderTMNESWC[] values)
 		{
-			// Interface values are converted to nodes with nullable set to false. They then go
+			// Interface values are converted to nodes with allowNull set to false. They then go
 			// through the same NodeRefList overload as direct node arguments.
-			return WithLegacyCustomShaders(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CPlugShader, GBX.NET.Interfaces.Plug.IPlugShaderTMNESWC>(values, nullable: false));
+			return WithLegacyCustomShaders(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CPlugShader, GBX.NET.Interfaces.Plug.IPlugShaderTMNESWC>(values, allowNull: false));
 		}
 		public TMNESWC WithLegacyCustomShaders(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderTMNESWC> values)
 		{
@@ -353,7 +353,7 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public TMNESWC WithPasses(params GBX.NET.Interfaces.Plug.IPlugShaderPassTMNESWC[] values)
 		{
-			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassTMNESWC>(values, nullable: false));
+			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassTMNESWC>(values, allowNull: false));
 		}
 		public TMNESWC WithPasses(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderPassTMNESWC> values)
 		{
@@ -398,7 +398,7 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public TMU WithLegacyCustomShaders(params GBX.NET.Interfaces.Plug.IPlugShaderTMU[] values)
 		{
-			return WithLegacyCustomShaders(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CPlugShader, GBX.NET.Interfaces.Plug.IPlugShaderTMU>(values, nullable: false));
+			return WithLegacyCustomShaders(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CPlugShader, GBX.NET.Interfaces.Plug.IPlugShaderTMU>(values, allowNull: false));
 		}
 		public TMU WithLegacyCustomShaders(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderTMU> values)
 		{
@@ -406,7 +406,7 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public TMU WithPasses(params GBX.NET.Interfaces.Plug.IPlugShaderPassTMU[] values)
 		{
-			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassTMU>(values, nullable: false));
+			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassTMU>(values, allowNull: false));
 		}
 		public TMU WithPasses(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderPassTMU> values)
 		{
@@ -449,7 +449,7 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public VSK5 WithLegacyCustomShaders(params GBX.NET.Interfaces.Plug.IPlugShaderVSK5[] values)
 		{
-			return WithLegacyCustomShaders(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CPlugShader, GBX.NET.Interfaces.Plug.IPlugShaderVSK5>(values, nullable: false));
+			return WithLegacyCustomShaders(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CPlugShader, GBX.NET.Interfaces.Plug.IPlugShaderVSK5>(values, allowNull: false));
 		}
 		public VSK5 WithLegacyCustomShaders(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderVSK5> values)
 		{
@@ -457,7 +457,7 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public VSK5 WithPasses(params GBX.NET.Interfaces.Plug.IPlugShaderPassVSK5[] values)
 		{
-			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassVSK5>(values, nullable: false));
+			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassVSK5>(values, allowNull: false));
 		}
 		public VSK5 WithPasses(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderPassVSK5> values)
 		{
@@ -500,7 +500,7 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public TMF WithLegacyCustomShaders(params GBX.NET.Interfaces.Plug.IPlugShaderTMF[] values)
 		{
-			return WithLegacyCustomShaders(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CPlugShader, GBX.NET.Interfaces.Plug.IPlugShaderTMF>(values, nullable: false));
+			return WithLegacyCustomShaders(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<CPlugShader, GBX.NET.Interfaces.Plug.IPlugShaderTMF>(values, allowNull: false));
 		}
 		public TMF WithLegacyCustomShaders(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderTMF> values)
 		{
@@ -508,7 +508,7 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public TMF WithPasses(params GBX.NET.Interfaces.Plug.IPlugShaderPassTMF[] values)
 		{
-			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassTMF>(values, nullable: false));
+			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassTMF>(values, allowNull: false));
 		}
 		public TMF WithPasses(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderPassTMF> values)
 		{
@@ -543,7 +543,7 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public MP3 WithPasses(params GBX.NET.Interfaces.Plug.IPlugShaderPassMP3[] values)
 		{
-			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassMP3>(values, nullable: false));
+			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassMP3>(values, allowNull: false));
 		}
 		public MP3 WithPasses(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderPassMP3> values)
 		{
@@ -576,7 +576,7 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public TMT WithPasses(params GBX.NET.Interfaces.Plug.IPlugShaderPassTMT[] values)
 		{
-			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassTMT>(values, nullable: false));
+			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassTMT>(values, allowNull: false));
 		}
 		public TMT WithPasses(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderPassTMT> values)
 		{
@@ -607,7 +607,7 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public MP4 WithPasses(params GBX.NET.Interfaces.Plug.IPlugShaderPassMP4[] values)
 		{
-			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassMP4>(values, nullable: false));
+			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassMP4>(values, allowNull: false));
 		}
 		public MP4 WithPasses(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderPassMP4> values)
 		{
@@ -640,7 +640,7 @@ public class CPlugShaderBuilder : CPlugShaderBuilderBase<CPlugShaderBuilder>
 		}
 		public TM2020 WithPasses(params GBX.NET.Interfaces.Plug.IPlugShaderPassTM2020[] values)
 		{
-			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassTM2020>(values, nullable: false));
+			return base.WithPasses(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugShaderPass, GBX.NET.Interfaces.Plug.IPlugShaderPassTM2020>(values, allowNull: false));
 		}
 		public TM2020 WithPasses(IEnumerable<GBX.NET.Interfaces.Plug.IPlugShaderPassTM2020> values)
 		{

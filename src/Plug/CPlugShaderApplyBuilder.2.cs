@@ -343,7 +343,7 @@ public class CPlugShaderApplyBuilder : CPlugShaderApplyBuilderBase<CPlugShaderAp
         /// list overload.
         /// </summary>
         public CPlugShaderApplyBuilder.TMU WithLegacyCustomShaders(params CPlugShader?[]? values) => WithLegacyCustomShaders(new NodeRefList<CPlugShader>(values));
-        public CPlugShaderApplyBuilder.TMU WithLegacyCustomShaders(IEnumerable<CPlugShader?> values) => WithLegacyCustomShaders([.. values]);
+        public CPlugShaderApplyBuilder.TMU WithLegacyCustomShaders(IEnumerable<CPlugShader?> values) => WithLegacyCustomShaders(values.ToArray());
         /// <summary>
         /// Interface shaders are converted with ToNodes and then go through the concrete-array
         /// overload.
@@ -370,7 +370,7 @@ public class CPlugShaderApplyBuilder : CPlugShaderApplyBuilderBase<CPlugShaderAp
         public new CPlugShaderApplyBuilder.VSK5 WithFuncShader(GBX.NET.Interfaces.Function.IFuncShaderVSK5? value) => base.WithFuncShader(value is not null ? (value as GBX.NET.Engines.Function.CFuncShader) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         public CPlugShaderApplyBuilder.VSK5 WithLegacyCustomShaders(NodeRefList<CPlugShader>? value) => Set(CPlugShaderBuilderAssignments.GetLegacyCustomShadersAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
         public CPlugShaderApplyBuilder.VSK5 WithLegacyCustomShaders(params CPlugShader?[]? values) => WithLegacyCustomShaders(new NodeRefList<CPlugShader>(values));
-        public CPlugShaderApplyBuilder.VSK5 WithLegacyCustomShaders(IEnumerable<CPlugShader?> values) => WithLegacyCustomShaders([.. values]);
+        public CPlugShaderApplyBuilder.VSK5 WithLegacyCustomShaders(IEnumerable<CPlugShader?> values) => WithLegacyCustomShaders(values.ToArray());
         public CPlugShaderApplyBuilder.VSK5 WithLegacyCustomShaders(params IPlugShaderVSK5?[]? values) => WithLegacyCustomShaders(values.ToNodes<CPlugShader, IPlugShaderVSK5>());
         public CPlugShaderApplyBuilder.VSK5 WithLegacyCustomShaders(IEnumerable<IPlugShaderVSK5?> values) => WithLegacyCustomShaders([.. values]);
         public new CPlugShaderApplyBuilder.VSK5 WithPasses(params IPlugShaderPassVSK5?[]? values) => base.WithPasses(values.ToNodes<CPlugShaderPass, IPlugShaderPassVSK5>());
@@ -392,7 +392,7 @@ public class CPlugShaderApplyBuilder : CPlugShaderApplyBuilderBase<CPlugShaderAp
         public new CPlugShaderApplyBuilder.TMF WithFuncShader(GBX.NET.Interfaces.Function.IFuncShaderTMF? value) => base.WithFuncShader(value is not null ? (value as GBX.NET.Engines.Function.CFuncShader) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         public CPlugShaderApplyBuilder.TMF WithLegacyCustomShaders(NodeRefList<CPlugShader>? value) => Set(CPlugShaderBuilderAssignments.GetLegacyCustomShadersAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
         public CPlugShaderApplyBuilder.TMF WithLegacyCustomShaders(params CPlugShader?[]? values) => WithLegacyCustomShaders(new NodeRefList<CPlugShader>(values));
-        public CPlugShaderApplyBuilder.TMF WithLegacyCustomShaders(IEnumerable<CPlugShader?> values) => WithLegacyCustomShaders([.. values]);
+        public CPlugShaderApplyBuilder.TMF WithLegacyCustomShaders(IEnumerable<CPlugShader?> values) => WithLegacyCustomShaders(values.ToArray());
         public CPlugShaderApplyBuilder.TMF WithLegacyCustomShaders(params IPlugShaderTMF?[]? values) => WithLegacyCustomShaders(values.ToNodes<CPlugShader, IPlugShaderTMF>());
         public CPlugShaderApplyBuilder.TMF WithLegacyCustomShaders(IEnumerable<IPlugShaderTMF?> values) => WithLegacyCustomShaders([.. values]);
         public new CPlugShaderApplyBuilder.TMF WithPasses(params IPlugShaderPassTMF?[]? values) => base.WithPasses(values.ToNodes<CPlugShaderPass, IPlugShaderPassTMF>());

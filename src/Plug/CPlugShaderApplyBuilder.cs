@@ -70,7 +70,7 @@ public abstract class CPlugShaderApplyBuilderBase<TSelf> : NodeBuilder<GBX.NET.E
 	/// </summary>
 	public TSelf WithPasses(params GBX.NET.Engines.Plug.CPlugShaderPass[] values)
 	{
-		return WithPasses(new NodeRefList<GBX.NET.Engines.Plug.CPlugShaderPass>((System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugShaderPass>)values));
+		return WithPasses(new NodeRefList<GBX.NET.Engines.Plug.CPlugShaderPass>((global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugShaderPass>)values));
 	}
 	
 	/// <summary>
@@ -78,7 +78,7 @@ public abstract class CPlugShaderApplyBuilderBase<TSelf> : NodeBuilder<GBX.NET.E
 	/// argument resolves to the params overload rather than back to this one, which avoids endless
 	/// recursion. A null sequence throws from ToArray before anything is recorded.
 	/// </summary>
-	public TSelf WithPasses(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugShaderPass> values)
+	public TSelf WithPasses(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugShaderPass> values)
 	{
 		return WithPasses(values.ToArray());
 	}
@@ -117,7 +117,7 @@ public abstract class CPlugShaderApplyBuilderMembers1<TSelf> : CPlugShaderApplyB
 	/// The array resolves to the params overload below, not back to this method, so the call ends
 	/// in the NodeRefList setter.
 	/// </summary>
-	public TSelf WithLegacyCustomShaders(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugShader> values)
+	public TSelf WithLegacyCustomShaders(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugShader> values)
 	{
 		return WithLegacyCustomShaders(values.ToArray());
 	}
@@ -128,7 +128,7 @@ public abstract class CPlugShaderApplyBuilderMembers1<TSelf> : CPlugShaderApplyB
 	/// </summary>
 	public TSelf WithLegacyCustomShaders(params GBX.NET.Engines.Plug.CPlugShader[] values)
 	{
-		return WithLegacyCustomShaders(new NodeRefList<GBX.NET.Engines.Plug.CPlugShader>((System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugShader>)values));
+		return WithLegacyCustomShaders(new NodeRefList<GBX.NET.Engines.Plug.CPlugShader>((global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugShader>)values));
 	}
 }
 
@@ -163,14 +163,14 @@ public abstract class CPlugShaderApplyBuilderMembers3<TSelf> : CPlugShaderApplyB
 		return Set(CPlugShaderApplyBuilderAssignments.GetBitmapAddressesAssignment(), value, (GameVersion)31155);
 	}
 	
-	public TSelf WithBitmapAddresses(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugBitmapAddress> values)
+	public TSelf WithBitmapAddresses(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugBitmapAddress> values)
 	{
 		return WithBitmapAddresses(values.ToArray());
 	}
 
 	public TSelf WithBitmapAddresses(params GBX.NET.Engines.Plug.CPlugBitmapAddress[] values)
 	{
-		return WithBitmapAddresses(new NodeRefList<GBX.NET.Engines.Plug.CPlugBitmapAddress>((System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugBitmapAddress>)values));
+		return WithBitmapAddresses(new NodeRefList<GBX.NET.Engines.Plug.CPlugBitmapAddress>((global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugBitmapAddress>)values));
 	}
 	
 	public TSelf WithTexOpConstant(uint value)
@@ -206,14 +206,14 @@ public abstract class CPlugShaderApplyBuilderMembers5<TSelf> : CPlugShaderApplyB
 		return Set(CPlugShaderApplyBuilderAssignments.GetBitmapAddressesAssignment(), value, (GameVersion)31155);
 	}
 	
-	public TSelf WithBitmapAddresses(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugBitmapAddress> values)
+	public TSelf WithBitmapAddresses(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugBitmapAddress> values)
 	{
 		return WithBitmapAddresses(values.ToArray());
 	}
 
 	public TSelf WithBitmapAddresses(params GBX.NET.Engines.Plug.CPlugBitmapAddress[] values)
 	{
-		return WithBitmapAddresses(new NodeRefList<GBX.NET.Engines.Plug.CPlugBitmapAddress>((System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugBitmapAddress>)values));
+		return WithBitmapAddresses(new NodeRefList<GBX.NET.Engines.Plug.CPlugBitmapAddress>((global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugBitmapAddress>)values));
 	}
 	
 	public TSelf WithBlendDst(int value)
@@ -332,7 +332,7 @@ public abstract class CPlugShaderApplyBuilderMembers6<TSelf> : CPlugShaderApplyB
 	/// ToArray takes a one-time snapshot, and the resulting array binds to the params overload
 	/// above.
 	/// </summary>
-	public TSelf WithCustomShaders(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugShader.ShaderCustom> values)
+	public TSelf WithCustomShaders(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugShader.ShaderCustom> values)
 	{
 		return WithCustomShaders(values.ToArray());
 	}
@@ -370,14 +370,14 @@ public abstract class CPlugShaderApplyBuilderMembers6<TSelf> : CPlugShaderApplyB
 	/// This overload routes through the params overload into the NodeRefList setter, the same way
 	/// as the other list overloads.
 	/// </summary>
-	public TSelf WithUnusedBitmapAddresses(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugBitmapAddress> values)
+	public TSelf WithUnusedBitmapAddresses(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugBitmapAddress> values)
 	{
 		return WithUnusedBitmapAddresses(values.ToArray());
 	}
 
 	public TSelf WithUnusedBitmapAddresses(params GBX.NET.Engines.Plug.CPlugBitmapAddress[] values)
 	{
-		return WithUnusedBitmapAddresses(new NodeRefList<GBX.NET.Engines.Plug.CPlugBitmapAddress>((System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugBitmapAddress>)values));
+		return WithUnusedBitmapAddresses(new NodeRefList<GBX.NET.Engines.Plug.CPlugBitmapAddress>((global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugBitmapAddress>)values));
 	}
 	
 	public TSelf WithVisibleMaxDist(float value)

@@ -7,13 +7,11 @@ public abstract class CPlugShaderBuilderBase<TSelf> : NodeBuilder<CPlugShader, T
     where TSelf : CPlugShaderBuilderBase<TSelf>
 {
     /// <summary>
-    /// Unlike the script builder, this mask lists TM2 and SM as well. Members of this base accept
-    /// those editions too.
+    /// TM2 and SM are covered by MP4, since ForTM2 and ForSM return the MP4 builder.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2 | GameVersion.SM | GameVersion.TM2020;
+    private protected const GameVersion SupportedGames1 = GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
     /// <summary>
-    /// This narrower mask leaves out TM2 and SM. The members in CPlugShaderBuilderMembers3 that use
-    /// it throw NotSupportedException for those two editions.
+    /// The same editions as SupportedGames1, used by the members in CPlugShaderBuilderMembers3.
     /// </summary>
     private protected const GameVersion SupportedGames2 = GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
 
@@ -87,15 +85,15 @@ public abstract class CPlugShaderBuilderMembers1<TSelf> : CPlugShaderBuilderBase
     private protected CPlugShaderBuilderMembers1(NodeBuilderState<CPlugShader> state) : base(state) { }
 
     /// <summary cref="CPlugShader.LegacyCustomShaders"/>
-    /// <exception cref="NotSupportedException">When used on builds other than 'Combo', 'Shootmania (1.2)', 'Shootmania (1.2)'</exception>
-    public TSelf WithLegacyCustomShaders(NodeRefList<CPlugShader> value) => Set(CPlugShaderBuilderAssignments.GetLegacyCustomShadersAssignment(), value, GameVersion.TIT3 | GameVersion.SM | GameVersion.CSM);
+    /// <exception cref="NotSupportedException">When used on builds other than TM10, TMPU and TMSX</exception>
+    public TSelf WithLegacyCustomShaders(NodeRefList<CPlugShader> value) => Set(CPlugShaderBuilderAssignments.GetLegacyCustomShadersAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX);
 
     /// <summary cref="CPlugShader.LegacyCustomShaders"/>
-    /// <exception cref="NotSupportedException">When used on builds other than 'Combo', 'Shootmania (1.2)', 'Shootmania (1.2)'</exception>
+    /// <exception cref="NotSupportedException">When used on builds other than TM10, TMPU and TMSX</exception>
     public TSelf WithLegacyCustomShaders(params CPlugShader[] values) => WithLegacyCustomShaders(new NodeRefList<CPlugShader>(values));
 
     /// <summary cref="CPlugShader.LegacyCustomShaders"/>
-    /// <exception cref="NotSupportedException">When used on builds other than 'Combo', 'Shootmania (1.2)', 'Shootmania (1.2)'</exception>
+    /// <exception cref="NotSupportedException">When used on builds other than TM10, TMPU and TMSX</exception>
     public TSelf WithLegacyCustomShaders(IEnumerable<CPlugShader> values) => WithLegacyCustomShaders(values.ToArray());
 }
 
@@ -112,7 +110,7 @@ public abstract class CPlugShaderBuilderMembers2<TSelf> : CPlugShaderBuilderBase
 
     /// <summary cref="CPlugShader.RequirementFlags"/>
     /// <exception cref="NotSupportedException">When used on builds other than 'Maniaplanet 3', 'TMTurbo', 'Maniaplanet 4', 'Trackmania²', 'Shootmania (1.2)', 'Trackmania (2020)'</exception>
-    public TSelf WithRequirementFlags(ulong value) => Set(CPlugShaderBuilderAssignments.GetRequirementFlagsAssignment(), value, GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2 | GameVersion.SM | GameVersion.TM2020);
+    public TSelf WithRequirementFlags(ulong value) => Set(CPlugShaderBuilderAssignments.GetRequirementFlagsAssignment(), value, GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 }
 
 /// <summary cref="CPlugShaderBuilderMembers2{TSelf}"/>

@@ -1,6 +1,5 @@
 using GBX.NET;
 using GBX.NET.Builders.Engines.Plug;
-using GBX.NET.Builder;
 using GBX.NET.Engines.Function;
 using GBX.NET.Engines.Plug;
 using TmEssentials;

@@ -4,7 +4,6 @@ using System.Linq;
 using GBX.NET.Builders;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;
-using GBX.NET.ExternalTypes;
 using GBX.NET.Interfaces;
 using GBX.NET.Interfaces.Plug;
 using GBX.NET.Serialization.Chunking;
@@ -211,7 +210,7 @@ public class CPlugSolid2ModelBuilder : CPlugSolid2ModelBuilderBase<CPlugSolid2Mo
         /// </summary>
         public new MP3 WithLightUserModels(params IPlugLightUserModelMP3[] values)
         {
-            return base.WithLightUserModels(values.ToNodes(onlyConvertOrCast: false));
+            return base.WithLightUserModels(values.ToNodes<CPlugLightUserModel, IPlugLightUserModelMP3>(allowNull: false));
         }
 
         /// <summary>
@@ -225,7 +224,7 @@ public class CPlugSolid2ModelBuilder : CPlugSolid2ModelBuilderBase<CPlugSolid2Mo
 
         public new MP3 WithMaterialInsts(params IPlugMaterialUserInstMP3[] values)
         {
-            return base.WithMaterialInsts(values.ToNodes(onlyConvertOrCast: false));
+            return base.WithMaterialInsts(values.ToNodes<CPlugMaterialUserInst, IPlugMaterialUserInstMP3>(allowNull: false));
         }
 
         public MP3 WithMaterialInsts(IEnumerable<IPlugMaterialUserInstMP3> values)
@@ -235,7 +234,7 @@ public class CPlugSolid2ModelBuilder : CPlugSolid2ModelBuilderBase<CPlugSolid2Mo
 
         public new MP3 WithMaterials(params IPlugMaterialMP3[] values)
         {
-            return base.WithMaterials(values.ToNodes(onlyConvertOrCast: false));
+            return base.WithMaterials(values.ToNodes<CPlugMaterial, IPlugMaterialMP3>(allowNull: false));
         }
 
         public MP3 WithMaterials(IEnumerable<IPlugMaterialMP3> values)
@@ -252,7 +251,7 @@ public class CPlugSolid2ModelBuilder : CPlugSolid2ModelBuilderBase<CPlugSolid2Mo
 
         public new MP3 WithVisuals(params IPlugVisualMP3[] values)
         {
-            return base.WithVisuals(values.ToNodes(onlyConvertOrCast: false));
+            return base.WithVisuals(values.ToNodes<CPlugVisual, IPlugVisualMP3>(allowNull: false));
         }
 
         public MP3 WithVisuals(IEnumerable<IPlugVisualMP3> values)
@@ -277,7 +276,7 @@ public class CPlugSolid2ModelBuilder : CPlugSolid2ModelBuilderBase<CPlugSolid2Mo
 
         public new TMT WithLightUserModels(params IPlugLightUserModelTMT[] values)
         {
-            return base.WithLightUserModels(values.ToNodes(onlyConvertOrCast: false));
+            return base.WithLightUserModels(values.ToNodes<CPlugLightUserModel, IPlugLightUserModelTMT>(allowNull: false));
         }
 
         public TMT WithLightUserModels(IEnumerable<IPlugLightUserModelTMT> values)
@@ -287,7 +286,7 @@ public class CPlugSolid2ModelBuilder : CPlugSolid2ModelBuilderBase<CPlugSolid2Mo
 
         public new TMT WithMaterialInsts(params IPlugMaterialUserInstTMT[] values)
         {
-            return base.WithMaterialInsts(values.ToNodes(onlyConvertOrCast: false));
+            return base.WithMaterialInsts(values.ToNodes<CPlugMaterialUserInst, IPlugMaterialUserInstTMT>(allowNull: false));
         }
 
         public TMT WithMaterialInsts(IEnumerable<IPlugMaterialUserInstTMT> values)
@@ -297,7 +296,7 @@ public class CPlugSolid2ModelBuilder : CPlugSolid2ModelBuilderBase<CPlugSolid2Mo
 
         public new TMT WithMaterials(params IPlugMaterialTMT[] values)
         {
-            return base.WithMaterials(values.ToNodes(onlyConvertOrCast: false));
+            return base.WithMaterials(values.ToNodes<CPlugMaterial, IPlugMaterialTMT>(allowNull: false));
         }
 
         public TMT WithMaterials(IEnumerable<IPlugMaterialTMT> values)
@@ -314,7 +313,7 @@ public class CPlugSolid2ModelBuilder : CPlugSolid2ModelBuilderBase<CPlugSolid2Mo
 
         public new TMT WithVisuals(params IPlugVisualTMT[] values)
         {
-            return base.WithVisuals(values.ToNodes(onlyConvertOrCast: false));
+            return base.WithVisuals(values.ToNodes<CPlugVisual, IPlugVisualTMT>(allowNull: false));
         }
 
         public TMT WithVisuals(IEnumerable<IPlugVisualTMT> values)
@@ -335,7 +334,7 @@ public class CPlugSolid2ModelBuilder : CPlugSolid2ModelBuilderBase<CPlugSolid2Mo
 
         public new MP4 WithLightUserModels(params IPlugLightUserModelMP4[] values)
         {
-            return base.WithLightUserModels(values.ToNodes(onlyConvertOrCast: false));
+            return base.WithLightUserModels(values.ToNodes<CPlugLightUserModel, IPlugLightUserModelMP4>(allowNull: false));
         }
 
         public MP4 WithLightUserModels(IEnumerable<IPlugLightUserModelMP4> values)
@@ -345,7 +344,7 @@ public class CPlugSolid2ModelBuilder : CPlugSolid2ModelBuilderBase<CPlugSolid2Mo
 
         public new MP4 WithMaterialInsts(params IPlugMaterialUserInstMP4[] values)
         {
-            return base.WithMaterialInsts(values.ToNodes(onlyConvertOrCast: false));
+            return base.WithMaterialInsts(values.ToNodes<CPlugMaterialUserInst, IPlugMaterialUserInstMP4>(allowNull: false));
         }
 
         public MP4 WithMaterialInsts(IEnumerable<IPlugMaterialUserInstMP4> values)
@@ -355,7 +354,7 @@ public class CPlugSolid2ModelBuilder : CPlugSolid2ModelBuilderBase<CPlugSolid2Mo
 
         public new MP4 WithMaterials(params IPlugMaterialMP4[] values)
         {
-            return base.WithMaterials(values.ToNodes(onlyConvertOrCast: false));
+            return base.WithMaterials(values.ToNodes<CPlugMaterial, IPlugMaterialMP4>(allowNull: false));
         }
 
         public MP4 WithMaterials(IEnumerable<IPlugMaterialMP4> values)
@@ -370,7 +369,7 @@ public class CPlugSolid2ModelBuilder : CPlugSolid2ModelBuilderBase<CPlugSolid2Mo
 
         public new MP4 WithVisuals(params IPlugVisualMP4[] values)
         {
-            return base.WithVisuals(values.ToNodes(onlyConvertOrCast: false));
+            return base.WithVisuals(values.ToNodes<CPlugVisual, IPlugVisualMP4>(allowNull: false));
         }
 
         public MP4 WithVisuals(IEnumerable<IPlugVisualMP4> values)
@@ -391,7 +390,7 @@ public class CPlugSolid2ModelBuilder : CPlugSolid2ModelBuilderBase<CPlugSolid2Mo
 
         public new TM2020 WithLightUserModels(params IPlugLightUserModelTM2020[] values)
         {
-            return base.WithLightUserModels(values.ToNodes(onlyConvertOrCast: false));
+            return base.WithLightUserModels(values.ToNodes<CPlugLightUserModel, IPlugLightUserModelTM2020>(allowNull: false));
         }
 
         public TM2020 WithLightUserModels(IEnumerable<IPlugLightUserModelTM2020> values)
@@ -401,7 +400,7 @@ public class CPlugSolid2ModelBuilder : CPlugSolid2ModelBuilderBase<CPlugSolid2Mo
 
         public new TM2020 WithMaterialInsts(params IPlugMaterialUserInstTM2020[] values)
         {
-            return base.WithMaterialInsts(values.ToNodes(onlyConvertOrCast: false));
+            return base.WithMaterialInsts(values.ToNodes<CPlugMaterialUserInst, IPlugMaterialUserInstTM2020>(allowNull: false));
         }
 
         public TM2020 WithMaterialInsts(IEnumerable<IPlugMaterialUserInstTM2020> values)
@@ -411,7 +410,7 @@ public class CPlugSolid2ModelBuilder : CPlugSolid2ModelBuilderBase<CPlugSolid2Mo
 
         public new TM2020 WithMaterials(params IPlugMaterialTM2020[] values)
         {
-            return base.WithMaterials(values.ToNodes(onlyConvertOrCast: false));
+            return base.WithMaterials(values.ToNodes<CPlugMaterial, IPlugMaterialTM2020>(allowNull: false));
         }
 
         public TM2020 WithMaterials(IEnumerable<IPlugMaterialTM2020> values)
@@ -426,7 +425,7 @@ public class CPlugSolid2ModelBuilder : CPlugSolid2ModelBuilderBase<CPlugSolid2Mo
 
         public new TM2020 WithVisuals(params IPlugVisualTM2020[] values)
         {
-            return base.WithVisuals(values.ToNodes(onlyConvertOrCast: false));
+            return base.WithVisuals(values.ToNodes<CPlugVisual, IPlugVisualTM2020>(allowNull: false));
         }
 
         public TM2020 WithVisuals(IEnumerable<IPlugVisualTM2020> values)

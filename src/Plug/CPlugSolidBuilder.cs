@@ -236,13 +236,13 @@ public class CPlugSolidBuilder : CPlugSolidBuilderBase<CPlugSolidBuilder>
         /// builders derive from CPlugSolidBuilderMembers2 or Members3 and have no such setters
         /// here.
         /// </summary>
-        public MP3 WithParticleEmitterModels(params IPlugParticleEmitterModelMP3[] values) => base.WithParticleEmitterModels(values.ToNodes(false));
+        public MP3 WithParticleEmitterModels(params IPlugParticleEmitterModelMP3[] values) => base.WithParticleEmitterModels(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelMP3>(false));
         /// <summary>
         /// The enumerable overload materializes the sequence once with ToArray and reuses the
         /// params overload, so both paths convert nodes the same way.
         /// </summary>
         public MP3 WithParticleEmitterModels(IEnumerable<IPlugParticleEmitterModelMP3> values) => WithParticleEmitterModels(values.ToArray());
-        public MP3 WithSounds(params IPlugSoundMP3[] values) => base.WithSounds(values.ToNodes(false));
+        public MP3 WithSounds(params IPlugSoundMP3[] values) => base.WithSounds(values.ToNodes<CPlugSound, IPlugSoundMP3>(false));
         public MP3 WithSounds(IEnumerable<IPlugSoundMP3> values) => WithSounds(values.ToArray());
         public new MP3 WithTree(IPlugTreeMP3? value) => base.WithTree(value as CPlugTree
             ?? (value is null ? null : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
@@ -257,9 +257,9 @@ public class CPlugSolidBuilder : CPlugSolidBuilderBase<CPlugSolidBuilder>
 
         public new TMT WithModel(IPlugSolidTMT? value) => base.WithModel(value as CPlugSolid
             ?? (value is null ? null : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
-        public TMT WithParticleEmitterModels(params IPlugParticleEmitterModelTMT[] values) => base.WithParticleEmitterModels(values.ToNodes(false));
+        public TMT WithParticleEmitterModels(params IPlugParticleEmitterModelTMT[] values) => base.WithParticleEmitterModels(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelTMT>(false));
         public TMT WithParticleEmitterModels(IEnumerable<IPlugParticleEmitterModelTMT> values) => WithParticleEmitterModels(values.ToArray());
-        public TMT WithSounds(params IPlugSoundTMT[] values) => base.WithSounds(values.ToNodes(false));
+        public TMT WithSounds(params IPlugSoundTMT[] values) => base.WithSounds(values.ToNodes<CPlugSound, IPlugSoundTMT>(false));
         public TMT WithSounds(IEnumerable<IPlugSoundTMT> values) => WithSounds(values.ToArray());
         public new TMT WithTree(IPlugTreeTMT? value) => base.WithTree(value as CPlugTree
             ?? (value is null ? null : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
@@ -274,9 +274,9 @@ public class CPlugSolidBuilder : CPlugSolidBuilderBase<CPlugSolidBuilder>
 
         public new MP4 WithModel(IPlugSolidMP4? value) => base.WithModel(value as CPlugSolid
             ?? (value is null ? null : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
-        public MP4 WithParticleEmitterModels(params IPlugParticleEmitterModelMP4[] values) => base.WithParticleEmitterModels(values.ToNodes(false));
+        public MP4 WithParticleEmitterModels(params IPlugParticleEmitterModelMP4[] values) => base.WithParticleEmitterModels(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelMP4>(false));
         public MP4 WithParticleEmitterModels(IEnumerable<IPlugParticleEmitterModelMP4> values) => WithParticleEmitterModels(values.ToArray());
-        public MP4 WithSounds(params IPlugSoundMP4[] values) => base.WithSounds(values.ToNodes(false));
+        public MP4 WithSounds(params IPlugSoundMP4[] values) => base.WithSounds(values.ToNodes<CPlugSound, IPlugSoundMP4>(false));
         public MP4 WithSounds(IEnumerable<IPlugSoundMP4> values) => WithSounds(values.ToArray());
         public new MP4 WithTree(IPlugTreeMP4? value) => base.WithTree(value as CPlugTree
             ?? (value is null ? null : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
@@ -291,7 +291,7 @@ public class CPlugSolidBuilder : CPlugSolidBuilderBase<CPlugSolidBuilder>
 
         public new TM2020 WithModel(IPlugSolidTM2020? value) => base.WithModel(value as CPlugSolid
             ?? (value is null ? null : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
-        public TM2020 WithParticleEmitterModels(params IPlugParticleEmitterModelTM2020[] values) => base.WithParticleEmitterModels(values.ToNodes(false));
+        public TM2020 WithParticleEmitterModels(params IPlugParticleEmitterModelTM2020[] values) => base.WithParticleEmitterModels(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelTM2020>(false));
         public TM2020 WithParticleEmitterModels(IEnumerable<IPlugParticleEmitterModelTM2020> values) => WithParticleEmitterModels(values.ToArray());
         /// <summary>
         /// Path is set only on the TM2020 builder, tagged with GameVersion.TM2020; no other version
@@ -304,7 +304,7 @@ public class CPlugSolidBuilder : CPlugSolidBuilderBase<CPlugSolidBuilder>
         /// CPlugPath throws ArgumentException, and null is forwarded to clear the path.
         /// </summary>
         public TM2020 WithPath(IPlugPathTM2020? value) => WithPath(value as CPlugPath ?? (value is null ? null : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
-        public TM2020 WithSounds(params IPlugSoundTM2020[] values) => base.WithSounds(values.ToNodes(false));
+        public TM2020 WithSounds(params IPlugSoundTM2020[] values) => base.WithSounds(values.ToNodes<CPlugSound, IPlugSoundTM2020>(false));
         public TM2020 WithSounds(IEnumerable<IPlugSoundTM2020> values) => WithSounds(values.ToArray());
         public new TM2020 WithTree(IPlugTreeTM2020? value) => base.WithTree(value as CPlugTree
             ?? (value is null ? null : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));

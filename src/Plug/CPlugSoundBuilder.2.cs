@@ -267,12 +267,12 @@ public class CPlugSoundBuilder : CPlugSoundBuilderBase<CPlugSoundBuilder>
         {
             // A null value passes through as null. Any non-null value that is not a CPlugSound
             // throws ArgumentException, because the base setter only takes the native node type.
-            return base.WithBackingSound(value is null ? null : value as CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithBackingSound(value is null ? null : value as CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public new MP3 WithFocusedSound(IPlugSoundMP3? value)
         {
-            return base.WithFocusedSound(value is null ? null : value as CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithFocusedSound(value is null ? null : value as CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -303,12 +303,12 @@ public class CPlugSoundBuilder : CPlugSoundBuilderBase<CPlugSoundBuilder>
         {
             // A null curve passes through as null. A non-null curve must be a CFuncKeysReal, or
             // ArgumentException is thrown.
-            return base.WithPitchFromDistance(value is null ? null : value as CFuncKeysReal_ ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithPitchFromDistance(value is null ? null : value as CFuncKeysReal_ ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public new MP3 WithVolumeFromDistance(IFuncKeysRealMP3_? value)
         {
-            return base.WithVolumeFromDistance(value is null ? null : value as CFuncKeysReal_ ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithVolumeFromDistance(value is null ? null : value as CFuncKeysReal_ ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public IPlugSoundMP3 BuildInterface() => Build();
@@ -329,29 +329,29 @@ public class CPlugSoundBuilder : CPlugSoundBuilderBase<CPlugSoundBuilder>
         {
             // Same rule as MP3: null passes through, and anything else must be a CPlugSound or
             // ArgumentException is thrown.
-            return base.WithBackingSound(value is null ? null : value as CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithBackingSound(value is null ? null : value as CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public new TMT WithFocusedSound(IPlugSoundTMT? value)
         {
-            return base.WithFocusedSound(value is null ? null : value as CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithFocusedSound(value is null ? null : value as CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public new TMT WithPitchFromDistance(IFuncKeysRealTMT_? value)
         {
-            return base.WithPitchFromDistance(value is null ? null : value as CFuncKeysReal_ ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithPitchFromDistance(value is null ? null : value as CFuncKeysReal_ ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public new TMT WithVolumeFormSpeedKmh(IFuncKeysRealTMT_? value)
         {
             // The speed-based volume curve follows the same rule: null or a CFuncKeysReal,
             // otherwise ArgumentException.
-            return base.WithVolumeFormSpeedKmh(value is null ? null : value as CFuncKeysReal_ ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithVolumeFormSpeedKmh(value is null ? null : value as CFuncKeysReal_ ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public new TMT WithVolumeFromDistance(IFuncKeysRealTMT_? value)
         {
-            return base.WithVolumeFromDistance(value is null ? null : value as CFuncKeysReal_ ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithVolumeFromDistance(value is null ? null : value as CFuncKeysReal_ ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public IPlugSoundTMT BuildInterface() => Build();
@@ -372,29 +372,29 @@ public class CPlugSoundBuilder : CPlugSoundBuilderBase<CPlugSoundBuilder>
         {
             // Null passes through. Any other value must be a CPlugSound, or ArgumentException is
             // thrown.
-            return base.WithBackingSound(value is null ? null : value as CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithBackingSound(value is null ? null : value as CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public new MP4 WithFocusedSound(IPlugSoundMP4? value)
         {
-            return base.WithFocusedSound(value is null ? null : value as CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithFocusedSound(value is null ? null : value as CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public new MP4 WithPitchFromDistance(IFuncKeysRealMP4_? value)
         {
             // Distance and speed curves must be CFuncKeysReal when not null, otherwise
             // ArgumentException is thrown.
-            return base.WithPitchFromDistance(value is null ? null : value as CFuncKeysReal_ ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithPitchFromDistance(value is null ? null : value as CFuncKeysReal_ ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public new MP4 WithVolumeFormSpeedKmh(IFuncKeysRealMP4_? value)
         {
-            return base.WithVolumeFormSpeedKmh(value is null ? null : value as CFuncKeysReal_ ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithVolumeFormSpeedKmh(value is null ? null : value as CFuncKeysReal_ ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public new MP4 WithVolumeFromDistance(IFuncKeysRealMP4_? value)
         {
-            return base.WithVolumeFromDistance(value is null ? null : value as CFuncKeysReal_ ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithVolumeFromDistance(value is null ? null : value as CFuncKeysReal_ ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public IPlugSoundMP4 BuildInterface() => Build();
@@ -412,28 +412,28 @@ public class CPlugSoundBuilder : CPlugSoundBuilderBase<CPlugSoundBuilder>
         {
             // Null passes through. Any other value must be a CPlugSound, or ArgumentException is
             // thrown.
-            return base.WithBackingSound(value is null ? null : value as CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithBackingSound(value is null ? null : value as CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public new TM2020 WithFocusedSound(IPlugSoundTM2020? value)
         {
-            return base.WithFocusedSound(value is null ? null : value as CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithFocusedSound(value is null ? null : value as CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public new TM2020 WithPitchFromDistance(IFuncKeysRealTM2020_? value)
         {
             // Curves must be CFuncKeysReal when not null, otherwise ArgumentException is thrown.
-            return base.WithPitchFromDistance(value is null ? null : value as CFuncKeysReal_ ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithPitchFromDistance(value is null ? null : value as CFuncKeysReal_ ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public new TM2020 WithVolumeFormSpeedKmh(IFuncKeysRealTM2020_? value)
         {
-            return base.WithVolumeFormSpeedKmh(value is null ? null : value as CFuncKeysReal_ ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithVolumeFormSpeedKmh(value is null ? null : value as CFuncKeysReal_ ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public new TM2020 WithVolumeFromDistance(IFuncKeysRealTM2020_? value)
         {
-            return base.WithVolumeFromDistance(value is null ? null : value as CFuncKeysReal_ ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithVolumeFromDistance(value is null ? null : value as CFuncKeysReal_ ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         public IPlugSoundTM2020 BuildInterface() => Build();

@@ -5,7 +5,6 @@ using System.Linq;
 
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.GameData;
-using GBX.NET.Engines.Engine;
 using GBX.NET.Engines.Function;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;

@@ -9,7 +9,6 @@ using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;
 using GBX.NET.Engines.Scene;
 using GBX.NET.Engines.System;
-using GBX.NET.Engines.Engine;
 
 namespace GBX.NET.Builders.Engines.Plug
 {

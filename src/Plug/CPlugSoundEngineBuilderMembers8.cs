@@ -28,8 +28,8 @@ public abstract class CPlugSoundEngineBuilderMembers8<TSelf> : CPlugSoundEngineB
     public TSelf WithAlpha_Accel(CFuncKeysReal value)
     {
         // The four Alpha_* setters take a CFuncKeysReal curve keyed on acceleration, distance, RPM
-        // or speed, and each records TM2.
-        return Set(CPlugSoundEngineBuilderAssignments.GetAlpha_AccelAssignment(), value, GameVersion.TM2);
+        // or speed, and each records SupportedGames6 (TMT, MP4 and TM2020).
+        return Set(CPlugSoundEngineBuilderAssignments.GetAlpha_AccelAssignment(), value, SupportedGames6);
     }
 
     /// <summary>
@@ -39,7 +39,7 @@ public abstract class CPlugSoundEngineBuilderMembers8<TSelf> : CPlugSoundEngineB
     /// <returns>The builder</returns>
     public TSelf WithAlpha_Distance(CFuncKeysReal value)
     {
-        return Set(CPlugSoundEngineBuilderAssignments.GetAlpha_DistanceAssignment(), value, GameVersion.TM2);
+        return Set(CPlugSoundEngineBuilderAssignments.GetAlpha_DistanceAssignment(), value, SupportedGames6);
     }
 
     /// <summary>
@@ -49,7 +49,7 @@ public abstract class CPlugSoundEngineBuilderMembers8<TSelf> : CPlugSoundEngineB
     /// <returns>The builder</returns>
     public TSelf WithAlpha_Rpm(CFuncKeysReal value)
     {
-        return Set(CPlugSoundEngineBuilderAssignments.GetAlpha_RpmAssignment(), value, GameVersion.TM2);
+        return Set(CPlugSoundEngineBuilderAssignments.GetAlpha_RpmAssignment(), value, SupportedGames6);
     }
 
     /// <summary>
@@ -59,7 +59,7 @@ public abstract class CPlugSoundEngineBuilderMembers8<TSelf> : CPlugSoundEngineB
     /// <returns>The builder</returns>
     public TSelf WithAlpha_Speed(CFuncKeysReal value)
     {
-        return Set(CPlugSoundEngineBuilderAssignments.GetAlpha_SpeedAssignment(), value, GameVersion.TM2);
+        return Set(CPlugSoundEngineBuilderAssignments.GetAlpha_SpeedAssignment(), value, SupportedGames6);
     }
 
     /// <summary>
@@ -69,16 +69,16 @@ public abstract class CPlugSoundEngineBuilderMembers8<TSelf> : CPlugSoundEngineB
     /// <returns>The builder</returns>
     public TSelf WithComponents(NodeRefList<CPlugSoundComponent> value)
     {
-        // Components and MaxRpm are tagged TM2_FullTech, while the Alpha_* and Volume_* curves are
-        // tagged TM2. Keep each member's version in step with the game that reads it.
-        return Set(CPlugSoundEngineBuilderAssignments.GetComponentsAssignment(), value, GameVersion.TM2_FullTech);
+        // Components and MaxRpm are tagged SupportedGames6, like the Alpha_* and Volume_* curves.
+        // Keep each member's version in step with the game that reads it.
+        return Set(CPlugSoundEngineBuilderAssignments.GetComponentsAssignment(), value, SupportedGames6);
     }
 
     /// <inheritdoc cref="WithComponents(NodeRefList{CPlugSoundComponent})" />
     public TSelf WithComponents(params CPlugSoundComponent[] values)
     {
         // The array is wrapped in a NodeRefList so that all overloads end in the same Set call and
-        // record the same TM2_FullTech version.
+        // record the same SupportedGames6 version.
         return WithComponents(new NodeRefList<CPlugSoundComponent>(values));
     }
 
@@ -97,8 +97,8 @@ public abstract class CPlugSoundEngineBuilderMembers8<TSelf> : CPlugSoundEngineB
     /// <returns>The builder</returns>
     public TSelf WithMaxRpm(float value)
     {
-        // MaxRpm is a plain float with no range check here, and it is recorded for TM2_FullTech.
-        return Set(CPlugSoundEngineBuilderAssignments.GetMaxRpmAssignment(), value, GameVersion.TM2_FullTech);
+        // MaxRpm is a plain float with no range check here, and it is recorded for SupportedGames6.
+        return Set(CPlugSoundEngineBuilderAssignments.GetMaxRpmAssignment(), value, SupportedGames6);
     }
 
     /// <summary>
@@ -108,9 +108,9 @@ public abstract class CPlugSoundEngineBuilderMembers8<TSelf> : CPlugSoundEngineB
     /// <returns>The builder</returns>
     public TSelf WithPanAngleDeg(float value)
     {
-        // PanAngleDeg comes from the base sound assignments rather than the engine ones, and no
-        // game version is passed, so this call records no version requirement.
-        return Set(CPlugSoundBuilderAssignments.GetPanAngleDegAssignment(), value);
+        // PanAngleDeg comes from the base sound assignments rather than the engine ones, and it
+        // records SupportedGames6 like its neighbours.
+        return Set(CPlugSoundBuilderAssignments.GetPanAngleDegAssignment(), value, SupportedGames6);
     }
 
     /// <summary>
@@ -120,9 +120,9 @@ public abstract class CPlugSoundEngineBuilderMembers8<TSelf> : CPlugSoundEngineB
     /// <returns>The builder</returns>
     public TSelf WithRadius(float value)
     {
-        // Radius also uses the base sound assignment with no game version, the same as
+        // Radius also uses the base sound assignment and SupportedGames6, the same as
         // PanAngleDeg.
-        return Set(CPlugSoundBuilderAssignments.GetRadiusAssignment(), value);
+        return Set(CPlugSoundBuilderAssignments.GetRadiusAssignment(), value, SupportedGames6);
     }
 
     /// <summary>
@@ -132,9 +132,8 @@ public abstract class CPlugSoundEngineBuilderMembers8<TSelf> : CPlugSoundEngineB
     /// <returns>The builder</returns>
     public TSelf WithVolumeFormSpeedKmh(CFuncKeysReal value)
     {
-        // No game version is recorded here, unlike the engine-specific Volume_* curves, which are
-        // tied to TM2.
-        return Set(CPlugSoundBuilderAssignments.GetVolumeFormSpeedKmhAssignment(), value);
+        // SupportedGames6 is recorded here, the same as for the engine-specific Volume_* curves.
+        return Set(CPlugSoundBuilderAssignments.GetVolumeFormSpeedKmhAssignment(), value, SupportedGames6);
     }
 
     /// <summary>
@@ -146,7 +145,7 @@ public abstract class CPlugSoundEngineBuilderMembers8<TSelf> : CPlugSoundEngineB
     {
         // This stores a node reference through SetReference instead of an inline value. Use it
         // when the curve is held as a NodeRef rather than as a CFuncKeysReal.
-        return SetReference(CPlugSoundBuilderAssignments.GetVolumeFormSpeedKmhReferenceAssignment(), value);
+        return SetReference(CPlugSoundBuilderAssignments.GetVolumeFormSpeedKmhReferenceAssignment(), value, SupportedGames6);
     }
 
     /// <summary>
@@ -156,9 +155,9 @@ public abstract class CPlugSoundEngineBuilderMembers8<TSelf> : CPlugSoundEngineB
     /// <returns>The builder</returns>
     public TSelf WithVolume_Accel(CFuncKeysReal value)
     {
-        // The Volume_* setters mirror the Alpha_* ones: the same four inputs, the same TM2
-        // version, and each uses its own assignment.
-        return Set(CPlugSoundEngineBuilderAssignments.GetVolume_AccelAssignment(), value, GameVersion.TM2);
+        // The Volume_* setters mirror the Alpha_* ones: the same four inputs, the same
+        // SupportedGames6 version, and each uses its own assignment.
+        return Set(CPlugSoundEngineBuilderAssignments.GetVolume_AccelAssignment(), value, SupportedGames6);
     }
 
     /// <summary>
@@ -168,7 +167,7 @@ public abstract class CPlugSoundEngineBuilderMembers8<TSelf> : CPlugSoundEngineB
     /// <returns>The builder</returns>
     public TSelf WithVolume_Distance(CFuncKeysReal value)
     {
-        return Set(CPlugSoundEngineBuilderAssignments.GetVolume_DistanceAssignment(), value, GameVersion.TM2);
+        return Set(CPlugSoundEngineBuilderAssignments.GetVolume_DistanceAssignment(), value, SupportedGames6);
     }
 
     /// <summary>
@@ -178,7 +177,7 @@ public abstract class CPlugSoundEngineBuilderMembers8<TSelf> : CPlugSoundEngineB
     /// <returns>The builder</returns>
     public TSelf WithVolume_Rpm(CFuncKeysReal value)
     {
-        return Set(CPlugSoundEngineBuilderAssignments.GetVolume_RpmAssignment(), value, GameVersion.TM2);
+        return Set(CPlugSoundEngineBuilderAssignments.GetVolume_RpmAssignment(), value, SupportedGames6);
     }
 
     /// <summary>
@@ -188,6 +187,6 @@ public abstract class CPlugSoundEngineBuilderMembers8<TSelf> : CPlugSoundEngineB
     /// <returns>The builder</returns>
     public TSelf WithVolume_Speed(CFuncKeysReal value)
     {
-        return Set(CPlugSoundEngineBuilderAssignments.GetVolume_SpeedAssignment(), value, GameVersion.TM2);
+        return Set(CPlugSoundEngineBuilderAssignments.GetVolume_SpeedAssignment(), value, SupportedGames6);
     }
 }

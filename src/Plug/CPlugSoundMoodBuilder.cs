@@ -174,7 +174,7 @@ public abstract class CPlugSoundMoodBuilderMembers1<TSelf> : CPlugSoundMoodBuild
     /// null sequence makes Enumerable.ToArray throw ArgumentNullException before any version check
     /// runs.
     /// </summary>
-    public TSelf WithEvents(System.Collections.Generic.IEnumerable<Event> values) => WithEvents(System.Linq.Enumerable.ToArray(values));
+    public TSelf WithEvents(global::System.Collections.Generic.IEnumerable<Event> values) => WithEvents(global::System.Linq.Enumerable.ToArray(values));
 }
 
 /// <summary>
@@ -585,7 +585,7 @@ public abstract class CPlugSoundMoodBuilderMembers7<TSelf> : CPlugSoundMoodBuild
     /// </summary>
     /// <param name="values">Values.</param>
     /// <exception cref="FormatException">Value doesn't support target game version</exception>
-    public TSelf WithEvents(System.Collections.Generic.IEnumerable<Event> values) => WithEvents(System.Linq.Enumerable.ToArray(values));
+    public TSelf WithEvents(global::System.Collections.Generic.IEnumerable<Event> values) => WithEvents(global::System.Linq.Enumerable.ToArray(values));
 
     /// <summary>
     /// Sets <see cref="CPlugSoundMood.InsideFileSnd"/>.

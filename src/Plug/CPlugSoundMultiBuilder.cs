@@ -21,11 +21,14 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
     /// </summary>
     private static CPlugSoundMulti CreateRecipe0(GameVersion game) => new CPlugSoundMulti
     {
-        new CPlugSound.Chunk0901A000(),
-        new CPlugSound.Chunk0901A002(),
-        new CPlugSound.Chunk0901A009(),
-        new CPlugSound.Chunk0901A00A(),
-        new CPlugSound.Chunk0901A00B(),
+        Chunks =
+        {
+            new CPlugSound.Chunk0901A000(),
+            new CPlugSound.Chunk0901A002(),
+            new CPlugSound.Chunk0901A009(),
+            new CPlugSound.Chunk0901A00A(),
+            new CPlugSound.Chunk0901A00B(),
+        }
     };
 
     /// <summary>
@@ -34,13 +37,16 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
     /// </summary>
     private static CPlugSoundMulti CreateRecipe1(GameVersion game) => new CPlugSoundMulti
     {
-        new CPlugSoundMulti.Chunk09064000(),
-        new CPlugSound.Chunk0901A000(),
-        new CPlugSound.Chunk0901A002(),
-        new CPlugSound.Chunk0901A009(),
-        new CPlugSound.Chunk0901A00B(),
-        new CPlugSound.Chunk0901A00C(),
-        new CPlugAudio.Chunk09001001(),
+        Chunks =
+        {
+            new CPlugSoundMulti.Chunk09064000(),
+            new CPlugSound.Chunk0901A000(),
+            new CPlugSound.Chunk0901A002(),
+            new CPlugSound.Chunk0901A009(),
+            new CPlugSound.Chunk0901A00B(),
+            new CPlugSound.Chunk0901A00C(),
+            new CPlugAudio.Chunk09001001(),
+        }
     };
 
     /// <summary>
@@ -49,13 +55,16 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
     /// </summary>
     private static CPlugSoundMulti CreateRecipe2(GameVersion game) => new CPlugSoundMulti
     {
-        new CPlugSoundMulti.Chunk09064000(),
-        new CPlugSound.Chunk0901A000(),
-        new CPlugSound.Chunk0901A002(),
-        new CPlugSound.Chunk0901A00B(),
-        new CPlugSound.Chunk0901A00C(),
-        new CPlugSound.Chunk0901A00D(),
-        new CPlugAudio.Chunk09001001(),
+        Chunks =
+        {
+            new CPlugSoundMulti.Chunk09064000(),
+            new CPlugSound.Chunk0901A000(),
+            new CPlugSound.Chunk0901A002(),
+            new CPlugSound.Chunk0901A00B(),
+            new CPlugSound.Chunk0901A00C(),
+            new CPlugSound.Chunk0901A00D(),
+            new CPlugAudio.Chunk09001001(),
+        }
     };
 
     /// <summary>
@@ -64,17 +73,20 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
     /// </summary>
     private static CPlugSoundMulti CreateRecipe3(GameVersion game) => new CPlugSoundMulti
     {
-        new CPlugSoundMulti.Chunk09064001(),
-        new CPlugSoundMulti.Chunk09064002(game),
-        new CPlugSoundMulti.Chunk09064003(game),
-        new CPlugSound.Chunk0901A000(),
-        new CPlugSound.Chunk0901A00E(game),
-        new CPlugSound.Chunk0901A00F(game),
-        new CPlugSound.Chunk0901A010 { Version = 0 },
-        new CPlugSound.Chunk0901A011 { Version = 0 },
-        new CPlugSound.Chunk0901A012 { Version = 0 },
-        new CPlugSound.Chunk0901A013 { Version = 0 },
-        new CPlugAudio.Chunk09001001(),
+        Chunks =
+        {
+            new CPlugSoundMulti.Chunk09064001(),
+            new CPlugSoundMulti.Chunk09064002(game),
+            new CPlugSoundMulti.Chunk09064003(game),
+            new CPlugSound.Chunk0901A000(),
+            new CPlugSound.Chunk0901A00E(game),
+            new CPlugSound.Chunk0901A00F(game),
+            new CPlugSound.Chunk0901A010 { Version = 0 },
+            new CPlugSound.Chunk0901A011 { Version = 0 },
+            new CPlugSound.Chunk0901A012 { Version = 0 },
+            new CPlugSound.Chunk0901A013 { Version = 0 },
+            new CPlugAudio.Chunk09001001(),
+        }
     };
 
     /// <summary>
@@ -83,16 +95,19 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
     /// </summary>
     private static CPlugSoundMulti CreateRecipe4(GameVersion game) => new CPlugSoundMulti
     {
-        new CPlugSoundMulti.Chunk09064001(),
-        new CPlugSoundMulti.Chunk09064002(game),
-        new CPlugSoundMulti.Chunk09064003(game),
-        new CPlugSound.Chunk0901A000(),
-        new CPlugSound.Chunk0901A00E(game),
-        new CPlugSound.Chunk0901A00F(game),
-        new CPlugSound.Chunk0901A011 { Version = 0 },
-        new CPlugSound.Chunk0901A012 { Version = 0 },
-        new CPlugSound.Chunk0901A013 { Version = 0 },
-        new CPlugAudio.Chunk09001001(),
+        Chunks =
+        {
+            new CPlugSoundMulti.Chunk09064001(),
+            new CPlugSoundMulti.Chunk09064002(game),
+            new CPlugSoundMulti.Chunk09064003(game),
+            new CPlugSound.Chunk0901A000(),
+            new CPlugSound.Chunk0901A00E(game),
+            new CPlugSound.Chunk0901A00F(game),
+            new CPlugSound.Chunk0901A011 { Version = 0 },
+            new CPlugSound.Chunk0901A012 { Version = 0 },
+            new CPlugSound.Chunk0901A013 { Version = 0 },
+            new CPlugAudio.Chunk09001001(),
+        }
     };
 
     /// <summary>

@@ -35,7 +35,7 @@ public abstract class CPlugTrafficPathSquaresBuilderBase<TSelf> : NodeBuilder<CP
     public TSelf WithSquares(params Int3[] value) => Set(CPlugTrafficPathSquaresBuilderAssignments.GetSquaresAssignment(), value, SupportedGames1);
     /// <inheritdoc cref="CPlugTrafficPathSquaresBuilderAssignments.GetSquares"/>
     /// <inheritdoc cref="CPlugTrafficPathSquaresBuilderBase{TSelf}.WithSquares(Int3[])"/>
-    public TSelf WithSquares(System.Collections.Generic.IEnumerable<Int3> values) => WithSquares(values.ToArray());
+    public TSelf WithSquares(global::System.Collections.Generic.IEnumerable<Int3> values) => WithSquares(values.ToArray());
 }
 
 /// <inheritdoc cref="CPlugTrafficPathSquaresBuilderBase{TSelf}"/>

@@ -32,7 +32,7 @@ public abstract class CPlugTrafficZoneSquaresBuilderBase<TSelf> : NodeBuilder<CP
     public TSelf WithSquares(params Int3[] value) => Set(CPlugTrafficZoneSquaresBuilderAssignments.GetSquaresAssignment(), value, SupportedGames1);
     /// <inheritdoc cref="CPlugTrafficZoneSquaresBuilderAssignments.GetSquares"/>
     /// <inheritdoc cref="CPlugTrafficZoneSquaresBuilderBase{TSelf}.WithSquares(Int3[])"/>
-    public TSelf WithSquares(System.Collections.Generic.IEnumerable<Int3> values) => WithSquares(values.ToArray());
+    public TSelf WithSquares(global::System.Collections.Generic.IEnumerable<Int3> values) => WithSquares(values.ToArray());
     /// <inheritdoc cref="CPlugTrafficZoneSquaresBuilderAssignments.GetZoneId"/>
     public TSelf WithZoneId(string value) => Set(CPlugTrafficZoneSquaresBuilderAssignments.GetZoneIdAssignment(), value, SupportedGames1);
 }

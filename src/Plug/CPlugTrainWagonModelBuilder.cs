@@ -3,7 +3,6 @@ using GBX.NET.Engines.Plug;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Serialization;
 using GBX.NET.Serialization.Chunking;
-using GBX.NET.Builders.Serialization;
 using GBX.NET.Builders;
 using TmEssentials;
 
@@ -66,25 +65,25 @@ public class CPlugTrainWagonModelBuilder : CPlugTrainWagonModelBuilderBase<CPlug
 		/// setter is reached.
 		/// </summary>
 		public new MP4 WithMesh(GBX.NET.Interfaces.Plug.IPlugSolid2ModelMP4? value)
-			=> base.WithMesh(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSolid2Model ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+			=> base.WithMesh(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSolid2Model ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 		public new MP4 WithShape(GBX.NET.Interfaces.Plug.IPlugSurfaceMP4? value)
-			=> base.WithShape(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSurface ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+			=> base.WithShape(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSurface ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 		public new MP4 WithSmokeEmitterModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP4? value)
-			=> base.WithSmokeEmitterModel(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+			=> base.WithSmokeEmitterModel(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 		public new MP4 WithSoundBrake(GBX.NET.Interfaces.Plug.IPlugSoundMP4? value)
-			=> base.WithSoundBrake(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+			=> base.WithSoundBrake(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 		public new MP4 WithSoundCollision(GBX.NET.Interfaces.Plug.IPlugSoundMP4? value)
-			=> base.WithSoundCollision(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+			=> base.WithSoundCollision(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 		public new MP4 WithSoundEngine(GBX.NET.Interfaces.Plug.IPlugSoundMP4? value)
-			=> base.WithSoundEngine(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+			=> base.WithSoundEngine(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 		public new MP4 WithSoundRailContact(GBX.NET.Interfaces.Plug.IPlugSoundMP4? value)
-			=> base.WithSoundRailContact(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+			=> base.WithSoundRailContact(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 		/// <summary>
 		/// Returns the same node as Build, typed as the MP4 interface.
@@ -128,7 +127,7 @@ public class CPlugTrainWagonModelBuilder : CPlugTrainWagonModelBuilderBase<CPlug
 		/// value, and a non-GBX.NET implementation throws.
 		/// </summary>
 		public TM2020 WithAnimFile(GBX.NET.Interfaces.Plug.IPlugAnimFileTM2020? value)
-			=> WithAnimFile(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugAnimFile ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+			=> WithAnimFile(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugAnimFile ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 		public TM2020 WithDustEmitterModel(GBX.NET.Engines.Plug.CPlugParticleEmitterModel? value)
 			=> Set(CPlugTrainWagonModelBuilderAssignments.GetDustEmitterModelAssignment(), value, GameVersion.TM2020);
@@ -137,32 +136,32 @@ public class CPlugTrainWagonModelBuilder : CPlugTrainWagonModelBuilderBase<CPlug
 			=> SetReference(CPlugTrainWagonModelBuilderAssignments.GetDustEmitterModelReferenceAssignment(), value, GameVersion.TM2020);
 
 		public TM2020 WithDustEmitterModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value)
-			=> WithDustEmitterModel(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+			=> WithDustEmitterModel(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 		/// <summary>
 		/// Narrows the base setter to the TM2020 interface, with the same null and cast rules as
 		/// the MP4 wrapper.
 		/// </summary>
 		public new TM2020 WithMesh(GBX.NET.Interfaces.Plug.IPlugSolid2ModelTM2020? value)
-			=> base.WithMesh(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSolid2Model ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+			=> base.WithMesh(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSolid2Model ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 		public new TM2020 WithShape(GBX.NET.Interfaces.Plug.IPlugSurfaceTM2020? value)
-			=> base.WithShape(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSurface ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+			=> base.WithShape(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSurface ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 		public new TM2020 WithSmokeEmitterModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value)
-			=> base.WithSmokeEmitterModel(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+			=> base.WithSmokeEmitterModel(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 		public new TM2020 WithSoundBrake(GBX.NET.Interfaces.Plug.IPlugSoundTM2020? value)
-			=> base.WithSoundBrake(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+			=> base.WithSoundBrake(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 		public new TM2020 WithSoundCollision(GBX.NET.Interfaces.Plug.IPlugSoundTM2020? value)
-			=> base.WithSoundCollision(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+			=> base.WithSoundCollision(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 		public new TM2020 WithSoundEngine(GBX.NET.Interfaces.Plug.IPlugSoundTM2020? value)
-			=> base.WithSoundEngine(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+			=> base.WithSoundEngine(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 		public new TM2020 WithSoundRailContact(GBX.NET.Interfaces.Plug.IPlugSoundTM2020? value)
-			=> base.WithSoundRailContact(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSound ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+			=> base.WithSoundRailContact(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugSound ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 		public TM2020 WithSparkleParticle(GBX.NET.Engines.Plug.CPlugParticleEmitterModel? value)
 			=> Set(CPlugTrainWagonModelBuilderAssignments.GetSparkleParticleAssignment(), value, GameVersion.TM2020);
@@ -171,7 +170,7 @@ public class CPlugTrainWagonModelBuilder : CPlugTrainWagonModelBuilderBase<CPlug
 			=> SetReference(CPlugTrainWagonModelBuilderAssignments.GetSparkleParticleReferenceAssignment(), value, GameVersion.TM2020);
 
 		public TM2020 WithSparkleParticle(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value)
-			=> WithSparkleParticle(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+			=> WithSparkleParticle(value is null ? null : value as global::GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 		public GBX.NET.Interfaces.Plug.IPlugTrainWagonModelTM2020 BuildInterface() => Build();
 

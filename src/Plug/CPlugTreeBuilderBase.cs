@@ -3,7 +3,6 @@ using GBX.NET.Engines.Plug;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Serialization;
 using GBX.NET.Serialization.Chunking;
-using GBX.NET.Builders.Serialization;
 using System.Linq;
 using System.Collections.Generic;
 using GBX.NET.Builders;

@@ -7,8 +7,6 @@ using System.Security.Cryptography;
 using GBX.NET;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;
-using GBX.NET.Exceptions;
-using GBX.NET.Inputs;
 using GBX.NET.Interfaces;
 using GBX.NET.Interfaces.Plug;
 using GBX.NET.Serialization;

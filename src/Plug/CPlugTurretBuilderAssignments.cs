@@ -86,7 +86,7 @@ namespace GBX.NET.Builders.Engines.Plug
             // static lambdas capture nothing.
             return cached0 ??= new NodeBuilderProperty<float>(
                 name: "AimAnticipation",
-                set: static (node, value) => ((CPlugTurret)node).AimAnticipation = value);
+                assign: static (node, value) => ((CPlugTurret)node).AimAnticipation = value);
         }
 
         internal static NodeBuilderProperty<float> GetAimDetectFOVDegAssignment()
@@ -94,35 +94,35 @@ namespace GBX.NET.Builders.Engines.Plug
             // Degrees, stored as given; no conversion to radians happens at this point.
             return cached1 ??= new NodeBuilderProperty<float>(
                 name: "AimDetectFOVDeg",
-                set: static (node, value) => ((CPlugTurret)node).AimDetectFOVDeg = value);
+                assign: static (node, value) => ((CPlugTurret)node).AimDetectFOVDeg = value);
         }
 
         internal static NodeBuilderProperty<float> GetAimDetectRadiusAssignment()
         {
             return cached2 ??= new NodeBuilderProperty<float>(
                 name: "AimDetectRadius",
-                set: static (node, value) => ((CPlugTurret)node).AimDetectRadius = value);
+                assign: static (node, value) => ((CPlugTurret)node).AimDetectRadius = value);
         }
 
         internal static NodeBuilderProperty<bool> GetAimEnabledAssignment()
         {
             return cached3 ??= new NodeBuilderProperty<bool>(
                 name: "AimEnabled",
-                set: static (node, value) => ((CPlugTurret)node).AimEnabled = value);
+                assign: static (node, value) => ((CPlugTurret)node).AimEnabled = value);
         }
 
         internal static NodeBuilderProperty<float> GetAimFireMaxAngleDegAssignment()
         {
             return cached4 ??= new NodeBuilderProperty<float>(
                 name: "AimFireMaxAngleDeg",
-                set: static (node, value) => ((CPlugTurret)node).AimFireMaxAngleDeg = value);
+                assign: static (node, value) => ((CPlugTurret)node).AimFireMaxAngleDeg = value);
         }
 
         internal static NodeBuilderProperty<float> GetAimFireMaxDistAssignment()
         {
             return cached5 ??= new NodeBuilderProperty<float>(
                 name: "AimFireMaxDist",
-                set: static (node, value) => ((CPlugTurret)node).AimFireMaxDist = value);
+                assign: static (node, value) => ((CPlugTurret)node).AimFireMaxDist = value);
         }
 
         internal static NodeBuilderProperty<int> GetAimFireTargetChangeDelayMsAssignment()
@@ -131,21 +131,21 @@ namespace GBX.NET.Builders.Engines.Plug
             // the turret unchanged.
             return cached6 ??= new NodeBuilderProperty<int>(
                 name: "AimFireTargetChangeDelayMs",
-                set: static (node, value) => ((CPlugTurret)node).AimFireTargetChangeDelayMs = value);
+                assign: static (node, value) => ((CPlugTurret)node).AimFireTargetChangeDelayMs = value);
         }
 
         internal static NodeBuilderProperty<int> GetAimKeepAimingDurationMsAssignment()
         {
             return cached7 ??= new NodeBuilderProperty<int>(
                 name: "AimKeepAimingDurationMs",
-                set: static (node, value) => ((CPlugTurret)node).AimKeepAimingDurationMs = value);
+                assign: static (node, value) => ((CPlugTurret)node).AimKeepAimingDurationMs = value);
         }
 
         internal static NodeBuilderProperty<float> GetAimMaxTrackDistAssignment()
         {
             return cached8 ??= new NodeBuilderProperty<float>(
                 name: "AimMaxTrackDist",
-                set: static (node, value) => ((CPlugTurret)node).AimMaxTrackDist = value);
+                assign: static (node, value) => ((CPlugTurret)node).AimMaxTrackDist = value);
         }
 
         internal static NodeBuilderProperty<CPlugBulletModel> GetBulletModelAssignment()
@@ -154,7 +154,7 @@ namespace GBX.NET.Builders.Engines.Plug
             // this does not update References.BulletModel.
             return cached9 ??= new NodeBuilderProperty<CPlugBulletModel>(
                 name: "BulletModel",
-                set: static (node, value) => ((CPlugTurret)node).BulletModel = value);
+                assign: static (node, value) => ((CPlugTurret)node).BulletModel = value);
         }
 
         /// <summary>
@@ -177,7 +177,7 @@ namespace GBX.NET.Builders.Engines.Plug
                     result.CopyFrom(value);
                     return result;
                 },
-                set: static (node, value) => ((CPlugTurret)node).References.BulletModel.CopyFrom(value));
+                assign: static (node, value) => ((CPlugTurret)node).References.BulletModel.CopyFrom(value));
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace GBX.NET.Builders.Engines.Plug
         {
             return cached10 ??= new NodeBuilderProperty<string>(
                 name: "BulletModelRef",
-                set: static (node, value) => ((CPlugTurret)node).BulletModelRef = value);
+                assign: static (node, value) => ((CPlugTurret)node).BulletModelRef = value);
         }
 
         internal static NodeBuilderProperty<int> GetFirePeriodMsAssignment()
@@ -197,28 +197,28 @@ namespace GBX.NET.Builders.Engines.Plug
             // any value.
             return cached11 ??= new NodeBuilderProperty<int>(
                 name: "FirePeriodMs",
-                set: static (node, value) => ((CPlugTurret)node).FirePeriodMs = value);
+                assign: static (node, value) => ((CPlugTurret)node).FirePeriodMs = value);
         }
 
         internal static NodeBuilderProperty<float> GetFixedAngleMaxDegAssignment()
         {
             return cached12 ??= new NodeBuilderProperty<float>(
                 name: "FixedAngleMaxDeg",
-                set: static (node, value) => ((CPlugTurret)node).FixedAngleMaxDeg = value);
+                assign: static (node, value) => ((CPlugTurret)node).FixedAngleMaxDeg = value);
         }
 
         internal static NodeBuilderProperty<float> GetFixedAngleMinDegAssignment()
         {
             return cached13 ??= new NodeBuilderProperty<float>(
                 name: "FixedAngleMinDeg",
-                set: static (node, value) => ((CPlugTurret)node).FixedAngleMinDeg = value);
+                assign: static (node, value) => ((CPlugTurret)node).FixedAngleMinDeg = value);
         }
 
         internal static NodeBuilderProperty<int> GetFixedAnglePeriodMsAssignment()
         {
             return cached14 ??= new NodeBuilderProperty<int>(
                 name: "FixedAnglePeriodMs",
-                set: static (node, value) => ((CPlugTurret)node).FixedAnglePeriodMs = value);
+                assign: static (node, value) => ((CPlugTurret)node).FixedAnglePeriodMs = value);
         }
 
         internal static NodeBuilderProperty<CPlugTurret.ETurretFixedAngleSignal> GetFixedAngleSignalAssignment()
@@ -227,14 +227,14 @@ namespace GBX.NET.Builders.Engines.Plug
             // here, so a cast integer outside the defined members is stored as is.
             return cached15 ??= new NodeBuilderProperty<CPlugTurret.ETurretFixedAngleSignal>(
                 name: "FixedAngleSignal",
-                set: static (node, value) => ((CPlugTurret)node).FixedAngleSignal = value);
+                assign: static (node, value) => ((CPlugTurret)node).FixedAngleSignal = value);
         }
 
         internal static NodeBuilderProperty<bool> GetIsControllableAssignment()
         {
             return cached16 ??= new NodeBuilderProperty<bool>(
                 name: "IsControllable",
-                set: static (node, value) => ((CPlugTurret)node).IsControllable = value);
+                assign: static (node, value) => ((CPlugTurret)node).IsControllable = value);
         }
 
         internal static NodeBuilderProperty<Vec3> GetJoint0LocalAxisAssignment()
@@ -244,7 +244,7 @@ namespace GBX.NET.Builders.Engines.Plug
             // most Max.
             return cached17 ??= new NodeBuilderProperty<Vec3>(
                 name: "Joint0LocalAxis",
-                set: static (node, value) => ((CPlugTurret)node).Joint0LocalAxis = value);
+                assign: static (node, value) => ((CPlugTurret)node).Joint0LocalAxis = value);
         }
 
         internal static NodeBuilderProperty<float> GetJoint0MaxAngleDegAssignment()
@@ -252,14 +252,14 @@ namespace GBX.NET.Builders.Engines.Plug
             // Degrees, as the name says; nothing here clamps or normalises the value.
             return cached18 ??= new NodeBuilderProperty<float>(
                 name: "Joint0MaxAngleDeg",
-                set: static (node, value) => ((CPlugTurret)node).Joint0MaxAngleDeg = value);
+                assign: static (node, value) => ((CPlugTurret)node).Joint0MaxAngleDeg = value);
         }
 
         internal static NodeBuilderProperty<float> GetJoint0MinAngleDegAssignment()
         {
             return cached19 ??= new NodeBuilderProperty<float>(
                 name: "Joint0MinAngleDeg",
-                set: static (node, value) => ((CPlugTurret)node).Joint0MinAngleDeg = value);
+                assign: static (node, value) => ((CPlugTurret)node).Joint0MinAngleDeg = value);
         }
 
         internal static NodeBuilderProperty<string> GetJoint0NameAssignment()
@@ -268,84 +268,84 @@ namespace GBX.NET.Builders.Engines.Plug
             // skeleton's joint names is made here.
             return cached20 ??= new NodeBuilderProperty<string>(
                 name: "Joint0Name",
-                set: static (node, value) => ((CPlugTurret)node).Joint0Name = value);
+                assign: static (node, value) => ((CPlugTurret)node).Joint0Name = value);
         }
 
         internal static NodeBuilderProperty<float> GetJoint0NextJointUpdateAngleMaxDegAssignment()
         {
             return cached21 ??= new NodeBuilderProperty<float>(
                 name: "Joint0NextJointUpdateAngleMaxDeg",
-                set: static (node, value) => ((CPlugTurret)node).Joint0NextJointUpdateAngleMaxDeg = value);
+                assign: static (node, value) => ((CPlugTurret)node).Joint0NextJointUpdateAngleMaxDeg = value);
         }
 
         internal static NodeBuilderProperty<float> GetJoint0SpeedDegPerSAssignment()
         {
             return cached22 ??= new NodeBuilderProperty<float>(
                 name: "Joint0SpeedDegPerS",
-                set: static (node, value) => ((CPlugTurret)node).Joint0SpeedDegPerS = value);
+                assign: static (node, value) => ((CPlugTurret)node).Joint0SpeedDegPerS = value);
         }
 
         internal static NodeBuilderProperty<Vec3> GetJoint1LocalAxisAssignment()
         {
             return cached23 ??= new NodeBuilderProperty<Vec3>(
                 name: "Joint1LocalAxis",
-                set: static (node, value) => ((CPlugTurret)node).Joint1LocalAxis = value);
+                assign: static (node, value) => ((CPlugTurret)node).Joint1LocalAxis = value);
         }
 
         internal static NodeBuilderProperty<float> GetJoint1MaxAngleDegAssignment()
         {
             return cached24 ??= new NodeBuilderProperty<float>(
                 name: "Joint1MaxAngleDeg",
-                set: static (node, value) => ((CPlugTurret)node).Joint1MaxAngleDeg = value);
+                assign: static (node, value) => ((CPlugTurret)node).Joint1MaxAngleDeg = value);
         }
 
         internal static NodeBuilderProperty<float> GetJoint1MinAngleDegAssignment()
         {
             return cached25 ??= new NodeBuilderProperty<float>(
                 name: "Joint1MinAngleDeg",
-                set: static (node, value) => ((CPlugTurret)node).Joint1MinAngleDeg = value);
+                assign: static (node, value) => ((CPlugTurret)node).Joint1MinAngleDeg = value);
         }
 
         internal static NodeBuilderProperty<string> GetJoint1NameAssignment()
         {
             return cached26 ??= new NodeBuilderProperty<string>(
                 name: "Joint1Name",
-                set: static (node, value) => ((CPlugTurret)node).Joint1Name = value);
+                assign: static (node, value) => ((CPlugTurret)node).Joint1Name = value);
         }
 
         internal static NodeBuilderProperty<float> GetJoint1NextJointUpdateAngleMaxDegAssignment()
         {
             return cached27 ??= new NodeBuilderProperty<float>(
                 name: "Joint1NextJointUpdateAngleMaxDeg",
-                set: static (node, value) => ((CPlugTurret)node).Joint1NextJointUpdateAngleMaxDeg = value);
+                assign: static (node, value) => ((CPlugTurret)node).Joint1NextJointUpdateAngleMaxDeg = value);
         }
 
         internal static NodeBuilderProperty<float> GetJoint1SpeedDegPerSAssignment()
         {
             return cached28 ??= new NodeBuilderProperty<float>(
                 name: "Joint1SpeedDegPerS",
-                set: static (node, value) => ((CPlugTurret)node).Joint1SpeedDegPerS = value);
+                assign: static (node, value) => ((CPlugTurret)node).Joint1SpeedDegPerS = value);
         }
 
         internal static NodeBuilderProperty<Vec3> GetJointFireLocalAxisAssignment()
         {
             return cached29 ??= new NodeBuilderProperty<Vec3>(
                 name: "JointFireLocalAxis",
-                set: static (node, value) => ((CPlugTurret)node).JointFireLocalAxis = value);
+                assign: static (node, value) => ((CPlugTurret)node).JointFireLocalAxis = value);
         }
 
         internal static NodeBuilderProperty<string> GetJointFireNameAssignment()
         {
             return cached30 ??= new NodeBuilderProperty<string>(
                 name: "JointFireName",
-                set: static (node, value) => ((CPlugTurret)node).JointFireName = value);
+                assign: static (node, value) => ((CPlugTurret)node).JointFireName = value);
         }
 
         internal static NodeBuilderProperty<string> GetJointRadarNameAssignment()
         {
             return cached31 ??= new NodeBuilderProperty<string>(
                 name: "JointRadarName",
-                set: static (node, value) => ((CPlugTurret)node).JointRadarName = value);
+                assign: static (node, value) => ((CPlugTurret)node).JointRadarName = value);
         }
 
         internal static NodeBuilderProperty<int> GetLifeArmorMaxAssignment()
@@ -354,14 +354,14 @@ namespace GBX.NET.Builders.Engines.Plug
             // is enforced by this class.
             return cached32 ??= new NodeBuilderProperty<int>(
                 name: "LifeArmorMax",
-                set: static (node, value) => ((CPlugTurret)node).LifeArmorMax = value);
+                assign: static (node, value) => ((CPlugTurret)node).LifeArmorMax = value);
         }
 
         internal static NodeBuilderProperty<int> GetLifeDisabledDurationAssignment()
         {
             return cached33 ??= new NodeBuilderProperty<int>(
                 name: "LifeDisabledDuration",
-                set: static (node, value) => ((CPlugTurret)node).LifeDisabledDuration = value);
+                assign: static (node, value) => ((CPlugTurret)node).LifeDisabledDuration = value);
         }
 
         /// <summary>
@@ -374,7 +374,7 @@ namespace GBX.NET.Builders.Engines.Plug
             // match them exactly, so it keeps that spelling.
             return cached34 ??= new NodeBuilderProperty<CPlugTurret.EOnArmorEmtpy>(
                 name: "LifeOnArmorEmtpy",
-                set: static (node, value) => ((CPlugTurret)node).LifeOnArmorEmtpy = value);
+                assign: static (node, value) => ((CPlugTurret)node).LifeOnArmorEmtpy = value);
         }
 
         internal static NodeBuilderProperty<CPlugSolid2Model> GetMeshAssignment()
@@ -382,7 +382,7 @@ namespace GBX.NET.Builders.Engines.Plug
             // Direct assignment of a mesh node; the NodeRef form below handles the reference case.
             return cached35 ??= new NodeBuilderProperty<CPlugSolid2Model>(
                 name: "Mesh",
-                set: static (node, value) => ((CPlugTurret)node).Mesh = value);
+                assign: static (node, value) => ((CPlugTurret)node).Mesh = value);
         }
 
         internal static NodeBuilderProperty<NodeRef<CPlugSolid2Model>> GetMeshReferenceAssignment()
@@ -397,21 +397,21 @@ namespace GBX.NET.Builders.Engines.Plug
                     result.CopyFrom(value);
                     return result;
                 },
-                set: static (node, value) => ((CPlugTurret)node).References.Mesh.CopyFrom(value));
+                assign: static (node, value) => ((CPlugTurret)node).References.Mesh.CopyFrom(value));
         }
 
         internal static NodeBuilderProperty<string> GetMeshRefAssignment()
         {
             return cached36 ??= new NodeBuilderProperty<string>(
                 name: "MeshRef",
-                set: static (node, value) => ((CPlugTurret)node).MeshRef = value);
+                assign: static (node, value) => ((CPlugTurret)node).MeshRef = value);
         }
 
         internal static NodeBuilderProperty<CPlugParticleEmitterModel> GetOnFireParticleAssignment()
         {
             return cached37 ??= new NodeBuilderProperty<CPlugParticleEmitterModel>(
                 name: "OnFireParticle",
-                set: static (node, value) => ((CPlugTurret)node).OnFireParticle = value);
+                assign: static (node, value) => ((CPlugTurret)node).OnFireParticle = value);
         }
 
         internal static NodeBuilderProperty<NodeRef<CPlugParticleEmitterModel>> GetOnFireParticleReferenceAssignment()
@@ -426,14 +426,14 @@ namespace GBX.NET.Builders.Engines.Plug
                     result.CopyFrom(value);
                     return result;
                 },
-                set: static (node, value) => ((CPlugTurret)node).References.OnFireParticle.CopyFrom(value));
+                assign: static (node, value) => ((CPlugTurret)node).References.OnFireParticle.CopyFrom(value));
         }
 
         internal static NodeBuilderProperty<CMwNod> GetRotateSound1Assignment()
         {
             return cached38 ??= new NodeBuilderProperty<CMwNod>(
                 name: "RotateSound1",
-                set: static (node, value) => ((CPlugTurret)node).RotateSound1 = value);
+                assign: static (node, value) => ((CPlugTurret)node).RotateSound1 = value);
         }
 
         internal static NodeBuilderProperty<NodeRef<CMwNod>> GetRotateSound1ReferenceAssignment()
@@ -448,21 +448,21 @@ namespace GBX.NET.Builders.Engines.Plug
                     result.CopyFrom(value);
                     return result;
                 },
-                set: static (node, value) => ((CPlugTurret)node).References.RotateSound1.CopyFrom(value));
+                assign: static (node, value) => ((CPlugTurret)node).References.RotateSound1.CopyFrom(value));
         }
 
         internal static NodeBuilderProperty<string> GetRotateSound1RefAssignment()
         {
             return cached39 ??= new NodeBuilderProperty<string>(
                 name: "RotateSound1Ref",
-                set: static (node, value) => ((CPlugTurret)node).RotateSound1Ref = value);
+                assign: static (node, value) => ((CPlugTurret)node).RotateSound1Ref = value);
         }
 
         internal static NodeBuilderProperty<CPlugSurface> GetShapeAssignment()
         {
             return cached40 ??= new NodeBuilderProperty<CPlugSurface>(
                 name: "Shape",
-                set: static (node, value) => ((CPlugTurret)node).Shape = value);
+                assign: static (node, value) => ((CPlugTurret)node).Shape = value);
         }
 
         internal static NodeBuilderProperty<NodeRef<CPlugSurface>> GetShapeReferenceAssignment()
@@ -477,21 +477,21 @@ namespace GBX.NET.Builders.Engines.Plug
                     result.CopyFrom(value);
                     return result;
                 },
-                set: static (node, value) => ((CPlugTurret)node).References.Shape.CopyFrom(value));
+                assign: static (node, value) => ((CPlugTurret)node).References.Shape.CopyFrom(value));
         }
 
         internal static NodeBuilderProperty<string> GetShapeRefAssignment()
         {
             return cached41 ??= new NodeBuilderProperty<string>(
                 name: "ShapeRef",
-                set: static (node, value) => ((CPlugTurret)node).ShapeRef = value);
+                assign: static (node, value) => ((CPlugTurret)node).ShapeRef = value);
         }
 
         internal static NodeBuilderProperty<CPlugSkel> GetSkelAssignment()
         {
             return cached42 ??= new NodeBuilderProperty<CPlugSkel>(
                 name: "Skel",
-                set: static (node, value) => ((CPlugTurret)node).Skel = value);
+                assign: static (node, value) => ((CPlugTurret)node).Skel = value);
         }
 
         internal static NodeBuilderProperty<NodeRef<CPlugSkel>> GetSkelReferenceAssignment()
@@ -505,21 +505,21 @@ namespace GBX.NET.Builders.Engines.Plug
                     result.CopyFrom(value);
                     return result;
                 },
-                set: static (node, value) => ((CPlugTurret)node).References.Skel.CopyFrom(value));
+                assign: static (node, value) => ((CPlugTurret)node).References.Skel.CopyFrom(value));
         }
 
         internal static NodeBuilderProperty<string> GetSkelRefAssignment()
         {
             return cached43 ??= new NodeBuilderProperty<string>(
                 name: "SkelRef",
-                set: static (node, value) => ((CPlugTurret)node).SkelRef = value);
+                assign: static (node, value) => ((CPlugTurret)node).SkelRef = value);
         }
 
         internal static NodeBuilderProperty<CPlugVisEntFxModel> GetVisEntFxAssignment()
         {
             return cached44 ??= new NodeBuilderProperty<CPlugVisEntFxModel>(
                 name: "VisEntFx",
-                set: static (node, value) => ((CPlugTurret)node).VisEntFx = value);
+                assign: static (node, value) => ((CPlugTurret)node).VisEntFx = value);
         }
 
         internal static NodeBuilderProperty<NodeRef<CPlugVisEntFxModel>> GetVisEntFxReferenceAssignment()
@@ -534,14 +534,14 @@ namespace GBX.NET.Builders.Engines.Plug
                     result.CopyFrom(value);
                     return result;
                 },
-                set: static (node, value) => ((CPlugTurret)node).References.VisEntFx.CopyFrom(value));
+                assign: static (node, value) => ((CPlugTurret)node).References.VisEntFx.CopyFrom(value));
         }
 
         internal static NodeBuilderProperty<string> GetVisEntFxRefAssignment()
         {
             return cached45 ??= new NodeBuilderProperty<string>(
                 name: "VisEntFxRef",
-                set: static (node, value) => ((CPlugTurret)node).VisEntFxRef = value);
+                assign: static (node, value) => ((CPlugTurret)node).VisEntFxRef = value);
         }
 
         #endregion

@@ -5,8 +5,6 @@ using System.Collections.Immutable;
 using System.Security.Cryptography;
 using GBX.NET;
 using GBX.NET.Engines.Plug;
-using GBX.NET.Exceptions;
-using GBX.NET.Inputs;
 using GBX.NET.Interfaces;
 using GBX.NET.Interfaces.Plug;
 using GBX.NET.Serialization;

@@ -1,7 +1,6 @@
 using GBX.NET;
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.Hms;
-using GBX.NET.Engines.MediaTracker;
 using GBX.NET.Engines.Plug;
 using GBX.NET.Engines.Scene;
 using TmEssentials;
@@ -40,53 +39,53 @@ internal static class CPlugTurretObjectParamsBuilderAssignments
 	/// equivalent, so the one that ends up stored does not matter.
 	/// </summary>
 	internal static NodeBuilderProperty<float> GetBasePitchAssignment() => cached0 ??= new NodeBuilderProperty<float>(
-		identifier: "BasePitch",
-		assignment: static (object node, float value) => ((CPlugTurretObjectParams)node).BasePitch = value);
+		name: "BasePitch",
+		assign: static (object node, float value) => ((CPlugTurretObjectParams)node).BasePitch = value);
 
 	internal static NodeBuilderProperty<float> GetBaseYawAssignment() => cached1 ??= new NodeBuilderProperty<float>(
-		identifier: "BaseYaw",
-		assignment: static (object node, float value) => ((CPlugTurretObjectParams)node).BaseYaw = value);
+		name: "BaseYaw",
+		assign: static (object node, float value) => ((CPlugTurretObjectParams)node).BaseYaw = value);
 
 	/// <summary>
 	/// Iso4 is a struct, so the value is assigned by copy and no copy delegate is needed.
 	/// </summary>
 	internal static NodeBuilderProperty<Iso4> GetBulletOffsetAssignment() => cached2 ??= new NodeBuilderProperty<Iso4>(
-		identifier: "BulletOffset",
-		assignment: static (object node, Iso4 value) => ((CPlugTurretObjectParams)node).BulletOffset = value);
+		name: "BulletOffset",
+		assign: static (object node, Iso4 value) => ((CPlugTurretObjectParams)node).BulletOffset = value);
 
 	internal static NodeBuilderProperty<float> GetHorizontalFOVAssignment() => cached3 ??= new NodeBuilderProperty<float>(
-		identifier: "HorizontalFOV",
-		assignment: static (object node, float value) => ((CPlugTurretObjectParams)node).HorizontalFOV = value);
+		name: "HorizontalFOV",
+		assign: static (object node, float value) => ((CPlugTurretObjectParams)node).HorizontalFOV = value);
 
 	/// <summary>
 	/// No null check happens here; whatever string the builder passes is stored as is.
 	/// </summary>
 	internal static NodeBuilderProperty<string> GetIdNameAssignment() => cached4 ??= new NodeBuilderProperty<string>(
-		identifier: "IdName",
-		assignment: static (object node, string value) => ((CPlugTurretObjectParams)node).IdName = value);
+		name: "IdName",
+		assign: static (object node, string value) => ((CPlugTurretObjectParams)node).IdName = value);
 
 	internal static NodeBuilderProperty<float> GetMaxShootDistanceAssignment() => cached5 ??= new NodeBuilderProperty<float>(
-		identifier: "MaxShootDistance",
-		assignment: static (object node, float value) => ((CPlugTurretObjectParams)node).MaxShootDistance = value);
+		name: "MaxShootDistance",
+		assign: static (object node, float value) => ((CPlugTurretObjectParams)node).MaxShootDistance = value);
 
 	internal static NodeBuilderProperty<float> GetMinShootDistanceAssignment() => cached6 ??= new NodeBuilderProperty<float>(
-		identifier: "MinShootDistance",
-		assignment: static (object node, float value) => ((CPlugTurretObjectParams)node).MinShootDistance = value);
+		name: "MinShootDistance",
+		assign: static (object node, float value) => ((CPlugTurretObjectParams)node).MinShootDistance = value);
 
 	internal static NodeBuilderProperty<float> GetPitchSpeedAssignment() => cached7 ??= new NodeBuilderProperty<float>(
-		identifier: "PitchSpeed",
-		assignment: static (object node, float value) => ((CPlugTurretObjectParams)node).PitchSpeed = value);
+		name: "PitchSpeed",
+		assign: static (object node, float value) => ((CPlugTurretObjectParams)node).PitchSpeed = value);
 
 	/// <summary>
 	/// The identifier string must match the property name, because the builder keys assignments by
 	/// it.
 	/// </summary>
 	internal static NodeBuilderProperty<TimeInt32> GetShootPeriodAssignment() => cached8 ??= new NodeBuilderProperty<TimeInt32>(
-		identifier: "ShootPeriod",
-		assignment: static (object node, TimeInt32 value) => ((CPlugTurretObjectParams)node).ShootPeriod = value);
+		name: "ShootPeriod",
+		assign: static (object node, TimeInt32 value) => ((CPlugTurretObjectParams)node).ShootPeriod = value);
 
 	internal static NodeBuilderProperty<float> GetYawSpeedAssignment() => cached9 ??= new NodeBuilderProperty<float>(
-		identifier: "YawSpeed",
-		assignment: static (object node, float value) => ((CPlugTurretObjectParams)node).YawSpeed = value);
+		name: "YawSpeed",
+		assign: static (object node, float value) => ((CPlugTurretObjectParams)node).YawSpeed = value);
 	#endregion
 }

@@ -1,7 +1,6 @@
 using GBX.NET;
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.Hms;
-using GBX.NET.Engines.MediaTracker;
 using GBX.NET.Engines.Plug;
 using GBX.NET.Engines.Scene;
 using TmEssentials;
@@ -43,68 +42,68 @@ internal static class CPlugVehicleCameraInternalModelBuilderAssignments
 	/// match the member it sets.
 	/// </summary>
 	internal static NodeBuilderProperty<float> GetBulletTimeFovSmoothDelta_m_DeltaAssignment() => cached0 ??= new NodeBuilderProperty<float>(
-		identifier: "BulletTimeFovSmoothDelta_m_Delta",
-		assignment: static (object node, float value) => ((CPlugVehicleCameraInternalModel)node).BulletTimeFovSmoothDelta_m_Delta = value);
+		name: "BulletTimeFovSmoothDelta_m_Delta",
+		assign: static (object node, float value) => ((CPlugVehicleCameraInternalModel)node).BulletTimeFovSmoothDelta_m_Delta = value);
 
 	internal static NodeBuilderProperty<int> GetBulletTimeFovSmoothDelta_m_TimeDownAssignment() => cached1 ??= new NodeBuilderProperty<int>(
-		identifier: "BulletTimeFovSmoothDelta_m_TimeDown",
-		assignment: static (object node, int value) => ((CPlugVehicleCameraInternalModel)node).BulletTimeFovSmoothDelta_m_TimeDown = value);
+		name: "BulletTimeFovSmoothDelta_m_TimeDown",
+		assign: static (object node, int value) => ((CPlugVehicleCameraInternalModel)node).BulletTimeFovSmoothDelta_m_TimeDown = value);
 
 	internal static NodeBuilderProperty<int> GetBulletTimeFovSmoothDelta_m_TimeUpAssignment() => cached2 ??= new NodeBuilderProperty<int>(
-		identifier: "BulletTimeFovSmoothDelta_m_TimeUp",
-		assignment: static (object node, int value) => ((CPlugVehicleCameraInternalModel)node).BulletTimeFovSmoothDelta_m_TimeUp = value);
+		name: "BulletTimeFovSmoothDelta_m_TimeUp",
+		assign: static (object node, int value) => ((CPlugVehicleCameraInternalModel)node).BulletTimeFovSmoothDelta_m_TimeUp = value);
 
 	internal static NodeBuilderProperty<bool> GetCamBlendEnabledAssignment() => cached3 ??= new NodeBuilderProperty<bool>(
-		identifier: "CamBlendEnabled",
-		assignment: static (object node, bool value) => ((CPlugVehicleCameraInternalModel)node).CamBlendEnabled = value);
+		name: "CamBlendEnabled",
+		assign: static (object node, bool value) => ((CPlugVehicleCameraInternalModel)node).CamBlendEnabled = value);
 
 	/// <summary>
 	/// Fov is nullable, so passing null clears the value on the node instead of setting it to zero.
 	/// </summary>
 	internal static NodeBuilderProperty<float?> GetFovAssignment() => cached4 ??= new NodeBuilderProperty<float?>(
-		identifier: "Fov",
-		assignment: static (object node, float? value) => ((CPlugVehicleCameraInternalModel)node).Fov = value);
+		name: "Fov",
+		assign: static (object node, float? value) => ((CPlugVehicleCameraInternalModel)node).Fov = value);
 
 	internal static NodeBuilderProperty<bool> GetIsFirstPersonAssignment() => cached5 ??= new NodeBuilderProperty<bool>(
-		identifier: "IsFirstPerson",
-		assignment: static (object node, bool value) => ((CPlugVehicleCameraInternalModel)node).IsFirstPerson = value);
+		name: "IsFirstPerson",
+		assign: static (object node, bool value) => ((CPlugVehicleCameraInternalModel)node).IsFirstPerson = value);
 
 	/// <summary>
 	/// Name accepts null, unlike the turret's IdName, which is typed as non-nullable string.
 	/// </summary>
 	internal static NodeBuilderProperty<string?> GetNameAssignment() => cached6 ??= new NodeBuilderProperty<string?>(
-		identifier: "Name",
-		assignment: static (object node, string? value) => ((CPlugVehicleCameraInternalModel)node).Name = value);
+		name: "Name",
+		assign: static (object node, string? value) => ((CPlugVehicleCameraInternalModel)node).Name = value);
 
 	internal static NodeBuilderProperty<float> GetPilotHeadCoefAssignment() => cached7 ??= new NodeBuilderProperty<float>(
-		identifier: "PilotHeadCoef",
-		assignment: static (object node, float value) => ((CPlugVehicleCameraInternalModel)node).PilotHeadCoef = value);
+		name: "PilotHeadCoef",
+		assign: static (object node, float value) => ((CPlugVehicleCameraInternalModel)node).PilotHeadCoef = value);
 
 	/// <summary>
 	/// Vec3 is a value type, so the node gets its own copy of the vector.
 	/// </summary>
 	internal static NodeBuilderProperty<Vec3> GetPitchYawRollAssignment() => cached8 ??= new NodeBuilderProperty<Vec3>(
-		identifier: "PitchYawRoll",
-		assignment: static (object node, Vec3 value) => ((CPlugVehicleCameraInternalModel)node).PitchYawRoll = value);
+		name: "PitchYawRoll",
+		assign: static (object node, Vec3 value) => ((CPlugVehicleCameraInternalModel)node).PitchYawRoll = value);
 
 	internal static NodeBuilderProperty<Vec3> GetRelativePosAssignment() => cached9 ??= new NodeBuilderProperty<Vec3>(
-		identifier: "RelativePos",
-		assignment: static (object node, Vec3 value) => ((CPlugVehicleCameraInternalModel)node).RelativePos = value);
+		name: "RelativePos",
+		assign: static (object node, Vec3 value) => ((CPlugVehicleCameraInternalModel)node).RelativePos = value);
 
 	internal static NodeBuilderProperty<float> GetSuperBulletTimeFovSmoothMultiplierAssignment() => cached10 ??= new NodeBuilderProperty<float>(
-		identifier: "SuperBulletTimeFovSmoothMultiplier",
-		assignment: static (object node, float value) => ((CPlugVehicleCameraInternalModel)node).SuperBulletTimeFovSmoothMultiplier = value);
+		name: "SuperBulletTimeFovSmoothMultiplier",
+		assign: static (object node, float value) => ((CPlugVehicleCameraInternalModel)node).SuperBulletTimeFovSmoothMultiplier = value);
 
 	/// <summary>
 	/// The two int timing values are stored as given, with no check against each other or the
 	/// multiplier.
 	/// </summary>
 	internal static NodeBuilderProperty<int> GetSuperBulletTimeFovSmoothMultiplier_m_TimeDownAssignment() => cached11 ??= new NodeBuilderProperty<int>(
-		identifier: "SuperBulletTimeFovSmoothMultiplier_m_TimeDown",
-		assignment: static (object node, int value) => ((CPlugVehicleCameraInternalModel)node).SuperBulletTimeFovSmoothMultiplier_m_TimeDown = value);
+		name: "SuperBulletTimeFovSmoothMultiplier_m_TimeDown",
+		assign: static (object node, int value) => ((CPlugVehicleCameraInternalModel)node).SuperBulletTimeFovSmoothMultiplier_m_TimeDown = value);
 
 	internal static NodeBuilderProperty<int> GetSuperBulletTimeFovSmoothMultiplier_m_TimeUpAssignment() => cached12 ??= new NodeBuilderProperty<int>(
-		identifier: "SuperBulletTimeFovSmoothMultiplier_m_TimeUp",
-		assignment: static (object node, int value) => ((CPlugVehicleCameraInternalModel)node).SuperBulletTimeFovSmoothMultiplier_m_TimeUp = value);
+		name: "SuperBulletTimeFovSmoothMultiplier_m_TimeUp",
+		assign: static (object node, int value) => ((CPlugVehicleCameraInternalModel)node).SuperBulletTimeFovSmoothMultiplier_m_TimeUp = value);
 	#endregion
 }

@@ -115,7 +115,7 @@ public class CPlugVehicleCameraRace2ModelBuilder : CPlugVehicleCameraRace2ModelB
         {
             // Recipe0 is used for MP3 only, and the same game value is passed to both the recipe
             // and BuildNode.
-            return BuildNode(CreateRecipe0(GameVersion.TMT_MP3), GameVersion.TMT_MP3);
+            return BuildNode(CreateRecipe0(GameVersion.MP3), GameVersion.MP3);
         }
 
         #endregion
@@ -163,7 +163,7 @@ public class CPlugVehicleCameraRace2ModelBuilder : CPlugVehicleCameraRace2ModelB
         public CPlugVehicleCameraRace2Model Build()
         {
             // TMT and MP4 share Recipe1 and differ only in the game value passed.
-            return BuildNode(CreateRecipe1(GameVersion.TMT_TMT), GameVersion.TMT_TMT);
+            return BuildNode(CreateRecipe1(GameVersion.TMT), GameVersion.TMT);
         }
 
         #endregion
@@ -210,7 +210,7 @@ public class CPlugVehicleCameraRace2ModelBuilder : CPlugVehicleCameraRace2ModelB
         /// <returns>The built <see cref="CPlugVehicleCameraRace2Model"/> node.</returns>
         public CPlugVehicleCameraRace2Model Build()
         {
-            return BuildNode(CreateRecipe1(GameVersion.TMT_MP4), GameVersion.TMT_MP4);
+            return BuildNode(CreateRecipe1(GameVersion.MP4), GameVersion.MP4);
         }
 
         #endregion
@@ -258,7 +258,7 @@ public class CPlugVehicleCameraRace2ModelBuilder : CPlugVehicleCameraRace2ModelB
         public CPlugVehicleCameraRace2Model Build()
         {
             // TM2020 uses its own recipe because its chunk list differs from the older releases.
-            return BuildNode(CreateRecipe2(GameVersion.TMT_TM2020), GameVersion.TMT_TM2020);
+            return BuildNode(CreateRecipe2(GameVersion.TM2020), GameVersion.TM2020);
         }
 
         #endregion
@@ -267,7 +267,7 @@ public class CPlugVehicleCameraRace2ModelBuilder : CPlugVehicleCameraRace2ModelB
     #region CreateRecipe functions
     
     /// <summary>
-    /// Creates a build recipe for game releases (TMT_MP3).
+    /// Creates a build recipe for game releases (MP3).
     /// </summary>
     /// <param name="game">Specifies which game was used to author the file this node is contained in. This information is required since node ids might vary between games.</param>
     /// <returns>A new instance of <see cref="CPlugVehicleCameraRace2Model"/>.</returns>
@@ -286,7 +286,7 @@ public class CPlugVehicleCameraRace2ModelBuilder : CPlugVehicleCameraRace2ModelB
     }
     
     /// <summary>
-    /// Creates a build recipe for game releases (TMT_TMT,TMT_MP4).
+    /// Creates a build recipe for game releases (TMT,MP4).
     /// </summary>
     /// <param name="game">Specifies which game was used to author the file this node is contained in. This information is required since node ids might vary between games.</param>
     /// <returns>A new instance of <see cref="CPlugVehicleCameraRace2Model"/>.</returns>
@@ -304,7 +304,7 @@ public class CPlugVehicleCameraRace2ModelBuilder : CPlugVehicleCameraRace2ModelB
     }
     
     /// <summary>
-    /// Creates a build recipe for game releases (TMT_TM2020).
+    /// Creates a build recipe for game releases (TM2020).
     /// </summary>
     /// <param name="game">Specifies which game was used to author the file this node is contained in. This information is required since node ids might vary between games.</param>
     /// <returns>A new instance of <see cref="CPlugVehicleCameraRace2Model"/>.</returns>

@@ -15,12 +15,12 @@ public abstract class CPlugVehicleCameraRace2ModelBuilderBase<TSelf> : NodeBuild
     /// Releases that accept every setter in the base builder. MP3 is included, so these values can
     /// be set before choosing a release and still apply to every release builder.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.TMT_MP3 | GameVersion.TMT_TMT | GameVersion.TMT_MP4 | GameVersion.TMT_TM2020;
+    private protected const GameVersion SupportedGames1 = GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
     /// <summary>
     /// Narrower set for members that MP3 does not carry. This matches the TMT, MP4 and TM2020
     /// builders, which are the only ones that derive from the Members1 layer.
     /// </summary>
-    private protected const GameVersion SupportedGames2 = GameVersion.TMT_TMT | GameVersion.TMT_MP4 | GameVersion.TMT_TM2020;
+    private protected const GameVersion SupportedGames2 = GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
 
     /// <summary>
     /// Parameterless constructor, used only by the public entry builder, which starts with an empty

@@ -1,7 +1,7 @@
 namespace GBX.NET.Builders.Engines.Plug;
 
-using System.Collections.Generic;
-using System.Linq;
+using global::System.Collections.Generic;
+using global::System.Linq;
 using GBX.NET.Engines.Plug;
 
 /// <summary>

@@ -20,7 +20,7 @@ public partial class CPlugVehicleCarPhyTuningBuilder : CPlugVehicleCarPhyTuningB
 	/// Version-specific members must keep passing the same GameVersion, or their values will be
 	/// recorded under another version.
 	/// </summary>
-	public class TM2020 : CPlugVehicleCarPhyTuningBuilderMembers12<CPlugVehicleCarPhyTuningBuilder.TM2020>
+	public partial class TM2020 : CPlugVehicleCarPhyTuningBuilderMembers12<CPlugVehicleCarPhyTuningBuilder.TM2020>
 	{
 		/// <summary>
 		/// The curve setters store the PlugCurve as given. Each With call replaces any earlier

@@ -1,7 +1,6 @@
 using GBX.NET.Engines.GameData;
 using GBX.NET.Engines.Plug;
 using TmEssentials;
-using static GBX.NET.Builders.NodeBuilder;
 
 namespace GBX.NET.Builders.Engines.Plug;
 

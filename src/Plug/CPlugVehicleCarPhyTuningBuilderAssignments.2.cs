@@ -6,14 +6,11 @@ using GBX.NET.Engines.GameData;
 using GBX.NET.Engines.Hms;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;
-using GBX.NET.Exceptions;
-using GBX.NET.Inputs;
-using System.Collections.Immutable;
+using global::System.Collections.Immutable;
 using TmEssentials;
 using Engine3DFunc = GBX.NET.Engines.Function;
-using GameAI = GBX.NET.Engines.Game.AI;
 using PlugBuilders = GBX.NET.Builders.Engines.Plug;
-using Vector3 = System.Numerics.Vector3;
+using Vector3 = global::System.Numerics.Vector3;
 
 internal static partial class CPlugVehicleCarPhyTuningBuilderAssignments
 {

@@ -5,15 +5,10 @@ using GBX.NET.Engines.GameData;
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Hms;
-using GBX.NET.Engines.Nod;
 using GBX.NET.Engines.Scene;
-using GBX.NET.Engines.Editor;
 using GBX.NET.Engines.Plug;
-using GBX.NET.Engines.Engine;
 using GBX.NET.Engines.Control;
-using GBX.NET.Engines.MwControl;
 using GBX.NET.Engines.Function;
-using GBX.NET.Engines.Audio;
 
 namespace GBX.NET.Builders.Engines.Plug;
 

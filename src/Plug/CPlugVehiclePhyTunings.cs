@@ -24,7 +24,7 @@ public abstract class CPlugVehiclePhyTuningsBuilderBase<TSelf> : NodeBuilder<CPl
     /// The game mask is passed with the value, so BuildNode can apply it only when the target
     /// edition is in SupportedGames1.
     /// </summary>
-    public TSelf WithTuning(NodeRefList<CPlugVehiclePhyTuning> value) => Set(CPlugVehiclePhyTuningsBuilderAssignments.GetTuningAssignment(), value, game: SupportedGames1);
+    public TSelf WithTuning(NodeRefList<CPlugVehiclePhyTuning> value) => Set(CPlugVehiclePhyTuningsBuilderAssignments.GetTuningAssignment(), value, supportedGames: SupportedGames1);
     /// <summary>
     /// An array gets wrapped as-is; an empty call gives an empty list, not a skipped setting.
     /// </summary>
@@ -37,7 +37,7 @@ public abstract class CPlugVehiclePhyTuningsBuilderBase<TSelf> : NodeBuilder<CPl
     /// <summary>
     /// Stored as given; nothing here checks it against the length of the tuning list.
     /// </summary>
-    public TSelf WithTuningIndex(int value) => Set(CPlugVehiclePhyTuningsBuilderAssignments.GetTuningIndexAssignment(), value, game: SupportedGames1);
+    public TSelf WithTuningIndex(int value) => Set(CPlugVehiclePhyTuningsBuilderAssignments.GetTuningIndexAssignment(), value, supportedGames: SupportedGames1);
 }
 
 public class CPlugVehiclePhyTuningsBuilder : CPlugVehiclePhyTuningsBuilderBase<CPlugVehiclePhyTuningsBuilder>

@@ -19,33 +19,33 @@ public abstract class CPlugVehicleVisEmitterModelBuilderBase<TSelf> : NodeBuilde
     private protected CPlugVehicleVisEmitterModelBuilderBase() { }
     private protected CPlugVehicleVisEmitterModelBuilderBase(NodeBuilderState<CPlugVehicleVisEmitterModel> state) : base(state) { }
 
-    public TSelf WithEmitIntensity(float value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetEmitIntensityAssignment(), value, game: SupportedGames1);
-    public TSelf WithEmitIntensityBySpeed(Vec3 value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetEmitIntensityBySpeedAssignment(), value, game: SupportedGames1);
-    public TSelf WithEmitIntensityOnTurbo(float value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetEmitIntensityOnTurboAssignment(), value, game: SupportedGames1);
-    public TSelf WithEmitSpeed(Vec3 value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetEmitSpeedAssignment(), value, game: SupportedGames1);
-    public TSelf WithEmitSpeedBySpeed(Vec3 value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetEmitSpeedBySpeedAssignment(), value, game: SupportedGames1);
-    public TSelf WithEmitSpeedBySpeedOnTurbo(Vec3 value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetEmitSpeedBySpeedOnTurboAssignment(), value, game: SupportedGames1);
-    public TSelf WithIsEventMode(bool value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetIsEventModeAssignment(), value, game: SupportedGames1);
-    public TSelf WithLoc(Iso4 value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetLocAssignment(), value, game: SupportedGames1);
-    public TSelf WithMaterialGroupIndex(int value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetMaterialGroupIndexAssignment(), value, game: SupportedGames1);
-    public TSelf WithOnlyWhenAllWheelsSliding(bool value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetOnlyWhenAllWheelsSlidingAssignment(), value, game: SupportedGames1);
-    public TSelf WithOnlyWhenSliding(bool value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetOnlyWhenSlidingAssignment(), value, game: SupportedGames1);
-    public TSelf WithOrientWithVelocity(bool value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetOrientWithVelocityAssignment(), value, game: SupportedGames1);
-    public TSelf WithParticleEmitterModel0(CPlugParticleEmitterModel value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetParticleEmitterModel0Assignment(), value, game: SupportedGames1);
+    public TSelf WithEmitIntensity(float value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetEmitIntensityAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithEmitIntensityBySpeed(Vec3 value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetEmitIntensityBySpeedAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithEmitIntensityOnTurbo(float value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetEmitIntensityOnTurboAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithEmitSpeed(Vec3 value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetEmitSpeedAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithEmitSpeedBySpeed(Vec3 value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetEmitSpeedBySpeedAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithEmitSpeedBySpeedOnTurbo(Vec3 value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetEmitSpeedBySpeedOnTurboAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithIsEventMode(bool value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetIsEventModeAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithLoc(Iso4 value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetLocAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithMaterialGroupIndex(int value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetMaterialGroupIndexAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithOnlyWhenAllWheelsSliding(bool value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetOnlyWhenAllWheelsSlidingAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithOnlyWhenSliding(bool value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetOnlyWhenSlidingAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithOrientWithVelocity(bool value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetOrientWithVelocityAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithParticleEmitterModel0(CPlugParticleEmitterModel value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetParticleEmitterModel0Assignment(), value, supportedGames: SupportedGames1);
     /// <summary>
     /// Reference variants go through SetReference so a node reference can be stored rather than a
     /// node instance.
     /// </summary>
-    public TSelf WithParticleEmitterModel0Reference(NodeRef<CPlugParticleEmitterModel> value) => SetReference(CPlugVehicleVisEmitterModelBuilderAssignments.GetParticleEmitterModel0ReferenceAssignment(), value, game: SupportedGames1);
-    public TSelf WithParticleEmitterModel1(CPlugParticleEmitterModel value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetParticleEmitterModel1Assignment(), value, game: SupportedGames1);
-    public TSelf WithParticleEmitterModel1Reference(NodeRef<CPlugParticleEmitterModel> value) => SetReference(CPlugVehicleVisEmitterModelBuilderAssignments.GetParticleEmitterModel1ReferenceAssignment(), value, game: SupportedGames1);
-    public TSelf WithParticleEmitterModel2(CPlugParticleEmitterModel value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetParticleEmitterModel2Assignment(), value, game: SupportedGames1);
-    public TSelf WithParticleEmitterModel2Reference(NodeRef<CPlugParticleEmitterModel> value) => SetReference(CPlugVehicleVisEmitterModelBuilderAssignments.GetParticleEmitterModel2ReferenceAssignment(), value, game: SupportedGames1);
-    public TSelf WithPitchYawRoll(Vec3 value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetPitchYawRollAssignment(), value, game: SupportedGames1);
-    public TSelf WithPosition(Vec3 value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetPositionAssignment(), value, game: SupportedGames1);
-    public TSelf WithUseOwnerLoc(bool value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetUseOwnerLocAssignment(), value, game: SupportedGames1);
-    public TSelf WithVisualHandlerIndex(int value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetVisualHandlerIndexAssignment(), value, game: SupportedGames1);
-    public TSelf WithWheelIndex(int value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetWheelIndexAssignment(), value, game: SupportedGames1);
+    public TSelf WithParticleEmitterModel0Reference(NodeRef<CPlugParticleEmitterModel> value) => SetReference(CPlugVehicleVisEmitterModelBuilderAssignments.GetParticleEmitterModel0ReferenceAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithParticleEmitterModel1(CPlugParticleEmitterModel value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetParticleEmitterModel1Assignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithParticleEmitterModel1Reference(NodeRef<CPlugParticleEmitterModel> value) => SetReference(CPlugVehicleVisEmitterModelBuilderAssignments.GetParticleEmitterModel1ReferenceAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithParticleEmitterModel2(CPlugParticleEmitterModel value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetParticleEmitterModel2Assignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithParticleEmitterModel2Reference(NodeRef<CPlugParticleEmitterModel> value) => SetReference(CPlugVehicleVisEmitterModelBuilderAssignments.GetParticleEmitterModel2ReferenceAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithPitchYawRoll(Vec3 value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetPitchYawRollAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithPosition(Vec3 value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetPositionAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithUseOwnerLoc(bool value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetUseOwnerLocAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithVisualHandlerIndex(int value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetVisualHandlerIndexAssignment(), value, supportedGames: SupportedGames1);
+    public TSelf WithWheelIndex(int value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetWheelIndexAssignment(), value, supportedGames: SupportedGames1);
 }
 
 /// <summary>
@@ -61,6 +61,6 @@ public abstract class CPlugVehicleVisEmitterModelBuilderMembers1<TSelf> : CPlugV
     /// Uses SupportedGames2, so even if reached for VSK5 or TMF, the value is left out when
     /// building those editions.
     /// </summary>
-    public TSelf WithParticleEmitterModelShoot(CPlugParticleEmitterModel value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetParticleEmitterModelShootAssignment(), value, game: SupportedGames2);
-    public TSelf WithParticleEmitterModelShootReference(NodeRef<CPlugParticleEmitterModel> value) => SetReference(CPlugVehicleVisEmitterModelBuilderAssignments.GetParticleEmitterModelShootReferenceAssignment(), value, game: SupportedGames2);
+    public TSelf WithParticleEmitterModelShoot(CPlugParticleEmitterModel value) => Set(CPlugVehicleVisEmitterModelBuilderAssignments.GetParticleEmitterModelShootAssignment(), value, supportedGames: SupportedGames2);
+    public TSelf WithParticleEmitterModelShootReference(NodeRef<CPlugParticleEmitterModel> value) => SetReference(CPlugVehicleVisEmitterModelBuilderAssignments.GetParticleEmitterModelShootReferenceAssignment(), value, supportedGames: SupportedGames2);
 }

@@ -174,7 +174,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         /// The sequence is enumerated once by ToArray before it reaches the params overload. A lazy
         /// sequence is therefore evaluated at call time, not at Build.
         /// </summary>
-        public TMNESWC WithSimulationWheels(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugVehicleVisModelShared.SimulationWheel> values) => WithSimulationWheels(values.ToArray());
+        public TMNESWC WithSimulationWheels(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugVehicleVisModelShared.SimulationWheel> values) => WithSimulationWheels(values.ToArray());
 
         /// <summary>Builds the node.</summary>
         public GBX.NET.Interfaces.Plug.IPlugVehicleVisModelSharedTMNESWC BuildInterface() => Build();
@@ -204,14 +204,14 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         /// ArgumentException naming the parameter.
         /// </summary>
         public VSK5 WithLegacyDirtSpeedFromVehicleSpeedKmh(GBX.NET.Interfaces.Function.IFuncKeysRealVSK5? value) =>
-            base.WithLegacyDirtSpeedFromVehicleSpeedKmh(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Function.CFuncKeysReal ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLegacyDirtSpeedFromVehicleSpeedKmh(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Function.CFuncKeysReal ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// Same conversion rule as the dirt-speed setter: null stays null, and a non-node
         /// implementation throws.
         /// </summary>
         public VSK5 WithLegacyWaterTrailFromSpeedKmh(GBX.NET.Interfaces.Function.IFuncKeysRealVSK5? value) =>
-            base.WithLegacyWaterTrailFromSpeedKmh(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Function.CFuncKeysReal ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLegacyWaterTrailFromSpeedKmh(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Function.CFuncKeysReal ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// Uses the same TMNESWC, VSK5 and TMF mask as the other branches that expose this field.
@@ -224,7 +224,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         /// <summary>
         /// Materialised with ToArray, so the sequence is read exactly once.
         /// </summary>
-        public VSK5 WithSimulationWheels(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugVehicleVisModelShared.SimulationWheel> values) => WithSimulationWheels(values.ToArray());
+        public VSK5 WithSimulationWheels(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugVehicleVisModelShared.SimulationWheel> values) => WithSimulationWheels(values.ToArray());
 
         /// <summary>
         /// Converts interface items to concrete emitter nodes before handing them to the base
@@ -236,7 +236,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         /// <summary>
         /// The sequence is enumerated once here, then passed to the params overload.
         /// </summary>
-        public VSK5 WithVehicleEmitters(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelVSK5> values) => WithVehicleEmitters(values.ToArray());
+        public VSK5 WithVehicleEmitters(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelVSK5> values) => WithVehicleEmitters(values.ToArray());
 
         /// <summary>
         /// Material groups go through the same interface-to-node conversion as emitters.
@@ -244,7 +244,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public VSK5 WithVehicleMaterialGroups(params GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupVSK5[] values) =>
             base.WithVehicleMaterialGroups(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugVehicleMaterialGroup, GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupVSK5>(values, false));
 
-        public VSK5 WithVehicleMaterialGroups(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupVSK5> values) => WithVehicleMaterialGroups(values.ToArray());
+        public VSK5 WithVehicleMaterialGroups(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupVSK5> values) => WithVehicleMaterialGroups(values.ToArray());
 
         /// <summary>Builds the node.</summary>
         public GBX.NET.Interfaces.Plug.IPlugVehicleVisModelSharedVSK5 BuildInterface() => Build();
@@ -273,10 +273,10 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         /// ArgumentException is thrown.
         /// </summary>
         public TMF WithLegacyDirtSpeedFromVehicleSpeedKmh(GBX.NET.Interfaces.Function.IFuncKeysRealTMF? value) =>
-            base.WithLegacyDirtSpeedFromVehicleSpeedKmh(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Function.CFuncKeysReal ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLegacyDirtSpeedFromVehicleSpeedKmh(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Function.CFuncKeysReal ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMF WithLegacyWaterTrailFromSpeedKmh(GBX.NET.Interfaces.Function.IFuncKeysRealTMF? value) =>
-            base.WithLegacyWaterTrailFromSpeedKmh(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Function.CFuncKeysReal ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLegacyWaterTrailFromSpeedKmh(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Function.CFuncKeysReal ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// Mask is TMNESWC, VSK5 and TMF, identical to the other two branches exposing simulation
@@ -287,7 +287,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
             return Set(CPlugVehicleVisModelSharedBuilderAssignments.GetSimulationWheelsAssignment(), value, GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.TMF);
         }
 
-        public TMF WithSimulationWheels(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugVehicleVisModelShared.SimulationWheel> values) => WithSimulationWheels(values.ToArray());
+        public TMF WithSimulationWheels(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugVehicleVisModelShared.SimulationWheel> values) => WithSimulationWheels(values.ToArray());
 
         /// <summary>
         /// Interface items are turned into CPlugVehicleVisEmitterModel nodes, so only library node
@@ -296,12 +296,12 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public TMF WithVehicleEmitters(params GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelTMF[] values) =>
             base.WithVehicleEmitters(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugVehicleVisEmitterModel, GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelTMF>(values, false));
 
-        public TMF WithVehicleEmitters(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelTMF> values) => WithVehicleEmitters(values.ToArray());
+        public TMF WithVehicleEmitters(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelTMF> values) => WithVehicleEmitters(values.ToArray());
 
         public TMF WithVehicleMaterialGroups(params GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupTMF[] values) =>
             base.WithVehicleMaterialGroups(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugVehicleMaterialGroup, GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupTMF>(values, false));
 
-        public TMF WithVehicleMaterialGroups(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupTMF> values) => WithVehicleMaterialGroups(values.ToArray());
+        public TMF WithVehicleMaterialGroups(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupTMF> values) => WithVehicleMaterialGroups(values.ToArray());
 
         /// <summary>Builds the node.</summary>
         public GBX.NET.Interfaces.Plug.IPlugVehicleVisModelSharedTMF BuildInterface() => Build();
@@ -330,10 +330,10 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         /// clears the field.
         /// </summary>
         public MP3 WithExplosionEmitterModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP3? value) =>
-            base.WithExplosionEmitterModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithExplosionEmitterModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP3 WithGlassSmashParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP3? value) =>
-            base.WithGlassSmashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithGlassSmashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// The concrete-node setter carries the field's full version mask of MP3, TMT and MP4. The
@@ -360,7 +360,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public MP3 WithLegacyBrakeHeatSpeedFromFBrake(GBX.NET.Interfaces.Function.IFuncKeysRealMP3? value)
         {
             return WithLegacyBrakeHeatSpeedFromFBrake(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Function.CFuncKeysReal
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
@@ -387,7 +387,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public MP3 WithLegacyDirtSpeedFromVehicleSpeedKmh(GBX.NET.Interfaces.Function.IFuncKeysRealMP3? value)
         {
             return WithLegacyDirtSpeedFromVehicleSpeedKmh(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Function.CFuncKeysReal
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
@@ -413,20 +413,20 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public MP3 WithLegacyWaterTrailFromSpeedKmh(GBX.NET.Interfaces.Function.IFuncKeysRealMP3? value)
         {
             return WithLegacyWaterTrailFromSpeedKmh(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Function.CFuncKeysReal
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
         /// Light setters go to the base class directly, so their version checks live there.
         /// </summary>
         public MP3 WithLightFront(GBX.NET.Interfaces.Plug.IPlugLightMP3? value) =>
-            base.WithLightFront(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLightFront(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP3 WithLightFrontSmall(GBX.NET.Interfaces.Plug.IPlugLightMP3? value) =>
-            base.WithLightFrontSmall(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLightFrontSmall(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP3 WithLightRear(GBX.NET.Interfaces.Plug.IPlugLightMP3? value) =>
-            base.WithLightRear(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLightRear(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// Material slots such as this one are valid for MP3 and TMT only. The MP4 and TM2020
@@ -452,7 +452,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public MP3 WithMaterialBrakeDisc(GBX.NET.Interfaces.Plug.IPlugMaterialMP3? value)
         {
             return WithMaterialBrakeDisc(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
@@ -477,7 +477,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public MP3 WithMaterialDetails(GBX.NET.Interfaces.Plug.IPlugMaterialMP3? value)
         {
             return WithMaterialDetails(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
@@ -485,7 +485,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         /// unlike the other named material slots.
         /// </summary>
         public MP3 WithMaterialGhost(GBX.NET.Interfaces.Plug.IPlugMaterialMP3? value) =>
-            base.WithMaterialGhost(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithMaterialGhost(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// Valid for MP3 and TMT only.
@@ -509,7 +509,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public MP3 WithMaterialGlass(GBX.NET.Interfaces.Plug.IPlugMaterialMP3? value)
         {
             return WithMaterialGlass(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
@@ -534,7 +534,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public MP3 WithMaterialLightRear(GBX.NET.Interfaces.Plug.IPlugMaterialMP3? value)
         {
             return WithMaterialLightRear(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
@@ -559,7 +559,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public MP3 WithMaterialPilot(GBX.NET.Interfaces.Plug.IPlugMaterialMP3? value)
         {
             return WithMaterialPilot(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
@@ -584,7 +584,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public MP3 WithMaterialSkin(GBX.NET.Interfaces.Plug.IPlugMaterialMP3? value)
         {
             return WithMaterialSkin(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
@@ -609,20 +609,20 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public MP3 WithMaterialWheels(GBX.NET.Interfaces.Plug.IPlugMaterialMP3? value)
         {
             return WithMaterialWheels(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
         /// Projector slots take CPlugLight nodes. A non-null value of another type throws.
         /// </summary>
         public MP3 WithProjFront(GBX.NET.Interfaces.Plug.IPlugLightMP3? value) =>
-            base.WithProjFront(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithProjFront(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP3 WithProjShadow(GBX.NET.Interfaces.Plug.IPlugLightMP3? value) =>
-            base.WithProjShadow(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithProjShadow(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP3 WithProjWheelShadow(GBX.NET.Interfaces.Plug.IPlugLightMP3? value) =>
-            base.WithProjWheelShadow(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithProjWheelShadow(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// The emitter list's mask is VSK5, TMF and MP3. TMT and later expose WithWheelParticles
@@ -643,7 +643,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         /// The sequence is read once by ToArray. It then resolves to the concrete-node params
         /// overload, because the element type is the node class.
         /// </summary>
-        public MP3 WithVehicleEmitters(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugVehicleVisEmitterModel> values) => WithVehicleEmitters(values.ToArray());
+        public MP3 WithVehicleEmitters(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugVehicleVisEmitterModel> values) => WithVehicleEmitters(values.ToArray());
 
         /// <summary>
         /// Interface items are converted to nodes first, then passed to the NodeRefList-based
@@ -655,7 +655,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         /// <summary>
         /// Enumerated once. The interface element type selects the converting overload.
         /// </summary>
-        public MP3 WithVehicleEmitters(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelMP3> values) => WithVehicleEmitters(values.ToArray());
+        public MP3 WithVehicleEmitters(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelMP3> values) => WithVehicleEmitters(values.ToArray());
 
         /// <summary>
         /// Material groups go straight to the base setter after conversion.
@@ -663,13 +663,13 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public MP3 WithVehicleMaterialGroups(params GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupMP3[] values) =>
             base.WithVehicleMaterialGroups(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugVehicleMaterialGroup, GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupMP3>(values, false));
 
-        public MP3 WithVehicleMaterialGroups(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupMP3> values) => WithVehicleMaterialGroups(values.ToArray());
+        public MP3 WithVehicleMaterialGroups(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupMP3> values) => WithVehicleMaterialGroups(values.ToArray());
 
         /// <summary>
         /// Null clears the splash model. A value that is not a node throws.
         /// </summary>
         public MP3 WithWaterSplashParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP3? value) =>
-            base.WithWaterSplashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithWaterSplashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>Builds the node.</summary>
         public GBX.NET.Interfaces.Plug.IPlugVehicleVisModelSharedMP3 BuildInterface() => Build();
@@ -697,22 +697,22 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         /// Impact models must be CPlugParticleMaterialImpactModel nodes. Null clears the field.
         /// </summary>
         public TMT WithBodyMaterialImpact(GBX.NET.Interfaces.Plug.IPlugParticleMaterialImpactModelTMT? value) =>
-            base.WithBodyMaterialImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleMaterialImpactModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithBodyMaterialImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleMaterialImpactModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// A non-null value that is not a CPlugParticleEmitterModel throws ArgumentException.
         /// </summary>
         public TMT WithExhaustFlameModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTMT? value) =>
-            base.WithExhaustFlameModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithExhaustFlameModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithExhaustNitroModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTMT? value) =>
-            base.WithExhaustNitroModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithExhaustNitroModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithExplosionEmitterModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTMT? value) =>
-            base.WithExplosionEmitterModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithExplosionEmitterModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithGlassSmashParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTMT? value) =>
-            base.WithGlassSmashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithGlassSmashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// Mask is MP3, TMT and MP4, identical to the MP3 branch.
@@ -736,7 +736,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public TMT WithLegacyBrakeHeatSpeedFromFBrake(GBX.NET.Interfaces.Function.IFuncKeysRealTMT? value)
         {
             return WithLegacyBrakeHeatSpeedFromFBrake(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Function.CFuncKeysReal
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
@@ -761,7 +761,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public TMT WithLegacyDirtSpeedFromVehicleSpeedKmh(GBX.NET.Interfaces.Function.IFuncKeysRealTMT? value)
         {
             return WithLegacyDirtSpeedFromVehicleSpeedKmh(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Function.CFuncKeysReal
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
@@ -786,24 +786,24 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public TMT WithLegacyWaterTrailFromSpeedKmh(GBX.NET.Interfaces.Function.IFuncKeysRealTMT? value)
         {
             return WithLegacyWaterTrailFromSpeedKmh(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Function.CFuncKeysReal
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         public TMT WithLightFront(GBX.NET.Interfaces.Plug.IPlugLightTMT? value) =>
-            base.WithLightFront(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLightFront(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithLightFrontSmall(GBX.NET.Interfaces.Plug.IPlugLightTMT? value) =>
-            base.WithLightFrontSmall(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLightFrontSmall(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithLightRear(GBX.NET.Interfaces.Plug.IPlugLightTMT? value) =>
-            base.WithLightRear(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLightRear(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// Light trail particles start at TMT. Both the MP4 and TM2020 branches expose this setter
         /// as well.
         /// </summary>
         public TMT WithLightTrailParticle(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTMT? value) =>
-            base.WithLightTrailParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLightTrailParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// TMT is the last generation that allows this slot. Its mask is MP3 and TMT.
@@ -827,7 +827,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public TMT WithMaterialBrakeDisc(GBX.NET.Interfaces.Plug.IPlugMaterialTMT? value)
         {
             return WithMaterialBrakeDisc(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
@@ -852,11 +852,11 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public TMT WithMaterialDetails(GBX.NET.Interfaces.Plug.IPlugMaterialTMT? value)
         {
             return WithMaterialDetails(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         public TMT WithMaterialGhost(GBX.NET.Interfaces.Plug.IPlugMaterialTMT? value) =>
-            base.WithMaterialGhost(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithMaterialGhost(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// Mask is MP3 and TMT.
@@ -880,7 +880,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public TMT WithMaterialGlass(GBX.NET.Interfaces.Plug.IPlugMaterialTMT? value)
         {
             return WithMaterialGlass(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
@@ -905,7 +905,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public TMT WithMaterialLightRear(GBX.NET.Interfaces.Plug.IPlugMaterialTMT? value)
         {
             return WithMaterialLightRear(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
@@ -930,7 +930,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public TMT WithMaterialPilot(GBX.NET.Interfaces.Plug.IPlugMaterialTMT? value)
         {
             return WithMaterialPilot(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
@@ -955,7 +955,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public TMT WithMaterialSkin(GBX.NET.Interfaces.Plug.IPlugMaterialTMT? value)
         {
             return WithMaterialSkin(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
@@ -980,110 +980,110 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public TMT WithMaterialWheels(GBX.NET.Interfaces.Plug.IPlugMaterialTMT? value)
         {
             return WithMaterialWheels(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         public TMT WithMeshWaterSplashParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTMT? value) =>
-            base.WithMeshWaterSplashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithMeshWaterSplashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithProjFront(GBX.NET.Interfaces.Plug.IPlugLightTMT? value) =>
-            base.WithProjFront(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithProjFront(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithProjShadow(GBX.NET.Interfaces.Plug.IPlugLightTMT? value) =>
-            base.WithProjShadow(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithProjShadow(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithProjWheelShadow(GBX.NET.Interfaces.Plug.IPlugLightTMT? value) =>
-            base.WithProjWheelShadow(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithProjWheelShadow(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// Every sound setter requires a CPlugLocatedSound node. Null clears the slot, and any
         /// other type throws ArgumentException.
         /// </summary>
         public TMT WithSoundBodySurface_Deprecated(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundBodySurface_Deprecated(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundBodySurface_Deprecated(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundBrakeLights(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundBrakeLights(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundBrakeLights(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundBrakes(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundBrakes(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundBrakes(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundEngine(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundEngine(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEngine(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundEventBackFire(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundEventBackFire(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventBackFire(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundEventBeginFreeWheeling(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundEventBeginFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventBeginFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundEventBodyImpact(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundEventBodyImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventBodyImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundEventBodyPartDetached(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundEventBodyPartDetached(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventBodyPartDetached(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundEventBodyPartImpact(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundEventBodyPartImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventBodyPartImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundEventEndFreeWheeling(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundEventEndFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventEndFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundEventGlassSmash(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundEventGlassSmash(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventGlassSmash(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundEventHelicoRelease(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundEventHelicoRelease(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventHelicoRelease(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundEventTurboStart(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundEventTurboStart(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventTurboStart(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundEventWheelJump(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundEventWheelJump(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventWheelJump(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundEventWheelLand(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundEventWheelLand(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventWheelLand(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundFreeWheeling(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundGearChange(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundGearChange(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundGearChange(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundHorn(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundHorn(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundHorn(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundRoar(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundRoar(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundRoar(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundSparkles(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundSparkles(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundSparkles(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundTurbo(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundTurbo(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundTurbo(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundVibrations(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundVibrations(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundVibrations(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundWheelSurfaceLeft(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundWheelSurfaceLeft(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundWheelSurfaceLeft(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSoundWheelSurfaceRight(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTMT? value) =>
-            base.WithSoundWheelSurfaceRight(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundWheelSurfaceRight(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithSparkleParticle(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTMT? value) =>
-            base.WithSparkleParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSparkleParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithVehicleMaterialGroups(params GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupTMT[] values) =>
             base.WithVehicleMaterialGroups(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugVehicleMaterialGroup, GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupTMT>(values, false));
 
-        public TMT WithVehicleMaterialGroups(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupTMT> values) => WithVehicleMaterialGroups(values.ToArray());
+        public TMT WithVehicleMaterialGroups(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupTMT> values) => WithVehicleMaterialGroups(values.ToArray());
 
         public TMT WithWaterSplashParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTMT? value) =>
-            base.WithWaterSplashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithWaterSplashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TMT WithWheelMaterialImpact(GBX.NET.Interfaces.Plug.IPlugParticleMaterialImpactModelTMT? value) =>
-            base.WithWheelMaterialImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleMaterialImpactModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithWheelMaterialImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleMaterialImpactModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// Wheel particles take emitter model nodes, converted from the TMT interface. This branch
@@ -1095,7 +1095,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         /// <summary>
         /// Enumerated once with ToArray.
         /// </summary>
-        public TMT WithWheelParticles(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelTMT> values) => WithWheelParticles(values.ToArray());
+        public TMT WithWheelParticles(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelTMT> values) => WithWheelParticles(values.ToArray());
 
         /// <summary>Builds the node.</summary>
         public GBX.NET.Interfaces.Plug.IPlugVehicleVisModelSharedTMT BuildInterface() => Build();
@@ -1123,31 +1123,31 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         /// Wake particle setters start with MP4 and accept only CPlugParticleEmitterModel nodes.
         /// </summary>
         public MP4 WithBackWaterWakeParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP4? value) =>
-            base.WithBackWaterWakeParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithBackWaterWakeParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithBodyMaterialImpact(GBX.NET.Interfaces.Plug.IPlugParticleMaterialImpactModelMP4? value) =>
-            base.WithBodyMaterialImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleMaterialImpactModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithBodyMaterialImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleMaterialImpactModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithEngineDistortionParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP4? value) =>
-            base.WithEngineDistortionParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithEngineDistortionParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithExhaustFlameModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP4? value) =>
-            base.WithExhaustFlameModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithExhaustFlameModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithExhaustNitroModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP4? value) =>
-            base.WithExhaustNitroModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithExhaustNitroModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithExplosionEmitterModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP4? value) =>
-            base.WithExplosionEmitterModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithExplosionEmitterModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithFrontWaterWakeParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP4? value) =>
-            base.WithFrontWaterWakeParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithFrontWaterWakeParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithGlassSmashParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP4? value) =>
-            base.WithGlassSmashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithGlassSmashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithHoveringWaterWakeParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP4? value) =>
-            base.WithHoveringWaterWakeParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithHoveringWaterWakeParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// Mask is MP3, TMT and MP4. MP4 is the last generation with the CFuncKeysReal form of this
@@ -1172,7 +1172,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public MP4 WithLegacyBrakeHeatSpeedFromFBrake(GBX.NET.Interfaces.Function.IFuncKeysRealMP4? value)
         {
             return WithLegacyBrakeHeatSpeedFromFBrake(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Function.CFuncKeysReal
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
@@ -1197,7 +1197,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public MP4 WithLegacyDirtSpeedFromVehicleSpeedKmh(GBX.NET.Interfaces.Function.IFuncKeysRealMP4? value)
         {
             return WithLegacyDirtSpeedFromVehicleSpeedKmh(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Function.CFuncKeysReal
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         /// <summary>
@@ -1222,23 +1222,23 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public MP4 WithLegacyWaterTrailFromSpeedKmh(GBX.NET.Interfaces.Function.IFuncKeysRealMP4? value)
         {
             return WithLegacyWaterTrailFromSpeedKmh(value is { } castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Function.CFuncKeysReal
-                ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+                ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
         }
 
         public MP4 WithLightFront(GBX.NET.Interfaces.Plug.IPlugLightMP4? value) =>
-            base.WithLightFront(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLightFront(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithLightFrontSmall(GBX.NET.Interfaces.Plug.IPlugLightMP4? value) =>
-            base.WithLightFrontSmall(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLightFrontSmall(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithLightRear(GBX.NET.Interfaces.Plug.IPlugLightMP4? value) =>
-            base.WithLightRear(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLightRear(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithLightTrailParticle(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP4? value) =>
-            base.WithLightTrailParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLightTrailParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithMaterialGhost(GBX.NET.Interfaces.Plug.IPlugMaterialMP4? value) =>
-            base.WithMaterialGhost(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithMaterialGhost(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// A single material list stands in for the MP3 and TMT named material slots. Each item is
@@ -1250,127 +1250,127 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         /// <summary>
         /// Enumerated once.
         /// </summary>
-        public MP4 WithMaterials(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugMaterialMP4> values) => WithMaterials(values.ToArray());
+        public MP4 WithMaterials(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugMaterialMP4> values) => WithMaterials(values.ToArray());
 
         public MP4 WithMeshWaterSplashParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP4? value) =>
-            base.WithMeshWaterSplashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithMeshWaterSplashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// The null mesh must be a CPlugSolid2Model node. Passing null clears the field rather than
         /// throwing.
         /// </summary>
         public MP4 WithNullMesh(GBX.NET.Interfaces.Plug.IPlugSolid2ModelMP4? value) =>
-            base.WithNullMesh(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugSolid2Model ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithNullMesh(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugSolid2Model ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithOnFireParticle(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP4? value) =>
-            base.WithOnFireParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithOnFireParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithPreyTrailParticle(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP4? value) =>
-            base.WithPreyTrailParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithPreyTrailParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithProjFront(GBX.NET.Interfaces.Plug.IPlugLightMP4? value) =>
-            base.WithProjFront(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithProjFront(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithProjShadow(GBX.NET.Interfaces.Plug.IPlugLightMP4? value) =>
-            base.WithProjShadow(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithProjShadow(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithProjWheelShadow(GBX.NET.Interfaces.Plug.IPlugLightMP4? value) =>
-            base.WithProjWheelShadow(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithProjWheelShadow(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundBodySurface_Deprecated(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundBodySurface_Deprecated(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundBodySurface_Deprecated(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundBrakeLights(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundBrakeLights(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundBrakeLights(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundBrakes(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundBrakes(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundBrakes(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundEngine(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundEngine(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEngine(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundEventBackFire(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundEventBackFire(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventBackFire(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundEventBeginFreeWheeling(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundEventBeginFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventBeginFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundEventBodyImpact(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundEventBodyImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventBodyImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundEventBodyPartDetached(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundEventBodyPartDetached(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventBodyPartDetached(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundEventBodyPartImpact(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundEventBodyPartImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventBodyPartImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundEventEndFreeWheeling(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundEventEndFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventEndFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundEventGlassSmash(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundEventGlassSmash(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventGlassSmash(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundEventHelicoRelease(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundEventHelicoRelease(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventHelicoRelease(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundEventTurboStart(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundEventTurboStart(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventTurboStart(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundEventWheelJump(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundEventWheelJump(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventWheelJump(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundEventWheelLand(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundEventWheelLand(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventWheelLand(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundFreeWheeling(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundGearChange(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundGearChange(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundGearChange(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundHorn(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundHorn(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundHorn(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundRoar(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundRoar(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundRoar(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundSparkles(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundSparkles(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundSparkles(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundTurbo(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundTurbo(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundTurbo(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundVibrations(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundVibrations(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundVibrations(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundWaterWake(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundWaterWake(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundWaterWake(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundWheelSurfaceLeft(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundWheelSurfaceLeft(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundWheelSurfaceLeft(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSoundWheelSurfaceRight(GBX.NET.Interfaces.Plug.IPlugLocatedSoundMP4? value) =>
-            base.WithSoundWheelSurfaceRight(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundWheelSurfaceRight(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithSparkleParticle(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP4? value) =>
-            base.WithSparkleParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSparkleParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithVehicleMaterialGroups(params GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupMP4[] values) =>
             base.WithVehicleMaterialGroups(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugVehicleMaterialGroup, GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupMP4>(values, false));
 
-        public MP4 WithVehicleMaterialGroups(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupMP4> values) => WithVehicleMaterialGroups(values.ToArray());
+        public MP4 WithVehicleMaterialGroups(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupMP4> values) => WithVehicleMaterialGroups(values.ToArray());
 
         /// <summary>
         /// The effect model must be a CPlugVisEntFxModel node.
         /// </summary>
         public MP4 WithVisEntFxModel(GBX.NET.Interfaces.Plug.IPlugVisEntFxModelMP4? value) =>
-            base.WithVisEntFxModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugVisEntFxModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithVisEntFxModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugVisEntFxModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithWaterSplashParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP4? value) =>
-            base.WithWaterSplashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithWaterSplashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public MP4 WithWheelMaterialImpact(GBX.NET.Interfaces.Plug.IPlugParticleMaterialImpactModelMP4? value) =>
-            base.WithWheelMaterialImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleMaterialImpactModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithWheelMaterialImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleMaterialImpactModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// Items are converted to CPlugVehicleVisEmitterModel nodes.
@@ -1378,10 +1378,10 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         public MP4 WithWheelParticles(params GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelMP4[] values) =>
             base.WithWheelParticles(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugVehicleVisEmitterModel, GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelMP4>(values, false));
 
-        public MP4 WithWheelParticles(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelMP4> values) => WithWheelParticles(values.ToArray());
+        public MP4 WithWheelParticles(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelMP4> values) => WithWheelParticles(values.ToArray());
 
         public MP4 WithWingTipVorticesParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelMP4? value) =>
-            base.WithWingTipVorticesParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithWingTipVorticesParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>Builds the node.</summary>
         public GBX.NET.Interfaces.Plug.IPlugVehicleVisModelSharedMP4 BuildInterface() => Build();
@@ -1405,10 +1405,10 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         }
 
         public TM2020 WithBackWaterWakeParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value) =>
-            base.WithBackWaterWakeParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithBackWaterWakeParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithBodyMaterialImpact(GBX.NET.Interfaces.Plug.IPlugParticleMaterialImpactModelTM2020? value) =>
-            base.WithBodyMaterialImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleMaterialImpactModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithBodyMaterialImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleMaterialImpactModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// PlugCurve replaces the earlier CFuncKeysReal node, so no node check or reference form
@@ -1428,155 +1428,155 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         }
 
         public TM2020 WithEngineDistortionParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value) =>
-            base.WithEngineDistortionParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithEngineDistortionParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithExhaustFlameModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value) =>
-            base.WithExhaustFlameModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithExhaustFlameModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithExhaustNitroModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value) =>
-            base.WithExhaustNitroModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithExhaustNitroModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithExplosionEmitterModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value) =>
-            base.WithExplosionEmitterModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithExplosionEmitterModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithFrontWaterWakeParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value) =>
-            base.WithFrontWaterWakeParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithFrontWaterWakeParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithGlassSmashParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value) =>
-            base.WithGlassSmashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithGlassSmashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithHoveringWaterWakeParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value) =>
-            base.WithHoveringWaterWakeParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithHoveringWaterWakeParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithLightFront(GBX.NET.Interfaces.Plug.IPlugLightTM2020? value) =>
-            base.WithLightFront(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLightFront(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithLightFrontSmall(GBX.NET.Interfaces.Plug.IPlugLightTM2020? value) =>
-            base.WithLightFrontSmall(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLightFrontSmall(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithLightRear(GBX.NET.Interfaces.Plug.IPlugLightTM2020? value) =>
-            base.WithLightRear(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLightRear(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithLightTrailParticle(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value) =>
-            base.WithLightTrailParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithLightTrailParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithMaterialGhost(GBX.NET.Interfaces.Plug.IPlugMaterialTM2020? value) =>
-            base.WithMaterialGhost(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithMaterialGhost(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugMaterial ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithMaterials(params GBX.NET.Interfaces.Plug.IPlugMaterialTM2020[] values) =>
             base.WithMaterials(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugMaterial, GBX.NET.Interfaces.Plug.IPlugMaterialTM2020>(values, false));
 
-        public TM2020 WithMaterials(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugMaterialTM2020> values) => WithMaterials(values.ToArray());
+        public TM2020 WithMaterials(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugMaterialTM2020> values) => WithMaterials(values.ToArray());
 
         public TM2020 WithMeshWaterSplashParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value) =>
-            base.WithMeshWaterSplashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithMeshWaterSplashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithNullMesh(GBX.NET.Interfaces.Plug.IPlugSolid2ModelTM2020? value) =>
-            base.WithNullMesh(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugSolid2Model ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithNullMesh(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugSolid2Model ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithOnFireParticle(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value) =>
-            base.WithOnFireParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithOnFireParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithPreyTrailParticle(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value) =>
-            base.WithPreyTrailParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithPreyTrailParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithProjFront(GBX.NET.Interfaces.Plug.IPlugLightTM2020? value) =>
-            base.WithProjFront(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithProjFront(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithProjShadow(GBX.NET.Interfaces.Plug.IPlugLightTM2020? value) =>
-            base.WithProjShadow(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithProjShadow(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithProjWheelShadow(GBX.NET.Interfaces.Plug.IPlugLightTM2020? value) =>
-            base.WithProjWheelShadow(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithProjWheelShadow(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLight ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundBodySurface_Deprecated(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundBodySurface_Deprecated(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundBodySurface_Deprecated(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundBrakeLights(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundBrakeLights(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundBrakeLights(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundBrakes(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundBrakes(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundBrakes(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundEngine(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundEngine(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEngine(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundEventBackFire(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundEventBackFire(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventBackFire(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundEventBeginFreeWheeling(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundEventBeginFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventBeginFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundEventBodyImpact(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundEventBodyImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventBodyImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundEventBodyPartDetached(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundEventBodyPartDetached(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventBodyPartDetached(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundEventBodyPartImpact(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundEventBodyPartImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventBodyPartImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundEventEndFreeWheeling(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundEventEndFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventEndFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundEventGlassSmash(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundEventGlassSmash(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventGlassSmash(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundEventHelicoRelease(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundEventHelicoRelease(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventHelicoRelease(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundEventTurboStart(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundEventTurboStart(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventTurboStart(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundEventWheelJump(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundEventWheelJump(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventWheelJump(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundEventWheelLand(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundEventWheelLand(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundEventWheelLand(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundFreeWheeling(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundFreeWheeling(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundGearChange(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundGearChange(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundGearChange(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundHorn(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundHorn(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundHorn(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundRoar(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundRoar(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundRoar(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundSparkles(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundSparkles(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundSparkles(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundTurbo(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundTurbo(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundTurbo(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundVibrations(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundVibrations(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundVibrations(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundWaterWake(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundWaterWake(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundWaterWake(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundWheelSurfaceLeft(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundWheelSurfaceLeft(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundWheelSurfaceLeft(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSoundWheelSurfaceRight(GBX.NET.Interfaces.Plug.IPlugLocatedSoundTM2020? value) =>
-            base.WithSoundWheelSurfaceRight(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSoundWheelSurfaceRight(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugLocatedSound ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithSparkleParticle(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value) =>
-            base.WithSparkleParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithSparkleParticle(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithVehicleMaterialGroups(params GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupTM2020[] values) =>
             base.WithVehicleMaterialGroups(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugVehicleMaterialGroup, GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupTM2020>(values, false));
 
-        public TM2020 WithVehicleMaterialGroups(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupTM2020> values) => WithVehicleMaterialGroups(values.ToArray());
+        public TM2020 WithVehicleMaterialGroups(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleMaterialGroupTM2020> values) => WithVehicleMaterialGroups(values.ToArray());
 
         public TM2020 WithVisEntFxModel(GBX.NET.Interfaces.Plug.IPlugVisEntFxModelTM2020? value) =>
-            base.WithVisEntFxModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugVisEntFxModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithVisEntFxModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugVisEntFxModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         public TM2020 WithWaterSplashParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value) =>
-            base.WithWaterSplashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithWaterSplashParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// TM2020-only PlugCurve form of the water-trail curve.
@@ -1587,7 +1587,7 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         }
 
         public TM2020 WithWheelMaterialImpact(GBX.NET.Interfaces.Plug.IPlugParticleMaterialImpactModelTM2020? value) =>
-            base.WithWheelMaterialImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleMaterialImpactModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithWheelMaterialImpact(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleMaterialImpactModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// The params array is stored as given, with TM2020 as the only valid version.
@@ -1600,12 +1600,12 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         /// <summary>
         /// The sequence is read once by ToArray.
         /// </summary>
-        public TM2020 WithWheelNames(System.Collections.Generic.IEnumerable<string> values) => WithWheelNames(values.ToArray());
+        public TM2020 WithWheelNames(global::System.Collections.Generic.IEnumerable<string> values) => WithWheelNames(values.ToArray());
 
         public TM2020 WithWheelParticles(params GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelTM2020[] values) =>
             base.WithWheelParticles(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugVehicleVisEmitterModel, GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelTM2020>(values, false));
 
-        public TM2020 WithWheelParticles(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelTM2020> values) => WithWheelParticles(values.ToArray());
+        public TM2020 WithWheelParticles(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVehicleVisEmitterModelTM2020> values) => WithWheelParticles(values.ToArray());
 
         /// <summary>
         /// Wheel settings are a TM2020-only array of value entries, not nodes, so no node check
@@ -1619,10 +1619,10 @@ public class CPlugVehicleVisModelSharedBuilder : CPlugVehicleVisModelSharedBuild
         /// <summary>
         /// Enumerated once.
         /// </summary>
-        public TM2020 WithWheelSettings(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugVehicleVisModelShared.WheelSetting> values) => WithWheelSettings(values.ToArray());
+        public TM2020 WithWheelSettings(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugVehicleVisModelShared.WheelSetting> values) => WithWheelSettings(values.ToArray());
 
         public TM2020 WithWingTipVorticesParticleModel(GBX.NET.Interfaces.Plug.IPlugParticleEmitterModelTM2020? value) =>
-            base.WithWingTipVorticesParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
+            base.WithWingTipVorticesParticleModel(value is {} castedTypedValue ? (castedTypedValue as GBX.NET.Engines.Plug.CPlugParticleEmitterModel ?? throw new global::System.ArgumentException(@"A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>Builds the node.</summary>
         public GBX.NET.Interfaces.Plug.IPlugVehicleVisModelSharedTM2020 BuildInterface() => Build();

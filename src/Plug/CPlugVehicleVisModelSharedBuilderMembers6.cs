@@ -112,7 +112,7 @@ public abstract class CPlugVehicleVisModelSharedBuilderMembers6<TSelf> : CPlugVe
     /// <summary>
     /// Materials(<see cref="CPlugMaterial"/>[])
     /// </summary>
-    public TSelf WithMaterials(System.Collections.Generic.IEnumerable<CPlugMaterial> values)
+    public TSelf WithMaterials(global::System.Collections.Generic.IEnumerable<CPlugMaterial> values)
     {
         // Enumerates the sequence exactly once into an array and forwards it to the params
         // overload, so lazy or single-pass enumerables are safe to pass. A null sequence throws

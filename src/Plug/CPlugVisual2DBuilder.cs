@@ -11,7 +11,6 @@ using GBX.NET.Engines.MwFoundations;
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
-using GBX.NET.Exceptions;
 
 namespace GBX.NET.Builders.Engines.Plug;
 
@@ -321,7 +320,7 @@ public class CPlugVisual2DBuilder : CPlugVisual2DBuilderBase<CPlugVisual2DBuilde
         {
             // Interface instances are converted with ToNodes and then go through the IEnumerable
             // overload above.
-            return WithVertexStreams(values.ToNodes());
+            return WithVertexStreams(values.ToNodes<CPlugVertexStream, IPlugVertexStreamTMSX>());
         }
 
         public TMSX WithVertexStreams(IEnumerable<IPlugVertexStreamTMSX?> values)

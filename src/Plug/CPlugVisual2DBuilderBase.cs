@@ -34,7 +34,7 @@ public abstract class CPlugVisual2DBuilderBase<TSelf> : NodeBuilder<CPlugVisual2
     }
 
     /// <inheritdoc cref="WithSubVisuals(Int3[])"/>
-    public TSelf WithSubVisuals(System.Collections.Generic.IEnumerable<Int3> values)
+    public TSelf WithSubVisuals(global::System.Collections.Generic.IEnumerable<Int3> values)
     {
         // ToArray copies the sequence once, so a lazy or later-changed enumerable does not affect
         // the stored value.
@@ -54,7 +54,7 @@ public abstract class CPlugVisual2DBuilderBase<TSelf> : NodeBuilder<CPlugVisual2
     /// <param name="values">
     /// <inheritdoc cref="WithVertices2D(CPlugVisual2D.Vertex2D[])"/>
     /// </param>
-    public TSelf WithVertices2D(System.Collections.Generic.IEnumerable<CPlugVisual2D.Vertex2D> values)
+    public TSelf WithVertices2D(global::System.Collections.Generic.IEnumerable<CPlugVisual2D.Vertex2D> values)
     {
         // The sequence is copied into an array before delegating, matching the params overload.
         return WithVertices2D(values.ToArray());

@@ -26,7 +26,7 @@ public abstract class CPlugVisual2DBuilderMembers4<TSelf> : CPlugVisual2DBuilder
     /// <param name="values">
     /// <inheritdoc cref="WithSplits(CPlugVisual.Split[])"/>
     /// </param>
-    public TSelf WithSplits(System.Collections.Generic.IEnumerable<CPlugVisual.Split> values)
+    public TSelf WithSplits(global::System.Collections.Generic.IEnumerable<CPlugVisual.Split> values)
     {
         // The sequence is copied into an array once before delegating to the params overload.
         return WithSplits(values.ToArray());

@@ -24,7 +24,7 @@ public abstract class CPlugVisual2DBuilderMembers5<TSelf> : CPlugVisual2DBuilder
     }
 
     /// <inheritdoc cref="WithMorphs(CPlugVisual.Morph[])"/>
-    public TSelf WithMorphs(System.Collections.Generic.IEnumerable<CPlugVisual.Morph> values)
+    public TSelf WithMorphs(global::System.Collections.Generic.IEnumerable<CPlugVisual.Morph> values)
     {
         // The enumerable is copied into an array before delegating, as with the other collection
         // setters.

@@ -43,8 +43,8 @@ public abstract class CPlugVisual3DBuilderBase<TSelf> : NodeBuilder<CPlugVisual3
 	/// <summary>
 	/// The sequence is copied into an array once, so a lazy source is enumerated only at this call.
 	/// </summary>
-	public TSelf WithSubVisuals(System.Collections.Generic.IEnumerable<Int3> values)
-		=> WithSubVisuals(System.Linq.Enumerable.ToArray(values));
+	public TSelf WithSubVisuals(global::System.Collections.Generic.IEnumerable<Int3> values)
+		=> WithSubVisuals(global::System.Linq.Enumerable.ToArray(values));
 
 	public TSelf WithVisualId(string value)
 		=> Set(CPlugVisualBuilderAssignments.GetVisualIdAssignment(), value, SupportedGames1);

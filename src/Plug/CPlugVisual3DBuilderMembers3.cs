@@ -21,8 +21,8 @@ public abstract class CPlugVisual3DBuilderMembers3<TSelf> : CPlugVisual3DBuilder
 	/// Materialises the sequence into an array and forwards to the params overload, so both
 	/// overloads record the same versions.
 	/// </summary>
-	public TSelf WithBiTangents(System.Collections.Generic.IEnumerable<Vec3> values)
-		=> WithBiTangents(System.Linq.Enumerable.ToArray(values));
+	public TSelf WithBiTangents(global::System.Collections.Generic.IEnumerable<Vec3> values)
+		=> WithBiTangents(global::System.Linq.Enumerable.ToArray(values));
 
 	#endregion
 }

@@ -20,8 +20,8 @@ public abstract class CPlugVisual3DBuilderMembers4<TSelf> : CPlugVisual3DBuilder
 	public TSelf WithSplits(params CPlugVisual.Split[] value)
 		=> Set(CPlugVisualBuilderAssignments.GetSplitsAssignment(), value, (GameVersion)31216);
 
-	public TSelf WithSplits(System.Collections.Generic.IEnumerable<CPlugVisual.Split> values)
-		=> WithSplits(System.Linq.Enumerable.ToArray(values));
+	public TSelf WithSplits(global::System.Collections.Generic.IEnumerable<CPlugVisual.Split> values)
+		=> WithSplits(global::System.Linq.Enumerable.ToArray(values));
 
 	#endregion
 }

@@ -19,8 +19,8 @@ public abstract class CPlugVisual3DBuilderMembers6<TSelf> : CPlugVisual3DBuilder
 	/// Any enumerable is copied into an array first, so later changes to the source do not reach
 	/// the builder.
 	/// </summary>
-	public TSelf WithMorphs(System.Collections.Generic.IEnumerable<CPlugVisual.Morph> values)
-		=> WithMorphs(System.Linq.Enumerable.ToArray(values));
+	public TSelf WithMorphs(global::System.Collections.Generic.IEnumerable<CPlugVisual.Morph> values)
+		=> WithMorphs(global::System.Linq.Enumerable.ToArray(values));
 
 	#endregion
 }

@@ -11,21 +11,17 @@ namespace GBX.NET.Builders.Engines.Plug;
 public abstract class CPlugVisualGridBuilderBase<TSelf> : NodeBuilder<CPlugVisualGrid, TSelf> where TSelf : CPlugVisualGridBuilderBase<TSelf>
 {
 	/// <summary>
-	/// Game versions that accept every member set in this base class. The MP4 flag sets it apart
-	/// from SupportedGames2, which ends at TMF, TM2 and SM.
+	/// Game versions that accept every member set in this base class. The MP4 flag (which TM2 and
+	/// SM build through) sets it apart from SupportedGames2, which holds TMF alone.
 	/// </summary>
 	private protected const GameVersion SupportedGames1 = GameVersion.MP4
-		| GameVersion.TMF
-		| GameVersion.TM2
-		| GameVersion.SM;
+		| GameVersion.TMF;
 
 	/// <summary>
 	/// Same as SupportedGames1 minus MP4. Members tagged with it are recorded as unsupported on MP4
 	/// even though they use the same assignment mechanism.
 	/// </summary>
-	private protected const GameVersion SupportedGames2 = GameVersion.TMF
-		| GameVersion.TM2
-		| GameVersion.SM;
+	private protected const GameVersion SupportedGames2 = GameVersion.TMF;
 
 
 	/// <summary>

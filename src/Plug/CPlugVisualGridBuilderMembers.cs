@@ -54,13 +54,13 @@ public abstract class CPlugVisualGridBuilderMembers2<TSelf> : CPlugVisualGridBui
 }
 
 /// <summary>
-/// CPlugVisualGrid builder for 13 members up to <see cref="GameVersion.TM2"/>.
+/// CPlugVisualGrid builder for 13 members up to <see cref="GameVersion.MP4"/>.
 /// </summary>
 /// <inheritdoc/>
 public abstract class CPlugVisualGridBuilderMembers3<TSelf> : CPlugVisualGridBuilderMembers1<TSelf> where TSelf : CPlugVisualGridBuilderMembers3<TSelf>
 {
 	/// <summary>
-	/// Extends Members1, so FuncVisual stays available. Bi tangents are tagged TM2 only, which
+	/// Extends Members1, so FuncVisual stays available. Bi tangents are tagged MP4 only, which
 	/// narrows the versions this level adds compared with its parent.
 	/// </summary>
 	private protected CPlugVisualGridBuilderMembers3(NodeBuilderState<CPlugVisualGrid> state) : base(state)
@@ -71,7 +71,7 @@ public abstract class CPlugVisualGridBuilderMembers3<TSelf> : CPlugVisualGridBui
 	/// <summary>
 	/// CPlugVisual3D: Bi tangents.
 	/// </summary>
-	public TSelf WithBiTangents(params Vec3[] value) => Set(CPlugVisual3DBuilderAssignments.GetBiTangentsAssignment(), value, GameVersion.TM2);
+	public TSelf WithBiTangents(params Vec3[] value) => Set(CPlugVisual3DBuilderAssignments.GetBiTangentsAssignment(), value, GameVersion.MP4);
 
 	/// <summary>
 	/// CPlugVisual3D: Bi tangents.
@@ -106,13 +106,13 @@ public abstract class CPlugVisualGridBuilderMembers4<TSelf> : CPlugVisualGridBui
 }
 
 /// <summary>
-/// CPlugVisualGrid builder for 15 members up to <see cref="GameVersion.TM2"/>.
+/// CPlugVisualGrid builder for 15 members up to <see cref="GameVersion.MP4"/>.
 /// </summary>
 /// <inheritdoc/>
 public abstract class CPlugVisualGridBuilderMembers5<TSelf> : CPlugVisualGridBuilderMembers3<TSelf> where TSelf : CPlugVisualGridBuilderMembers5<TSelf>
 {
 	/// <summary>
-	/// Extends Members3. IsInverse is tagged TM2 only, like the bi tangents inherited from the
+	/// Extends Members3. IsInverse is tagged MP4 only, like the bi tangents inherited from the
 	/// parent.
 	/// </summary>
 	private protected CPlugVisualGridBuilderMembers5(NodeBuilderState<CPlugVisualGrid> state) : base(state)
@@ -123,7 +123,7 @@ public abstract class CPlugVisualGridBuilderMembers5<TSelf> : CPlugVisualGridBui
 	/// <summary>
 	/// CPlugVisual: IsInverse.
 	/// </summary>
-	public TSelf WithIsInverse(bool value) => Set(CPlugVisualBuilderAssignments.GetIsInverseAssignment(), value, GameVersion.TM2);
+	public TSelf WithIsInverse(bool value) => Set(CPlugVisualBuilderAssignments.GetIsInverseAssignment(), value, GameVersion.MP4);
 }
 
 /// <summary>
@@ -133,7 +133,7 @@ public abstract class CPlugVisualGridBuilderMembers5<TSelf> : CPlugVisualGridBui
 public abstract class CPlugVisualGridBuilderMembers6<TSelf> : CPlugVisualGridBuilderMembers4<TSelf> where TSelf : CPlugVisualGridBuilderMembers6<TSelf>
 {
 	/// <summary>
-	/// Extends Members4. Morphs are the only member here tagged with two versions at once, NF and
+	/// Extends Members4. Morphs are the only member here tagged with two versions at once, TMF and
 	/// MP4; every other level tags one version or a shared constant.
 	/// </summary>
 	private protected CPlugVisualGridBuilderMembers6(NodeBuilderState<CPlugVisualGrid> state) : base(state)
@@ -144,7 +144,7 @@ public abstract class CPlugVisualGridBuilderMembers6<TSelf> : CPlugVisualGridBui
 	/// <summary>
 	/// CPlugVisual: Morphs.
 	/// </summary>
-	public TSelf WithMorphs(params GBX.NET.Engines.Plug.CPlugVisual.Morph[] value) => Set(CPlugVisualBuilderAssignments.GetMorphsAssignment(), value, GameVersion.NF | GameVersion.MP4);
+	public TSelf WithMorphs(params GBX.NET.Engines.Plug.CPlugVisual.Morph[] value) => Set(CPlugVisualBuilderAssignments.GetMorphsAssignment(), value, GameVersion.TMF | GameVersion.MP4);
 
 	/// <summary>
 	/// CPlugVisual: Morphs.

@@ -325,7 +325,7 @@ public class CPlugVisualIndexedTrianglesBuilder : CPlugVisualIndexedTrianglesBui
 		/// Initializes a new <see cref="TMSX.Splits"/> builder.
 		/// </summary>
 		/// <param name="values">Values to be passed.</param>
-		public TMSX WithSplits(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugVisual.Split> values) => WithSplits(System.Linq.Enumerable.ToArray(values));
+		public TMSX WithSplits(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugVisual.Split> values) => WithSplits(global::System.Linq.Enumerable.ToArray(values));
 
 		/// <summary>
 		/// Initializes a new <see cref="TMSX.VertexStreams"/> builder.
@@ -343,7 +343,7 @@ public class CPlugVisualIndexedTrianglesBuilder : CPlugVisualIndexedTrianglesBui
 		/// Initializes a new <see cref="TMSX.VertexStreams"/> builder.
 		/// </summary>
 		/// <param name="values">Values to be passed.</param>
-		public TMSX WithVertexStreams(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugVertexStream> values) => WithVertexStreams(System.Linq.Enumerable.ToArray(values));
+		public TMSX WithVertexStreams(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugVertexStream> values) => WithVertexStreams(global::System.Linq.Enumerable.ToArray(values));
 
 		/// <summary>
 		/// Initializes a new <see cref="TMSX.VertexStreams"/> builder.
@@ -355,7 +355,7 @@ public class CPlugVisualIndexedTrianglesBuilder : CPlugVisualIndexedTrianglesBui
 		/// Initializes a new <see cref="TMSX.VertexStreams"/> builder.
 		/// </summary>
 		/// <param name="values">Values to be passed.</param>
-		public TMSX WithVertexStreams(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVertexStreamTMSX> values) => WithVertexStreams(System.Linq.Enumerable.ToArray(values));
+		public TMSX WithVertexStreams(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Plug.IPlugVertexStreamTMSX> values) => WithVertexStreams(global::System.Linq.Enumerable.ToArray(values));
 
 		/// <summary>
 		/// Builds an instance of <see cref="IPlugVisualIndexedTrianglesTMSX"/>.
@@ -388,7 +388,7 @@ public class CPlugVisualIndexedTrianglesBuilder : CPlugVisualIndexedTrianglesBui
 		/// Initializes a new <see cref="TMNESWC.BiTangents"/> builder.
 		/// </summary>
 		/// <param name="values">Values to be passed.</param>
-		public TMNESWC WithBiTangents(System.Collections.Generic.IEnumerable<Vec3> values) => WithBiTangents(System.Linq.Enumerable.ToArray(values));
+		public TMNESWC WithBiTangents(global::System.Collections.Generic.IEnumerable<Vec3> values) => WithBiTangents(global::System.Linq.Enumerable.ToArray(values));
 
 		/// <summary>
 		/// Initializes a new <see cref="TMNESWC.FuncVisual"/> builder.
@@ -498,7 +498,7 @@ public class CPlugVisualIndexedTrianglesBuilder : CPlugVisualIndexedTrianglesBui
 		/// Initializes a new <see cref="TMF.BitmapElemToPacks"/> builder.
 		/// </summary>
 		/// <param name="values">Values to be passed.</param>
-		public TMF WithBitmapElemToPacks(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugVisual.BitmapElemToPack> values) => WithBitmapElemToPacks(System.Linq.Enumerable.ToArray(values));
+		public TMF WithBitmapElemToPacks(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugVisual.BitmapElemToPack> values) => WithBitmapElemToPacks(global::System.Linq.Enumerable.ToArray(values));
 
 		/// <summary>
 		/// Initializes a new <see cref="TMF.FuncVisual"/> builder.

@@ -1,4 +1,3 @@
-using GBX.NET.Builders.Internal;
 using GBX.NET.Engines.Plug;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Interfaces;
@@ -251,7 +250,7 @@ public class CPlugVisualSpriteBuilder : CPlugVisualSpriteBuilderBase<CPlugVisual
         /// mask is used wherever this setter appears, so editing it changes which editions allow
         /// the field.
         /// </summary>
-        public TMPU WithNPatchTessLevel(float value) => Set(CPlugVisualBuilderAssignments.GetNPatchTessLevelAssignment(), value, game: GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
+        public TMPU WithNPatchTessLevel(float value) => Set(CPlugVisualBuilderAssignments.GetNPatchTessLevelAssignment(), value, supportedGames: GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
         /// <inheritdoc cref="IPlugVisualSpriteTMPU"/>
         public IPlugVisualSpriteTMPU BuildInterface() => Build();
@@ -271,7 +270,7 @@ public class CPlugVisualSpriteBuilder : CPlugVisualSpriteBuilderBase<CPlugVisual
         /// BiTangents are accepted by TM10 through TMNESWC, as the mask shows. TMNESWC repeats this
         /// setter with the same mask.
         /// </summary>
-        public TMSX WithBiTangents(params Vec3[] value) => Set(CPlugVisual3DBuilderAssignments.GetBiTangentsAssignment(), value, game: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC);
+        public TMSX WithBiTangents(params Vec3[] value) => Set(CPlugVisual3DBuilderAssignments.GetBiTangentsAssignment(), value, supportedGames: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC);
         /// <summary>
         /// The sequence is materialized into an array once and then passed to the params overload.
         /// </summary>
@@ -279,11 +278,11 @@ public class CPlugVisualSpriteBuilder : CPlugVisualSpriteBuilderBase<CPlugVisual
         /// <summary>
         /// IsInverse is accepted only by TM10, TMPU and TMSX. TMNESWC has no setter for it.
         /// </summary>
-        public TMSX WithIsInverse(bool value) => Set(CPlugVisualBuilderAssignments.GetIsInverseAssignment(), value, game: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX);
+        public TMSX WithIsInverse(bool value) => Set(CPlugVisualBuilderAssignments.GetIsInverseAssignment(), value, supportedGames: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX);
         /// <summary>
         /// Vertex streams are accepted by TMSX alone.
         /// </summary>
-        public TMSX WithVertexStreams(NodeRefList<CPlugVertexStream> value) => Set(CPlugVisualBuilderAssignments.GetVertexStreamsAssignment(), value, game: GameVersion.TMSX);
+        public TMSX WithVertexStreams(NodeRefList<CPlugVertexStream> value) => Set(CPlugVisualBuilderAssignments.GetVertexStreamsAssignment(), value, supportedGames: GameVersion.TMSX);
         public TMSX WithVertexStreams(params CPlugVertexStream[] values) => WithVertexStreams(new NodeRefList<CPlugVertexStream>(values));
         public TMSX WithVertexStreams(IEnumerable<CPlugVertexStream> values) => WithVertexStreams(values.ToArray());
         /// <summary>
@@ -291,7 +290,7 @@ public class CPlugVisualSpriteBuilder : CPlugVisualSpriteBuilderBase<CPlugVisual
         /// array and enumerable overloads of concrete streams pass their values straight into the
         /// list.
         /// </summary>
-        public TMSX WithVertexStreams(params IPlugVertexStreamTMSX[] values) => WithVertexStreams(values.ToNodes(allowNull: false));
+        public TMSX WithVertexStreams(params IPlugVertexStreamTMSX[] values) => WithVertexStreams(values.ToNodes<CPlugVertexStream, IPlugVertexStreamTMSX>(allowNull: false));
         public TMSX WithVertexStreams(IEnumerable<IPlugVertexStreamTMSX> values) => WithVertexStreams(values.ToArray());
 
         /// <inheritdoc cref="IPlugVisualSpriteTMSX"/>
@@ -308,7 +307,7 @@ public class CPlugVisualSpriteBuilder : CPlugVisualSpriteBuilderBase<CPlugVisual
     {
         internal TMNESWC(NodeBuilderState<CPlugVisualSprite> state) : base(state) { }
 
-        public TMNESWC WithBiTangents(params Vec3[] value) => Set(CPlugVisual3DBuilderAssignments.GetBiTangentsAssignment(), value, game: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC);
+        public TMNESWC WithBiTangents(params Vec3[] value) => Set(CPlugVisual3DBuilderAssignments.GetBiTangentsAssignment(), value, supportedGames: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC);
         public TMNESWC WithBiTangents(IEnumerable<Vec3> values) => WithBiTangents(values.ToArray());
 
         /// <inheritdoc cref="IPlugVisualSpriteTMNESWC"/>
@@ -357,7 +356,7 @@ public class CPlugVisualSpriteBuilder : CPlugVisualSpriteBuilderBase<CPlugVisual
         /// <summary>
         /// BitmapElemToPacks is accepted by TMF alone.
         /// </summary>
-        public TMF WithBitmapElemToPacks(params CPlugVisual.BitmapElemToPack[] value) => Set(CPlugVisualBuilderAssignments.GetBitmapElemToPacksAssignment(), value, game: GameVersion.TMF);
+        public TMF WithBitmapElemToPacks(params CPlugVisual.BitmapElemToPack[] value) => Set(CPlugVisualBuilderAssignments.GetBitmapElemToPacksAssignment(), value, supportedGames: GameVersion.TMF);
         public TMF WithBitmapElemToPacks(IEnumerable<CPlugVisual.BitmapElemToPack> values) => WithBitmapElemToPacks(values.ToArray());
 
         /// <inheritdoc cref="IPlugVisualSpriteTMF"/>
@@ -378,12 +377,12 @@ public class CPlugVisualSpriteBuilder : CPlugVisualSpriteBuilderBase<CPlugVisual
         /// The FuncVisual mask covers TM10 through MP4 but not TM2020. This is why the TM2020
         /// builder has no FuncVisual setter.
         /// </summary>
-        public MP3 WithFuncVisual(CMwNod value) => Set(CPlugVisualBuilderAssignments.GetFuncVisualAssignment(), value, game: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4);
+        public MP3 WithFuncVisual(CMwNod value) => Set(CPlugVisualBuilderAssignments.GetFuncVisualAssignment(), value, supportedGames: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4);
         /// <summary>
         /// This sets the field through a node reference rather than a node instance. It uses the
         /// same edition mask as WithFuncVisual.
         /// </summary>
-        public MP3 WithFuncVisualReference(NodeRef<CMwNod> value) => SetReference(CPlugVisualBuilderAssignments.GetFuncVisualReferenceAssignment(), value, game: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4);
+        public MP3 WithFuncVisualReference(NodeRef<CMwNod> value) => SetReference(CPlugVisualBuilderAssignments.GetFuncVisualReferenceAssignment(), value, supportedGames: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4);
 
         /// <inheritdoc cref="IPlugVisualSpriteMP3"/>
         public IPlugVisualSpriteMP3 BuildInterface() => Build();
@@ -399,8 +398,8 @@ public class CPlugVisualSpriteBuilder : CPlugVisualSpriteBuilderBase<CPlugVisual
     {
         internal TMT(NodeBuilderState<CPlugVisualSprite> state) : base(state) { }
 
-        public TMT WithFuncVisual(CMwNod value) => Set(CPlugVisualBuilderAssignments.GetFuncVisualAssignment(), value, game: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4);
-        public TMT WithFuncVisualReference(NodeRef<CMwNod> value) => SetReference(CPlugVisualBuilderAssignments.GetFuncVisualReferenceAssignment(), value, game: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4);
+        public TMT WithFuncVisual(CMwNod value) => Set(CPlugVisualBuilderAssignments.GetFuncVisualAssignment(), value, supportedGames: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4);
+        public TMT WithFuncVisualReference(NodeRef<CMwNod> value) => SetReference(CPlugVisualBuilderAssignments.GetFuncVisualReferenceAssignment(), value, supportedGames: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4);
 
         /// <inheritdoc cref="IPlugVisualSpriteTMT"/>
         public IPlugVisualSpriteTMT BuildInterface() => Build();
@@ -416,8 +415,8 @@ public class CPlugVisualSpriteBuilder : CPlugVisualSpriteBuilderBase<CPlugVisual
     {
         internal MP4(NodeBuilderState<CPlugVisualSprite> state) : base(state) { }
 
-        public MP4 WithFuncVisual(CMwNod value) => Set(CPlugVisualBuilderAssignments.GetFuncVisualAssignment(), value, game: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4);
-        public MP4 WithFuncVisualReference(NodeRef<CMwNod> value) => SetReference(CPlugVisualBuilderAssignments.GetFuncVisualReferenceAssignment(), value, game: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4);
+        public MP4 WithFuncVisual(CMwNod value) => Set(CPlugVisualBuilderAssignments.GetFuncVisualAssignment(), value, supportedGames: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4);
+        public MP4 WithFuncVisualReference(NodeRef<CMwNod> value) => SetReference(CPlugVisualBuilderAssignments.GetFuncVisualReferenceAssignment(), value, supportedGames: GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4);
 
         /// <inheritdoc cref="IPlugVisualSpriteMP4"/>
         public IPlugVisualSpriteMP4 BuildInterface() => Build();

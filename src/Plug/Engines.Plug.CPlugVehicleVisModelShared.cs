@@ -1,7 +1,7 @@
 namespace GBX.NET.Builders.Engines.Plug;
 
-using System.Diagnostics.CodeAnalysis;
-using System.Collections.Immutable;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Collections.Immutable;
 using GBX.NET.Builders;
 using TmEssentials;
 using GBX.NET;

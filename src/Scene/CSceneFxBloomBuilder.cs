@@ -2,6 +2,7 @@ using GBX.NET.Engines.Game;
 using GBX.NET.Engines.Scene;
 using GBX.NET.Interfaces.Scene;
 using static GBX.NET.Builders.Engines.Scene.CSceneFxBloomBuilderAssignments;
+using static GBX.NET.GameVersion;
 
 namespace GBX.NET.Builders.Engines.Scene;
 

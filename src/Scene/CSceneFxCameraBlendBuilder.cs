@@ -1,6 +1,7 @@
 using GBX.NET.Engines.Scene;
 using GBX.NET.Interfaces.Scene;
 using static GBX.NET.Builders.Engines.Scene.CSceneFxBuilderAssignments;
+using static GBX.NET.GameVersion;
 
 namespace GBX.NET.Builders.Engines.Scene;
 

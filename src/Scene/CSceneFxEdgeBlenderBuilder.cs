@@ -7,9 +7,6 @@ using GBX.NET.Engines.Script;
 using GBX.NET.Interfaces.Plug;
 using GBX.NET.Interfaces.Scene;
 using GBX.NET.Serialization;
-using GBX.NET.Serialization.Attributes;
-using GBX.NET.Serialization.Conditions;
-using GBX.NET.Serialization.Numerical;
 using TmEssentials;
 
 namespace GBX.NET.Builders.Engines.Scene;

@@ -2,9 +2,6 @@ using GBX.NET;
 using GBX.NET.Builders;
 using GBX.NET.Engines.Scene;
 using GBX.NET.Interfaces.Scene;
-using GBX.NET.Serialization.Attributes;
-using GBX.NET.Serialization.Conditions;
-using GBX.NET.Serialization.Numerical;
 using TmEssentials;
 
 namespace GBX.NET.Builders.Engines.Scene;

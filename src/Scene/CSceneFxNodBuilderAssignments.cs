@@ -1,9 +1,6 @@
 using GBX.NET;
 using GBX.NET.Builders;
 using GBX.NET.Engines.Scene;
-using GBX.NET.Components;
-using GBX.NET.Exceptions;
-using GBX.NET.LZO;
 using GBX.NET.Serialization;
 using System.Buffers;
 using static GBX.NET.Engines.Plug.CPlugCrystal;

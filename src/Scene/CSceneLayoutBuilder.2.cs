@@ -223,13 +223,13 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         /// ToArray enumerates the sequence once. A null sequence throws ArgumentNullException
         /// before any value is set.
         /// </summary>
-        public TM10 WithGates(System.Collections.Generic.IEnumerable<ISceneGateTM10?> values)
+        public TM10 WithGates(global::System.Collections.Generic.IEnumerable<ISceneGateTM10?> values)
             => WithGates(values.ToArray());
 
         public TM10 WithMoods(params ISceneMoodTM10?[]? values)
             => base.WithMoods(values!.ToNodes<CSceneMood, ISceneMoodTM10>());
 
-        public TM10 WithMoods(System.Collections.Generic.IEnumerable<ISceneMoodTM10?> values)
+        public TM10 WithMoods(global::System.Collections.Generic.IEnumerable<ISceneMoodTM10?> values)
             => WithMoods(values.ToArray());
 
         /// <summary>
@@ -242,7 +242,7 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TM10 WithSectors(params ISceneSectorTM10?[]? values)
             => base.WithSectors(values!.ToNodes<CSceneSector, ISceneSectorTM10>());
 
-        public TM10 WithSectors(System.Collections.Generic.IEnumerable<ISceneSectorTM10?> values)
+        public TM10 WithSectors(global::System.Collections.Generic.IEnumerable<ISceneSectorTM10?> values)
             => WithSectors(values.ToArray());
 
         public TM10 WithTrafficGraph(ISceneTrafficGraphTM10? value)
@@ -274,13 +274,13 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TMPU WithGates(params ISceneGateTMPU?[]? values)
             => base.WithGates(values!.ToNodes<CSceneGate, ISceneGateTMPU>());
 
-        public TMPU WithGates(System.Collections.Generic.IEnumerable<ISceneGateTMPU?> values)
+        public TMPU WithGates(global::System.Collections.Generic.IEnumerable<ISceneGateTMPU?> values)
             => WithGates(values.ToArray());
 
         public TMPU WithMoods(params ISceneMoodTMPU?[]? values)
             => base.WithMoods(values!.ToNodes<CSceneMood, ISceneMoodTMPU>());
 
-        public TMPU WithMoods(System.Collections.Generic.IEnumerable<ISceneMoodTMPU?> values)
+        public TMPU WithMoods(global::System.Collections.Generic.IEnumerable<ISceneMoodTMPU?> values)
             => WithMoods(values.ToArray());
 
         public TMPU WithSceneFx(ISceneFxTMPU? value)
@@ -289,7 +289,7 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TMPU WithSectors(params ISceneSectorTMPU?[]? values)
             => base.WithSectors(values!.ToNodes<CSceneSector, ISceneSectorTMPU>());
 
-        public TMPU WithSectors(System.Collections.Generic.IEnumerable<ISceneSectorTMPU?> values)
+        public TMPU WithSectors(global::System.Collections.Generic.IEnumerable<ISceneSectorTMPU?> values)
             => WithSectors(values.ToArray());
 
         public TMPU WithTrafficGraph(ISceneTrafficGraphTMPU? value)
@@ -314,13 +314,13 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TMSX WithGates(params ISceneGateTMSX?[]? values)
             => base.WithGates(values!.ToNodes<CSceneGate, ISceneGateTMSX>());
 
-        public TMSX WithGates(System.Collections.Generic.IEnumerable<ISceneGateTMSX?> values)
+        public TMSX WithGates(global::System.Collections.Generic.IEnumerable<ISceneGateTMSX?> values)
             => WithGates(values.ToArray());
 
         public TMSX WithMoods(params ISceneMoodTMSX?[]? values)
             => base.WithMoods(values!.ToNodes<CSceneMood, ISceneMoodTMSX>());
 
-        public TMSX WithMoods(System.Collections.Generic.IEnumerable<ISceneMoodTMSX?> values)
+        public TMSX WithMoods(global::System.Collections.Generic.IEnumerable<ISceneMoodTMSX?> values)
             => WithMoods(values.ToArray());
 
         /// <summary>
@@ -336,7 +336,7 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TMSX WithMotionManagerModels(params CMotionManager[] values)
             => WithMotionManagerModels(new NodeRefList<CMotionManager>(values));
 
-        public TMSX WithMotionManagerModels(System.Collections.Generic.IEnumerable<CMotionManager> values)
+        public TMSX WithMotionManagerModels(global::System.Collections.Generic.IEnumerable<CMotionManager> values)
             => WithMotionManagerModels(values.ToArray());
 
         /// <summary>
@@ -346,7 +346,7 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TMSX WithMotionManagerModels(params IMotionManagerTMSX?[]? values)
             => WithMotionManagerModels(values!.ToNodes<CMotionManager, IMotionManagerTMSX>());
 
-        public TMSX WithMotionManagerModels(System.Collections.Generic.IEnumerable<IMotionManagerTMSX?> values)
+        public TMSX WithMotionManagerModels(global::System.Collections.Generic.IEnumerable<IMotionManagerTMSX?> values)
             => WithMotionManagerModels(values.ToArray());
 
         public TMSX WithSceneFx(ISceneFxTMSX? value)
@@ -362,13 +362,13 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TMSX WithSceneFxPools(params CMwNod[] values)
             => WithSceneFxPools(new NodeRefList<CMwNod>(values));
 
-        public TMSX WithSceneFxPools(System.Collections.Generic.IEnumerable<CMwNod> values)
+        public TMSX WithSceneFxPools(global::System.Collections.Generic.IEnumerable<CMwNod> values)
             => WithSceneFxPools(values.ToArray());
 
         public TMSX WithSectors(params ISceneSectorTMSX?[]? values)
             => base.WithSectors(values!.ToNodes<CSceneSector, ISceneSectorTMSX>());
 
-        public TMSX WithSectors(System.Collections.Generic.IEnumerable<ISceneSectorTMSX?> values)
+        public TMSX WithSectors(global::System.Collections.Generic.IEnumerable<ISceneSectorTMSX?> values)
             => WithSectors(values.ToArray());
 
         public TMSX WithTrafficGraph(ISceneTrafficGraphTMSX? value)
@@ -395,13 +395,13 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TMNESWC WithGates(params ISceneGateTMNESWC?[]? values)
             => base.WithGates(values!.ToNodes<CSceneGate, ISceneGateTMNESWC>());
 
-        public TMNESWC WithGates(System.Collections.Generic.IEnumerable<ISceneGateTMNESWC?> values)
+        public TMNESWC WithGates(global::System.Collections.Generic.IEnumerable<ISceneGateTMNESWC?> values)
             => WithGates(values.ToArray());
 
         public TMNESWC WithMoods(params ISceneMoodTMNESWC?[]? values)
             => base.WithMoods(values!.ToNodes<CSceneMood, ISceneMoodTMNESWC>());
 
-        public TMNESWC WithMoods(System.Collections.Generic.IEnumerable<ISceneMoodTMNESWC?> values)
+        public TMNESWC WithMoods(global::System.Collections.Generic.IEnumerable<ISceneMoodTMNESWC?> values)
             => WithMoods(values.ToArray());
 
         public TMNESWC WithMotionManagerModels(NodeRefList<CMotionManager> value)
@@ -410,13 +410,13 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TMNESWC WithMotionManagerModels(params CMotionManager[] values)
             => WithMotionManagerModels(new NodeRefList<CMotionManager>(values));
 
-        public TMNESWC WithMotionManagerModels(System.Collections.Generic.IEnumerable<CMotionManager> values)
+        public TMNESWC WithMotionManagerModels(global::System.Collections.Generic.IEnumerable<CMotionManager> values)
             => WithMotionManagerModels(values.ToArray());
 
         public TMNESWC WithMotionManagerModels(params IMotionManagerTMNESWC?[]? values)
             => WithMotionManagerModels(values!.ToNodes<CMotionManager, IMotionManagerTMNESWC>());
 
-        public TMNESWC WithMotionManagerModels(System.Collections.Generic.IEnumerable<IMotionManagerTMNESWC?> values)
+        public TMNESWC WithMotionManagerModels(global::System.Collections.Generic.IEnumerable<IMotionManagerTMNESWC?> values)
             => WithMotionManagerModels(values.ToArray());
 
         /// <summary>
@@ -443,7 +443,7 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TMNESWC WithSectors(params ISceneSectorTMNESWC?[]? values)
             => base.WithSectors(values!.ToNodes<CSceneSector, ISceneSectorTMNESWC>());
 
-        public TMNESWC WithSectors(System.Collections.Generic.IEnumerable<ISceneSectorTMNESWC?> values)
+        public TMNESWC WithSectors(global::System.Collections.Generic.IEnumerable<ISceneSectorTMNESWC?> values)
             => WithSectors(values.ToArray());
 
         public TMNESWC WithTrafficGraph(ISceneTrafficGraphTMNESWC? value)
@@ -471,25 +471,25 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TMU WithFields(params ISceneObjectTMU?[]? values)
             => base.WithFields(values!.ToNodes<CSceneObject, ISceneObjectTMU>());
 
-        public TMU WithFields(System.Collections.Generic.IEnumerable<ISceneObjectTMU?> values)
+        public TMU WithFields(global::System.Collections.Generic.IEnumerable<ISceneObjectTMU?> values)
             => WithFields(values.ToArray());
 
         public TMU WithGates(params ISceneGateTMU?[]? values)
             => base.WithGates(values!.ToNodes<CSceneGate, ISceneGateTMU>());
 
-        public TMU WithGates(System.Collections.Generic.IEnumerable<ISceneGateTMU?> values)
+        public TMU WithGates(global::System.Collections.Generic.IEnumerable<ISceneGateTMU?> values)
             => WithGates(values.ToArray());
 
         public TMU WithLights(params ISceneLightTMU?[]? values)
             => base.WithLights(values!.ToNodes<CSceneLight, ISceneLightTMU>());
 
-        public TMU WithLights(System.Collections.Generic.IEnumerable<ISceneLightTMU?> values)
+        public TMU WithLights(global::System.Collections.Generic.IEnumerable<ISceneLightTMU?> values)
             => WithLights(values.ToArray());
 
         public TMU WithLocations(params ISceneObjectTMU?[]? values)
             => base.WithLocations(values!.ToNodes<CSceneObject, ISceneObjectTMU>());
 
-        public TMU WithLocations(System.Collections.Generic.IEnumerable<ISceneObjectTMU?> values)
+        public TMU WithLocations(global::System.Collections.Generic.IEnumerable<ISceneObjectTMU?> values)
             => WithLocations(values.ToArray());
 
         /// <summary>
@@ -498,7 +498,7 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TMU WithMotionManagerModels(params IMotionManagerTMU?[]? values)
             => base.WithMotionManagerModels(values!.ToNodes<CMotionManager, IMotionManagerTMU>());
 
-        public TMU WithMotionManagerModels(System.Collections.Generic.IEnumerable<IMotionManagerTMU?> values)
+        public TMU WithMotionManagerModels(global::System.Collections.Generic.IEnumerable<IMotionManagerTMU?> values)
             => WithMotionManagerModels(values.ToArray());
 
         public TMU WithSceneFxNod(ISceneFxNodTMU? value)
@@ -507,13 +507,13 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TMU WithSectors(params ISceneSectorTMU?[]? values)
             => base.WithSectors(values!.ToNodes<CSceneSector, ISceneSectorTMU>());
 
-        public TMU WithSectors(System.Collections.Generic.IEnumerable<ISceneSectorTMU?> values)
+        public TMU WithSectors(global::System.Collections.Generic.IEnumerable<ISceneSectorTMU?> values)
             => WithSectors(values.ToArray());
 
         public TMU WithSounds(params ISceneObjectTMU?[]? values)
             => base.WithSounds(values!.ToNodes<CSceneObject, ISceneObjectTMU>());
 
-        public TMU WithSounds(System.Collections.Generic.IEnumerable<ISceneObjectTMU?> values)
+        public TMU WithSounds(global::System.Collections.Generic.IEnumerable<ISceneObjectTMU?> values)
             => WithSounds(values.ToArray());
 
         public TMU WithTrafficGraph(ISceneTrafficGraphTMU? value)
@@ -540,31 +540,31 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public VSK5 WithFields(params ISceneObjectVSK5?[]? values)
             => base.WithFields(values!.ToNodes<CSceneObject, ISceneObjectVSK5>());
 
-        public VSK5 WithFields(System.Collections.Generic.IEnumerable<ISceneObjectVSK5?> values)
+        public VSK5 WithFields(global::System.Collections.Generic.IEnumerable<ISceneObjectVSK5?> values)
             => WithFields(values.ToArray());
 
         public VSK5 WithGates(params ISceneGateVSK5?[]? values)
             => base.WithGates(values!.ToNodes<CSceneGate, ISceneGateVSK5>());
 
-        public VSK5 WithGates(System.Collections.Generic.IEnumerable<ISceneGateVSK5?> values)
+        public VSK5 WithGates(global::System.Collections.Generic.IEnumerable<ISceneGateVSK5?> values)
             => WithGates(values.ToArray());
 
         public VSK5 WithLights(params ISceneLightVSK5?[]? values)
             => base.WithLights(values!.ToNodes<CSceneLight, ISceneLightVSK5>());
 
-        public VSK5 WithLights(System.Collections.Generic.IEnumerable<ISceneLightVSK5?> values)
+        public VSK5 WithLights(global::System.Collections.Generic.IEnumerable<ISceneLightVSK5?> values)
             => WithLights(values.ToArray());
 
         public VSK5 WithLocations(params ISceneObjectVSK5?[]? values)
             => base.WithLocations(values!.ToNodes<CSceneObject, ISceneObjectVSK5>());
 
-        public VSK5 WithLocations(System.Collections.Generic.IEnumerable<ISceneObjectVSK5?> values)
+        public VSK5 WithLocations(global::System.Collections.Generic.IEnumerable<ISceneObjectVSK5?> values)
             => WithLocations(values.ToArray());
 
         public VSK5 WithMotionManagerModels(params IMotionManagerVSK5?[]? values)
             => base.WithMotionManagerModels(values!.ToNodes<CMotionManager, IMotionManagerVSK5>());
 
-        public VSK5 WithMotionManagerModels(System.Collections.Generic.IEnumerable<IMotionManagerVSK5?> values)
+        public VSK5 WithMotionManagerModels(global::System.Collections.Generic.IEnumerable<IMotionManagerVSK5?> values)
             => WithMotionManagerModels(values.ToArray());
 
         public VSK5 WithSceneFxNod(ISceneFxNodVSK5? value)
@@ -573,13 +573,13 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public VSK5 WithSectors(params ISceneSectorVSK5?[]? values)
             => base.WithSectors(values!.ToNodes<CSceneSector, ISceneSectorVSK5>());
 
-        public VSK5 WithSectors(System.Collections.Generic.IEnumerable<ISceneSectorVSK5?> values)
+        public VSK5 WithSectors(global::System.Collections.Generic.IEnumerable<ISceneSectorVSK5?> values)
             => WithSectors(values.ToArray());
 
         public VSK5 WithSounds(params ISceneObjectVSK5?[]? values)
             => base.WithSounds(values!.ToNodes<CSceneObject, ISceneObjectVSK5>());
 
-        public VSK5 WithSounds(System.Collections.Generic.IEnumerable<ISceneObjectVSK5?> values)
+        public VSK5 WithSounds(global::System.Collections.Generic.IEnumerable<ISceneObjectVSK5?> values)
             => WithSounds(values.ToArray());
 
         public VSK5 WithTrafficGraph(ISceneTrafficGraphVSK5? value)
@@ -607,31 +607,31 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TMF WithFields(params ISceneObjectTMF?[]? values)
             => base.WithFields(values!.ToNodes<CSceneObject, ISceneObjectTMF>());
 
-        public TMF WithFields(System.Collections.Generic.IEnumerable<ISceneObjectTMF?> values)
+        public TMF WithFields(global::System.Collections.Generic.IEnumerable<ISceneObjectTMF?> values)
             => WithFields(values.ToArray());
 
         public TMF WithGates(params ISceneGateTMF?[]? values)
             => base.WithGates(values!.ToNodes<CSceneGate, ISceneGateTMF>());
 
-        public TMF WithGates(System.Collections.Generic.IEnumerable<ISceneGateTMF?> values)
+        public TMF WithGates(global::System.Collections.Generic.IEnumerable<ISceneGateTMF?> values)
             => WithGates(values.ToArray());
 
         public TMF WithLights(params ISceneLightTMF?[]? values)
             => base.WithLights(values!.ToNodes<CSceneLight, ISceneLightTMF>());
 
-        public TMF WithLights(System.Collections.Generic.IEnumerable<ISceneLightTMF?> values)
+        public TMF WithLights(global::System.Collections.Generic.IEnumerable<ISceneLightTMF?> values)
             => WithLights(values.ToArray());
 
         public TMF WithLocations(params ISceneObjectTMF?[]? values)
             => base.WithLocations(values!.ToNodes<CSceneObject, ISceneObjectTMF>());
 
-        public TMF WithLocations(System.Collections.Generic.IEnumerable<ISceneObjectTMF?> values)
+        public TMF WithLocations(global::System.Collections.Generic.IEnumerable<ISceneObjectTMF?> values)
             => WithLocations(values.ToArray());
 
         public TMF WithMotionManagerModels(params IMotionManagerTMF?[]? values)
             => base.WithMotionManagerModels(values!.ToNodes<CMotionManager, IMotionManagerTMF>());
 
-        public TMF WithMotionManagerModels(System.Collections.Generic.IEnumerable<IMotionManagerTMF?> values)
+        public TMF WithMotionManagerModels(global::System.Collections.Generic.IEnumerable<IMotionManagerTMF?> values)
             => WithMotionManagerModels(values.ToArray());
 
         /// <summary>
@@ -640,7 +640,7 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TMF WithScene(params CSceneLayout.SceneMobil[] value)
             => this.Set(CSceneLayoutBuilderAssignments.GetSceneAssignment(), value, GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT);
 
-        public TMF WithScene(System.Collections.Generic.IEnumerable<CSceneLayout.SceneMobil> values)
+        public TMF WithScene(global::System.Collections.Generic.IEnumerable<CSceneLayout.SceneMobil> values)
             => WithScene(values.ToArray());
 
         public TMF WithSceneFxNod(ISceneFxNodTMF? value)
@@ -652,19 +652,19 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TMF WithSceneLocations(params CSceneLayout.SceneLoc[] value)
             => this.Set(CSceneLayoutBuilderAssignments.GetSceneLocationsAssignment(), value, GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT);
 
-        public TMF WithSceneLocations(System.Collections.Generic.IEnumerable<CSceneLayout.SceneLoc> values)
+        public TMF WithSceneLocations(global::System.Collections.Generic.IEnumerable<CSceneLayout.SceneLoc> values)
             => WithSceneLocations(values.ToArray());
 
         public TMF WithSectors(params ISceneSectorTMF?[]? values)
             => base.WithSectors(values!.ToNodes<CSceneSector, ISceneSectorTMF>());
 
-        public TMF WithSectors(System.Collections.Generic.IEnumerable<ISceneSectorTMF?> values)
+        public TMF WithSectors(global::System.Collections.Generic.IEnumerable<ISceneSectorTMF?> values)
             => WithSectors(values.ToArray());
 
         public TMF WithSounds(params ISceneObjectTMF?[]? values)
             => base.WithSounds(values!.ToNodes<CSceneObject, ISceneObjectTMF>());
 
-        public TMF WithSounds(System.Collections.Generic.IEnumerable<ISceneObjectTMF?> values)
+        public TMF WithSounds(global::System.Collections.Generic.IEnumerable<ISceneObjectTMF?> values)
             => WithSounds(values.ToArray());
 
         public TMF WithTrafficGraph(ISceneTrafficGraphTMF? value)
@@ -692,19 +692,19 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public MP3 WithLights(params ISceneLightMP3?[]? values)
             => base.WithLights(values!.ToNodes<CSceneLight, ISceneLightMP3>());
 
-        public MP3 WithLights(System.Collections.Generic.IEnumerable<ISceneLightMP3?> values)
+        public MP3 WithLights(global::System.Collections.Generic.IEnumerable<ISceneLightMP3?> values)
             => WithLights(values.ToArray());
 
         public MP3 WithLocations(params ISceneObjectMP3?[]? values)
             => base.WithLocations(values!.ToNodes<CSceneObject, ISceneObjectMP3>());
 
-        public MP3 WithLocations(System.Collections.Generic.IEnumerable<ISceneObjectMP3?> values)
+        public MP3 WithLocations(global::System.Collections.Generic.IEnumerable<ISceneObjectMP3?> values)
             => WithLocations(values.ToArray());
 
         public MP3 WithMotionManagerModels(params IMotionManagerMP3?[]? values)
             => base.WithMotionManagerModels(values!.ToNodes<CMotionManager, IMotionManagerMP3>());
 
-        public MP3 WithMotionManagerModels(System.Collections.Generic.IEnumerable<IMotionManagerMP3?> values)
+        public MP3 WithMotionManagerModels(global::System.Collections.Generic.IEnumerable<IMotionManagerMP3?> values)
             => WithMotionManagerModels(values.ToArray());
 
         public MP3 WithSceneFxNod(ISceneFxNodMP3? value)
@@ -713,13 +713,13 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public MP3 WithSectors(params ISceneSectorMP3?[]? values)
             => base.WithSectors(values!.ToNodes<CSceneSector, ISceneSectorMP3>());
 
-        public MP3 WithSectors(System.Collections.Generic.IEnumerable<ISceneSectorMP3?> values)
+        public MP3 WithSectors(global::System.Collections.Generic.IEnumerable<ISceneSectorMP3?> values)
             => WithSectors(values.ToArray());
 
         public MP3 WithSounds(params ISceneObjectMP3?[]? values)
             => base.WithSounds(values!.ToNodes<CSceneObject, ISceneObjectMP3>());
 
-        public MP3 WithSounds(System.Collections.Generic.IEnumerable<ISceneObjectMP3?> values)
+        public MP3 WithSounds(global::System.Collections.Generic.IEnumerable<ISceneObjectMP3?> values)
             => WithSounds(values.ToArray());
 
         public ISceneLayoutMP3 BuildInterface() => Build();
@@ -743,19 +743,19 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TMT WithLights(params ISceneLightTMT?[]? values)
             => base.WithLights(values!.ToNodes<CSceneLight, ISceneLightTMT>());
 
-        public TMT WithLights(System.Collections.Generic.IEnumerable<ISceneLightTMT?> values)
+        public TMT WithLights(global::System.Collections.Generic.IEnumerable<ISceneLightTMT?> values)
             => WithLights(values.ToArray());
 
         public TMT WithLocations(params ISceneObjectTMT?[]? values)
             => base.WithLocations(values!.ToNodes<CSceneObject, ISceneObjectTMT>());
 
-        public TMT WithLocations(System.Collections.Generic.IEnumerable<ISceneObjectTMT?> values)
+        public TMT WithLocations(global::System.Collections.Generic.IEnumerable<ISceneObjectTMT?> values)
             => WithLocations(values.ToArray());
 
         public TMT WithMotionManagerModels(params IMotionManagerTMT?[]? values)
             => base.WithMotionManagerModels(values!.ToNodes<CMotionManager, IMotionManagerTMT>());
 
-        public TMT WithMotionManagerModels(System.Collections.Generic.IEnumerable<IMotionManagerTMT?> values)
+        public TMT WithMotionManagerModels(global::System.Collections.Generic.IEnumerable<IMotionManagerTMT?> values)
             => WithMotionManagerModels(values.ToArray());
 
         public TMT WithSceneFxNod(ISceneFxNodTMT? value)
@@ -764,13 +764,13 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public TMT WithSectors(params ISceneSectorTMT?[]? values)
             => base.WithSectors(values!.ToNodes<CSceneSector, ISceneSectorTMT>());
 
-        public TMT WithSectors(System.Collections.Generic.IEnumerable<ISceneSectorTMT?> values)
+        public TMT WithSectors(global::System.Collections.Generic.IEnumerable<ISceneSectorTMT?> values)
             => WithSectors(values.ToArray());
 
         public TMT WithSounds(params ISceneObjectTMT?[]? values)
             => base.WithSounds(values!.ToNodes<CSceneObject, ISceneObjectTMT>());
 
-        public TMT WithSounds(System.Collections.Generic.IEnumerable<ISceneObjectTMT?> values)
+        public TMT WithSounds(global::System.Collections.Generic.IEnumerable<ISceneObjectTMT?> values)
             => WithSounds(values.ToArray());
 
         public ISceneLayoutTMT BuildInterface() => Build();
@@ -812,7 +812,7 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public MP4 WithObjectLocations(params Iso4[] value)
             => this.Set(CSceneLayoutBuilderAssignments.GetObjectLocationsAssignment(), value, GameVersion.MP4);
 
-        public MP4 WithObjectLocations(System.Collections.Generic.IEnumerable<Iso4> values)
+        public MP4 WithObjectLocations(global::System.Collections.Generic.IEnumerable<Iso4> values)
             => WithObjectLocations(values.ToArray());
 
         /// <summary>
@@ -824,7 +824,7 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public MP4 WithObjects(params CSceneObject[] values)
             => WithObjects(new NodeRefList<CSceneObject>(values));
 
-        public MP4 WithObjects(System.Collections.Generic.IEnumerable<CSceneObject> values)
+        public MP4 WithObjects(global::System.Collections.Generic.IEnumerable<CSceneObject> values)
             => WithObjects(values.ToArray());
 
         /// <summary>
@@ -834,7 +834,7 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
         public MP4 WithObjects(params ISceneObjectMP4?[]? values)
             => WithObjects(values!.ToNodes<CSceneObject, ISceneObjectMP4>());
 
-        public MP4 WithObjects(System.Collections.Generic.IEnumerable<ISceneObjectMP4?> values)
+        public MP4 WithObjects(global::System.Collections.Generic.IEnumerable<ISceneObjectMP4?> values)
             => WithObjects(values.ToArray());
 
         public MP4 WithSceneFxNod(ISceneFxNodMP4? value)

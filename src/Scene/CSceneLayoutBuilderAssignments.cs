@@ -8,8 +8,6 @@ using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.System;
 using GBX.NET.Engines.Scene;
 using GBX.NET.Engines.Plug;
-using GBX.NET.Engines.Axis;
-using GBX.NET.Engines.MapType;
 
 namespace GBX.NET.Builders.Engines.Scene
 {

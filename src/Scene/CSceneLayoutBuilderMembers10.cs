@@ -11,8 +11,8 @@ public abstract class CSceneLayoutBuilderMembers10<TSelf> : CSceneLayoutBuilderM
     /// <summary>
     /// Each node list step has three overloads. The NodeRefList one does the Set. The array one
     /// wraps its values in a new NodeRefList. The IEnumerable one calls ToArray and then the array
-    /// one, so the sequence is enumerated exactly once. Fields and FieldLocations are tagged with
-    /// the Items game version. Gates, paths and traffic steps are tagged with the Paths version.
+    /// one, so the sequence is enumerated exactly once. Fields, FieldLocations, gates, paths and
+    /// traffic steps are tagged with SupportedGames10, the editions that use these members.
     /// TrafficGraph, like SceneFx, can be set as a node, which may be null, or as a NodeRef through
     /// SetReference with its own assignment. FieldLocations has no NodeRefList overload because it
     /// holds SceneLoc values, not nodes. Calling With on the same property twice goes to the same
@@ -25,7 +25,7 @@ public abstract class CSceneLayoutBuilderMembers10<TSelf> : CSceneLayoutBuilderM
     /// <summary>Set <see cref="CSceneLayout.FieldLocations"/></summary>
     /// <param name="value">FieldLocations *LM* *S*</param>
     public TSelf WithFieldLocations(params CSceneLayout.SceneLoc[] value) => Set(CSceneLayoutBuilderAssignments.GetFieldLocationsAssignment(),
-        value, status: GameVersion._2008_10_22_Items_GameVersion);
+        value, supportedGames: SupportedGames10);
 
     /// <summary>Set <see cref="CSceneLayout.FieldLocations"/></summary>
     /// <param name="value">FieldLocations *LM* *S*</param>
@@ -34,7 +34,7 @@ public abstract class CSceneLayoutBuilderMembers10<TSelf> : CSceneLayoutBuilderM
     /// <summary>Set <see cref="CSceneLayout.Fields"/></summary>
     /// <param name="value">Fields *LM* *S*</param>
     public TSelf WithFields(NodeRefList<CSceneObject> value) => Set(CSceneLayoutBuilderAssignments.GetFieldsAssignment(),
-        value, status: GameVersion._2008_10_22_Items_GameVersion);
+        value, supportedGames: SupportedGames10);
 
     /// <summary>Set <see cref="CSceneLayout.Fields"/></summary>
     /// <param name="value">Fields *LM* *S*</param>
@@ -47,7 +47,7 @@ public abstract class CSceneLayoutBuilderMembers10<TSelf> : CSceneLayoutBuilderM
     /// <summary>Set <see cref="CSceneLayout.Gates"/></summary>
     /// <param name="value">Gates *LM* *S*</param>
     public TSelf WithGates(NodeRefList<CSceneGate> value) => Set(CSceneLayoutBuilderAssignments.GetGatesAssignment(),
-        value, status: GameVersion._2009_09_01_Paths_GameVersion);
+        value, supportedGames: SupportedGames10);
 
     /// <summary>Set <see cref="CSceneLayout.Gates"/></summary>
     /// <param name="value">Gates *LM* *S*</param>
@@ -60,7 +60,7 @@ public abstract class CSceneLayoutBuilderMembers10<TSelf> : CSceneLayoutBuilderM
     /// <summary>Set <see cref="CSceneLayout.Paths"/></summary>
     /// <param name="value">Paths *LM* *S*</param>
     public TSelf WithPaths(NodeRefList<CScenePath> value) => Set(CSceneLayoutBuilderAssignments.GetPathsAssignment(),
-        value, status: GameVersion._2009_09_01_Paths_GameVersion);
+        value, supportedGames: SupportedGames10);
 
     /// <summary>Set <see cref="CSceneLayout.Paths"/></summary>
     /// <param name="value">Paths *LM* *S*</param>
@@ -73,17 +73,17 @@ public abstract class CSceneLayoutBuilderMembers10<TSelf> : CSceneLayoutBuilderM
     /// <summary>Set <see cref="CSceneLayout.TrafficGraph"/></summary>
     /// <param name="value">TrafficGraph *LM* *S*</param>
     public TSelf WithTrafficGraph(CSceneTrafficGraph? value) => Set(CSceneLayoutBuilderAssignments.GetTrafficGraphAssignment(),
-        value, status: GameVersion._2009_09_01_Paths_GameVersion);
+        value, supportedGames: SupportedGames10);
 
     /// <summary>Set <see cref="CSceneLayout.TrafficGraph"/></summary>
     /// <param name="value">TrafficGraph *LM* *S*</param>
     public TSelf WithTrafficGraphReference(NodeRef<CSceneTrafficGraph> value) => SetReference(CSceneLayoutBuilderAssignments.GetTrafficGraphReferenceAssignment(),
-        value, status: GameVersion._2009_09_01_Paths_GameVersion);
+        value, supportedGames: SupportedGames10);
 
     /// <summary>Set <see cref="CSceneLayout.TrafficPaths"/></summary>
     /// <param name="value">TrafficPaths *LM* *S*</param>
     public TSelf WithTrafficPaths(NodeRefList<CSceneTrafficPath> value) => Set(CSceneLayoutBuilderAssignments.GetTrafficPathsAssignment(),
-        value, status: GameVersion._2009_09_01_Paths_GameVersion);
+        value, supportedGames: SupportedGames10);
 
     /// <summary>Set <see cref="CSceneLayout.TrafficPaths"/></summary>
     /// <param name="value">TrafficPaths *LM* *S*</param>

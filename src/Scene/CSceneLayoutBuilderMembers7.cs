@@ -12,7 +12,7 @@ public abstract class CSceneLayoutBuilderMembers7<TSelf> : CSceneLayoutBuilderMe
     /// Members7 derives from Members5 and Members9 and Members10 from Members6, so the chain is not
     /// numbered in order. TSelf is the concrete builder, so each With call returns that type and
     /// the steps chain. The state is handed up unchanged; every step writes into it. Each step
-    /// records its game version as status, and the legacy, mood and old mobil steps all use the
+    /// records its supported games, and the legacy, mood and old mobil steps all use the
     /// same one. The IEnumerable overloads copy the sequence with ToArray, so a lazy query is run
     /// once, when the step is called, not later. OldMobils uses a CScene assignment, not a
     /// CSceneLayout one, so it sets a member the layout gets from CScene. Mood sequences become
@@ -25,7 +25,7 @@ public abstract class CSceneLayoutBuilderMembers7<TSelf> : CSceneLayoutBuilderMe
     /// <summary>Set <see cref="CSceneLayout.LegacyFields"/></summary>
     /// <param name="value">LegacyFields *LM*</param>
     public TSelf WithLegacyFields(params CSceneLayout.OldSceneObject[] value) => Set(CSceneLayoutBuilderAssignments.GetLegacyFieldsAssignment(),
-        value, status: GameVersion._2009_06_26_Scene_GameVersion);
+        value, supportedGames: SupportedGames8);
 
     /// <summary>Set <see cref="CSceneLayout.LegacyFields"/></summary>
     /// <param name="value">LegacyFields *LM*</param>
@@ -34,7 +34,7 @@ public abstract class CSceneLayoutBuilderMembers7<TSelf> : CSceneLayoutBuilderMe
     /// <summary>Set <see cref="CSceneLayout.LegacyLocations"/></summary>
     /// <param name="value">LegacyLocations *LM*</param>
     public TSelf WithLegacyLocations(params CSceneLayout.OldSceneObjectLoc[] value) => Set(CSceneLayoutBuilderAssignments.GetLegacyLocationsAssignment(),
-        value, status: GameVersion._2009_06_26_Scene_GameVersion);
+        value, supportedGames: SupportedGames8);
 
     /// <summary>Set <see cref="CSceneLayout.LegacyLocations"/></summary>
     /// <param name="value">LegacyLocations *LM*</param>
@@ -43,7 +43,7 @@ public abstract class CSceneLayoutBuilderMembers7<TSelf> : CSceneLayoutBuilderMe
     /// <summary>Set <see cref="CSceneLayout.LegacySounds"/></summary>
     /// <param name="value">LegacySounds *LM*</param>
     public TSelf WithLegacySounds(params CSceneLayout.OldSceneObjectLoc[] value) => Set(CSceneLayoutBuilderAssignments.GetLegacySoundsAssignment(),
-        value, status: GameVersion._2009_06_26_Scene_GameVersion);
+        value, supportedGames: SupportedGames8);
 
     /// <summary>Set <see cref="CSceneLayout.LegacySounds"/></summary>
     /// <param name="value">LegacySounds *LM*</param>
@@ -52,7 +52,7 @@ public abstract class CSceneLayoutBuilderMembers7<TSelf> : CSceneLayoutBuilderMe
     /// <summary>Set <see cref="CSceneLayout.Moods"/></summary>
     /// <param name="value">Moods *LM*</param>
     public TSelf WithMoods(NodeRefList<CSceneMood> value) => Set(CSceneLayoutBuilderAssignments.GetMoodsAssignment(),
-        value, status: GameVersion._2009_06_26_Scene_GameVersion);
+        value, supportedGames: SupportedGames8);
 
     /// <summary>Set <see cref="CSceneLayout.Moods"/></summary>
     /// <param name="value">Moods *LM*</param>
@@ -65,7 +65,7 @@ public abstract class CSceneLayoutBuilderMembers7<TSelf> : CSceneLayoutBuilderMe
     /// <summary>Set <see cref="CSceneLayout.OldMobils"/></summary>
     /// <param name="value">OldMobils *LM*</param>
     public TSelf WithOldMobils(params CScene.OldSceneMobil[] value) => Set(CSceneBuilderAssignments.GetOldMobilsAssignment(),
-        value, status: GameVersion._2009_06_26_Scene_GameVersion);
+        value, supportedGames: SupportedGames8);
 
     /// <summary>Set <see cref="CSceneLayout.OldMobils"/></summary>
     /// <param name="value">OldMobils *LM*</param>

@@ -19,10 +19,10 @@ public abstract class CSceneLayoutBuilderMembers8<TSelf> : CSceneLayoutBuilderMe
     /// <summary>Set <see cref="CSceneLayout.SceneFx"/></summary>
     /// <param name="value">SceneFx *LM*</param>
     public TSelf WithSceneFx(CSceneFx? value) => Set(CSceneLayoutBuilderAssignments.GetSceneFxAssignment(),
-        value, status: GameVersion._2006_12_20_Scene_GameVersion);
+        value, supportedGames: SupportedGames9);
 
     /// <summary>Set <see cref="CSceneLayout.SceneFx"/></summary>
     /// <param name="value">SceneFx *LM*</param>
     public TSelf WithSceneFxReference(NodeRef<CSceneFx> value) => SetReference(CSceneLayoutBuilderAssignments.GetSceneFxReferenceAssignment(),
-        value, status: GameVersion._2006_12_20_Scene_GameVersion);
+        value, supportedGames: SupportedGames9);
 }

@@ -22,7 +22,7 @@ public abstract class CSceneLayoutBuilderMembers9<TSelf> : CSceneLayoutBuilderMe
     /// <summary>Set <see cref="CSceneLayout.Scene"/></summary>
     /// <param name="value">Scene *LM* *S*</param>
     public TSelf WithScene(params CSceneLayout.SceneMobil[] value) => Set(CSceneLayoutBuilderAssignments.GetSceneAssignment(),
-        value, status: GameVersion._2009_11_13_CSceneLayout1_GameVersion);
+        value, supportedGames: SupportedGames3);
 
     /// <summary>Set <see cref="CSceneLayout.Scene"/></summary>
     /// <param name="value">Scene *LM* *S*</param>
@@ -31,7 +31,7 @@ public abstract class CSceneLayoutBuilderMembers9<TSelf> : CSceneLayoutBuilderMe
     /// <summary>Set <see cref="CSceneLayout.SceneLocations"/></summary>
     /// <param name="value">SceneLocations *LM* *S*</param>
     public TSelf WithSceneLocations(params CSceneLayout.SceneLoc[] value) => Set(CSceneLayoutBuilderAssignments.GetSceneLocationsAssignment(),
-        value, status: GameVersion._2009_11_13_CSceneLayout1_GameVersion);
+        value, supportedGames: SupportedGames3);
 
     /// <summary>Set <see cref="CSceneLayout.SceneLocations"/></summary>
     /// <param name="value">SceneLocations *LM* *S*</param>

@@ -22,18 +22,18 @@ public abstract class CSceneMobilBuilderBase<TSelf> : NodeBuilder<CSceneMobil, T
     private protected CSceneMobilBuilderBase() : base() { }
     private protected CSceneMobilBuilderBase(NodeBuilderState<CSceneMobil> state) : base(state) { }
 
-    public TSelf WithItem(CHmsItem value) => Set(CSceneMobilBuilderAssignments.GetItemAssignment(), value, game: SupportedGames1);
+    public TSelf WithItem(CHmsItem value) => Set(CSceneMobilBuilderAssignments.GetItemAssignment(), value, supportedGames: SupportedGames1);
 
-    public TSelf WithMotion(CMotion value) => Set(CSceneObjectBuilderAssignments.GetMotionAssignment(), value, game: SupportedGames1);
+    public TSelf WithMotion(CMotion value) => Set(CSceneObjectBuilderAssignments.GetMotionAssignment(), value, supportedGames: SupportedGames1);
     /// <summary>
     /// Sets the motion as a node reference instead of a node, under the same version mask as
     /// WithMotion.
     /// </summary>
-    public TSelf WithMotionReference(NodeRef<CMotion> value) => SetReference(CSceneObjectBuilderAssignments.GetMotionReferenceAssignment(), value, game: SupportedGames1);
+    public TSelf WithMotionReference(NodeRef<CMotion> value) => SetReference(CSceneObjectBuilderAssignments.GetMotionReferenceAssignment(), value, supportedGames: SupportedGames1);
 
-    public TSelf WithName(string value) => Set(CSceneObjectBuilderAssignments.GetNameAssignment(), value, game: SupportedGames1);
+    public TSelf WithName(string value) => Set(CSceneObjectBuilderAssignments.GetNameAssignment(), value, supportedGames: SupportedGames1);
 
-    public TSelf WithObjectLink(NodeRefList<CSceneObjectLink> value) => Set(CSceneMobilBuilderAssignments.GetObjectLinkAssignment(), value, game: SupportedGames1);
+    public TSelf WithObjectLink(NodeRefList<CSceneObjectLink> value) => Set(CSceneMobilBuilderAssignments.GetObjectLinkAssignment(), value, supportedGames: SupportedGames1);
     /// <summary>
     /// Wraps the array in a new list and passes it on to the list overload.
     /// </summary>
@@ -51,6 +51,6 @@ public abstract class CSceneMobilBuilderMembers1<TSelf> : CSceneMobilBuilderBase
     /// <summary>
     /// Allowed only for TM10 through TMF, matching the versions whose builders expose this base.
     /// </summary>
-    public TSelf WithMessageHandler(CSceneMessageHandler value) => Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, game: SupportedGames2);
-    public TSelf WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value) => SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, game: SupportedGames2);
+    public TSelf WithMessageHandler(CSceneMessageHandler value) => Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, supportedGames: SupportedGames2);
+    public TSelf WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value) => SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, supportedGames: SupportedGames2);
 }

@@ -22,9 +22,9 @@ public partial class CSceneMobilBuilder
                 : default);
         }
         /// <summary>
-        /// notNull false lets null link entries through the conversion.
+        /// allowNull true lets null link entries through the conversion.
         /// </summary>
-        public new MP3 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3>(values, notNull: false));
+        public new MP3 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3>(values, allowNull: true));
         public new MP3 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3> values) => WithObjectLink(values.ToArray());
 
         /// <summary>Build <seealso cref="GBX.NET.Interfaces.Scene.ISceneMobilMP3"/>.</summary>

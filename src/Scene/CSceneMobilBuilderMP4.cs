@@ -21,9 +21,9 @@ public partial class CSceneMobilBuilder
                 : default);
         }
         /// <summary>
-        /// notNull false lets null link entries through the conversion.
+        /// allowNull true lets null link entries through the conversion.
         /// </summary>
-        public new MP4 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4>(values, notNull: false));
+        public new MP4 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4>(values, allowNull: true));
         public new MP4 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4> values) => WithObjectLink(values.ToArray());
 
         /// <summary>Build <seealso cref="GBX.NET.Interfaces.Scene.ISceneMobilMP4"/>.</summary>

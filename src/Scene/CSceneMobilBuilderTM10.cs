@@ -30,9 +30,9 @@ public partial class CSceneMobilBuilder
                 : default);
         }
         /// <summary>
-        /// Links are converted with notNull false, so null entries in the array are accepted.
+        /// Links are converted with allowNull true, so null entries in the array are accepted.
         /// </summary>
-        public new TM10 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10>(values, notNull: false));
+        public new TM10 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10>(values, allowNull: true));
         public new TM10 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10> values) => WithObjectLink(values.ToArray());
 
         /// <summary>Build <seealso cref="GBX.NET.Interfaces.Scene.ISceneMobilTM10"/>.</summary>

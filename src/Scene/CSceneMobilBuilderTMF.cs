@@ -30,9 +30,9 @@ public partial class CSceneMobilBuilder
                 : default);
         }
         /// <summary>
-        /// notNull false lets null link entries through the conversion.
+        /// allowNull true lets null link entries through the conversion.
         /// </summary>
-        public new TMF WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF>(values, notNull: false));
+        public new TMF WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF>(values, allowNull: true));
         public new TMF WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF> values) => WithObjectLink(values.ToArray());
 
         /// <summary>Build <seealso cref="GBX.NET.Interfaces.Scene.ISceneMobilTMF"/>.</summary>

@@ -30,9 +30,9 @@ public partial class CSceneMobilBuilder
                 : default);
         }
         /// <summary>
-        /// notNull false lets null link entries through the conversion.
+        /// allowNull true lets null link entries through the conversion.
         /// </summary>
-        public new TMNESWC WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC>(values, notNull: false));
+        public new TMNESWC WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC[] values) => base.WithObjectLink(GBX.NET.Interfaces.NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC>(values, allowNull: true));
         public new TMNESWC WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC> values) => WithObjectLink(values.ToArray());
 
         /// <summary>Build <seealso cref="GBX.NET.Interfaces.Scene.ISceneMobilTMNESWC"/>.</summary>

@@ -5,8 +5,8 @@ using GBX.NET.Engines.Scene;
 using GBX.NET.Engines.Hms;
 using GBX.NET.Engines.Motion;
 using GBX.NET.Engines.Plug;
-using System.Collections.Generic;
-using System.Linq;
+using global::System.Collections.Generic;
+using global::System.Linq;
 
 
 /// <summary>
@@ -32,9 +32,9 @@ public abstract class CSceneMobilLeavesBuilderBase<TSelf> : NodeBuilder<CSceneMo
 	/// Each Set or SetReference call carries one of these three game sets; moving a member to
 	/// another set changes which game versions the builder ties it to.
 	/// </summary>
-	private protected const GameVersion SupportedGames1 = GameVersion.TmUnlimitedAndOlder;
-	private protected const GameVersion SupportedGames2 = GameVersion.TmUnlimitedAndOlderOnly;
-	private protected const GameVersion SupportedGames3 = GameVersion.TmRaces;
+	private protected const GameVersion SupportedGames1 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020;
+	private protected const GameVersion SupportedGames2 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT;
+	private protected const GameVersion SupportedGames3 = GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF;
 	/// <summary>
 	/// Sets or clears the value for Mobil(v31219).Item.
 	/// </summary>

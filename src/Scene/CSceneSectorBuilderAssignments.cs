@@ -2,7 +2,7 @@ namespace GBX.NET.Builders.Engines.Scene;
 
 using GBX.NET.Engines.Hms;
 using GBX.NET.Engines.Scene;
-using System.Collections.Immutable;
+using global::System.Collections.Immutable;
 
 /// <summary>
 /// Lazily creates one NodeBuilderProperty per CSceneSector property and reuses it for every

@@ -4,7 +4,7 @@ using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;
 using GBX.NET.Engines.Scene;
 using System;
-using System.Collections.Immutable;
+using global::System.Collections.Immutable;
 
 /// <summary>
 /// Each vehicle property has a direct assignment and a reference assignment under the same name;

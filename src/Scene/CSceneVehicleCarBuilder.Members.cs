@@ -16,8 +16,8 @@ public abstract class CSceneVehicleCarBuilderBase<TSelf> : NodeBuilder<CSceneVeh
     /// Flag sets passed to Set and SetReference so each step records which games accept the value
     /// it assigns; combining flags with | widens the set.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.TMF | GameVersion.TM2 | GameVersion.TMNESWC;
-    private protected const GameVersion SupportedGames2 = GameVersion.TMF | GameVersion.TM2;
+    private protected const GameVersion SupportedGames1 = GameVersion.TMF | GameVersion.MP4 | GameVersion.TMNESWC;
+    private protected const GameVersion SupportedGames2 = GameVersion.TMF | GameVersion.MP4;
     private protected const GameVersion SupportedGames3 = GameVersion.TM2020;
 
     private protected CSceneVehicleCarBuilderBase() : base()

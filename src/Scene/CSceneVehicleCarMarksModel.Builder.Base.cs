@@ -1,6 +1,6 @@
 namespace GBX.NET.Builders.Engines.Scene;
 
-using System.Collections.Immutable;
+using global::System.Collections.Immutable;
 using GBX.NET.Engines.Scene;
 
 /// <summary>

@@ -45,9 +45,8 @@ public class CSceneVehicleCarMarksModelBuilder : CSceneVehicleCarMarksModelBuild
 
         public TMT WithModels(params ISceneVehicleCarMarksModelSubTMT[] values)
         {
-            // strict: false is passed through to the conversion; what it changes is decided by
-            // NodeInterfaceReferences.
-            return base.WithModels(NodeInterfaceReferences.ToNodes<CSceneVehicleCarMarksModelSub, ISceneVehicleCarMarksModelSubTMT>(values, strict: false));
+            // allowNull: false, so a null entry is refused by the conversion.
+            return base.WithModels(NodeInterfaceReferences.ToNodes<CSceneVehicleCarMarksModelSub, ISceneVehicleCarMarksModelSubTMT>(values, allowNull: false));
         }
 
         public TMT WithModels(IEnumerable<ISceneVehicleCarMarksModelSubTMT> values)
@@ -62,7 +61,7 @@ public class CSceneVehicleCarMarksModelBuilder : CSceneVehicleCarMarksModelBuild
         /// supportedGames narrows to TMT only, even though every setter in the base allows three
         /// editions.
         /// </summary>
-        public new CSceneVehicleCarMarksModel Build() => base.BuildNode(CreateRecipe0(GameVersion.TMT), supportedGames: GameVersion.TMT);
+        public new CSceneVehicleCarMarksModel Build() => base.BuildNode(CreateRecipe0(GameVersion.TMT), game: GameVersion.TMT);
     }
 
     /// <summary>
@@ -74,7 +73,7 @@ public class CSceneVehicleCarMarksModelBuilder : CSceneVehicleCarMarksModelBuild
 
         public MP4 WithModels(params ISceneVehicleCarMarksModelSubMP4[] values)
         {
-            return base.WithModels(NodeInterfaceReferences.ToNodes<CSceneVehicleCarMarksModelSub, ISceneVehicleCarMarksModelSubMP4>(values, strict: false));
+            return base.WithModels(NodeInterfaceReferences.ToNodes<CSceneVehicleCarMarksModelSub, ISceneVehicleCarMarksModelSubMP4>(values, allowNull: false));
         }
 
         public MP4 WithModels(IEnumerable<ISceneVehicleCarMarksModelSubMP4> values)
@@ -88,7 +87,7 @@ public class CSceneVehicleCarMarksModelBuilder : CSceneVehicleCarMarksModelBuild
         /// Checked against MP4 alone; MP4 interfaces returned by BuildInterface come from this same
         /// node.
         /// </summary>
-        public new CSceneVehicleCarMarksModel Build() => base.BuildNode(CreateRecipe0(GameVersion.MP4), supportedGames: GameVersion.MP4);
+        public new CSceneVehicleCarMarksModel Build() => base.BuildNode(CreateRecipe0(GameVersion.MP4), game: GameVersion.MP4);
     }
 
     public class TM2020 : CSceneVehicleCarMarksModelBuilderBase<TM2020>
@@ -98,7 +97,7 @@ public class CSceneVehicleCarMarksModelBuilder : CSceneVehicleCarMarksModelBuild
 #pragma warning disable CS0618 // Type or member is obsolete
         public TM2020 WithModels(params ISceneVehicleCarMarksModelSubTM2020[] values)
         {
-            return base.WithModels(NodeInterfaceReferences.ToNodes<CSceneVehicleCarMarksModelSub, ISceneVehicleCarMarksModelSubTM2020>(values, strict: false));
+            return base.WithModels(NodeInterfaceReferences.ToNodes<CSceneVehicleCarMarksModelSub, ISceneVehicleCarMarksModelSubTM2020>(values, allowNull: false));
         }
 
         public TM2020 WithModels(IEnumerable<ISceneVehicleCarMarksModelSubTM2020> values)
@@ -111,7 +110,7 @@ public class CSceneVehicleCarMarksModelBuilder : CSceneVehicleCarMarksModelBuild
         /// <summary>
         /// Uses the shared recipe, including the obsolete chunk, for TM2020 as well.
         /// </summary>
-        public new CSceneVehicleCarMarksModel Build() => base.BuildNode(CreateRecipe0(GameVersion.TM2020), supportedGames: GameVersion.TM2020);
+        public new CSceneVehicleCarMarksModel Build() => base.BuildNode(CreateRecipe0(GameVersion.TM2020), game: GameVersion.TM2020);
 #pragma warning restore CS0618 // Type or member is obsolete
     }
 }

@@ -1,7 +1,7 @@
 namespace GBX.NET.Builders.Engines.Scene;
 
 using GBX.NET.Engines.Scene;
-using System.Collections.Immutable;
+using global::System.Collections.Immutable;
 
 /// <summary>
 /// Caches assignment helpers for CSceneVehicleCarMarksModel.

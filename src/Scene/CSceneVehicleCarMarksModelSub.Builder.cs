@@ -44,7 +44,7 @@ public class CSceneVehicleCarMarksModelSubBuilder : CSceneVehicleCarMarksModelSu
         /// <summary>
         /// The node is checked against TMT alone.
         /// </summary>
-        public new CSceneVehicleCarMarksModelSub Build() => base.BuildNode(CreateRecipe0(GameVersion.TMT), supportedGames: GameVersion.TMT);
+        public new CSceneVehicleCarMarksModelSub Build() => base.BuildNode(CreateRecipe0(GameVersion.TMT), game: GameVersion.TMT);
     }
 
     public class MP4 : CSceneVehicleCarMarksModelSubBuilderBase<MP4>
@@ -61,7 +61,7 @@ public class CSceneVehicleCarMarksModelSubBuilder : CSceneVehicleCarMarksModelSu
         /// <summary>
         /// The node is checked against MP4 alone; ForTM2 and ForSM end up here.
         /// </summary>
-        public new CSceneVehicleCarMarksModelSub Build() => base.BuildNode(CreateRecipe0(GameVersion.MP4), supportedGames: GameVersion.MP4);
+        public new CSceneVehicleCarMarksModelSub Build() => base.BuildNode(CreateRecipe0(GameVersion.MP4), game: GameVersion.MP4);
     }
 
     public class TM2020 : CSceneVehicleCarMarksModelSubBuilderBase<TM2020>
@@ -79,7 +79,7 @@ public class CSceneVehicleCarMarksModelSubBuilder : CSceneVehicleCarMarksModelSu
         /// <summary>
         /// The node is checked against TM2020 alone, inside the obsolete-warning suppression.
         /// </summary>
-        public new CSceneVehicleCarMarksModelSub Build() => base.BuildNode(CreateRecipe0(GameVersion.TM2020), supportedGames: GameVersion.TM2020);
+        public new CSceneVehicleCarMarksModelSub Build() => base.BuildNode(CreateRecipe0(GameVersion.TM2020), game: GameVersion.TM2020);
 #pragma warning restore CS0618 // Type or member is obsolete
     }
 }

@@ -50,7 +50,7 @@ public class CSceneVehicleCarMarksSamplesBuilder : CSceneVehicleCarMarksSamplesB
         /// <summary>
         /// The same four-chunk recipe is used for MP3 as for the newer editions.
         /// </summary>
-        public new CSceneVehicleCarMarksSamples Build() => base.BuildNode(CreateRecipe0(GameVersion.MP3), supportedGames: GameVersion.MP3);
+        public new CSceneVehicleCarMarksSamples Build() => base.BuildNode(CreateRecipe0(GameVersion.MP3), game: GameVersion.MP3);
     }
 
     public class TMT : CSceneVehicleCarMarksSamplesBuilderBase<TMT>
@@ -59,7 +59,7 @@ public class CSceneVehicleCarMarksSamplesBuilder : CSceneVehicleCarMarksSamplesB
 
         public ISceneVehicleCarMarksSamplesTMT BuildInterface() => Build();
 
-        public new CSceneVehicleCarMarksSamples Build() => base.BuildNode(CreateRecipe0(GameVersion.TMT), supportedGames: GameVersion.TMT);
+        public new CSceneVehicleCarMarksSamples Build() => base.BuildNode(CreateRecipe0(GameVersion.TMT), game: GameVersion.TMT);
     }
 
     public class MP4 : CSceneVehicleCarMarksSamplesBuilderBase<MP4>
@@ -71,7 +71,7 @@ public class CSceneVehicleCarMarksSamplesBuilder : CSceneVehicleCarMarksSamplesB
         /// <summary>
         /// ForTM2 and ForSM share this MP4 builder and its checks.
         /// </summary>
-        public new CSceneVehicleCarMarksSamples Build() => base.BuildNode(CreateRecipe0(GameVersion.MP4), supportedGames: GameVersion.MP4);
+        public new CSceneVehicleCarMarksSamples Build() => base.BuildNode(CreateRecipe0(GameVersion.MP4), game: GameVersion.MP4);
     }
 
     public class TM2020 : CSceneVehicleCarMarksSamplesBuilderBase<TM2020>
@@ -85,7 +85,7 @@ public class CSceneVehicleCarMarksSamplesBuilder : CSceneVehicleCarMarksSamplesB
         /// </summary>
         public ISceneVehicleCarMarksSamplesTM2020 BuildInterface() => Build();
 
-        public new CSceneVehicleCarMarksSamples Build() => base.BuildNode(CreateRecipe0(GameVersion.TM2020), supportedGames: GameVersion.TM2020);
+        public new CSceneVehicleCarMarksSamples Build() => base.BuildNode(CreateRecipe0(GameVersion.TM2020), game: GameVersion.TM2020);
 #pragma warning restore CS0618 // Type or member is obsolete
     }
 }

@@ -1,7 +1,7 @@
 namespace GBX.NET.Builders.Engines.Scene;
 
 using GBX.NET.Engines.Scene;
-using System.Collections.Immutable;
+using global::System.Collections.Immutable;
 
 /// <summary>
 /// Caches helpers for CSceneVehicleCarMarksSamples; both array properties are cloned before

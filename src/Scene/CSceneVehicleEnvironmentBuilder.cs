@@ -65,7 +65,7 @@ namespace GBX.NET.Builders.Engines.Scene
 				// materials become CPlugMaterial nodes before reaching the shared base method.
 				return base.WithMaterials(NodeInterfaceReferences.ToNodes<CPlugMaterial, IPlugMaterialTMPU>(values, false));
 			}
-			public TMPU WithMaterials(System.Collections.Generic.IEnumerable<IPlugMaterialTMPU> values)
+			public TMPU WithMaterials(global::System.Collections.Generic.IEnumerable<IPlugMaterialTMPU> values)
 			{
 				// Materialises the sequence once, so a lazy enumerable is evaluated exactly when
 				// this is called, not at Build time.
@@ -86,7 +86,7 @@ namespace GBX.NET.Builders.Engines.Scene
 			{
 				return base.WithMaterials(NodeInterfaceReferences.ToNodes<CPlugMaterial, IPlugMaterialTMSX>(values, false));
 			}
-			public TMSX WithMaterials(System.Collections.Generic.IEnumerable<IPlugMaterialTMSX> values)
+			public TMSX WithMaterials(global::System.Collections.Generic.IEnumerable<IPlugMaterialTMSX> values)
 			{
 				return WithMaterials(values.ToArray());
 			}
@@ -102,7 +102,7 @@ namespace GBX.NET.Builders.Engines.Scene
 			{
 				return base.WithMaterials(NodeInterfaceReferences.ToNodes<CPlugMaterial, IPlugMaterialTMNESWC>(values, false));
 			}
-			public TMNESWC WithMaterials(System.Collections.Generic.IEnumerable<IPlugMaterialTMNESWC> values)
+			public TMNESWC WithMaterials(global::System.Collections.Generic.IEnumerable<IPlugMaterialTMNESWC> values)
 			{
 				return WithMaterials(values.ToArray());
 			}
@@ -118,7 +118,7 @@ namespace GBX.NET.Builders.Engines.Scene
 			{
 				return base.WithMaterials(NodeInterfaceReferences.ToNodes<CPlugMaterial, IPlugMaterialVSK5>(values, false));
 			}
-			public VSK5 WithMaterials(System.Collections.Generic.IEnumerable<IPlugMaterialVSK5> values)
+			public VSK5 WithMaterials(global::System.Collections.Generic.IEnumerable<IPlugMaterialVSK5> values)
 			{
 				return WithMaterials(values.ToArray());
 			}
@@ -134,7 +134,7 @@ namespace GBX.NET.Builders.Engines.Scene
 			{
 				return base.WithMaterials(NodeInterfaceReferences.ToNodes<CPlugMaterial, IPlugMaterialTMF>(values, false));
 			}
-			public TMF WithMaterials(System.Collections.Generic.IEnumerable<IPlugMaterialTMF> values)
+			public TMF WithMaterials(global::System.Collections.Generic.IEnumerable<IPlugMaterialTMF> values)
 			{
 				return WithMaterials(values.ToArray());
 			}

@@ -2,7 +2,7 @@ namespace GBX.NET.Builders.Engines.Scene;
 
 using GBX.NET.Engines.Plug;
 using GBX.NET.Engines.Scene;
-using System.Collections.Immutable;
+using global::System.Collections.Immutable;
 
 /// <summary>
 /// Caches the Materials assignment helper for CSceneVehicleEnvironment.

@@ -6,7 +6,7 @@ using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.TrackMania;
 using GBX.NET.Interfaces.TrackMania;
 using GBX.NET.Serialization.Chunking;
-using System.Collections.Generic;
+using global::System.Collections.Generic;
 using TmEssentials;
 using static GBX.NET.Builders.CombinedSupportedGames;
 

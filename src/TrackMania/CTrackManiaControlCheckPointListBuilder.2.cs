@@ -5,14 +5,11 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using GBX.NET;
 using GBX.NET.Builders;
-using GBX.NET.Components;
 using GBX.NET.Engines.Control;
 using GBX.NET.Engines.Motion;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Scene;
 using GBX.NET.Engines.TrackMania;
-using GBX.NET.Exceptions;
-using GBX.NET.Inputs;
 using GBX.NET.Interfaces;
 using GBX.NET.Serialization;
 using GBX.NET.Serialization.Chunking;
@@ -42,16 +39,16 @@ public class CTrackManiaControlCheckPointListBuilder : CTrackManiaControlCheckPo
         // nothing is shared between built nodes. Chunks are appended in the order listed, and that
         // order is the order they sit in the node's chunk list.
         var __recipeResult = new CTrackManiaControlCheckPointList();
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011004());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011006());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005004());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011004());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011006());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005004());
         return __recipeResult;
     }
 
@@ -63,18 +60,18 @@ public class CTrackManiaControlCheckPointListBuilder : CTrackManiaControlCheckPo
         // The Chunks collection is reached through an ICollection<IChunk> cast so Add can be
         // called on it directly; every recipe uses the same pattern.
         var __recipeResult = new CTrackManiaControlCheckPointList();
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011004());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011006());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005004());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011004());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011006());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005004());
         return __recipeResult;
     }
 
@@ -87,17 +84,17 @@ public class CTrackManiaControlCheckPointListBuilder : CTrackManiaControlCheckPo
         // 2406E001 is appended before any base-class chunk, so the subclass chunk leads the list
         // here and in recipes 3 and 5.
         var __recipeResult = new CTrackManiaControlCheckPointList();
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E001());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011006());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E001());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011006());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
         return __recipeResult;
     }
 
@@ -107,18 +104,18 @@ public class CTrackManiaControlCheckPointListBuilder : CTrackManiaControlCheckPo
     static CTrackManiaControlCheckPointList CreateRecipe3(GameVersion game)
     {
         var __recipeResult = new CTrackManiaControlCheckPointList();
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E001());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E002());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011006());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E001());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E002());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011006());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
         return __recipeResult;
     }
 
@@ -129,15 +126,15 @@ public class CTrackManiaControlCheckPointListBuilder : CTrackManiaControlCheckPo
     static CTrackManiaControlCheckPointList CreateRecipe4(GameVersion game)
     {
         var __recipeResult = new CTrackManiaControlCheckPointList();
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
         return __recipeResult;
     }
 
@@ -150,18 +147,18 @@ public class CTrackManiaControlCheckPointListBuilder : CTrackManiaControlCheckPo
         // 07002006 is created with Version explicitly set to 0, right after 07002005. It is the
         // only chunk in any recipe given a non-default field.
         var __recipeResult = new CTrackManiaControlCheckPointList();
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E001());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E002());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002006(){Version=0});
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
-        ((System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E001());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E002());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002006(){Version=0});
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
+        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
         return __recipeResult;
     }
 

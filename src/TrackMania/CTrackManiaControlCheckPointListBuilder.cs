@@ -14,15 +14,15 @@ public abstract class CTrackManiaControlCheckPointListBuilderBase<TSelf> : NodeB
     /// Default mask for every setter declared on the base class. Adding a game here widens all of
     /// those setters at once.
     /// </summary>
-    private protected const GameVersion SupportedGames1 = GameVersion.TMUF |
+    private protected const GameVersion SupportedGames1 = GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.TM2020 |
                                                           GameVersion.MP4 |
-                                                          GameVersion.TM1
+                                                          GameVersion.TM10 | GameVersion.TMPU
                                                           ;
 
     /// <summary>
-    /// Narrower than SupportedGames1 because it lacks TM1. Used for Style and StyleId only.
+    /// Narrower than SupportedGames1 because it lacks TM10 and TMPU. Used for Style and StyleId only.
     /// </summary>
-    private protected const GameVersion SupportedGames2 = GameVersion.TMUF |
+    private protected const GameVersion SupportedGames2 = GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.TM2020 |
                                                           GameVersion.MP4 ;
 
     /// <summary>
@@ -32,9 +32,9 @@ public abstract class CTrackManiaControlCheckPointListBuilderBase<TSelf> : NodeB
     private protected const GameVersion SupportedGames3 = (GameVersion)28928;
 
     /// <summary>
-    /// TM1 alone. Used only for the MessageHandler setters.
+    /// TM10 and TMPU alone. Used only for the MessageHandler setters.
     /// </summary>
-    private protected const GameVersion SupportedGames4 = GameVersion.TM1 ;
+    private protected const GameVersion SupportedGames4 = GameVersion.TM10 | GameVersion.TMPU;
 
     /// <summary>
     /// Parameterless constructor for the base only; the Members subclasses all take an existing

@@ -27,7 +27,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.MwFoundations.CMwCmdBlockMain</c>.</param>
         public TM10 WithCreateScript(GBX.NET.Interfaces.MwFoundations.IMwCmdBlockMainTM10? value)
         {
-            return base.WithCreateScript(value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithCreateScript(value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlLayout</c>.</param>
         public TM10 WithLayout(GBX.NET.Interfaces.Control.IControlLayoutTM10? value)
         {
-            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public TM10 WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleTM10? value)
         {
-            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Scene.CSceneMessageHandler</c>.</param>
         public TM10 WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTM10? value)
         {
-            return base.WithMessageHandler(value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithMessageHandler(value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Motion.CMotion</c>.</param>
         public TM10 WithMotion(GBX.NET.Interfaces.Motion.IMotionTM10? value)
         {
-            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.MwFoundations.CMwCmdBlockMain</c>.</param>
         public TMPU WithCreateScript(GBX.NET.Interfaces.MwFoundations.IMwCmdBlockMainTMPU? value)
         {
-            return base.WithCreateScript(value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithCreateScript(value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -116,7 +116,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlLayout</c>.</param>
         public TMPU WithLayout(GBX.NET.Interfaces.Control.IControlLayoutTMPU? value)
         {
-            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -125,7 +125,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public TMPU WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleTMPU? value)
         {
-            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -134,7 +134,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Scene.CSceneMessageHandler</c>.</param>
         public TMPU WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMPU? value)
         {
-            return base.WithMessageHandler(value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithMessageHandler(value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Motion.CMotion</c>.</param>
         public TMPU WithMotion(GBX.NET.Interfaces.Motion.IMotionTMPU? value)
         {
-            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.MwFoundations.CMwCmdBlockMain</c>.</param>
         public TMSX WithCreateScript(GBX.NET.Interfaces.MwFoundations.IMwCmdBlockMainTMSX? value)
         {
-            return base.WithCreateScript(value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithCreateScript(value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlLayout</c>.</param>
         public TMSX WithLayout(GBX.NET.Interfaces.Control.IControlLayoutTMSX? value)
         {
-            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -222,7 +222,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public TMSX WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleTMSX? value)
         {
-            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -237,7 +237,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         public TMSX WithMessageHandlerReference(NodeRef<GBX.NET.Engines.Scene.CSceneMessageHandler> value) => SetReference(GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, GBX.NET.GameVersion.TM10 | GBX.NET.GameVersion.TMPU | GBX.NET.GameVersion.TMSX | GBX.NET.GameVersion.TMNESWC | GBX.NET.GameVersion.TMU | GBX.NET.GameVersion.VSK5 | GBX.NET.GameVersion.TMF);
         public TMSX WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMSX? value)
         {
-            return WithMessageHandler(value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return WithMessageHandler(value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -246,7 +246,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Motion.CMotion</c>.</param>
         public TMSX WithMotion(GBX.NET.Interfaces.Motion.IMotionTMSX? value)
         {
-            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -270,7 +270,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public TMSX WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMSX? value)
         {
-            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
         /// <summary>
         /// Builds the <c>CTrackManiaControlPlayerInfoCard</c> as <see cref="GBX.NET.Interfaces.TrackMania.ITrackManiaControlPlayerInfoCardTMSX" />.
@@ -299,7 +299,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.MwFoundations.CMwCmdBlockMain</c>.</param>
         public TMNESWC WithCreateScript(GBX.NET.Interfaces.MwFoundations.IMwCmdBlockMainTMNESWC? value)
         {
-            return base.WithCreateScript(value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithCreateScript(value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -308,7 +308,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlLayout</c>.</param>
         public TMNESWC WithLayout(GBX.NET.Interfaces.Control.IControlLayoutTMNESWC? value)
         {
-            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -317,7 +317,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public TMNESWC WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleTMNESWC? value)
         {
-            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -332,7 +332,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         public TMNESWC WithMessageHandlerReference(NodeRef<GBX.NET.Engines.Scene.CSceneMessageHandler> value) => SetReference(GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, GBX.NET.GameVersion.TM10 | GBX.NET.GameVersion.TMPU | GBX.NET.GameVersion.TMSX | GBX.NET.GameVersion.TMNESWC | GBX.NET.GameVersion.TMU | GBX.NET.GameVersion.VSK5 | GBX.NET.GameVersion.TMF);
         public TMNESWC WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMNESWC? value)
         {
-            return WithMessageHandler(value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return WithMessageHandler(value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -341,7 +341,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Motion.CMotion</c>.</param>
         public TMNESWC WithMotion(GBX.NET.Interfaces.Motion.IMotionTMNESWC? value)
         {
-            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -365,7 +365,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public TMNESWC WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMNESWC? value)
         {
-            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
         /// <summary>
         /// Builds the <c>CTrackManiaControlPlayerInfoCard</c> as <see cref="GBX.NET.Interfaces.TrackMania.ITrackManiaControlPlayerInfoCardTMNESWC" />.
@@ -413,7 +413,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.MwFoundations.CMwCmdBlockMain</c>.</param>
         public TMU WithCreateScript(GBX.NET.Interfaces.MwFoundations.IMwCmdBlockMainTMU? value)
         {
-            return base.WithCreateScript(value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithCreateScript(value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -422,7 +422,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlLayout</c>.</param>
         public TMU WithLayout(GBX.NET.Interfaces.Control.IControlLayoutTMU? value)
         {
-            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -431,7 +431,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public TMU WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleTMU? value)
         {
-            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -446,7 +446,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         public TMU WithMessageHandlerReference(NodeRef<GBX.NET.Engines.Scene.CSceneMessageHandler> value) => SetReference(GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, GBX.NET.GameVersion.TM10 | GBX.NET.GameVersion.TMPU | GBX.NET.GameVersion.TMSX | GBX.NET.GameVersion.TMNESWC | GBX.NET.GameVersion.TMU | GBX.NET.GameVersion.VSK5 | GBX.NET.GameVersion.TMF);
         public TMU WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMU? value)
         {
-            return WithMessageHandler(value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return WithMessageHandler(value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -455,7 +455,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Motion.CMotion</c>.</param>
         public TMU WithMotion(GBX.NET.Interfaces.Motion.IMotionTMU? value)
         {
-            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -479,7 +479,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public TMU WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMU? value)
         {
-            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
         /// <summary>
         /// Builds the <c>CTrackManiaControlPlayerInfoCard</c> as <see cref="GBX.NET.Interfaces.TrackMania.ITrackManiaControlPlayerInfoCardTMU" />.
@@ -526,7 +526,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.MwFoundations.CMwCmdBlockMain</c>.</param>
         public VSK5 WithCreateScript(GBX.NET.Interfaces.MwFoundations.IMwCmdBlockMainVSK5? value)
         {
-            return base.WithCreateScript(value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithCreateScript(value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -535,7 +535,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlLayout</c>.</param>
         public VSK5 WithLayout(GBX.NET.Interfaces.Control.IControlLayoutVSK5? value)
         {
-            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -544,7 +544,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public VSK5 WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleVSK5? value)
         {
-            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -559,7 +559,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         public VSK5 WithMessageHandlerReference(NodeRef<GBX.NET.Engines.Scene.CSceneMessageHandler> value) => SetReference(GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, GBX.NET.GameVersion.TM10 | GBX.NET.GameVersion.TMPU | GBX.NET.GameVersion.TMSX | GBX.NET.GameVersion.TMNESWC | GBX.NET.GameVersion.TMU | GBX.NET.GameVersion.VSK5 | GBX.NET.GameVersion.TMF);
         public VSK5 WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerVSK5? value)
         {
-            return WithMessageHandler(value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return WithMessageHandler(value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -568,7 +568,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Motion.CMotion</c>.</param>
         public VSK5 WithMotion(GBX.NET.Interfaces.Motion.IMotionVSK5? value)
         {
-            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -592,7 +592,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public VSK5 WithStyle(GBX.NET.Interfaces.Control.IControlStyleVSK5? value)
         {
-            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
         /// <summary>
         /// Builds the <c>CTrackManiaControlPlayerInfoCard</c> as <see cref="GBX.NET.Interfaces.TrackMania.ITrackManiaControlPlayerInfoCardVSK5" />.
@@ -621,7 +621,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.MwFoundations.CMwCmdBlockMain</c>.</param>
         public TMF WithCreateScript(GBX.NET.Interfaces.MwFoundations.IMwCmdBlockMainTMF? value)
         {
-            return base.WithCreateScript(value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithCreateScript(value is null ? null : value as GBX.NET.Engines.MwFoundations.CMwCmdBlockMain ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -630,7 +630,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlLayout</c>.</param>
         public TMF WithLayout(GBX.NET.Interfaces.Control.IControlLayoutTMF? value)
         {
-            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -639,7 +639,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public TMF WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleTMF? value)
         {
-            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -654,7 +654,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         public TMF WithMessageHandlerReference(NodeRef<GBX.NET.Engines.Scene.CSceneMessageHandler> value) => SetReference(GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, GBX.NET.GameVersion.TM10 | GBX.NET.GameVersion.TMPU | GBX.NET.GameVersion.TMSX | GBX.NET.GameVersion.TMNESWC | GBX.NET.GameVersion.TMU | GBX.NET.GameVersion.VSK5 | GBX.NET.GameVersion.TMF);
         public TMF WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMF? value)
         {
-            return WithMessageHandler(value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return WithMessageHandler(value is null ? null : value as GBX.NET.Engines.Scene.CSceneMessageHandler ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -663,7 +663,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Motion.CMotion</c>.</param>
         public TMF WithMotion(GBX.NET.Interfaces.Motion.IMotionTMF? value)
         {
-            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -687,7 +687,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public TMF WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMF? value)
         {
-            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
         /// <summary>
         /// Builds the <c>CTrackManiaControlPlayerInfoCard</c> as <see cref="GBX.NET.Interfaces.TrackMania.ITrackManiaControlPlayerInfoCardTMF" />.
@@ -730,7 +730,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public MP3 WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleMP3? value)
         {
-            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -739,7 +739,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Motion.CMotion</c>.</param>
         public MP3 WithMotion(GBX.NET.Interfaces.Motion.IMotionMP3? value)
         {
-            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -763,7 +763,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public MP3 WithStyle(GBX.NET.Interfaces.Control.IControlStyleMP3? value)
         {
-            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
         /// <summary>
         /// Builds the <c>CTrackManiaControlPlayerInfoCard</c> as <see cref="GBX.NET.Interfaces.TrackMania.ITrackManiaControlPlayerInfoCardMP3" />.
@@ -815,7 +815,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlLayout</c>.</param>
         public TMT WithLayout(GBX.NET.Interfaces.Control.IControlLayoutTMT? value)
         {
-            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -824,7 +824,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public TMT WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleTMT? value)
         {
-            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -833,7 +833,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Motion.CMotion</c>.</param>
         public TMT WithMotion(GBX.NET.Interfaces.Motion.IMotionTMT? value)
         {
-            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -857,7 +857,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public TMT WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMT? value)
         {
-            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
         /// <summary>
         /// Builds the <c>CTrackManiaControlPlayerInfoCard</c> as <see cref="GBX.NET.Interfaces.TrackMania.ITrackManiaControlPlayerInfoCardTMT" />.
@@ -910,7 +910,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlLayout</c>.</param>
         public MP4 WithLayout(GBX.NET.Interfaces.Control.IControlLayoutMP4? value)
         {
-            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -919,7 +919,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public MP4 WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleMP4? value)
         {
-            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -928,7 +928,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Motion.CMotion</c>.</param>
         public MP4 WithMotion(GBX.NET.Interfaces.Motion.IMotionMP4? value)
         {
-            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -952,7 +952,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public MP4 WithStyle(GBX.NET.Interfaces.Control.IControlStyleMP4? value)
         {
-            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
         /// <summary>
         /// Builds the <c>CTrackManiaControlPlayerInfoCard</c> as <see cref="GBX.NET.Interfaces.TrackMania.ITrackManiaControlPlayerInfoCardMP4" />.
@@ -986,7 +986,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlLayout</c>.</param>
         public TM2020 WithLayout(GBX.NET.Interfaces.Control.IControlLayoutTM2020? value)
         {
-            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLayout(value is null ? null : value as GBX.NET.Engines.Control.CControlLayout ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -995,7 +995,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public TM2020 WithLegacyStyle(GBX.NET.Interfaces.Control.IControlStyleTM2020? value)
         {
-            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithLegacyStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -1004,7 +1004,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Motion.CMotion</c>.</param>
         public TM2020 WithMotion(GBX.NET.Interfaces.Motion.IMotionTM2020? value)
         {
-            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithMotion(value is null ? null : value as GBX.NET.Engines.Motion.CMotion ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -1013,7 +1013,7 @@ public class CTrackManiaControlPlayerInfoCardBuilder : CTrackManiaControlPlayerI
         /// <param name="value">The value to set. Must be a <c>GBX.NET.Engines.Control.CControlStyle</c>.</param>
         public TM2020 WithStyle(GBX.NET.Interfaces.Control.IControlStyleTM2020? value)
         {
-            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)));
+            return base.WithStyle(value is null ? null : value as GBX.NET.Engines.Control.CControlStyle ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
         /// <summary>
         /// Builds the <c>CTrackManiaControlPlayerInfoCard</c> as <see cref="GBX.NET.Interfaces.TrackMania.ITrackManiaControlPlayerInfoCardTM2020" />.

@@ -169,11 +169,11 @@ public class CTrackManiaControlRaceScoreCardBuilder : CTrackManiaControlRaceScor
         }
 
         /// <summary>
-        /// ToNodes is called with clone: false, so the node is built around the link objects it is
-        /// given rather than copies made here.
+        /// ToNodes is called with allowNull: false, so a null link is refused. The node is built
+        /// around the link objects it is given rather than copies made here.
         /// </summary>
         public TM10 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10[] values) =>
-            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10>(clone: false));
+            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10>(allowNull: false));
 
         /// <summary>
         /// ToArray runs a lazy sequence exactly once, when this method is called. Changes made to
@@ -308,7 +308,7 @@ public class CTrackManiaControlRaceScoreCardBuilder : CTrackManiaControlRaceScor
         }
 
         public TMPU WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU[] values) =>
-            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU>(clone: false));
+            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU>(allowNull: false));
 
         public TMPU WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU> values) =>
             WithObjectLink(values.ToArray());
@@ -444,7 +444,7 @@ public class CTrackManiaControlRaceScoreCardBuilder : CTrackManiaControlRaceScor
         }
 
         public TMSX WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX[] values) =>
-            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX>(clone: false));
+            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX>(allowNull: false));
 
         public TMSX WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX> values) =>
             WithObjectLink(values.ToArray());
@@ -600,7 +600,7 @@ public class CTrackManiaControlRaceScoreCardBuilder : CTrackManiaControlRaceScor
         }
 
         public TMNESWC WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC[] values) =>
-            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC>(clone: false));
+            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC>(allowNull: false));
 
         public TMNESWC WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC> values) =>
             WithObjectLink(values.ToArray());
@@ -752,7 +752,7 @@ public class CTrackManiaControlRaceScoreCardBuilder : CTrackManiaControlRaceScor
         }
 
         public TMU WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU[] values) =>
-            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU>(clone: false));
+            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU>(allowNull: false));
 
         public TMU WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU> values) =>
             WithObjectLink(values.ToArray());
@@ -904,7 +904,7 @@ public class CTrackManiaControlRaceScoreCardBuilder : CTrackManiaControlRaceScor
         }
 
         public VSK5 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5[] values) =>
-            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5>(clone: false));
+            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5>(allowNull: false));
 
         public VSK5 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5> values) =>
             WithObjectLink(values.ToArray());
@@ -1056,7 +1056,7 @@ public class CTrackManiaControlRaceScoreCardBuilder : CTrackManiaControlRaceScor
         }
 
         public TMF WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF[] values) =>
-            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF>(clone: false));
+            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF>(allowNull: false));
 
         public TMF WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF> values) =>
             WithObjectLink(values.ToArray());
@@ -1138,7 +1138,7 @@ public class CTrackManiaControlRaceScoreCardBuilder : CTrackManiaControlRaceScor
         }
 
         public MP3 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3[] values) =>
-            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3>(clone: false));
+            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3>(allowNull: false));
 
         public MP3 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3> values) =>
             WithObjectLink(values.ToArray());
@@ -1246,7 +1246,7 @@ public class CTrackManiaControlRaceScoreCardBuilder : CTrackManiaControlRaceScor
         }
 
         public TMT WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT[] values) =>
-            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT>(clone: false));
+            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT>(allowNull: false));
 
         public TMT WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT> values) =>
             WithObjectLink(values.ToArray());
@@ -1354,7 +1354,7 @@ public class CTrackManiaControlRaceScoreCardBuilder : CTrackManiaControlRaceScor
         }
 
         public MP4 WithObjectLink(params GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4[] values) =>
-            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4>(clone: false));
+            base.WithObjectLink(values.ToNodes<CSceneObjectLink, GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4>(allowNull: false));
 
         public MP4 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4> values) =>
             WithObjectLink(values.ToArray());

@@ -350,7 +350,7 @@ public class CTrackManiaControlScoresBuilder : CTrackManiaControlScoresBuilderBa
         /// </summary>
         public new TM10 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTM10> values)
         {
-            return WithObjectLink(System.Linq.Enumerable.ToArray(values));
+            return WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
         }
 
         /// <summary>
@@ -486,7 +486,7 @@ public class CTrackManiaControlScoresBuilder : CTrackManiaControlScoresBuilderBa
 
         public new TMPU WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMPU> values)
         {
-            return WithObjectLink(System.Linq.Enumerable.ToArray(values));
+            return WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
         }
 
         public GBX.NET.Interfaces.TrackMania.ITrackManiaControlScoresTMPU BuildInterface()
@@ -640,7 +640,7 @@ public class CTrackManiaControlScoresBuilder : CTrackManiaControlScoresBuilderBa
 
         public new TMSX WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMSX> values)
         {
-            return WithObjectLink(System.Linq.Enumerable.ToArray(values));
+            return WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
         }
 
         /// <summary>
@@ -810,7 +810,7 @@ public class CTrackManiaControlScoresBuilder : CTrackManiaControlScoresBuilderBa
 
         public new TMNESWC WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMNESWC> values)
         {
-            return WithObjectLink(System.Linq.Enumerable.ToArray(values));
+            return WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
         }
 
         public TMNESWC WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMNESWC? value)
@@ -960,7 +960,7 @@ public class CTrackManiaControlScoresBuilder : CTrackManiaControlScoresBuilderBa
 
         public new TMU WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMU> values)
         {
-            return WithObjectLink(System.Linq.Enumerable.ToArray(values));
+            return WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
         }
 
         public TMU WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMU? value)
@@ -1111,7 +1111,7 @@ public class CTrackManiaControlScoresBuilder : CTrackManiaControlScoresBuilderBa
 
         public new VSK5 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkVSK5> values)
         {
-            return WithObjectLink(System.Linq.Enumerable.ToArray(values));
+            return WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
         }
 
         public VSK5 WithStyle(GBX.NET.Interfaces.Control.IControlStyleVSK5? value)
@@ -1261,7 +1261,7 @@ public class CTrackManiaControlScoresBuilder : CTrackManiaControlScoresBuilderBa
 
         public new TMF WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMF> values)
         {
-            return WithObjectLink(System.Linq.Enumerable.ToArray(values));
+            return WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
         }
 
         public TMF WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMF? value)
@@ -1351,7 +1351,7 @@ public class CTrackManiaControlScoresBuilder : CTrackManiaControlScoresBuilderBa
 
         public new MP3 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP3> values)
         {
-            return WithObjectLink(System.Linq.Enumerable.ToArray(values));
+            return WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
         }
 
         public MP3 WithStyle(GBX.NET.Interfaces.Control.IControlStyleMP3? value)
@@ -1462,7 +1462,7 @@ public class CTrackManiaControlScoresBuilder : CTrackManiaControlScoresBuilderBa
 
         public new TMT WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkTMT> values)
         {
-            return WithObjectLink(System.Linq.Enumerable.ToArray(values));
+            return WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
         }
 
         public TMT WithStyle(GBX.NET.Interfaces.Control.IControlStyleTMT? value)
@@ -1574,7 +1574,7 @@ public class CTrackManiaControlScoresBuilder : CTrackManiaControlScoresBuilderBa
 
         public new MP4 WithObjectLink(IEnumerable<GBX.NET.Interfaces.Scene.ISceneObjectLinkMP4> values)
         {
-            return WithObjectLink(System.Linq.Enumerable.ToArray(values));
+            return WithObjectLink(global::System.Linq.Enumerable.ToArray(values));
         }
 
         public MP4 WithStyle(GBX.NET.Interfaces.Control.IControlStyleMP4? value)

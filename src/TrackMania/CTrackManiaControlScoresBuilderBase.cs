@@ -69,7 +69,7 @@ public abstract class CTrackManiaControlScoresBuilderBase<TSelf> : NodeBuilder<G
     /// </summary>
     /// <param name="values">Values.</param>
     /// <returns>Builder.</returns>
-    public TSelf WithChilds(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Control.CControlContainer.Child> values) => WithChilds(values.ToArray());
+    public TSelf WithChilds(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Control.CControlContainer.Child> values) => WithChilds(values.ToArray());
 
     /// <summary>
     /// Sets the value of ControlFlags (takes effect in <see cref="SupportedGames1"/>).
@@ -181,7 +181,7 @@ public abstract class CTrackManiaControlScoresBuilderBase<TSelf> : NodeBuilder<G
     /// </summary>
     /// <param name="values">Values.</param>
     /// <returns>Builder.</returns>
-    public TSelf WithObjectLink(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Scene.CSceneObjectLink> values) => WithObjectLink(values.ToArray());
+    public TSelf WithObjectLink(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Scene.CSceneObjectLink> values) => WithObjectLink(values.ToArray());
 
     /// <summary>
     /// Sets the value of StackText (takes effect in <see cref="SupportedGames1"/>).

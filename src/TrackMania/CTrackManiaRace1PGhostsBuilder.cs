@@ -35,7 +35,7 @@ public abstract class CTrackManiaRace1PGhostsBuilderBase<TSelf> :
     /// <summary>
     /// Name is accepted for every version, since each recipe adds the CGameNod chunk.
     /// </summary>
-    public TSelf WithName(string value) => Set(CGameNodBuilderAssignments.GetNameAssignment(), value, games: GameVersion.TM10
+    public TSelf WithName(string value) => Set(CGameNodBuilderAssignments.GetNameAssignment(), value, supportedGames: GameVersion.TM10
         | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF
         | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 }
@@ -55,9 +55,9 @@ public abstract class CTrackManiaRace1PGhostsBuilderMembers1<TSelf> :
     /// The value and the reference setter use separate assignments, so the node value and the
     /// reference can be set independently.
     /// </summary>
-    public TSelf WithInterfaceFid(CMwNod value) => Set(CGameRaceBuilderAssignments.GetInterfaceFidAssignment(), value, games: SupportedGames1);
+    public TSelf WithInterfaceFid(CMwNod value) => Set(CGameRaceBuilderAssignments.GetInterfaceFidAssignment(), value, supportedGames: SupportedGames1);
 
-    public TSelf WithInterfaceFidReference(NodeRef<CMwNod> value) => SetReference(CGameRaceBuilderAssignments.GetInterfaceFidReferenceAssignment(), value, games: SupportedGames1);
+    public TSelf WithInterfaceFidReference(NodeRef<CMwNod> value) => SetReference(CGameRaceBuilderAssignments.GetInterfaceFidReferenceAssignment(), value, supportedGames: SupportedGames1);
 }
 
 public class CTrackManiaRace1PGhostsBuilder :

@@ -28,7 +28,7 @@ public abstract class CTrackManiaRace1PSpecialBuilderBase<TSelf> :
     /// <summary>
     /// Name is accepted for all eleven versions.
     /// </summary>
-    public TSelf WithName(string value) => Set(CGameNodBuilderAssignments.GetNameAssignment(), value, games: GameVersion.TM10
+    public TSelf WithName(string value) => Set(CGameNodBuilderAssignments.GetNameAssignment(), value, supportedGames: GameVersion.TM10
         | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF
         | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 }
@@ -44,7 +44,7 @@ public abstract class CTrackManiaRace1PSpecialBuilderMembers1<TSelf> :
     {
     }
 
-    public TSelf WithInterfaceFid(CMwNod value) => Set(CGameRaceBuilderAssignments.GetInterfaceFidAssignment(), value, games: SupportedGames1);
+    public TSelf WithInterfaceFid(CMwNod value) => Set(CGameRaceBuilderAssignments.GetInterfaceFidAssignment(), value, supportedGames: SupportedGames1);
 
-    public TSelf WithInterfaceFidReference(NodeRef<CMwNod> value) => SetReference(CGameRaceBuilderAssignments.GetInterfaceFidReferenceAssignment(), value, games: SupportedGames1);
+    public TSelf WithInterfaceFidReference(NodeRef<CMwNod> value) => SetReference(CGameRaceBuilderAssignments.GetInterfaceFidReferenceAssignment(), value, supportedGames: SupportedGames1);
 }

@@ -79,6 +79,243 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
             return node;
         }
 
+        private static CConstructionChallengeVsk CreateRecipe0(GameVersion game)
+        {
+            var node = new CConstructionChallengeVsk();
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043002(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043003(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304300D());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304300F());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043011());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043012());
+            return node;
+        }
+
+        private static CConstructionChallengeVsk CreateRecipe1(GameVersion game)
+        {
+            var node = new CConstructionChallengeVsk();
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043002(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043003(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043004(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304300D());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043011());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043013());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043014());
+            return node;
+        }
+
+        private static CConstructionChallengeVsk CreateRecipe2(GameVersion game)
+        {
+            var node = CreateRecipe3(game);
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043021());
+            return node;
+        }
+
+        private static CConstructionChallengeVsk CreateRecipe3(GameVersion game)
+        {
+            var node = new CConstructionChallengeVsk();
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043002(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043003(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043004(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043005());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304300D());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043011());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043014());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043016());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043017());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043018());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043019());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304301C());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304301F());
+            return node;
+        }
+
+        private static CConstructionChallengeVsk CreateRecipe4(GameVersion game)
+        {
+            var node = CreateRecipe2(game);
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043022());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043024());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043025());
+            return node;
+        }
+
+        private static CConstructionChallengeVsk CreateRecipe5(GameVersion game)
+        {
+            var node = CreateRecipe4(game);
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043026());
+            return node;
+        }
+
+        private static CConstructionChallengeVsk CreateRecipe6(GameVersion game)
+        {
+            var node = new CConstructionChallengeVsk();
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043002(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043003(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043004(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043005());
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043007(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304300D());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043011());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043014());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043017());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043018());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043019());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304301C());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304301F());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043021());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043022());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043024());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043025());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043026());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043028());
+            return node;
+        }
+
+        private static CConstructionChallengeVsk CreateRecipe7(GameVersion game)
+        {
+            var node = new CConstructionChallengeVsk();
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043004(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304300D());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043011());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043014());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043017());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043018());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043019());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304301C());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304301F());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043021());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043022());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043024());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043025());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043026());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043028());
+            return node;
+        }
+
+        private static CConstructionChallengeVsk CreateRecipe8(GameVersion game)
+        {
+            var node = new CConstructionChallengeVsk();
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043002(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043003(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043004(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043005());
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043007(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304300D());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043011());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043017());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043018());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043019());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304301C());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304301F());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043021());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043022());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043024());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043025());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043026());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043028());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043029());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304302A());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk3F001000());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk3F001001());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk3F001002());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk3F001003());
+            return node;
+        }
+
+        private static CConstructionChallengeVsk CreateRecipe9(GameVersion game)
+        {
+            var node = new CConstructionChallengeVsk();
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043002(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043003(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043004(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043005());
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043007(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043008(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304300D());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043011());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043018());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043019());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304301F());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043022());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043024());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043025());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043026());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043028());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043029());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304302A());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043034());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043036());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043038());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304303D());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304303E { Version = 0 });
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043040(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043042(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043043());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043044());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043047 { Version = 0 });
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043048 { Version = 0 });
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043049(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304304B());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304304D(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304304F());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043050 { Version = 0 });
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043051 { Version = 0 });
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043052 { Version = 0 });
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043053(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043054(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043055());
+            return node;
+        }
+
+        private static CConstructionChallengeVsk CreateRecipe10(GameVersion game)
+        {
+            var node = new CConstructionChallengeVsk();
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043002(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043003(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043004(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043005());
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043007(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.HeaderChunk03043008(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304300D());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043011());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043018());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043019());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304301F());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043022());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043024());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043025());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043026());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043028());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043029());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304302A());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043034());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043036());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043038());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304303D());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304303E { Version = 0 });
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043040(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043042(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043043());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043044());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043048 { Version = 0 });
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043049(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304304B());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304304D(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304304E { Version = 0 });
+            node.Chunks.Add(new CGameCtnChallenge.Chunk0304304F());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043050 { Version = 0 });
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043051 { Version = 0 });
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043052 { Version = 0 });
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043053(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043054(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043055());
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043056(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043057(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043058(game: game));
+            node.Chunks.Add(new CGameCtnChallenge.Chunk03043059(game: game));
+            return node;
+        }
+
         /// <summary>
         /// Each For method hands the builder state's Snapshot to a new version-specific builder,
         /// which then offers only the members meant for that game version.
@@ -121,7 +358,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
             /// </summary>
             public TM10 WithBlockStock(GBX.NET.Interfaces.Game.IGameCtnCollectorListTM10? value)
             {
-                return base.WithBlockStock(value switch { not null => value as CGameCtnCollectorList ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)), null => null });
+                return base.WithBlockStock(value switch { not null => value as CGameCtnCollectorList ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)), null => null });
             }
 
             /// <summary>
@@ -138,7 +375,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
             /// overloads follow one path. A null sequence makes ToArray throw
             /// ArgumentNullException.
             /// </summary>
-            public TM10 WithBlocks(System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockTM10> values)
+            public TM10 WithBlocks(global::System.Collections.Generic.IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockTM10> values)
             {
                 return WithBlocks(values.ToArray());
             }
@@ -149,7 +386,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
             /// </summary>
             public TM10 WithChallengeParameters(GBX.NET.Interfaces.Game.IGameCtnChallengeParametersTM10? value)
             {
-                return base.WithChallengeParameters(value switch { not null => value as CGameCtnChallengeParameters ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)), null => null });
+                return base.WithChallengeParameters(value switch { not null => value as CGameCtnChallengeParameters ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)), null => null });
             }
 
             /// <summary>
@@ -181,7 +418,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
             /// </summary>
             public TMPU WithBlockStock(GBX.NET.Interfaces.Game.IGameCtnCollectorListTMPU? value)
             {
-                return base.WithBlockStock(value switch { not null => value as CGameCtnCollectorList ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)), null => null });
+                return base.WithBlockStock(value switch { not null => value as CGameCtnCollectorList ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)), null => null });
             }
 
             /// <summary>
@@ -190,7 +427,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
             /// </summary>
             public TMPU WithChallengeParameters(GBX.NET.Interfaces.Game.IGameCtnChallengeParametersTMPU? value)
             {
-                return base.WithChallengeParameters(value switch { not null => value as CGameCtnChallengeParameters ?? throw new System.ArgumentException("A GBX.NET node is required.", nameof(value)), null => null });
+                return base.WithChallengeParameters(value switch { not null => value as CGameCtnChallengeParameters ?? throw new global::System.ArgumentException("A GBX.NET node is required.", nameof(value)), null => null });
             }
 
             public GBX.NET.Interfaces.VirtualSkipper.IConstructionChallengeVskTMPU BuildInterface() => Build();
@@ -214,31 +451,31 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
             }
 
             /// <summary>Sets Checkpoints.</summary>
-            public TMS WithCheckpoints(System.Collections.Generic.List<Int3>? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetCheckpointsAssignment(), value, game: GameVersion.TMS | GameVersion.TMO | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
+            public TMS WithCheckpoints(global::System.Collections.Generic.List<Int3>? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetCheckpointsAssignment(), value, supportedGames: GameVersion.TMS | GameVersion.TMO | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
 
             /// <summary>Sets Checkpoints.</summary>
-            public TMS WithCheckpoints(params Int3[]? values) => WithCheckpoints(new System.Collections.Generic.List<Int3>(values!));
+            public TMS WithCheckpoints(params Int3[]? values) => WithCheckpoints(new global::System.Collections.Generic.List<Int3>(values!));
 
             /// <summary>Sets Checkpoints.</summary>
-            public TMS WithCheckpoints(System.Collections.Generic.IEnumerable<Int3>? values) => WithCheckpoints(values!.ToArray());
+            public TMS WithCheckpoints(global::System.Collections.Generic.IEnumerable<Int3>? values) => WithCheckpoints(values!.ToArray());
 
             /// <summary>Sets ClipGroupEndRace.</summary>
-            public TMS WithClipGroupEndRace(CGameCtnMediaClipGroup? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetClipGroupEndRaceAssignment(), value, game: GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
+            public TMS WithClipGroupEndRace(CGameCtnMediaClipGroup? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetClipGroupEndRaceAssignment(), value, supportedGames: GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
             /// <summary>Sets ClipGroupEndRace.</summary>
-            public TMS WithClipGroupEndRaceReference(NodeRef<CGameCtnMediaClipGroup>? value) => SetReference(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetClipGroupEndRaceReferenceAssignment(), value, game: GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
+            public TMS WithClipGroupEndRaceReference(NodeRef<CGameCtnMediaClipGroup>? value) => SetReference(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetClipGroupEndRaceReferenceAssignment(), value, supportedGames: GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
             /// <summary>Sets ClipGroupInGame.</summary>
-            public TMS WithClipGroupInGame(CGameCtnMediaClipGroup? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetClipGroupInGameAssignment(), value, game: GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
+            public TMS WithClipGroupInGame(CGameCtnMediaClipGroup? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetClipGroupInGameAssignment(), value, supportedGames: GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
             /// <summary>Sets ClipGroupInGame.</summary>
-            public TMS WithClipGroupInGameReference(NodeRef<CGameCtnMediaClipGroup>? value) => SetReference(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetClipGroupInGameReferenceAssignment(), value, game: GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
+            public TMS WithClipGroupInGameReference(NodeRef<CGameCtnMediaClipGroup>? value) => SetReference(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetClipGroupInGameReferenceAssignment(), value, supportedGames: GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
             /// <summary>Sets ClipIntro.</summary>
-            public TMS WithClipIntro(CGameCtnMediaClip? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetClipIntroAssignment(), value, game: GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
+            public TMS WithClipIntro(CGameCtnMediaClip? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetClipIntroAssignment(), value, supportedGames: GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
             /// <summary>Sets ClipIntro.</summary>
-            public TMS WithClipIntroReference(NodeRef<CGameCtnMediaClip>? value) => SetReference(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetClipIntroReferenceAssignment(), value, game: GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
+            public TMS WithClipIntroReference(NodeRef<CGameCtnMediaClip>? value) => SetReference(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetClipIntroReferenceAssignment(), value, supportedGames: GameVersion.TMS | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
             public GBX.NET.Interfaces.VirtualSkipper.IConstructionChallengeVskTMS BuildInterface() => Build();
 
@@ -260,13 +497,13 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
             }
 
             /// <summary>Sets Checkpoints.</summary>
-            public TMO WithCheckpoints(System.Collections.Generic.List<Int3>? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetCheckpointsAssignment(), value, game: GameVersion.TMS | GameVersion.TMO | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
+            public TMO WithCheckpoints(global::System.Collections.Generic.List<Int3>? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetCheckpointsAssignment(), value, supportedGames: GameVersion.TMS | GameVersion.TMO | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
 
             /// <summary>Sets Checkpoints.</summary>
-            public TMO WithCheckpoints(params Int3[]? values) => WithCheckpoints(new System.Collections.Generic.List<Int3>(values!));
+            public TMO WithCheckpoints(params Int3[]? values) => WithCheckpoints(new global::System.Collections.Generic.List<Int3>(values!));
 
             /// <summary>Sets Checkpoints.</summary>
-            public TMO WithCheckpoints(System.Collections.Generic.IEnumerable<Int3>? values) => WithCheckpoints(values!.ToArray());
+            public TMO WithCheckpoints(global::System.Collections.Generic.IEnumerable<Int3>? values) => WithCheckpoints(values!.ToArray());
 
             /// <summary>
             /// Returns the built node typed as the TMO interface.

@@ -444,7 +444,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
 			/// Sets the node's <see cref="CGameCtnChallenge.CustomMusicPackDesc"/>.
 			/// </summary>
 			/// <returns>This instance of <see cref="VSK5"/>.</returns>
-			public VSK5 WithCustomMusicPackDesc(PackDesc? value) => Set(CGameCtnChallengeBuilderAssignments.GetCustomMusicPackDescAssignment(), value, GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP1 | GameVersion.MP3 | GameVersion.MP4 | GameVersion.TM2020);
+			public VSK5 WithCustomMusicPackDesc(PackDesc value) => Set(CGameCtnChallengeBuilderAssignments.GetCustomMusicPackDescAssignment(), value, GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP1 | GameVersion.MP3 | GameVersion.MP4 | GameVersion.TM2020);
 
 			/// <summary>
 			/// Sets the node's <see cref="CGameCtnChallenge.HasCustomCamThumbnail"/>.
@@ -486,7 +486,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
 			/// Sets the node's <see cref="CGameCtnChallenge.ModPackDesc"/>.
 			/// </summary>
 			/// <returns>This instance of <see cref="VSK5"/>.</returns>
-			public VSK5 WithModPackDesc(PackDesc? value) => Set(CGameCtnChallengeBuilderAssignments.GetModPackDescAssignment(), value, GameVersion.TMPU | GameVersion.TMO | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP1 | GameVersion.MP3 | GameVersion.MP4 | GameVersion.TM2020);
+			public VSK5 WithModPackDesc(PackDesc value) => Set(CGameCtnChallengeBuilderAssignments.GetModPackDescAssignment(), value, GameVersion.TMPU | GameVersion.TMO | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP1 | GameVersion.MP3 | GameVersion.MP4 | GameVersion.TM2020);
 
 			/// <summary>
 			/// Sets the node's <see cref="CConstructionChallengeVsk.InflictPenalty"/>.

@@ -140,19 +140,19 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
             public new TMF WithBlocks(params IGameCtnBlockTMF[] values) => base.WithBlocks(NodeInterfaceReferences.ToNodes<CGameCtnBlock, IGameCtnBlockTMF>(values, false));
 
             /// <summary><c>Blocks</c> [Game TMF]</summary>
-            public TMF WithBlocks(System.Collections.Generic.IEnumerable<IGameCtnBlockTMF> values) => WithBlocks(System.Linq.Enumerable.ToArray(values));
+            public TMF WithBlocks(global::System.Collections.Generic.IEnumerable<IGameCtnBlockTMF> values) => WithBlocks(global::System.Linq.Enumerable.ToArray(values));
 
             /// <summary><c>ChallengeParameters</c> [Game TMF]</summary>
             public new TMF WithChallengeParameters(IGameCtnChallengeParametersTMF value) => base.WithChallengeParameters(value is null ? null : value as CGameCtnChallengeParameters ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
             /// <summary><c>Checkpoints</c> [Game TMF]</summary>
-            public TMF WithCheckpoints(System.Collections.Generic.List<Int3> value) => Set(CGameCtnChallengeBuilderAssignments.GetCheckpointsAssignment(), value, (GameVersion)508);
+            public TMF WithCheckpoints(global::System.Collections.Generic.List<Int3> value) => Set(CGameCtnChallengeBuilderAssignments.GetCheckpointsAssignment(), value, (GameVersion)508);
 
             /// <summary><c>Checkpoints</c> [Game TMF]</summary>
-            public TMF WithCheckpoints(params Int3[] values) => WithCheckpoints(new System.Collections.Generic.List<Int3>(values));
+            public TMF WithCheckpoints(params Int3[] values) => WithCheckpoints(new global::System.Collections.Generic.List<Int3>(values));
 
             /// <summary><c>Checkpoints</c> [Game TMF]</summary>
-            public TMF WithCheckpoints(System.Collections.Generic.IEnumerable<Int3> values) => WithCheckpoints(System.Linq.Enumerable.ToArray(values));
+            public TMF WithCheckpoints(global::System.Collections.Generic.IEnumerable<Int3> values) => WithCheckpoints(global::System.Linq.Enumerable.ToArray(values));
 
             /// <summary><c>ClipGlobal</c> [Game TMF]</summary>
             public new TMF WithClipGlobal(IGameCtnMediaClipTMF value) => base.WithClipGlobal(value is null ? null : value as CGameCtnMediaClip ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
@@ -190,7 +190,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
             public new MP3 WithAnchoredObjects(params IGameCtnAnchoredObjectMP3[] values) => base.WithAnchoredObjects(NodeInterfaceReferences.ToNodes<CGameCtnAnchoredObject, IGameCtnAnchoredObjectMP3>(values, false));
 
             /// <summary><c>AnchoredObjects</c> [Game MP3]</summary>
-            public MP3 WithAnchoredObjects(System.Collections.Generic.IEnumerable<IGameCtnAnchoredObjectMP3> values) => WithAnchoredObjects(System.Linq.Enumerable.ToArray(values));
+            public MP3 WithAnchoredObjects(global::System.Collections.Generic.IEnumerable<IGameCtnAnchoredObjectMP3> values) => WithAnchoredObjects(global::System.Linq.Enumerable.ToArray(values));
 
             /// <summary><c>BlockStock</c> [Game MP3]</summary>
             public new MP3 WithBlockStock(IGameCtnCollectorListMP3 value) => base.WithBlockStock(value is null ? null : value as CGameCtnCollectorList ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
@@ -199,7 +199,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
             public new MP3 WithCarMarksBuffer(params ISceneVehicleCarMarksSamplesMP3[] values) => base.WithCarMarksBuffer(NodeInterfaceReferences.ToNodes<CSceneVehicleCarMarksSamples, ISceneVehicleCarMarksSamplesMP3>(values, false));
 
             /// <summary><c>CarMarksBuffer</c> [Game MP3]</summary>
-            public MP3 WithCarMarksBuffer(System.Collections.Generic.IEnumerable<ISceneVehicleCarMarksSamplesMP3> values) => WithCarMarksBuffer(System.Linq.Enumerable.ToArray(values));
+            public MP3 WithCarMarksBuffer(global::System.Collections.Generic.IEnumerable<ISceneVehicleCarMarksSamplesMP3> values) => WithCarMarksBuffer(global::System.Linq.Enumerable.ToArray(values));
 
             /// <summary><c>ChallengeParameters</c> [Game MP3]</summary>
             public new MP3 WithChallengeParameters(IGameCtnChallengeParametersMP3 value) => base.WithChallengeParameters(value is null ? null : value as CGameCtnChallengeParameters ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
@@ -229,7 +229,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
             public new MP3 WithZoneGenealogy(params IGameCtnZoneGenealogyMP3[] values) => base.WithZoneGenealogy(NodeInterfaceReferences.ToNodes<CGameCtnZoneGenealogy, IGameCtnZoneGenealogyMP3>(values, false));
 
             /// <summary><c>ZoneGenealogy</c> [Game MP3]</summary>
-            public MP3 WithZoneGenealogy(System.Collections.Generic.IEnumerable<IGameCtnZoneGenealogyMP3> values) => WithZoneGenealogy(System.Linq.Enumerable.ToArray(values));
+            public MP3 WithZoneGenealogy(global::System.Collections.Generic.IEnumerable<IGameCtnZoneGenealogyMP3> values) => WithZoneGenealogy(global::System.Linq.Enumerable.ToArray(values));
 
             /// <summary>
             /// Builds the node as its interface.
@@ -266,7 +266,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
             public new TMT WithAnchoredObjects(params IGameCtnAnchoredObjectTMT[] values) => base.WithAnchoredObjects(NodeInterfaceReferences.ToNodes<CGameCtnAnchoredObject, IGameCtnAnchoredObjectTMT>(values, false));
 
             /// <summary><c>AnchoredObjects</c> [Game TMT]</summary>
-            public TMT WithAnchoredObjects(System.Collections.Generic.IEnumerable<IGameCtnAnchoredObjectTMT> values) => WithAnchoredObjects(System.Linq.Enumerable.ToArray(values));
+            public TMT WithAnchoredObjects(global::System.Collections.Generic.IEnumerable<IGameCtnAnchoredObjectTMT> values) => WithAnchoredObjects(global::System.Linq.Enumerable.ToArray(values));
 
             /// <summary><c>BlockStock</c> [Game TMT]</summary>
             public new TMT WithBlockStock(IGameCtnCollectorListTMT value) => base.WithBlockStock(value is null ? null : value as CGameCtnCollectorList ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
@@ -275,7 +275,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
             public new TMT WithCarMarksBuffer(params ISceneVehicleCarMarksSamplesTMT[] values) => base.WithCarMarksBuffer(NodeInterfaceReferences.ToNodes<CSceneVehicleCarMarksSamples, ISceneVehicleCarMarksSamplesTMT>(values, false));
 
             /// <summary><c>CarMarksBuffer</c> [Game TMT]</summary>
-            public TMT WithCarMarksBuffer(System.Collections.Generic.IEnumerable<ISceneVehicleCarMarksSamplesTMT> values) => WithCarMarksBuffer(System.Linq.Enumerable.ToArray(values));
+            public TMT WithCarMarksBuffer(global::System.Collections.Generic.IEnumerable<ISceneVehicleCarMarksSamplesTMT> values) => WithCarMarksBuffer(global::System.Linq.Enumerable.ToArray(values));
 
             /// <summary><c>ChallengeParameters</c> [Game TMT]</summary>
             public new TMT WithChallengeParameters(IGameCtnChallengeParametersTMT value) => base.WithChallengeParameters(value is null ? null : value as CGameCtnChallengeParameters ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));

@@ -28,22 +28,22 @@ public partial class CConstructionChallengeVskBuilder : CConstructionChallengeVs
         public TMT WithClipPodium(GBX.NET.Interfaces.Game.IGameCtnMediaClipTMT value) => base.WithClipPodium(value is null ? null : value as GBX.NET.Engines.Game.CGameCtnMediaClip ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMT WithLightmapCache(GBX.NET.Interfaces.Hms.IHmsLightMapCacheTMT value) => base.WithLightmapCache(value is null ? null : value as GBX.NET.Engines.Hms.CHmsLightMapCache ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         /// <summary>
-        /// Interface items are handed to NodeInterfaceReferences.ToNodes with fallback set to false
+        /// Interface items are handed to NodeInterfaceReferences.ToNodes with allowNull set to false
         /// before the base setter stores them. Every list setter in these builders uses the same
         /// flag, so changing it here alone would make TMT behave differently from MP4 and TM2020.
         /// </summary>
-        public TMT WithTrafficElemDescs(params GBX.NET.Interfaces.Game.IGameCtnChallengeTrafficElemDescTMT[] values) => base.WithTrafficElemDescs(NodeInterfaceReferences.ToNodes(values, fallback: false));
+        public TMT WithTrafficElemDescs(params GBX.NET.Interfaces.Game.IGameCtnChallengeTrafficElemDescTMT[] values) => base.WithTrafficElemDescs(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnChallengeTrafficElemDesc, GBX.NET.Interfaces.Game.IGameCtnChallengeTrafficElemDescTMT>(values, allowNull: false));
         /// <summary>
         /// The sequence is copied into an array and routed through the params overload, so both
         /// entry points share one conversion path. A null sequence throws ArgumentNullException
         /// from ToArray before any conversion happens.
         /// </summary>
         public TMT WithTrafficElemDescs(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnChallengeTrafficElemDescTMT> values) => WithTrafficElemDescs(values.ToArray());
-        public TMT WithTrafficPathSquares(params GBX.NET.Interfaces.Plug.IPlugTrafficPathSquaresTMT[] values) => base.WithTrafficPathSquares(NodeInterfaceReferences.ToNodes(values, fallback: false));
+        public TMT WithTrafficPathSquares(params GBX.NET.Interfaces.Plug.IPlugTrafficPathSquaresTMT[] values) => base.WithTrafficPathSquares(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugTrafficPathSquares, GBX.NET.Interfaces.Plug.IPlugTrafficPathSquaresTMT>(values, allowNull: false));
         public TMT WithTrafficPathSquares(IEnumerable<GBX.NET.Interfaces.Plug.IPlugTrafficPathSquaresTMT> values) => WithTrafficPathSquares(values.ToArray());
-        public TMT WithTrafficZoneSquares(params GBX.NET.Interfaces.Plug.IPlugTrafficZoneSquaresTMT[] values) => base.WithTrafficZoneSquares(NodeInterfaceReferences.ToNodes(values, fallback: false));
+        public TMT WithTrafficZoneSquares(params GBX.NET.Interfaces.Plug.IPlugTrafficZoneSquaresTMT[] values) => base.WithTrafficZoneSquares(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Plug.CPlugTrafficZoneSquares, GBX.NET.Interfaces.Plug.IPlugTrafficZoneSquaresTMT>(values, allowNull: false));
         public TMT WithTrafficZoneSquares(IEnumerable<GBX.NET.Interfaces.Plug.IPlugTrafficZoneSquaresTMT> values) => WithTrafficZoneSquares(values.ToArray());
-        public TMT WithZoneGenealogy(params GBX.NET.Interfaces.Game.IGameCtnZoneGenealogyTMT[] values) => base.WithZoneGenealogy(NodeInterfaceReferences.ToNodes(values, fallback: false));
+        public TMT WithZoneGenealogy(params GBX.NET.Interfaces.Game.IGameCtnZoneGenealogyTMT[] values) => base.WithZoneGenealogy(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnZoneGenealogy, GBX.NET.Interfaces.Game.IGameCtnZoneGenealogyTMT>(values, allowNull: false));
         public TMT WithZoneGenealogy(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnZoneGenealogyTMT> values) => WithZoneGenealogy(values.ToArray());
 
         /// <summary>
@@ -71,14 +71,14 @@ public partial class CConstructionChallengeVskBuilder : CConstructionChallengeVs
         /// </summary>
         internal MP4(NodeBuilderState<CConstructionChallengeVsk> state) : base(state) { }
 
-        public MP4 WithAnchoredObjects(params GBX.NET.Interfaces.Game.IGameCtnAnchoredObjectMP4[] values) => base.WithAnchoredObjects(NodeInterfaceReferences.ToNodes(values, fallback: false));
+        public MP4 WithAnchoredObjects(params GBX.NET.Interfaces.Game.IGameCtnAnchoredObjectMP4[] values) => base.WithAnchoredObjects(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnAnchoredObject, GBX.NET.Interfaces.Game.IGameCtnAnchoredObjectMP4>(values, allowNull: false));
         public MP4 WithAnchoredObjects(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnAnchoredObjectMP4> values) => WithAnchoredObjects(values.ToArray());
-        public MP4 WithBakedBlocks(params GBX.NET.Interfaces.Game.IGameCtnBlockMP4[] values) => base.WithBakedBlocks(NodeInterfaceReferences.ToNodes(values, fallback: false));
+        public MP4 WithBakedBlocks(params GBX.NET.Interfaces.Game.IGameCtnBlockMP4[] values) => base.WithBakedBlocks(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnBlock, GBX.NET.Interfaces.Game.IGameCtnBlockMP4>(values, allowNull: false));
         public MP4 WithBakedBlocks(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockMP4> values) => WithBakedBlocks(values.ToArray());
-        public MP4 WithBlockStock(GBX.NET.Interfaces.Game.IGameCtnCollectorListMP4 value) => base.WithBlockStock(value is null ? null : value as GBX.NET.Engines.Game.CGameCtnCollectorList ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
-        public MP4 WithBlocks(params GBX.NET.Interfaces.Game.IGameCtnBlockMP4[] values) => base.WithBlocks(NodeInterfaceReferences.ToNodes(values, fallback: false));
+        public MP4 WithBlockStock(GBX.NET.Interfaces.Game.IGameCtnCollectorListMP4 value) => base.WithBlockStock(value is null ? null : value as GBX.NET.Engines.GameData.CGameCtnCollectorList ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public MP4 WithBlocks(params GBX.NET.Interfaces.Game.IGameCtnBlockMP4[] values) => base.WithBlocks(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnBlock, GBX.NET.Interfaces.Game.IGameCtnBlockMP4>(values, allowNull: false));
         public MP4 WithBlocks(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockMP4> values) => WithBlocks(values.ToArray());
-        public MP4 WithCarMarksBuffer(params GBX.NET.Interfaces.Scene.ISceneVehicleCarMarksSamplesMP4[] values) => base.WithCarMarksBuffer(NodeInterfaceReferences.ToNodes(values, fallback: false));
+        public MP4 WithCarMarksBuffer(params GBX.NET.Interfaces.Scene.ISceneVehicleCarMarksSamplesMP4[] values) => base.WithCarMarksBuffer(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneVehicleCarMarksSamples, GBX.NET.Interfaces.Scene.ISceneVehicleCarMarksSamplesMP4>(values, allowNull: false));
         public MP4 WithCarMarksBuffer(IEnumerable<GBX.NET.Interfaces.Scene.ISceneVehicleCarMarksSamplesMP4> values) => WithCarMarksBuffer(values.ToArray());
         public MP4 WithChallengeAnimation(GBX.NET.Interfaces.Plug.IPlugAnimFileMP4 value) => base.WithChallengeAnimation(value is null ? null : value as GBX.NET.Engines.Plug.CPlugAnimFile ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public MP4 WithChallengeParameters(GBX.NET.Interfaces.Game.IGameCtnChallengeParametersMP4 value) => base.WithChallengeParameters(value is null ? null : value as GBX.NET.Engines.Game.CGameCtnChallengeParameters ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
@@ -121,7 +121,7 @@ public partial class CConstructionChallengeVskBuilder : CConstructionChallengeVs
         public MP4 WithTrafficZoneSquares(NodeRefList<NET.Engines.Plug.CPlugTrafficZoneSquares> value) => Set(GetTrafficZoneSquaresAssignment(), value, GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4);
         public MP4 WithTrafficZoneSquares(params NET.Engines.Plug.CPlugTrafficZoneSquares[] values) => WithTrafficZoneSquares(new NodeRefList<NET.Engines.Plug.CPlugTrafficZoneSquares>(values));
         public MP4 WithTrafficZoneSquares(IEnumerable<NET.Engines.Plug.CPlugTrafficZoneSquares> values) => WithTrafficZoneSquares(values.ToArray());
-        public MP4 WithZoneGenealogy(params GBX.NET.Interfaces.Game.IGameCtnZoneGenealogyMP4[] values) => base.WithZoneGenealogy(NodeInterfaceReferences.ToNodes(values, fallback: false));
+        public MP4 WithZoneGenealogy(params GBX.NET.Interfaces.Game.IGameCtnZoneGenealogyMP4[] values) => base.WithZoneGenealogy(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnZoneGenealogy, GBX.NET.Interfaces.Game.IGameCtnZoneGenealogyMP4>(values, allowNull: false));
         public MP4 WithZoneGenealogy(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnZoneGenealogyMP4> values) => WithZoneGenealogy(values.ToArray());
 
         /// <summary>
@@ -144,11 +144,11 @@ public partial class CConstructionChallengeVskBuilder : CConstructionChallengeVs
 
         /// <summary>
         /// Anchored objects must be TM2020 interface inputs that are real library nodes. Conversion
-        /// follows the same ToNodes path with fallback set to false.
+        /// follows the same ToNodes path with allowNull set to false.
         /// </summary>
-        public TM2020 WithAnchoredObjects(params GBX.NET.Interfaces.Game.IGameCtnAnchoredObjectTM2020[] values) => base.WithAnchoredObjects(NodeInterfaceReferences.ToNodes(values, fallback: false));
+        public TM2020 WithAnchoredObjects(params GBX.NET.Interfaces.Game.IGameCtnAnchoredObjectTM2020[] values) => base.WithAnchoredObjects(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnAnchoredObject, GBX.NET.Interfaces.Game.IGameCtnAnchoredObjectTM2020>(values, allowNull: false));
         public TM2020 WithAnchoredObjects(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnAnchoredObjectTM2020> values) => WithAnchoredObjects(values.ToArray());
-        public TM2020 WithBakedBlocks(params GBX.NET.Interfaces.Game.IGameCtnBlockTM2020[] values) => base.WithBakedBlocks(NodeInterfaceReferences.ToNodes(values, fallback: false));
+        public TM2020 WithBakedBlocks(params GBX.NET.Interfaces.Game.IGameCtnBlockTM2020[] values) => base.WithBakedBlocks(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnBlock, GBX.NET.Interfaces.Game.IGameCtnBlockTM2020>(values, allowNull: false));
         public TM2020 WithBakedBlocks(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockTM2020> values) => WithBakedBlocks(values.ToArray());
         /// <summary>
         /// The block octree is recorded for TM2020 alone. Like sub-map infos, it takes the library
@@ -160,10 +160,10 @@ public partial class CConstructionChallengeVskBuilder : CConstructionChallengeVs
         /// CGameCtnCollectorList node is rejected with ArgumentException naming the value
         /// parameter.
         /// </summary>
-        public TM2020 WithBlockStock(GBX.NET.Interfaces.Game.IGameCtnCollectorListTM2020 value) => base.WithBlockStock(value is null ? null : value as GBX.NET.Engines.Game.CGameCtnCollectorList ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
-        public TM2020 WithBlocks(params GBX.NET.Interfaces.Game.IGameCtnBlockTM2020[] values) => base.WithBlocks(NodeInterfaceReferences.ToNodes(values, fallback: false));
+        public TM2020 WithBlockStock(GBX.NET.Interfaces.Game.IGameCtnCollectorListTM2020 value) => base.WithBlockStock(value is null ? null : value as GBX.NET.Engines.GameData.CGameCtnCollectorList ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TM2020 WithBlocks(params GBX.NET.Interfaces.Game.IGameCtnBlockTM2020[] values) => base.WithBlocks(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Game.CGameCtnBlock, GBX.NET.Interfaces.Game.IGameCtnBlockTM2020>(values, allowNull: false));
         public TM2020 WithBlocks(IEnumerable<GBX.NET.Interfaces.Game.IGameCtnBlockTM2020> values) => WithBlocks(values.ToArray());
-        public TM2020 WithCarMarksBuffer(params GBX.NET.Interfaces.Scene.ISceneVehicleCarMarksSamplesTM2020[] values) => base.WithCarMarksBuffer(NodeInterfaceReferences.ToNodes(values, fallback: false));
+        public TM2020 WithCarMarksBuffer(params GBX.NET.Interfaces.Scene.ISceneVehicleCarMarksSamplesTM2020[] values) => base.WithCarMarksBuffer(NodeInterfaceReferences.ToNodes<GBX.NET.Engines.Scene.CSceneVehicleCarMarksSamples, GBX.NET.Interfaces.Scene.ISceneVehicleCarMarksSamplesTM2020>(values, allowNull: false));
         public TM2020 WithCarMarksBuffer(IEnumerable<GBX.NET.Interfaces.Scene.ISceneVehicleCarMarksSamplesTM2020> values) => WithCarMarksBuffer(values.ToArray());
         public TM2020 WithChallengeAnimation(GBX.NET.Interfaces.Plug.IPlugAnimFileTM2020 value) => base.WithChallengeAnimation(value is null ? null : value as GBX.NET.Engines.Plug.CPlugAnimFile ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TM2020 WithChallengeParameters(GBX.NET.Interfaces.Game.IGameCtnChallengeParametersTM2020 value) => base.WithChallengeParameters(value is null ? null : value as GBX.NET.Engines.Game.CGameCtnChallengeParameters ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));

@@ -54,10 +54,10 @@ public partial class CConstructionChallengeVskBuilder : CConstructionChallengeVs
         public TM2020 WithClipGroups(IEnumerable<CGameCtnMediaClipGroup> values) => WithClipGroups(values.ToArray());
 
         /// <summary>
-        /// Null elements are refused (allowNullNodes: false), so every entry in the list has to be
+        /// Null elements are refused (allowNull: false), so every entry in the list has to be
         /// a GBX.NET media clip group.
         /// </summary>
-        public TM2020 WithClipGroups(params IGameCtnMediaClipGroupTM2020[] values) => WithClipGroups(values.ToNodes<CGameCtnMediaClipGroup, IGameCtnMediaClipGroupTM2020>(allowNullNodes: false));
+        public TM2020 WithClipGroups(params IGameCtnMediaClipGroupTM2020[] values) => WithClipGroups(values.ToNodes<CGameCtnMediaClipGroup, IGameCtnMediaClipGroupTM2020>(allowNull: false));
 
         public TM2020 WithClipGroups(IEnumerable<IGameCtnMediaClipGroupTM2020> values) => WithClipGroups(values.ToArray());
 
@@ -174,10 +174,10 @@ public partial class CConstructionChallengeVskBuilder : CConstructionChallengeVs
 
         /// <summary>
         /// The null-forgiving operator means a null array goes directly into ToNodes, and a null
-        /// element throws because allowNullNodes is false.
+        /// element throws because allowNull is false.
         /// </summary>
         public new TM2020 WithZoneGenealogy(params IGameCtnZoneGenealogyTM2020[]? values)
-            => base.WithZoneGenealogy(values!.ToNodes<CGameCtnZoneGenealogy, IGameCtnZoneGenealogyTM2020>(allowNullNodes: false));
+            => base.WithZoneGenealogy(values!.ToNodes<CGameCtnZoneGenealogy, IGameCtnZoneGenealogyTM2020>(allowNull: false));
 
         public new TM2020 WithZoneGenealogy(IEnumerable<IGameCtnZoneGenealogyTM2020>? values) => WithZoneGenealogy(values!.ToArray());
 
@@ -190,6 +190,6 @@ public partial class CConstructionChallengeVskBuilder : CConstructionChallengeVs
         /// The recipe is created for SupportedGames10 and the node is built for that same version
         /// set, so the setters above, all tagged SupportedGames10, line up with this build.
         /// </summary>
-        public new CConstructionChallengeVsk Build() => BuildNode(CreateRecipe11(supportedGame: SupportedGames10), SupportedGames10);
+        public new CConstructionChallengeVsk Build() => BuildNode(CreateRecipe11(game: SupportedGames10), SupportedGames10);
     }
 }

@@ -30,7 +30,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
         /// The sequence is copied to an array before forwarding, so it is enumerated exactly once
         /// here; a lazy sequence with side effects runs them at this call, not later.
         /// </summary>
-        public TSelf WithAnchoredObjects(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnAnchoredObject> values) => WithAnchoredObjects(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithAnchoredObjects(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnAnchoredObject> values) => WithAnchoredObjects(global::System.Linq.Enumerable.ToArray(values));
         public TSelf WithAuthorExtraInfo(string? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetAuthorExtraInfoAssignment(), value, (GameVersion)30720);
         public TSelf WithAuthorNickname(string? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetAuthorNicknameAssignment(), value, (GameVersion)30720);
         public TSelf WithAuthorVersion(int value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetAuthorVersionAssignment(), value, (GameVersion)30720);
@@ -38,33 +38,33 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
         public TSelf WithBakedBlockArchiveVersion(int value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetBakedBlockArchiveVersionAssignment(), value, (GameVersion)30720);
         public TSelf WithBakedBlocks(GBX.NET.NodeRefList<GBX.NET.Engines.Game.CGameCtnBlock> value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetBakedBlocksAssignment(), value, (GameVersion)30720);
         public TSelf WithBakedBlocks(params GBX.NET.Engines.Game.CGameCtnBlock[] values) => WithBakedBlocks(new GBX.NET.NodeRefList<GBX.NET.Engines.Game.CGameCtnBlock>(values));
-        public TSelf WithBakedBlocks(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnBlock> values) => WithBakedBlocks(System.Linq.Enumerable.ToArray(values));
-        public TSelf WithBakedClipsAdditionalData(System.Collections.Generic.List<GBX.NET.Engines.Game.CGameCtnChallenge.SBakedClipsAdditionalData> value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetBakedClipsAdditionalDataAssignment(), value, (GameVersion)30720);
+        public TSelf WithBakedBlocks(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnBlock> values) => WithBakedBlocks(global::System.Linq.Enumerable.ToArray(values));
+        public TSelf WithBakedClipsAdditionalData(global::System.Collections.Generic.List<GBX.NET.Engines.Game.CGameCtnChallenge.SBakedClipsAdditionalData> value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetBakedClipsAdditionalDataAssignment(), value, (GameVersion)30720);
         /// <summary>
         /// A new list is built from the array, so later changes to the caller's array do not reach
         /// the stored list.
         /// </summary>
-        public TSelf WithBakedClipsAdditionalData(params GBX.NET.Engines.Game.CGameCtnChallenge.SBakedClipsAdditionalData[] values) => WithBakedClipsAdditionalData(new System.Collections.Generic.List<GBX.NET.Engines.Game.CGameCtnChallenge.SBakedClipsAdditionalData>(values));
-        public TSelf WithBakedClipsAdditionalData(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnChallenge.SBakedClipsAdditionalData> values) => WithBakedClipsAdditionalData(System.Linq.Enumerable.ToArray(values));
-        public TSelf WithBotPaths(System.Collections.Generic.List<GBX.NET.Engines.Game.CGameCtnChallenge.BotPath> value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetBotPathsAssignment(), value, (GameVersion)30720);
-        public TSelf WithBotPaths(params GBX.NET.Engines.Game.CGameCtnChallenge.BotPath[] values) => WithBotPaths(new System.Collections.Generic.List<GBX.NET.Engines.Game.CGameCtnChallenge.BotPath>(values));
-        public TSelf WithBotPaths(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnChallenge.BotPath> values) => WithBotPaths(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithBakedClipsAdditionalData(params GBX.NET.Engines.Game.CGameCtnChallenge.SBakedClipsAdditionalData[] values) => WithBakedClipsAdditionalData(new global::System.Collections.Generic.List<GBX.NET.Engines.Game.CGameCtnChallenge.SBakedClipsAdditionalData>(values));
+        public TSelf WithBakedClipsAdditionalData(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnChallenge.SBakedClipsAdditionalData> values) => WithBakedClipsAdditionalData(global::System.Linq.Enumerable.ToArray(values));
+        public TSelf WithBotPaths(global::System.Collections.Generic.List<GBX.NET.Engines.Game.CGameCtnChallenge.BotPath> value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetBotPathsAssignment(), value, (GameVersion)30720);
+        public TSelf WithBotPaths(params GBX.NET.Engines.Game.CGameCtnChallenge.BotPath[] values) => WithBotPaths(new global::System.Collections.Generic.List<GBX.NET.Engines.Game.CGameCtnChallenge.BotPath>(values));
+        public TSelf WithBotPaths(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnChallenge.BotPath> values) => WithBotPaths(global::System.Linq.Enumerable.ToArray(values));
         public TSelf WithBuildVersion(string? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetBuildVersionAssignment(), value, (GameVersion)30720);
         public TSelf WithCarMarksBuffer(GBX.NET.NodeRefList<GBX.NET.Engines.Scene.CSceneVehicleCarMarksSamples> value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetCarMarksBufferAssignment(), value, (GameVersion)30720);
         public TSelf WithCarMarksBuffer(params GBX.NET.Engines.Scene.CSceneVehicleCarMarksSamples[] values) => WithCarMarksBuffer(new GBX.NET.NodeRefList<GBX.NET.Engines.Scene.CSceneVehicleCarMarksSamples>(values));
-        public TSelf WithCarMarksBuffer(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Scene.CSceneVehicleCarMarksSamples> values) => WithCarMarksBuffer(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithCarMarksBuffer(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Scene.CSceneVehicleCarMarksSamples> values) => WithCarMarksBuffer(global::System.Linq.Enumerable.ToArray(values));
         /// <summary>
         /// Here the params array itself is the stored value with no list wrapping; the array passed
         /// in is the one handed to Set, so the caller should not reuse it afterwards.
         /// </summary>
         public TSelf WithChallengeCardEventIds(params GBX.NET.Engines.Game.CGameCtnChallenge.SChallengeCardEventIds[] value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetChallengeCardEventIdsAssignment(), value, (GameVersion)30720);
-        public TSelf WithChallengeCardEventIds(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnChallenge.SChallengeCardEventIds> values) => WithChallengeCardEventIds(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithChallengeCardEventIds(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnChallenge.SChallengeCardEventIds> values) => WithChallengeCardEventIds(global::System.Linq.Enumerable.ToArray(values));
         /// <summary>
         /// Raw bytes go to Set as given; the params form means calling with no arguments stores an
         /// empty array rather than leaving the property unset.
         /// </summary>
         public TSelf WithChallengeDecals(params byte[] value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetChallengeDecalsAssignment(), value, (GameVersion)30720);
-        public TSelf WithChallengeDecals(System.Collections.Generic.IEnumerable<byte> values) => WithChallengeDecals(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithChallengeDecals(global::System.Collections.Generic.IEnumerable<byte> values) => WithChallengeDecals(global::System.Linq.Enumerable.ToArray(values));
         public TSelf WithClipAmbiance(GBX.NET.Engines.Game.CGameCtnMediaClip? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetClipAmbianceAssignment(), value, (GameVersion)30720);
         /// <summary>
         /// Reference variants go through SetReference instead of Set, so a node can be supplied as
@@ -76,15 +76,15 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
         public TSelf WithClipPodiumReference(GBX.NET.NodeRef<GBX.NET.Engines.Game.CGameCtnMediaClip> value) => SetReference(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetClipPodiumReferenceAssignment(), value, (GameVersion)30720);
         public TSelf WithClipTriggerSize(GBX.NET.Int3 value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetClipTriggerSizeAssignment(), value, (GameVersion)30720);
         public TSelf WithDecoBaseHeightOffset(int value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetDecoBaseHeightOffsetAssignment(), value, (GameVersion)30720);
-        public TSelf WithEmbeddedItemModelsExternalDataRefs(System.Collections.Generic.List<string> value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetEmbeddedItemModelsExternalDataRefsAssignment(), value, (GameVersion)30720);
-        public TSelf WithEmbeddedItemModelsExternalDataRefs(params string[] values) => WithEmbeddedItemModelsExternalDataRefs(new System.Collections.Generic.List<string>(values));
-        public TSelf WithEmbeddedItemModelsExternalDataRefs(System.Collections.Generic.IEnumerable<string> values) => WithEmbeddedItemModelsExternalDataRefs(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithEmbeddedItemModelsExternalDataRefs(global::System.Collections.Generic.List<string> value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetEmbeddedItemModelsExternalDataRefsAssignment(), value, (GameVersion)30720);
+        public TSelf WithEmbeddedItemModelsExternalDataRefs(params string[] values) => WithEmbeddedItemModelsExternalDataRefs(new global::System.Collections.Generic.List<string>(values));
+        public TSelf WithEmbeddedItemModelsExternalDataRefs(global::System.Collections.Generic.IEnumerable<string> values) => WithEmbeddedItemModelsExternalDataRefs(global::System.Linq.Enumerable.ToArray(values));
         /// <summary>
         /// The parameter is a nullable params array, so an explicit null passes through to Set,
         /// while calling with no arguments passes an empty array instead.
         /// </summary>
         public TSelf WithEmbeddedZipData(params byte[]? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetEmbeddedZipDataAssignment(), value, (GameVersion)30720);
-        public TSelf WithEmbeddedZipData(System.Collections.Generic.IEnumerable<byte> values) => WithEmbeddedZipData(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithEmbeddedZipData(global::System.Collections.Generic.IEnumerable<byte> values) => WithEmbeddedZipData(global::System.Linq.Enumerable.ToArray(values));
         public TSelf WithHasLightmaps(bool value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetHasLightmapsAssignment(), value, (GameVersion)30720);
         public TSelf WithLightmapCache(GBX.NET.Engines.Hms.CHmsLightMapCache? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetLightmapCacheAssignment(), value, (GameVersion)30720);
         public TSelf WithLightmapCacheReference(GBX.NET.NodeRef<GBX.NET.Engines.Hms.CHmsLightMapCache> value) => SetReference(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetLightmapCacheReferenceAssignment(), value, (GameVersion)30720);
@@ -95,7 +95,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
         /// widens them when the array is formed.
         /// </summary>
         public TSelf WithLightmapFrames(params GBX.NET.Engines.Hms.CHmsLightMapCache.Frame?[] value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetLightmapFramesAssignment(), value, (GameVersion)30720);
-        public TSelf WithLightmapFrames(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Hms.CHmsLightMapCache.Frame> values) => WithLightmapFrames(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithLightmapFrames(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Hms.CHmsLightMapCache.Frame> values) => WithLightmapFrames(global::System.Linq.Enumerable.ToArray(values));
         /// <summary>
         /// A null version is passed through as is, leaving Set to decide how an absent lightmap
         /// version is stored.
@@ -109,9 +109,9 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
         public TSelf WithObjectiveTextGold(string? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetObjectiveTextGoldAssignment(), value, (GameVersion)30720);
         public TSelf WithObjectiveTextSilver(string? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetObjectiveTextSilverAssignment(), value, (GameVersion)30720);
         public TSelf WithOffzoneTriggerSize(GBX.NET.Int3 value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetOffzoneTriggerSizeAssignment(), value, (GameVersion)30720);
-        public TSelf WithOffzones(System.Collections.Generic.List<GBX.NET.BoxInt3> value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetOffzonesAssignment(), value, (GameVersion)30720);
-        public TSelf WithOffzones(params GBX.NET.BoxInt3[] values) => WithOffzones(new System.Collections.Generic.List<GBX.NET.BoxInt3>(values));
-        public TSelf WithOffzones(System.Collections.Generic.IEnumerable<GBX.NET.BoxInt3> values) => WithOffzones(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithOffzones(global::System.Collections.Generic.List<GBX.NET.BoxInt3> value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetOffzonesAssignment(), value, (GameVersion)30720);
+        public TSelf WithOffzones(params GBX.NET.BoxInt3[] values) => WithOffzones(new global::System.Collections.Generic.List<GBX.NET.BoxInt3>(values));
+        public TSelf WithOffzones(global::System.Collections.Generic.IEnumerable<GBX.NET.BoxInt3> values) => WithOffzones(global::System.Linq.Enumerable.ToArray(values));
         /// <summary>
         /// Unlike most reference-typed setters here, this one takes a non-nullable metadata object.
         /// </summary>
@@ -120,7 +120,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
         public TSelf WithTitleId(string? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetTitleIdAssignment(), value, (GameVersion)30720);
         public TSelf WithZoneGenealogy(GBX.NET.NodeRefList<GBX.NET.Engines.Game.CGameCtnZoneGenealogy> value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetZoneGenealogyAssignment(), value, (GameVersion)30720);
         public TSelf WithZoneGenealogy(params GBX.NET.Engines.Game.CGameCtnZoneGenealogy[] values) => WithZoneGenealogy(new GBX.NET.NodeRefList<GBX.NET.Engines.Game.CGameCtnZoneGenealogy>(values));
-        public TSelf WithZoneGenealogy(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnZoneGenealogy> values) => WithZoneGenealogy(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithZoneGenealogy(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnZoneGenealogy> values) => WithZoneGenealogy(global::System.Linq.Enumerable.ToArray(values));
     }
 
     public abstract class CConstructionChallengeVskBuilderMembers8<TSelf>
@@ -140,16 +140,16 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
         /// </summary>
         public TSelf WithTrafficElemDescs(GBX.NET.NodeRefList<GBX.NET.Engines.Game.CGameCtnChallengeTrafficElemDesc> value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetTrafficElemDescsAssignment(), value, (GameVersion)14336);
         public TSelf WithTrafficElemDescs(params GBX.NET.Engines.Game.CGameCtnChallengeTrafficElemDesc[] values) => WithTrafficElemDescs(new GBX.NET.NodeRefList<GBX.NET.Engines.Game.CGameCtnChallengeTrafficElemDesc>(values));
-        public TSelf WithTrafficElemDescs(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnChallengeTrafficElemDesc> values) => WithTrafficElemDescs(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithTrafficElemDescs(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnChallengeTrafficElemDesc> values) => WithTrafficElemDescs(global::System.Linq.Enumerable.ToArray(values));
         public TSelf WithTrafficPathSplines(GBX.NET.NodeRefList<GBX.NET.Engines.Plug.CPlugSpline3D> value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetTrafficPathSplinesAssignment(), value, (GameVersion)14336);
         public TSelf WithTrafficPathSplines(params GBX.NET.Engines.Plug.CPlugSpline3D[] values) => WithTrafficPathSplines(new GBX.NET.NodeRefList<GBX.NET.Engines.Plug.CPlugSpline3D>(values));
-        public TSelf WithTrafficPathSplines(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugSpline3D> values) => WithTrafficPathSplines(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithTrafficPathSplines(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugSpline3D> values) => WithTrafficPathSplines(global::System.Linq.Enumerable.ToArray(values));
         public TSelf WithTrafficPathSquares(GBX.NET.NodeRefList<GBX.NET.Engines.Plug.CPlugTrafficPathSquares> value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetTrafficPathSquaresAssignment(), value, (GameVersion)14336);
         public TSelf WithTrafficPathSquares(params GBX.NET.Engines.Plug.CPlugTrafficPathSquares[] values) => WithTrafficPathSquares(new GBX.NET.NodeRefList<GBX.NET.Engines.Plug.CPlugTrafficPathSquares>(values));
-        public TSelf WithTrafficPathSquares(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugTrafficPathSquares> values) => WithTrafficPathSquares(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithTrafficPathSquares(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugTrafficPathSquares> values) => WithTrafficPathSquares(global::System.Linq.Enumerable.ToArray(values));
         public TSelf WithTrafficZoneSquares(GBX.NET.NodeRefList<GBX.NET.Engines.Plug.CPlugTrafficZoneSquares> value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetTrafficZoneSquaresAssignment(), value, (GameVersion)14336);
         public TSelf WithTrafficZoneSquares(params GBX.NET.Engines.Plug.CPlugTrafficZoneSquares[] values) => WithTrafficZoneSquares(new GBX.NET.NodeRefList<GBX.NET.Engines.Plug.CPlugTrafficZoneSquares>(values));
-        public TSelf WithTrafficZoneSquares(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugTrafficZoneSquares> values) => WithTrafficZoneSquares(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithTrafficZoneSquares(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugTrafficZoneSquares> values) => WithTrafficZoneSquares(global::System.Linq.Enumerable.ToArray(values));
     }
 
     public abstract class CConstructionChallengeVskBuilderMembers9<TSelf>
@@ -190,7 +190,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
         /// version support belongs in this class.
         /// </summary>
         public TSelf WithAnimationTriggers(params GBX.NET.Engines.Plug.CPlugTriggerAction[] value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetAnimationTriggersAssignment(), value, (GameVersion)24576);
-        public TSelf WithAnimationTriggers(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugTriggerAction> values) => WithAnimationTriggers(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithAnimationTriggers(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugTriggerAction> values) => WithAnimationTriggers(global::System.Linq.Enumerable.ToArray(values));
         public TSelf WithChallengeAnimation(GBX.NET.Engines.Plug.CPlugAnimFile? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetChallengeAnimationAssignment(), value, (GameVersion)24576);
         public TSelf WithChallengeAnimationReference(GBX.NET.NodeRef<GBX.NET.Engines.Plug.CPlugAnimFile> value) => SetReference(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetChallengeAnimationReferenceAssignment(), value, (GameVersion)24576);
         /// <summary>
@@ -198,10 +198,10 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
         /// callers must convert between them themselves.
         /// </summary>
         public TSelf WithDayDuration(TmEssentials.TimeInt32? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetDayDurationAssignment(), value, (GameVersion)24576);
-        public TSelf WithDayTime(System.TimeSpan? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetDayTimeAssignment(), value, (GameVersion)24576);
+        public TSelf WithDayTime(global::System.TimeSpan? value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetDayTimeAssignment(), value, (GameVersion)24576);
         public TSelf WithDynamicDaylight(bool value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetDynamicDaylightAssignment(), value, (GameVersion)24576);
         public TSelf WithRecordedBotPaths(params GBX.NET.Engines.Game.CGameCtnChallenge.RecordedBotPath[] value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetRecordedBotPathsAssignment(), value, (GameVersion)24576);
-        public TSelf WithRecordedBotPaths(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnChallenge.RecordedBotPath> values) => WithRecordedBotPaths(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithRecordedBotPaths(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Game.CGameCtnChallenge.RecordedBotPath> values) => WithRecordedBotPaths(global::System.Linq.Enumerable.ToArray(values));
         public TSelf WithWorldDistortScales(GBX.NET.Vec3 value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetWorldDistortScalesAssignment(), value, (GameVersion)24576);
         public TSelf WithWorldDistortXYZ(GBX.NET.Engines.Game.CGameCtnChallenge.WorldDistortBitmapData value) => Set(GBX.NET.Builders.Engines.Game.CGameCtnChallengeBuilderAssignments.GetWorldDistortXYZAssignment(), value, (GameVersion)24576);
     }

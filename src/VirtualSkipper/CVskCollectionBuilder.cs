@@ -1,7 +1,6 @@
 using GBX.NET.Builders.Engines.Game;
 using GBX.NET.Engines.Function;
 using GBX.NET.Engines.Game;
-using GBX.NET.Engines.Meta;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;
 using GBX.NET.Engines.Scene;
@@ -9,7 +8,6 @@ using GBX.NET.Engines.VirtualSkipper;
 using GBX.NET.Interfaces;
 using GBX.NET.Interfaces.Function;
 using GBX.NET.Interfaces.Game;
-using GBX.NET.Interfaces.Meta;
 using GBX.NET.Interfaces.Plug;
 using GBX.NET.Interfaces.Scene;
 using GBX.NET.Interfaces.VirtualSkipper;
@@ -385,7 +383,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (TM10)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTM10>());
         }
 
-        public new TM10 WithCompleteZoneList(System.Collections.Generic.IEnumerable<IGameCtnZoneTM10> values)
+        public new TM10 WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneTM10> values)
         {
             // The sequence is materialised once with ToArray and then routed through the params
             // overload, so both overloads share one conversion path.
@@ -449,9 +447,9 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public new CVskCollection Build()
         {
-            // The recipe's version and mustBe must name the same game. Otherwise the chunks would
+            // The recipe's version and game must name the same game. Otherwise the chunks would
             // be built for one version while the settings are checked against another.
-            return BuildNode(CreateRecipe0(GameVersion.TM10), mustBe: GameVersion.TM10);
+            return BuildNode(CreateRecipe0(GameVersion.TM10), game: GameVersion.TM10);
         }
     }
 
@@ -470,7 +468,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (TMPU)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMPU>());
         }
 
-        public new TMPU WithCompleteZoneList(System.Collections.Generic.IEnumerable<IGameCtnZoneTMPU> values)
+        public new TMPU WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneTMPU> values)
         {
             return WithCompleteZoneList(values.ToArray());
         }
@@ -523,7 +521,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
         public new CVskCollection Build()
         {
             // TMPU shares recipe 0 with TM10 but builds with GameVersion.TMPU.
-            return BuildNode(CreateRecipe0(GameVersion.TMPU), mustBe: GameVersion.TMPU);
+            return BuildNode(CreateRecipe0(GameVersion.TMPU), game: GameVersion.TMPU);
         }
     }
 
@@ -542,7 +540,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (TMSX)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMSX>());
         }
 
-        public new TMSX WithCompleteZoneList(System.Collections.Generic.IEnumerable<IGameCtnZoneTMSX> values)
+        public new TMSX WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneTMSX> values)
         {
             return WithCompleteZoneList(values.ToArray());
         }
@@ -569,16 +567,16 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TMSX WithHasBackgroundShadow(bool value)
         {
-            // mustBe lists every version that accepts this setting. The same list is repeated in
+            // supportedGames lists every version that accepts this setting. The same list is repeated in
             // each builder that exposes the setting, so changing it in one place means changing it
             // in all of them.
-            return Set(CGameCtnCollectionBuilderAssignments.GetHasBackgroundShadowAssignment(), value, mustBe: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5);
+            return Set(CGameCtnCollectionBuilderAssignments.GetHasBackgroundShadowAssignment(), value, supportedGames: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5);
         }
 
         public TMSX WithHasVertexLighting(bool value)
         {
             // Only TMSX accepts vertex lighting, so no other builder offers this setter.
-            return Set(CGameCtnCollectionBuilderAssignments.GetHasVertexLightingAssignment(), value, mustBe: GameVersion.TMSX);
+            return Set(CGameCtnCollectionBuilderAssignments.GetHasVertexLightingAssignment(), value, supportedGames: GameVersion.TMSX);
         }
 
         public new TMSX WithIconFid(IPlugBitmapTMSX? value)
@@ -624,13 +622,13 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
         public TMSX WithWaterBottom(float value)
         {
             // WaterBottom is accepted from TMSX up to TMF. Later versions do not list it.
-            return Set(CGameCtnCollectionBuilderAssignments.GetWaterBottomAssignment(), value, mustBe: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
+            return Set(CGameCtnCollectionBuilderAssignments.GetWaterBottomAssignment(), value, supportedGames: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
         }
 
         public TMSX WithWaterTop(float value)
         {
             // WaterTop's list extends to MP3 and TMT, wider than WaterBottom's.
-            return Set(CGameCtnCollectionBuilderAssignments.GetWaterTopAssignment(), value, mustBe: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT);
+            return Set(CGameCtnCollectionBuilderAssignments.GetWaterTopAssignment(), value, supportedGames: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT);
         }
 
         public IVskCollectionTMSX BuildInterface()
@@ -641,7 +639,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
         public new CVskCollection Build()
         {
             // TMSX is the only builder that uses recipe 1.
-            return BuildNode(CreateRecipe1(GameVersion.TMSX), mustBe: GameVersion.TMSX);
+            return BuildNode(CreateRecipe1(GameVersion.TMSX), game: GameVersion.TMSX);
         }
     }
 
@@ -659,7 +657,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (TMNESWC)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMNESWC>());
         }
 
-        public new TMNESWC WithCompleteZoneList(System.Collections.Generic.IEnumerable<IGameCtnZoneTMNESWC> values)
+        public new TMNESWC WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneTMNESWC> values)
         {
             return WithCompleteZoneList(values.ToArray());
         }
@@ -686,7 +684,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TMNESWC WithHasBackgroundShadow(bool value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetHasBackgroundShadowAssignment(), value, mustBe: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5);
+            return Set(CGameCtnCollectionBuilderAssignments.GetHasBackgroundShadowAssignment(), value, supportedGames: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5);
         }
 
         public new TMNESWC WithIconFid(IPlugBitmapTMNESWC? value)
@@ -731,12 +729,12 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TMNESWC WithWaterBottom(float value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetWaterBottomAssignment(), value, mustBe: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
+            return Set(CGameCtnCollectionBuilderAssignments.GetWaterBottomAssignment(), value, supportedGames: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
         }
 
         public TMNESWC WithWaterTop(float value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetWaterTopAssignment(), value, mustBe: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT);
+            return Set(CGameCtnCollectionBuilderAssignments.GetWaterTopAssignment(), value, supportedGames: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT);
         }
 
         public IVskCollectionTMNESWC BuildInterface()
@@ -747,7 +745,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
         public new CVskCollection Build()
         {
             // TMNESWC is the only builder that uses recipe 2.
-            return BuildNode(CreateRecipe2(GameVersion.TMNESWC), mustBe: GameVersion.TMNESWC);
+            return BuildNode(CreateRecipe2(GameVersion.TMNESWC), game: GameVersion.TMNESWC);
         }
     }
 
@@ -765,7 +763,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (TMU)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMU>());
         }
 
-        public new TMU WithCompleteZoneList(System.Collections.Generic.IEnumerable<IGameCtnZoneTMU> values)
+        public new TMU WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneTMU> values)
         {
             return WithCompleteZoneList(values.ToArray());
         }
@@ -792,7 +790,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TMU WithHasBackgroundShadow(bool value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetHasBackgroundShadowAssignment(), value, mustBe: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5);
+            return Set(CGameCtnCollectionBuilderAssignments.GetHasBackgroundShadowAssignment(), value, supportedGames: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5);
         }
 
         public new TMU WithIconFid(IPlugBitmapTMU? value)
@@ -842,14 +840,14 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (TMU)base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierTMU>());
         }
 
-        public new TMU WithReplacementTerrainModifiers(System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierTMU> values)
+        public new TMU WithReplacementTerrainModifiers(global::System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierTMU> values)
         {
             return WithReplacementTerrainModifiers(values.ToArray());
         }
 
         public TMU WithWaterBottom(float value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetWaterBottomAssignment(), value, mustBe: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
+            return Set(CGameCtnCollectionBuilderAssignments.GetWaterBottomAssignment(), value, supportedGames: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
         }
 
         public IVskCollectionTMU BuildInterface()
@@ -860,7 +858,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
         public new CVskCollection Build()
         {
             // TMU is the only builder that uses recipe 3.
-            return BuildNode(CreateRecipe3(GameVersion.TMU), mustBe: GameVersion.TMU);
+            return BuildNode(CreateRecipe3(GameVersion.TMU), game: GameVersion.TMU);
         }
     }
 
@@ -878,7 +876,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (VSK5)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneVSK5>());
         }
 
-        public new VSK5 WithCompleteZoneList(System.Collections.Generic.IEnumerable<IGameCtnZoneVSK5> values)
+        public new VSK5 WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneVSK5> values)
         {
             return WithCompleteZoneList(values.ToArray());
         }
@@ -905,7 +903,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public VSK5 WithHasBackgroundShadow(bool value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetHasBackgroundShadowAssignment(), value, mustBe: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5);
+            return Set(CGameCtnCollectionBuilderAssignments.GetHasBackgroundShadowAssignment(), value, supportedGames: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5);
         }
 
         public new VSK5 WithIconFid(IPlugBitmapVSK5? value)
@@ -955,7 +953,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (VSK5)base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelVSK5>());
         }
 
-        public new VSK5 WithParticleEmitterModelsFids(System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelVSK5> values)
+        public new VSK5 WithParticleEmitterModelsFids(global::System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelVSK5> values)
         {
             return WithParticleEmitterModelsFids(values.ToArray());
         }
@@ -965,14 +963,14 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (VSK5)base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierVSK5>());
         }
 
-        public new VSK5 WithReplacementTerrainModifiers(System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierVSK5> values)
+        public new VSK5 WithReplacementTerrainModifiers(global::System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierVSK5> values)
         {
             return WithReplacementTerrainModifiers(values.ToArray());
         }
 
         public VSK5 WithWaterBottom(float value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetWaterBottomAssignment(), value, mustBe: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
+            return Set(CGameCtnCollectionBuilderAssignments.GetWaterBottomAssignment(), value, supportedGames: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
         }
 
         public IVskCollectionVSK5 BuildInterface()
@@ -983,7 +981,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
         public new CVskCollection Build()
         {
             // VSK5 uses recipe 4, the only recipe that adds CVskCollection's own chunks.
-            return BuildNode(CreateRecipe4(GameVersion.VSK5), mustBe: GameVersion.VSK5);
+            return BuildNode(CreateRecipe4(GameVersion.VSK5), game: GameVersion.VSK5);
         }
     }
 
@@ -1001,14 +999,14 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
         {
             // The enum form of background shadow applies from TMF onward. The boolean
             // WithHasBackgroundShadow covers the earlier versions up to VSK5.
-            return Set(CGameCtnCollectionBuilderAssignments.GetBackgroundShadowAssignment(), value, mustBe: GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetBackgroundShadowAssignment(), value, supportedGames: GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
         }
 
         public TMF WithCarCanBeDirty(bool? value)
         {
             // The value is a nullable bool, so null is a distinct value from false. Only TMF
             // accepts it.
-            return Set(CGameCtnCollectionBuilderAssignments.GetCarCanBeDirtyAssignment(), value, mustBe: GameVersion.TMF);
+            return Set(CGameCtnCollectionBuilderAssignments.GetCarCanBeDirtyAssignment(), value, supportedGames: GameVersion.TMF);
         }
 
         public new TMF WithCompleteZoneList(params IGameCtnZoneTMF[] values)
@@ -1016,7 +1014,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (TMF)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMF>());
         }
 
-        public new TMF WithCompleteZoneList(System.Collections.Generic.IEnumerable<IGameCtnZoneTMF> values)
+        public new TMF WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneTMF> values)
         {
             return WithCompleteZoneList(values.ToArray());
         }
@@ -1063,7 +1061,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TMF WithIsWaterMultiHeight(bool value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetIsWaterMultiHeightAssignment(), value, mustBe: GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetIsWaterMultiHeightAssignment(), value, supportedGames: GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
         }
 
         public new TMF WithLoadScreenFid(IPlugBitmapTMF? value)
@@ -1091,7 +1089,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (TMF)base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelTMF>());
         }
 
-        public new TMF WithParticleEmitterModelsFids(System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelTMF> values)
+        public new TMF WithParticleEmitterModelsFids(global::System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelTMF> values)
         {
             return WithParticleEmitterModelsFids(values.ToArray());
         }
@@ -1101,14 +1099,14 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (TMF)base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierTMF>());
         }
 
-        public new TMF WithReplacementTerrainModifiers(System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierTMF> values)
+        public new TMF WithReplacementTerrainModifiers(global::System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierTMF> values)
         {
             return WithReplacementTerrainModifiers(values.ToArray());
         }
 
         public TMF WithWaterBottom(float value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetWaterBottomAssignment(), value, mustBe: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
+            return Set(CGameCtnCollectionBuilderAssignments.GetWaterBottomAssignment(), value, supportedGames: GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
         }
 
         public IVskCollectionTMF BuildInterface()
@@ -1119,7 +1117,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
         public new CVskCollection Build()
         {
             // TMF is the only builder that uses recipe 5.
-            return BuildNode(CreateRecipe5(GameVersion.TMF), mustBe: GameVersion.TMF);
+            return BuildNode(CreateRecipe5(GameVersion.TMF), game: GameVersion.TMF);
         }
     }
 
@@ -1138,7 +1136,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (MP3)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneMP3>());
         }
 
-        public new MP3 WithCompleteZoneList(System.Collections.Generic.IEnumerable<IGameCtnZoneMP3> values)
+        public new MP3 WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneMP3> values)
         {
             return WithCompleteZoneList(values.ToArray());
         }
@@ -1238,7 +1236,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (MP3)base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelMP3>());
         }
 
-        public new MP3 WithParticleEmitterModelsFids(System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelMP3> values)
+        public new MP3 WithParticleEmitterModelsFids(global::System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelMP3> values)
         {
             return WithParticleEmitterModelsFids(values.ToArray());
         }
@@ -1248,7 +1246,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (MP3)base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierMP3>());
         }
 
-        public new MP3 WithReplacementTerrainModifiers(System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierMP3> values)
+        public new MP3 WithReplacementTerrainModifiers(global::System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierMP3> values)
         {
             return WithReplacementTerrainModifiers(values.ToArray());
         }
@@ -1262,7 +1260,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
         {
             // MP3 and TMT share recipe 6, but the game argument differs, and the chunks that take
             // it receive it.
-            return BuildNode(CreateRecipe6(GameVersion.MP3), mustBe: GameVersion.MP3);
+            return BuildNode(CreateRecipe6(GameVersion.MP3), game: GameVersion.MP3);
         }
     }
 
@@ -1280,7 +1278,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (TMT)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMT>());
         }
 
-        public new TMT WithCompleteZoneList(System.Collections.Generic.IEnumerable<IGameCtnZoneTMT> values)
+        public new TMT WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneTMT> values)
         {
             return WithCompleteZoneList(values.ToArray());
         }
@@ -1390,7 +1388,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (TMT)base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelTMT>());
         }
 
-        public new TMT WithParticleEmitterModelsFids(System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelTMT> values)
+        public new TMT WithParticleEmitterModelsFids(global::System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelTMT> values)
         {
             return WithParticleEmitterModelsFids(values.ToArray());
         }
@@ -1400,7 +1398,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (TMT)base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierTMT>());
         }
 
-        public new TMT WithReplacementTerrainModifiers(System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierTMT> values)
+        public new TMT WithReplacementTerrainModifiers(global::System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierTMT> values)
         {
             return WithReplacementTerrainModifiers(values.ToArray());
         }
@@ -1413,7 +1411,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
         public new CVskCollection Build()
         {
             // The same recipe as MP3, stamped TMT.
-            return BuildNode(CreateRecipe6(GameVersion.TMT), mustBe: GameVersion.TMT);
+            return BuildNode(CreateRecipe6(GameVersion.TMT), game: GameVersion.TMT);
         }
     }
 
@@ -1429,9 +1427,9 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public MP4 WithCollectionPackMask(Int128 value)
         {
-            // The pack mask is an Int128. Its mustBe also allows MP3 and TMT, although in this
+            // The pack mask is an Int128. Its supportedGames also allows MP3 and TMT, although in this
             // file only the MP4 builder exposes the setter.
-            return Set(CGameCtnCollectionBuilderAssignments.GetCollectionPackMaskAssignment(), value, mustBe: GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4);
+            return Set(CGameCtnCollectionBuilderAssignments.GetCollectionPackMaskAssignment(), value, supportedGames: GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4);
         }
 
         public new MP4 WithCompleteZoneList(params IGameCtnZoneMP4[] values)
@@ -1439,7 +1437,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (MP4)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneMP4>());
         }
 
-        public new MP4 WithCompleteZoneList(System.Collections.Generic.IEnumerable<IGameCtnZoneMP4> values)
+        public new MP4 WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneMP4> values)
         {
             return WithCompleteZoneList(values.ToArray());
         }
@@ -1549,7 +1547,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (MP4)base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelMP4>());
         }
 
-        public new MP4 WithParticleEmitterModelsFids(System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelMP4> values)
+        public new MP4 WithParticleEmitterModelsFids(global::System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelMP4> values)
         {
             return WithParticleEmitterModelsFids(values.ToArray());
         }
@@ -1559,7 +1557,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (MP4)base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierMP4>());
         }
 
-        public new MP4 WithReplacementTerrainModifiers(System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierMP4> values)
+        public new MP4 WithReplacementTerrainModifiers(global::System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierMP4> values)
         {
             return WithReplacementTerrainModifiers(values.ToArray());
         }
@@ -1576,18 +1574,18 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public MP4 WithWater2(CGameCtnCollection.Water value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetWater2Assignment(), value, mustBe: GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4);
+            return Set(CGameCtnCollectionBuilderAssignments.GetWater2Assignment(), value, supportedGames: GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4);
         }
 
         public MP4 WithWater3(CGameCtnCollection.Water value)
         {
             // Water3 and Water4 are accepted only by MP4. Water2 is also accepted by MP3 and TMT.
-            return Set(CGameCtnCollectionBuilderAssignments.GetWater3Assignment(), value, mustBe: GameVersion.MP4);
+            return Set(CGameCtnCollectionBuilderAssignments.GetWater3Assignment(), value, supportedGames: GameVersion.MP4);
         }
 
         public MP4 WithWater4(CGameCtnCollection.Water value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetWater4Assignment(), value, mustBe: GameVersion.MP4);
+            return Set(CGameCtnCollectionBuilderAssignments.GetWater4Assignment(), value, supportedGames: GameVersion.MP4);
         }
 
         public MP4 WithWaterG_BitmapNormal(IPlugBitmapMP4? value)
@@ -1609,7 +1607,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
         public new CVskCollection Build()
         {
             // MP4 is the only builder that uses recipe 7.
-            return BuildNode(CreateRecipe7(GameVersion.MP4), mustBe: GameVersion.MP4);
+            return BuildNode(CreateRecipe7(GameVersion.MP4), game: GameVersion.MP4);
         }
     }
 
@@ -1625,14 +1623,14 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TM2020 WithAdnRandomGenList(CPlugAdnRandomGenList value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetAdnRandomGenListAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetAdnRandomGenListAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithAdnRandomGenListReference(GBX.NET.NodeRef<CPlugAdnRandomGenList> value)
         {
             // The Reference variant goes through SetReference with its own assignment, separate
             // from the direct node assignment used by Set.
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetAdnRandomGenListReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetAdnRandomGenListReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithAdnRandomGenList(IPlugAdnRandomGenListTM2020? value)
@@ -1649,12 +1647,12 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TM2020 WithBitmapDisplayControlDefaultTVProgram_155(CPlugBitmap value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_155Assignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_155Assignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBitmapDisplayControlDefaultTVProgram_155Reference(GBX.NET.NodeRef<CPlugBitmap> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_155ReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_155ReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBitmapDisplayControlDefaultTVProgram_155(IPlugBitmapTM2020? value)
@@ -1669,12 +1667,12 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TM2020 WithBitmapDisplayControlDefaultTVProgram_2x3(CPlugBitmap value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_2x3Assignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_2x3Assignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBitmapDisplayControlDefaultTVProgram_2x3Reference(GBX.NET.NodeRef<CPlugBitmap> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_2x3ReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_2x3ReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBitmapDisplayControlDefaultTVProgram_2x3(IPlugBitmapTM2020? value)
@@ -1689,12 +1687,12 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TM2020 WithBitmapDisplayControlDefaultTVProgram_64x10A(CPlugBitmap value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_64x10AAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_64x10AAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBitmapDisplayControlDefaultTVProgram_64x10AReference(GBX.NET.NodeRef<CPlugBitmap> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_64x10AReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_64x10AReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBitmapDisplayControlDefaultTVProgram_64x10A(IPlugBitmapTM2020? value)
@@ -1709,12 +1707,12 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TM2020 WithBitmapDisplayControlDefaultTVProgram_64x10B(CPlugBitmap value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_64x10BAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_64x10BAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBitmapDisplayControlDefaultTVProgram_64x10BReference(GBX.NET.NodeRef<CPlugBitmap> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_64x10BReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_64x10BReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBitmapDisplayControlDefaultTVProgram_64x10B(IPlugBitmapTM2020? value)
@@ -1729,12 +1727,12 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TM2020 WithBitmapDisplayControlDefaultTVProgram_64x10C(CPlugBitmap value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_64x10CAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_64x10CAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBitmapDisplayControlDefaultTVProgram_64x10CReference(GBX.NET.NodeRef<CPlugBitmap> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_64x10CReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetBitmapDisplayControlDefaultTVProgram_64x10CReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBitmapDisplayControlDefaultTVProgram_64x10C(IPlugBitmapTM2020? value)
@@ -1749,62 +1747,62 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TM2020 WithBlockSkins_Default_FidAdvertisement16x9(CPlugFileImg value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement16x9Assignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement16x9Assignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBlockSkins_Default_FidAdvertisement16x9Reference(GBX.NET.NodeRef<CPlugFileImg> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement16x9ReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement16x9ReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBlockSkins_Default_FidAdvertisement1x1(CPlugFileImg value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement1x1Assignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement1x1Assignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBlockSkins_Default_FidAdvertisement1x1Reference(GBX.NET.NodeRef<CPlugFileImg> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement1x1ReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement1x1ReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBlockSkins_Default_FidAdvertisement2x1(CPlugFileImg value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement2x1Assignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement2x1Assignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBlockSkins_Default_FidAdvertisement2x1Reference(GBX.NET.NodeRef<CPlugFileImg> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement2x1ReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement2x1ReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBlockSkins_Default_FidAdvertisement2x3(CPlugFileImg value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement2x3Assignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement2x3Assignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBlockSkins_Default_FidAdvertisement2x3Reference(GBX.NET.NodeRef<CPlugFileImg> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement2x3ReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement2x3ReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBlockSkins_Default_FidAdvertisement4x1(CPlugFileImg value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement4x1Assignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement4x1Assignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBlockSkins_Default_FidAdvertisement4x1Reference(GBX.NET.NodeRef<CPlugFileImg> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement4x1ReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidAdvertisement4x1ReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBlockSkins_Default_FidItemFlag(CPlugFileImg value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidItemFlagAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidItemFlagAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithBlockSkins_Default_FidItemFlagReference(GBX.NET.NodeRef<CPlugFileImg> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidItemFlagReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetBlockSkins_Default_FidItemFlagReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         /// <summary>
@@ -1813,12 +1811,12 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
         /// </summary>
         public TM2020 WithColorBlindnessModifier(CPlugGameSkinAndFolder value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetColorBlindnessModifierAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetColorBlindnessModifierAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithColorBlindnessModifierReference(GBX.NET.NodeRef<CPlugGameSkinAndFolder> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetColorBlindnessModifierReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetColorBlindnessModifierReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithColorBlindnessModifier(IPlugGameSkinAndFolderTM2020? value)
@@ -1836,69 +1834,69 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (TM2020)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTM2020>());
         }
 
-        public new TM2020 WithCompleteZoneList(System.Collections.Generic.IEnumerable<IGameCtnZoneTM2020> values)
+        public new TM2020 WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneTM2020> values)
         {
             return WithCompleteZoneList(values.ToArray());
         }
 
         public TM2020 WithCustomDeco(CGameCtnCollection.SCustomizableDeco value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetCustomDecoAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetCustomDecoAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithCustomDeco_Default_FidDecalSponsor1x1Big(CPlugFileImg value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecalSponsor1x1BigAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecalSponsor1x1BigAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithCustomDeco_Default_FidDecalSponsor1x1BigReference(GBX.NET.NodeRef<CPlugFileImg> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecalSponsor1x1BigReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecalSponsor1x1BigReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithCustomDeco_Default_FidDecalSponsor4x1(CPlugFileImg value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecalSponsor4x1Assignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecalSponsor4x1Assignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithCustomDeco_Default_FidDecalSponsor4x1Reference(GBX.NET.NodeRef<CPlugFileImg> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecalSponsor4x1ReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecalSponsor4x1ReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithCustomDeco_Default_FidDecorationScreen16x1(CPlugFileImg value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecorationScreen16x1Assignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecorationScreen16x1Assignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithCustomDeco_Default_FidDecorationScreen16x1Reference(GBX.NET.NodeRef<CPlugFileImg> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecorationScreen16x1ReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecorationScreen16x1ReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithCustomDeco_Default_FidDecorationScreen16x9(CPlugFileImg value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecorationScreen16x9Assignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecorationScreen16x9Assignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithCustomDeco_Default_FidDecorationScreen16x9Reference(GBX.NET.NodeRef<CPlugFileImg> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecorationScreen16x9ReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecorationScreen16x9ReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithCustomDeco_Default_FidDecorationScreen8x1(CPlugFileImg value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecorationScreen8x1Assignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecorationScreen8x1Assignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithCustomDeco_Default_FidDecorationScreen8x1Reference(GBX.NET.NodeRef<CPlugFileImg> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecorationScreen8x1ReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetCustomDeco_Default_FidDecorationScreen8x1ReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithDecalFade_cBlock_FullDensity(int value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetDecalFade_cBlock_FullDensityAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetDecalFade_cBlock_FullDensityAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public new TM2020 WithDefaultDecoration(IGameCtnDecorationTM2020? value)
@@ -1913,7 +1911,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TM2020 WithDefaultMaterialReference(GBX.NET.NodeRef<CPlugMaterial> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetDefaultMaterialReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetDefaultMaterialReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithDefaultMaterial(IPlugMaterialTM2020? value)
@@ -1930,12 +1928,12 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TM2020 WithDefaultMaterial(CPlugMaterial value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetDefaultMaterialAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetDefaultMaterialAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithDefaultSpawnClipListReference(GBX.NET.NodeRef<CPlugMediaClipList> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetDefaultSpawnClipListReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetDefaultSpawnClipListReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithDefaultSpawnClipList(IPlugMediaClipListTM2020? value)
@@ -1950,7 +1948,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TM2020 WithDefaultSpawnClipList(CPlugMediaClipList value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetDefaultSpawnClipListAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetDefaultSpawnClipListAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public new TM2020 WithDefaultZone(IGameCtnZoneTM2020? value)
@@ -1965,17 +1963,17 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TM2020 WithEditorHelperAmbientScale(float value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetEditorHelperAmbientScaleAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetEditorHelperAmbientScaleAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithFidBlockInfoGroups(CGameBlockInfoGroups value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetFidBlockInfoGroupsAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetFidBlockInfoGroupsAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithFidBlockInfoGroupsReference(GBX.NET.NodeRef<CGameBlockInfoGroups> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetFidBlockInfoGroupsReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetFidBlockInfoGroupsReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         /// <summary>
@@ -1984,22 +1982,22 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
         /// </summary>
         public TM2020 WithFidBlockInfoInventory(CMwNod value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetFidBlockInfoInventoryAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetFidBlockInfoInventoryAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithFidBlockInfoInventoryReference(GBX.NET.NodeRef<CMwNod> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetFidBlockInfoInventoryReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetFidBlockInfoInventoryReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithFidColorTargetTable(CPlugMaterialColorTargetTable value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetFidColorTargetTableAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetFidColorTargetTableAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithFidColorTargetTableReference(GBX.NET.NodeRef<CPlugMaterialColorTargetTable> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetFidColorTargetTableReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetFidColorTargetTableReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public new TM2020 WithFidFuncShaderCloudsX2(IFuncShaderLayerUVTM2020? value)
@@ -2014,22 +2012,22 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TM2020 WithFidItemModelInventory(CMwNod value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetFidItemModelInventoryAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetFidItemModelInventoryAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithFidItemModelInventoryReference(GBX.NET.NodeRef<CMwNod> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetFidItemModelInventoryReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetFidItemModelInventoryReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithFidMacroBlockInfoInventory(CMwNod value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetFidMacroBlockInfoInventoryAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetFidMacroBlockInfoInventoryAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithFidMacroBlockInfoInventoryReference(GBX.NET.NodeRef<CMwNod> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetFidMacroBlockInfoInventoryReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetFidMacroBlockInfoInventoryReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public new TM2020 WithFidPlugBitmapCloudsX2(IPlugBitmapTM2020? value)
@@ -2044,47 +2042,47 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TM2020 WithFolderAdditionalItem3(string value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetFolderAdditionalItem3Assignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetFolderAdditionalItem3Assignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithFolderDefaultActions(string value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetFolderDefaultActionsAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetFolderDefaultActionsAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithFolderDefaultActions2(string value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetFolderDefaultActions2Assignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetFolderDefaultActions2Assignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithFolderMacroblock(string value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetFolderMacroblockAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetFolderMacroblockAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithFolderMaterialModifiers(string value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetFolderMaterialModifiersAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetFolderMaterialModifiersAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithFolderSpectatorSkins(string value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetFolderSpectatorSkinsAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetFolderSpectatorSkinsAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithFolderSpectators(string value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetFolderSpectatorsAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetFolderSpectatorsAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithGlobalMaterialModifier(CPlugGameSkinAndFolder value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetGlobalMaterialModifierAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetGlobalMaterialModifierAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithGlobalMaterialModifierReference(GBX.NET.NodeRef<CPlugGameSkinAndFolder> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetGlobalMaterialModifierReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetGlobalMaterialModifierReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithGlobalMaterialModifier(IPlugGameSkinAndFolderTM2020? value)
@@ -2119,17 +2117,17 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TM2020 WithItemPlacementGroups(NPlugItemPlacement_SGroups value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetItemPlacementGroupsAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetItemPlacementGroupsAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithItemPlacementGroupsReference(GBX.NET.NodeRef<NPlugItemPlacement_SGroups> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetItemPlacementGroupsReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetItemPlacementGroupsReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithLegacyVehicleTransformFlags(int value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetLegacyVehicleTransformFlagsAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetLegacyVehicleTransformFlagsAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public new TM2020 WithLoadScreenFid(IPlugBitmapTM2020? value)
@@ -2177,7 +2175,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             return (TM2020)base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelTM2020>());
         }
 
-        public new TM2020 WithParticleEmitterModelsFids(System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelTM2020> values)
+        public new TM2020 WithParticleEmitterModelsFids(global::System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelTM2020> values)
         {
             return WithParticleEmitterModelsFids(values.ToArray());
         }
@@ -2187,42 +2185,42 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
         /// </summary>
         public TM2020 WithTurboColor_Roulette1(uint value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetTurboColor_Roulette1Assignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetTurboColor_Roulette1Assignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithTurboColor_Roulette2(uint value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetTurboColor_Roulette2Assignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetTurboColor_Roulette2Assignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithTurboColor_Roulette3(uint value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetTurboColor_Roulette3Assignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetTurboColor_Roulette3Assignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithTurboColor_Turbo(uint value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetTurboColor_TurboAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetTurboColor_TurboAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithTurboColor_Turbo2(uint value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetTurboColor_Turbo2Assignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetTurboColor_Turbo2Assignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithVehicleEnvLayer(CGameCtnCollection.EVehicleEnvLayer value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetVehicleEnvLayerAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetVehicleEnvLayerAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithVehicleEnvLayer_FidBitmap(CPlugBitmap value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetVehicleEnvLayer_FidBitmapAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetVehicleEnvLayer_FidBitmapAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithVehicleEnvLayer_FidBitmapReference(GBX.NET.NodeRef<CPlugBitmap> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetVehicleEnvLayer_FidBitmapReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetVehicleEnvLayer_FidBitmapReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithVehicleEnvLayer_FidBitmap(IPlugBitmapTM2020? value)
@@ -2250,32 +2248,32 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
         /// </summary>
         public TM2020 WithVehicleTransform_CarDesert(Ident value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetVehicleTransform_CarDesertAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetVehicleTransform_CarDesertAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithVehicleTransform_CarRally(Ident value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetVehicleTransform_CarRallyAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetVehicleTransform_CarRallyAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithVehicleTransform_CarSnow(Ident value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetVehicleTransform_CarSnowAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetVehicleTransform_CarSnowAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithWater0Version(int value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetWater0VersionAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetWater0VersionAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithWaterArray(CPlugMaterialWaterArray value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetWaterArrayAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetWaterArrayAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithWaterArrayReference(GBX.NET.NodeRef<CPlugMaterialWaterArray> value)
         {
-            return SetReference(CGameCtnCollectionBuilderAssignments.GetWaterArrayReferenceAssignment(), value, mustBe: GameVersion.TM2020);
+            return SetReference(CGameCtnCollectionBuilderAssignments.GetWaterArrayReferenceAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public TM2020 WithWaterG_BitmapNormal(IPlugBitmapTM2020? value)
@@ -2290,7 +2288,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public TM2020 WithWaterG_FogUseRefractRay(bool value)
         {
-            return Set(CGameCtnCollectionBuilderAssignments.GetWaterG_FogUseRefractRayAssignment(), value, mustBe: GameVersion.TM2020);
+            return Set(CGameCtnCollectionBuilderAssignments.GetWaterG_FogUseRefractRayAssignment(), value, supportedGames: GameVersion.TM2020);
         }
 
         public IVskCollectionTM2020 BuildInterface()
@@ -2301,7 +2299,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
         public new CVskCollection Build()
         {
             // TM2020 is the only builder that uses recipe 8.
-            return BuildNode(CreateRecipe8(GameVersion.TM2020), mustBe: GameVersion.TM2020);
+            return BuildNode(CreateRecipe8(GameVersion.TM2020), game: GameVersion.TM2020);
         }
     }
 }

@@ -1,14 +1,13 @@
 namespace GBX.NET.Builders.Engines.VirtualSkipper;
 
-using System.Collections.Generic;
-using System.Linq;
+using global::System.Collections.Generic;
+using global::System.Linq;
 using GBX.NET.Builders.Engines.Game;
 using GBX.NET.Engines.Control;
 using GBX.NET.Engines.Function;
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.Plug;
 using GBX.NET.Engines.Scene;
-using GBX.NET.Engines.SceneData;
 using GBX.NET.Engines.VirtualSkipper;
 using TmEssentials;
 

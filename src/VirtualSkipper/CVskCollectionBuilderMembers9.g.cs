@@ -6,7 +6,6 @@ using GBX.NET.Engines.Function;
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.Plug;
 using GBX.NET.Engines.Scene;
-using GBX.NET.Engines.SceneData;
 using GBX.NET.Engines.VirtualSkipper;
 using TmEssentials;
 

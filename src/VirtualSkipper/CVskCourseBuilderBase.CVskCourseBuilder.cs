@@ -39,7 +39,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
         /// </summary>
         /// <param name="values">The new values.</param>
         /// <returns>The builder itself for method composition.</returns>
-        public TSelf WithComponents(System.Collections.Generic.IEnumerable<CVskCourse.CourseComponent> values) => WithComponents(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithComponents(global::System.Collections.Generic.IEnumerable<CVskCourse.CourseComponent> values) => WithComponents(global::System.Linq.Enumerable.ToArray(values));
 
         /// <summary>
         /// Sets the value of the Links property.
@@ -53,6 +53,6 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
         /// </summary>
         /// <param name="values">The new values.</param>
         /// <returns>The builder itself for method composition.</returns>
-        public TSelf WithLinks(System.Collections.Generic.IEnumerable<CVskCourse.CourseLink> values) => WithLinks(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithLinks(global::System.Collections.Generic.IEnumerable<CVskCourse.CourseLink> values) => WithLinks(global::System.Linq.Enumerable.ToArray(values));
     }
 }

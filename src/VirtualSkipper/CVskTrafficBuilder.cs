@@ -54,7 +54,7 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
             /// </summary>
             /// <param name="values">The new values.</param>
             /// <returns>The builder itself for method composition.</returns>
-            public VSK5 WithPaths(System.Collections.Generic.IEnumerable<IVskTrafficPathVSK5> values) => this.WithPaths(System.Linq.Enumerable.ToArray(values));
+            public VSK5 WithPaths(global::System.Collections.Generic.IEnumerable<IVskTrafficPathVSK5> values) => this.WithPaths(global::System.Linq.Enumerable.ToArray(values));
 
             /// <summary>
             /// Builds the interface.

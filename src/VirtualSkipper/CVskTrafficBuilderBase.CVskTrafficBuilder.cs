@@ -38,6 +38,6 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
         /// </summary>
         /// <param name="values">The new values.</param>
         /// <returns>The builder itself for method composition.</returns>
-        public TSelf WithPaths(System.Collections.Generic.IEnumerable<CVskTrafficPath> values) => WithPaths(System.Linq.Enumerable.ToArray(values));
+        public TSelf WithPaths(global::System.Collections.Generic.IEnumerable<CVskTrafficPath> values) => WithPaths(global::System.Linq.Enumerable.ToArray(values));
     }
 }

@@ -8,9 +8,7 @@ using GBX.NET.Engines.Plug;
 using GBX.NET.Engines.Scene;
 using GBX.NET.Engines.System;
 using GBX.NET.Engines.MwFoundations;
-using GBX.NET.Engines.Vehicles;
 using GBX.NET.Engines.Script;
-using GBX.NET.Engines.Trigger;
 using GBX.NET.Engines.GameData;
 using GBX.NET.Engines.Vision;
 

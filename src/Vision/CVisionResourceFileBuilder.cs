@@ -46,7 +46,7 @@ public abstract class CVisionResourceFileBuilderMembers1<TSelf> : CVisionResourc
     /// <summary>
     /// Writes <see cref="Class.CVisionResourceFile.IFolderShaderBench.FolderShaderBench"/>.
     /// </summary>
-    public TSelf WithFolderShaderBench(System.String value)
+    public TSelf WithFolderShaderBench(global::System.String value)
     {
         return Set(CVisionResourceFileBuilderAssignments.GetFolderShaderBenchAssignment(), value, SupportedGames1);
     }
@@ -60,10 +60,10 @@ public abstract class CVisionResourceFileBuilderMembers1<TSelf> : CVisionResourc
         return Set(CVisionResourceFileBuilderAssignments.GetResourcesAssignment(), value, SupportedGames1);
     }
     /// <inheritdoc cref="WithResources(GBX.NET.Engines.Plug.CPlugModelShading.FidId[])"/>
-    public TSelf WithResources(System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugModelShading.FidId> values)
+    public TSelf WithResources(global::System.Collections.Generic.IEnumerable<GBX.NET.Engines.Plug.CPlugModelShading.FidId> values)
     {
         // The sequence is enumerated once into an array and then forwarded to the params overload,
         // so both overloads go through the same assignment and game mask.
-        return WithResources(System.Linq.Enumerable.ToArray(values));
+        return WithResources(global::System.Linq.Enumerable.ToArray(values));
     }
 }
