@@ -2,6 +2,6 @@
 #nullable enable
 namespace GBX.NET.Inputs;
 
-public partial class IInput
+public interface IInput
 {
 }

@@ -2,10 +2,6 @@
 #nullable enable
 namespace GBX.NET.Engines.Game;
 
-public partial class AI : GBX.NET.Engines.MwFoundations.CMwNod
-{
-}
-
 public partial class CGameActionFxResources : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.GameData.IGameActionFxResourcesMP4, GBX.NET.Interfaces.GameData.IGameActionFxResourcesTM2020, GBX.NET.Interfaces.GameData.IGameActionFxResourcesTMT
 {
     public string? AudioFxLibraryFolder { get; set; }

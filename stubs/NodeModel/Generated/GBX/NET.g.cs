@@ -22,10 +22,6 @@ public partial struct Color
 {
 }
 
-public partial class Converters
-{
-}
-
 public enum DifficultyColor
 {
 }
@@ -34,19 +30,11 @@ public enum Direction
 {
 }
 
-public partial class ExternalTypes
-{
-}
-
 public partial struct Id
 {
 }
 
 public partial struct Ident
-{
-}
-
-public partial class Indexing
 {
 }
 
@@ -91,10 +79,6 @@ public partial struct Quat
 }
 
 public partial struct Rect
-{
-}
-
-public partial class Struct
 {
 }
 
