@@ -351,22 +351,6 @@ public partial class CControlEnum : GBX.NET.Engines.Control.CControlText, GBX.NE
         public GBX.NET.NodeRef<GBX.NET.Engines.Function.CFuncEnum> FuncEnum => Slot<GBX.NET.Engines.Function.CFuncEnum>(nameof(FuncEnum));
     }
 
-    public partial class Chunk0700100C : GBX.NET.Serialization.Chunking.IChunk
-    {
-    }
-
-    public partial class Chunk0700100E : GBX.NET.Serialization.Chunking.IChunk
-    {
-    }
-
-    public partial class Chunk0700100F : GBX.NET.Serialization.Chunking.IChunk
-    {
-    }
-
-    public partial class Chunk07001010 : GBX.NET.Serialization.Chunking.IChunk
-    {
-    }
-
     public partial class Chunk0700A007 : GBX.NET.Serialization.Chunking.IChunk
     {
     }

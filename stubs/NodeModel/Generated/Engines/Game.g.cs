@@ -3435,29 +3435,6 @@ public partial class CGameCtnGhost : GBX.NET.Engines.Game.CGameGhost, GBX.NET.In
     {
     }
 
-    public partial class Chunk0303F003 : GBX.NET.Serialization.Chunking.IChunk
-    {
-    }
-
-    public partial class Chunk0303F004 : GBX.NET.Serialization.Chunking.IChunk
-    {
-    }
-
-    public partial class Chunk0303F005 : GBX.NET.Serialization.Chunking.IChunk
-    {
-    }
-
-    public partial class Chunk0303F006 : GBX.NET.Serialization.Chunking.IChunk
-    {
-        public Chunk0303F006() { }
-        public Chunk0303F006(GBX.NET.GameVersion game) { Game = game; }
-        public GBX.NET.GameVersion? Game { get; }
-    }
-
-    public partial class Chunk0303F007 : GBX.NET.Serialization.Chunking.IChunk
-    {
-    }
-
     public partial class Chunk03092000 : GBX.NET.Serialization.Chunking.IChunk
     {
         public Chunk03092000() { }

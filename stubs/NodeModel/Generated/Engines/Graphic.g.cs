@@ -159,7 +159,6 @@ public partial class GxLightDirectional : GBX.NET.Engines.Graphic.GxLight, GBX.N
 
 public partial class GxLightFrustum : GBX.NET.Engines.Graphic.GxLightBall, GBX.NET.Interfaces.Graphic.IGxLightFrustumMP3, GBX.NET.Interfaces.Graphic.IGxLightFrustumMP4, GBX.NET.Interfaces.Graphic.IGxLightFrustumTM10, GBX.NET.Interfaces.Graphic.IGxLightFrustumTM2020, GBX.NET.Interfaces.Graphic.IGxLightFrustumTMF, GBX.NET.Interfaces.Graphic.IGxLightFrustumTMNESWC, GBX.NET.Interfaces.Graphic.IGxLightFrustumTMPU, GBX.NET.Interfaces.Graphic.IGxLightFrustumTMSX, GBX.NET.Interfaces.Graphic.IGxLightFrustumTMT, GBX.NET.Interfaces.Graphic.IGxLightFrustumTMU, GBX.NET.Interfaces.Graphic.IGxLightFrustumVSK5
 {
-    public uint Flags { get; set; }
     public GBX.NET.Engines.Graphic.GxLightFrustum.FrustumData? Frustum { get; set; }
 
     public partial class Chunk0400A004 : GBX.NET.Serialization.Chunking.IChunk
@@ -203,7 +202,6 @@ public partial class GxLightSpot : GBX.NET.Engines.Graphic.GxLightBall, GBX.NET.
     public bool CustomAngleFlare { get; set; }
     public bool CustomAngleShadow { get; set; }
     public float FalloffExponent { get; set; }
-    public uint Flags { get; set; }
     public byte SubLightCountX { get; set; }
     public byte SubLightCountY { get; set; }
 

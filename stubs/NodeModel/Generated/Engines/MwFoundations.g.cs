@@ -30,18 +30,10 @@ public partial class CMwCmdAffectIdentEnum : GBX.NET.Engines.MwFoundations.CMwCm
 
 public partial class CMwCmdAffectIdentIso4 : GBX.NET.Engines.MwFoundations.CMwCmdAffectIdent, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentIso4TM10, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentIso4TMF, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentIso4TMNESWC, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentIso4TMPU, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentIso4TMSX, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentIso4TMU, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentIso4VSK5
 {
-
-    public partial class Chunk01032000 : GBX.NET.Serialization.Chunking.IChunk
-    {
-    }
 }
 
 public partial class CMwCmdAffectIdentNum : GBX.NET.Engines.MwFoundations.CMwCmdAffectIdent, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentNumTM10, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentNumTMF, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentNumTMNESWC, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentNumTMPU, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentNumTMSX, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentNumTMU, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentNumVSK5
 {
-
-    public partial class Chunk01032000 : GBX.NET.Serialization.Chunking.IChunk
-    {
-    }
 
     public partial class Chunk01074000 : GBX.NET.Serialization.Chunking.IChunk
     {
@@ -50,18 +42,10 @@ public partial class CMwCmdAffectIdentNum : GBX.NET.Engines.MwFoundations.CMwCmd
 
 public partial class CMwCmdAffectIdentString : GBX.NET.Engines.MwFoundations.CMwCmdAffectIdent, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentStringTM10, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentStringTMF, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentStringTMNESWC, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentStringTMPU, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentStringTMSX, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentStringTMU, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentStringVSK5
 {
-
-    public partial class Chunk01032000 : GBX.NET.Serialization.Chunking.IChunk
-    {
-    }
 }
 
 public partial class CMwCmdAffectIdentVec2 : GBX.NET.Engines.MwFoundations.CMwCmdAffectIdent, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentVec2TM10, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentVec2TMF, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentVec2TMNESWC, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentVec2TMPU, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentVec2TMSX, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentVec2TMU, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentVec2VSK5
 {
-
-    public partial class Chunk01032000 : GBX.NET.Serialization.Chunking.IChunk
-    {
-    }
 }
 
 public partial class CMwCmdAffectIdentVec3 : GBX.NET.Engines.MwFoundations.CMwCmdAffectIdent, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentVec3TM10, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentVec3TMF, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentVec3TMNESWC, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentVec3TMPU, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentVec3TMSX, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentVec3TMU, GBX.NET.Interfaces.MwFoundations.IMwCmdAffectIdentVec3VSK5
@@ -190,10 +174,6 @@ public partial class CMwCmdExpBoolBin : GBX.NET.Engines.MwFoundations.CMwCmdExpB
     {
         public GBX.NET.NodeRef<GBX.NET.Engines.MwFoundations.CMwCmdExp> Value1 => Slot<GBX.NET.Engines.MwFoundations.CMwCmdExp>(nameof(Value1));
         public GBX.NET.NodeRef<GBX.NET.Engines.MwFoundations.CMwCmdExp> Value2 => Slot<GBX.NET.Engines.MwFoundations.CMwCmdExp>(nameof(Value2));
-    }
-
-    public partial class Chunk0103B000 : GBX.NET.Serialization.Chunking.IChunk
-    {
     }
 
     public partial class Chunk01054000 : GBX.NET.Serialization.Chunking.IChunk

@@ -3501,7 +3501,6 @@ public partial class CPlugMusic : GBX.NET.Engines.Plug.CPlugMusicType, GBX.NET.I
 
 public partial class CPlugMusicType : GBX.NET.Engines.Plug.CPlugSound
 {
-    public bool IsLooping { get; set; }
 
     public partial class Chunk09037002 : GBX.NET.Serialization.Chunking.IChunk
     {
@@ -6038,7 +6037,6 @@ public partial class CPlugVehicleCarPhyTuning : GBX.NET.Engines.Plug.CPlugVehicl
     public float MaxSideFrictionSliding { get; set; }
     public float MaxSpeed { get; set; }
     public GBX.NET.PlugCurve? ModulationFromWheelCompression { get; set; }
-    public string? Name { get; set; }
     public bool NoBodyBottomFriction { get; set; }
     public bool NoSteerSlowDownWhenSlipping { get; set; }
     public bool NormalEnv { get; set; }

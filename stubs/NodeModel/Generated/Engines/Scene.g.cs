@@ -202,14 +202,6 @@ public partial class CSceneFxDepthOfField : GBX.NET.Engines.Scene.CSceneFx, GBX.
         public GBX.NET.NodeRef<GBX.NET.Engines.MwFoundations.CMwNod> FidMrtDOF_BlurAtDepth => Slot<GBX.NET.Engines.MwFoundations.CMwNod>(nameof(FidMrtDOF_BlurAtDepth));
     }
 
-    public partial class Chunk0A072000 : GBX.NET.Serialization.Chunking.IChunk
-    {
-    }
-
-    public partial class Chunk0A072002 : GBX.NET.Serialization.Chunking.IChunk
-    {
-    }
-
     public partial class Chunk0A077001 : GBX.NET.Serialization.Chunking.IChunk
     {
     }
