@@ -238,20 +238,20 @@ public class CGameControlCardNetOnlineEventBuilder : CGameControlCardNetOnlineEv
         }
 
         public TM10 WithCreateScript(IMwCmdBlockMainTM10? value)
-            => WithCreateScript(value is null ? default : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithCreateScript(value is null ? default : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TM10 WithLayout(IControlLayoutTM10? value)
-            => WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TM10 WithLegacyStyle(IControlStyleTM10? value)
-            => WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TM10 WithMessageHandler(ISceneMessageHandlerTM10? value)
-            => WithMessageHandler(value is null ? default : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithMessageHandler(value is null ? default : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TM10 WithMotion(IMotionTM10? value)
-            => WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         /// <summary>
         /// Each link is converted to its CSceneObjectLink node before being stored; an empty params
         /// call passes an empty array on, not null.
         /// </summary>
-        public TM10 WithObjectLink(params ISceneObjectLinkTM10[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTM10>());
+        public TM10 WithObjectLink(params ISceneObjectLinkTM10[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTM10>());
         /// <summary>
         /// The sequence is materialised once with ToArray, so a lazy enumerable is read a single
         /// time and then handled exactly like the params overload.
@@ -277,16 +277,16 @@ public class CGameControlCardNetOnlineEventBuilder : CGameControlCardNetOnlineEv
         }
 
         public TMPU WithCreateScript(IMwCmdBlockMainTMPU? value)
-            => WithCreateScript(value is null ? default : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithCreateScript(value is null ? default : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMPU WithLayout(IControlLayoutTMPU? value)
-            => WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMPU WithLegacyStyle(IControlStyleTMPU? value)
-            => WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMPU WithMessageHandler(ISceneMessageHandlerTMPU? value)
-            => WithMessageHandler(value is null ? default : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithMessageHandler(value is null ? default : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMPU WithMotion(IMotionTMPU? value)
-            => WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
-        public TMPU WithObjectLink(params ISceneObjectLinkTMPU[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMPU>());
+            => base.WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TMPU WithObjectLink(params ISceneObjectLinkTMPU[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMPU>());
         public TMPU WithObjectLink(IEnumerable<ISceneObjectLinkTMPU> values) => WithObjectLink(values.ToArray());
 
         public IGameControlCardNetOnlineEventTMPU BuildInterface() => Build();
@@ -304,11 +304,11 @@ public class CGameControlCardNetOnlineEventBuilder : CGameControlCardNetOnlineEv
         }
 
         public TMSX WithCreateScript(IMwCmdBlockMainTMSX? value)
-            => WithCreateScript(value is null ? default : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithCreateScript(value is null ? default : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMSX WithLayout(IControlLayoutTMSX? value)
-            => WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMSX WithLegacyStyle(IControlStyleTMSX? value)
-            => WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         /// <summary>
         /// Only the builders whose version is in this flag set expose the direct
         /// CSceneMessageHandler setter; the flags passed to Set must keep listing TMSX, or the
@@ -325,11 +325,11 @@ public class CGameControlCardNetOnlineEventBuilder : CGameControlCardNetOnlineEv
         public TMSX WithMessageHandler(ISceneMessageHandlerTMSX? value)
             => WithMessageHandler(value is null ? default : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMSX WithMotion(IMotionTMSX? value)
-            => WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
-        public TMSX WithObjectLink(params ISceneObjectLinkTMSX[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMSX>());
+            => base.WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TMSX WithObjectLink(params ISceneObjectLinkTMSX[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMSX>());
         public TMSX WithObjectLink(IEnumerable<ISceneObjectLinkTMSX> values) => WithObjectLink(values.ToArray());
         public TMSX WithStyle(IControlStyleTMSX? value)
-            => WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IGameControlCardNetOnlineEventTMSX BuildInterface() => Build();
         public CGameControlCardNetOnlineEvent Build() => BuildNode(CreateRecipe1(GameVersion.TMSX), GameVersion.TMSX);
@@ -342,11 +342,11 @@ public class CGameControlCardNetOnlineEventBuilder : CGameControlCardNetOnlineEv
         }
 
         public TMNESWC WithCreateScript(IMwCmdBlockMainTMNESWC? value)
-            => WithCreateScript(value is null ? default : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithCreateScript(value is null ? default : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMNESWC WithLayout(IControlLayoutTMNESWC? value)
-            => WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMNESWC WithLegacyStyle(IControlStyleTMNESWC? value)
-            => WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMNESWC WithMessageHandler(CSceneMessageHandler? value)
             => Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
         public TMNESWC WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value)
@@ -354,11 +354,11 @@ public class CGameControlCardNetOnlineEventBuilder : CGameControlCardNetOnlineEv
         public TMNESWC WithMessageHandler(ISceneMessageHandlerTMNESWC? value)
             => WithMessageHandler(value is null ? default : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMNESWC WithMotion(IMotionTMNESWC? value)
-            => WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
-        public TMNESWC WithObjectLink(params ISceneObjectLinkTMNESWC[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMNESWC>());
+            => base.WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TMNESWC WithObjectLink(params ISceneObjectLinkTMNESWC[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMNESWC>());
         public TMNESWC WithObjectLink(IEnumerable<ISceneObjectLinkTMNESWC> values) => WithObjectLink(values.ToArray());
         public TMNESWC WithStyle(IControlStyleTMNESWC? value)
-            => WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IGameControlCardNetOnlineEventTMNESWC BuildInterface() => Build();
         public CGameControlCardNetOnlineEvent Build() => BuildNode(CreateRecipe1(GameVersion.TMNESWC), GameVersion.TMNESWC);
@@ -371,11 +371,11 @@ public class CGameControlCardNetOnlineEventBuilder : CGameControlCardNetOnlineEv
         }
 
         public TMU WithCreateScript(IMwCmdBlockMainTMU? value)
-            => WithCreateScript(value is null ? default : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithCreateScript(value is null ? default : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMU WithLayout(IControlLayoutTMU? value)
-            => WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMU WithLegacyStyle(IControlStyleTMU? value)
-            => WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMU WithMessageHandler(CSceneMessageHandler? value)
             => Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
         public TMU WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value)
@@ -383,11 +383,11 @@ public class CGameControlCardNetOnlineEventBuilder : CGameControlCardNetOnlineEv
         public TMU WithMessageHandler(ISceneMessageHandlerTMU? value)
             => WithMessageHandler(value is null ? default : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMU WithMotion(IMotionTMU? value)
-            => WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
-        public TMU WithObjectLink(params ISceneObjectLinkTMU[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMU>());
+            => base.WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TMU WithObjectLink(params ISceneObjectLinkTMU[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMU>());
         public TMU WithObjectLink(IEnumerable<ISceneObjectLinkTMU> values) => WithObjectLink(values.ToArray());
         public TMU WithStyle(IControlStyleTMU? value)
-            => WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IGameControlCardNetOnlineEventTMU BuildInterface() => Build();
         public CGameControlCardNetOnlineEvent Build() => BuildNode(CreateRecipe2(GameVersion.TMU), GameVersion.TMU);
@@ -400,11 +400,11 @@ public class CGameControlCardNetOnlineEventBuilder : CGameControlCardNetOnlineEv
         }
 
         public VSK5 WithCreateScript(IMwCmdBlockMainVSK5? value)
-            => WithCreateScript(value is null ? default : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithCreateScript(value is null ? default : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public VSK5 WithLayout(IControlLayoutVSK5? value)
-            => WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public VSK5 WithLegacyStyle(IControlStyleVSK5? value)
-            => WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public VSK5 WithMessageHandler(CSceneMessageHandler? value)
             => Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
         public VSK5 WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value)
@@ -412,11 +412,11 @@ public class CGameControlCardNetOnlineEventBuilder : CGameControlCardNetOnlineEv
         public VSK5 WithMessageHandler(ISceneMessageHandlerVSK5? value)
             => WithMessageHandler(value is null ? default : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public VSK5 WithMotion(IMotionVSK5? value)
-            => WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
-        public VSK5 WithObjectLink(params ISceneObjectLinkVSK5[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkVSK5>());
+            => base.WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public VSK5 WithObjectLink(params ISceneObjectLinkVSK5[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkVSK5>());
         public VSK5 WithObjectLink(IEnumerable<ISceneObjectLinkVSK5> values) => WithObjectLink(values.ToArray());
         public VSK5 WithStyle(IControlStyleVSK5? value)
-            => WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IGameControlCardNetOnlineEventVSK5 BuildInterface() => Build();
         public CGameControlCardNetOnlineEvent Build() => BuildNode(CreateRecipe3(GameVersion.VSK5), GameVersion.VSK5);
@@ -429,11 +429,11 @@ public class CGameControlCardNetOnlineEventBuilder : CGameControlCardNetOnlineEv
         }
 
         public TMF WithCreateScript(IMwCmdBlockMainTMF? value)
-            => WithCreateScript(value is null ? default : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithCreateScript(value is null ? default : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMF WithLayout(IControlLayoutTMF? value)
-            => WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMF WithLegacyStyle(IControlStyleTMF? value)
-            => WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMF WithMessageHandler(CSceneMessageHandler? value)
             => Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
         public TMF WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value)
@@ -441,11 +441,11 @@ public class CGameControlCardNetOnlineEventBuilder : CGameControlCardNetOnlineEv
         public TMF WithMessageHandler(ISceneMessageHandlerTMF? value)
             => WithMessageHandler(value is null ? default : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMF WithMotion(IMotionTMF? value)
-            => WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
-        public TMF WithObjectLink(params ISceneObjectLinkTMF[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMF>());
+            => base.WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TMF WithObjectLink(params ISceneObjectLinkTMF[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMF>());
         public TMF WithObjectLink(IEnumerable<ISceneObjectLinkTMF> values) => WithObjectLink(values.ToArray());
         public TMF WithStyle(IControlStyleTMF? value)
-            => WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IGameControlCardNetOnlineEventTMF BuildInterface() => Build();
         public CGameControlCardNetOnlineEvent Build() => BuildNode(CreateRecipe4(GameVersion.TMF), GameVersion.TMF);
@@ -462,13 +462,13 @@ public class CGameControlCardNetOnlineEventBuilder : CGameControlCardNetOnlineEv
         /// settings cannot be supplied through an MP3 interface type.
         /// </summary>
         public MP3 WithLegacyStyle(IControlStyleMP3? value)
-            => WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public MP3 WithMotion(IMotionMP3? value)
-            => WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
-        public MP3 WithObjectLink(params ISceneObjectLinkMP3[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkMP3>());
+            => base.WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public MP3 WithObjectLink(params ISceneObjectLinkMP3[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkMP3>());
         public MP3 WithObjectLink(IEnumerable<ISceneObjectLinkMP3> values) => WithObjectLink(values.ToArray());
         public MP3 WithStyle(IControlStyleMP3? value)
-            => WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IGameControlCardNetOnlineEventMP3 BuildInterface() => Build();
         public CGameControlCardNetOnlineEvent Build() => BuildNode(CreateRecipe5(GameVersion.MP3), GameVersion.MP3);
@@ -491,15 +491,15 @@ public class CGameControlCardNetOnlineEventBuilder : CGameControlCardNetOnlineEv
         public TMT WithIsClippingContainer(bool value)
             => Set(CControlContainerBuilderAssignments.GetIsClippingContainerAssignment(), value, GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
         public TMT WithLayout(IControlLayoutTMT? value)
-            => WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMT WithLegacyStyle(IControlStyleTMT? value)
-            => WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TMT WithMotion(IMotionTMT? value)
-            => WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
-        public TMT WithObjectLink(params ISceneObjectLinkTMT[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMT>());
+            => base.WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TMT WithObjectLink(params ISceneObjectLinkTMT[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMT>());
         public TMT WithObjectLink(IEnumerable<ISceneObjectLinkTMT> values) => WithObjectLink(values.ToArray());
         public TMT WithStyle(IControlStyleTMT? value)
-            => WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IGameControlCardNetOnlineEventTMT BuildInterface() => Build();
         public CGameControlCardNetOnlineEvent Build() => BuildNode(CreateRecipe6(GameVersion.TMT), GameVersion.TMT);
@@ -514,15 +514,15 @@ public class CGameControlCardNetOnlineEventBuilder : CGameControlCardNetOnlineEv
         public MP4 WithIsClippingContainer(bool value)
             => Set(CControlContainerBuilderAssignments.GetIsClippingContainerAssignment(), value, GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
         public MP4 WithLayout(IControlLayoutMP4? value)
-            => WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public MP4 WithLegacyStyle(IControlStyleMP4? value)
-            => WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public MP4 WithMotion(IMotionMP4? value)
-            => WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
-        public MP4 WithObjectLink(params ISceneObjectLinkMP4[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkMP4>());
+            => base.WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public MP4 WithObjectLink(params ISceneObjectLinkMP4[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkMP4>());
         public MP4 WithObjectLink(IEnumerable<ISceneObjectLinkMP4> values) => WithObjectLink(values.ToArray());
         public MP4 WithStyle(IControlStyleMP4? value)
-            => WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IGameControlCardNetOnlineEventMP4 BuildInterface() => Build();
         public CGameControlCardNetOnlineEvent Build() => BuildNode(CreateRecipe7(GameVersion.MP4), GameVersion.MP4);
@@ -540,13 +540,13 @@ public class CGameControlCardNetOnlineEventBuilder : CGameControlCardNetOnlineEv
         public TM2020 WithIsClippingContainer(bool value)
             => Set(CControlContainerBuilderAssignments.GetIsClippingContainerAssignment(), value, GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
         public TM2020 WithLayout(IControlLayoutTM2020? value)
-            => WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLayout(value is null ? default : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TM2020 WithLegacyStyle(IControlStyleTM2020? value)
-            => WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithLegacyStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TM2020 WithMotion(IMotionTM2020? value)
-            => WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithMotion(value is null ? default : value as GBX.NET.Engines.Motion.CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         public TM2020 WithStyle(IControlStyleTM2020? value)
-            => WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => base.WithStyle(value is null ? default : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IGameControlCardNetOnlineEventTM2020 BuildInterface() => Build();
         public CGameControlCardNetOnlineEvent Build() => BuildNode(CreateRecipe7(GameVersion.TM2020), GameVersion.TM2020);

@@ -244,22 +244,22 @@ public class TM10 : CGameMenuFrameBuilderMembers2<CGameMenuFrameBuilder.TM10>
     /// <summary>
     /// <inheritdoc cref="CGameMenuFrame.CreateScript"/>
     /// </summary>
-    public CGameMenuFrameBuilder.TM10 WithCreateScript(IMwCmdBlockMainTM10? value) => WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TM10 WithCreateScript(IMwCmdBlockMainTM10? value) => base.WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Layout"/>
-    public CGameMenuFrameBuilder.TM10 WithLayout(IControlLayoutTM10? value) => WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TM10 WithLayout(IControlLayoutTM10? value) => base.WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.LegacyStyle"/>
-    public CGameMenuFrameBuilder.TM10 WithLegacyStyle(IControlStyleTM10? value) => WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TM10 WithLegacyStyle(IControlStyleTM10? value) => base.WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.MessageHandler"/>
-    public CGameMenuFrameBuilder.TM10 WithMessageHandler(ISceneMessageHandlerTM10? value) => WithMessageHandler(value is null ? null : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TM10 WithMessageHandler(ISceneMessageHandlerTM10? value) => base.WithMessageHandler(value is null ? null : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Motion"/>
-    public CGameMenuFrameBuilder.TM10 WithMotion(IMotionTM10? value) => WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TM10 WithMotion(IMotionTM10? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
-    public CGameMenuFrameBuilder.TM10 WithObjectLink(params ISceneObjectLinkTM10[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTM10>());
+    public CGameMenuFrameBuilder.TM10 WithObjectLink(params ISceneObjectLinkTM10[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTM10>());
 
     /// <summary>
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
@@ -267,10 +267,10 @@ public class TM10 : CGameMenuFrameBuilderMembers2<CGameMenuFrameBuilder.TM10>
     public CGameMenuFrameBuilder.TM10 WithObjectLink(IEnumerable<ISceneObjectLinkTM10> values) => WithObjectLink(values.ToArray());
 
     /// <inheritdoc cref="CGameMenuFrame.ShowSound"/>
-    public CGameMenuFrameBuilder.TM10 WithShowSound(IPlugSoundTM10? value) => WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TM10 WithShowSound(IPlugSoundTM10? value) => base.WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.UpDownSound"/>
-    public CGameMenuFrameBuilder.TM10 WithUpDownSound(IPlugSoundTM10? value) => WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TM10 WithUpDownSound(IPlugSoundTM10? value) => base.WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <summary>
     /// Builds an immutable node interface.
@@ -300,22 +300,22 @@ public class TMPU : CGameMenuFrameBuilderMembers2<CGameMenuFrameBuilder.TMPU>
     /// <summary>
     /// <inheritdoc cref="CGameMenuFrame.CreateScript"/>
     /// </summary>
-    public CGameMenuFrameBuilder.TMPU WithCreateScript(IMwCmdBlockMainTMPU? value) => WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMPU WithCreateScript(IMwCmdBlockMainTMPU? value) => base.WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Layout"/>
-    public CGameMenuFrameBuilder.TMPU WithLayout(IControlLayoutTMPU? value) => WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMPU WithLayout(IControlLayoutTMPU? value) => base.WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.LegacyStyle"/>
-    public CGameMenuFrameBuilder.TMPU WithLegacyStyle(IControlStyleTMPU? value) => WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMPU WithLegacyStyle(IControlStyleTMPU? value) => base.WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.MessageHandler"/>
-    public CGameMenuFrameBuilder.TMPU WithMessageHandler(ISceneMessageHandlerTMPU? value) => WithMessageHandler(value is null ? null : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMPU WithMessageHandler(ISceneMessageHandlerTMPU? value) => base.WithMessageHandler(value is null ? null : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Motion"/>
-    public CGameMenuFrameBuilder.TMPU WithMotion(IMotionTMPU? value) => WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMPU WithMotion(IMotionTMPU? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
-    public CGameMenuFrameBuilder.TMPU WithObjectLink(params ISceneObjectLinkTMPU[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMPU>());
+    public CGameMenuFrameBuilder.TMPU WithObjectLink(params ISceneObjectLinkTMPU[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMPU>());
 
     /// <summary>
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
@@ -323,10 +323,10 @@ public class TMPU : CGameMenuFrameBuilderMembers2<CGameMenuFrameBuilder.TMPU>
     public CGameMenuFrameBuilder.TMPU WithObjectLink(IEnumerable<ISceneObjectLinkTMPU> values) => WithObjectLink(values.ToArray());
 
     /// <inheritdoc cref="CGameMenuFrame.ShowSound"/>
-    public CGameMenuFrameBuilder.TMPU WithShowSound(IPlugSoundTMPU? value) => WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMPU WithShowSound(IPlugSoundTMPU? value) => base.WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.UpDownSound"/>
-    public CGameMenuFrameBuilder.TMPU WithUpDownSound(IPlugSoundTMPU? value) => WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMPU WithUpDownSound(IPlugSoundTMPU? value) => base.WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <summary>
     /// Builds an immutable node interface.
@@ -358,22 +358,22 @@ public class TMSX : CGameMenuFrameBuilderMembers2<CGameMenuFrameBuilder.TMSX>
     /// <summary>
     /// <inheritdoc cref="CGameMenuFrame.CreateScript"/>
     /// </summary>
-    public CGameMenuFrameBuilder.TMSX WithCreateScript(IMwCmdBlockMainTMSX? value) => WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMSX WithCreateScript(IMwCmdBlockMainTMSX? value) => base.WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Layout"/>
-    public CGameMenuFrameBuilder.TMSX WithLayout(IControlLayoutTMSX? value) => WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMSX WithLayout(IControlLayoutTMSX? value) => base.WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.LegacyStyle"/>
-    public CGameMenuFrameBuilder.TMSX WithLegacyStyle(IControlStyleTMSX? value) => WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMSX WithLegacyStyle(IControlStyleTMSX? value) => base.WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.MessageHandler"/>
-    public CGameMenuFrameBuilder.TMSX WithMessageHandler(ISceneMessageHandlerTMSX? value) => WithMessageHandler(value is null ? null : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMSX WithMessageHandler(ISceneMessageHandlerTMSX? value) => base.WithMessageHandler(value is null ? null : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Motion"/>
-    public CGameMenuFrameBuilder.TMSX WithMotion(IMotionTMSX? value) => WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMSX WithMotion(IMotionTMSX? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
-    public CGameMenuFrameBuilder.TMSX WithObjectLink(params ISceneObjectLinkTMSX[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMSX>());
+    public CGameMenuFrameBuilder.TMSX WithObjectLink(params ISceneObjectLinkTMSX[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMSX>());
 
     /// <summary>
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
@@ -381,7 +381,7 @@ public class TMSX : CGameMenuFrameBuilderMembers2<CGameMenuFrameBuilder.TMSX>
     public CGameMenuFrameBuilder.TMSX WithObjectLink(IEnumerable<ISceneObjectLinkTMSX> values) => WithObjectLink(values.ToArray());
 
     /// <inheritdoc cref="CGameMenuFrame.ShowSound"/>
-    public CGameMenuFrameBuilder.TMSX WithShowSound(IPlugSoundTMSX? value) => WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMSX WithShowSound(IPlugSoundTMSX? value) => base.WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CControlBase.Style"/>
     public CGameMenuFrameBuilder.TMSX WithStyle(CControlStyle? value) => Set(CControlBaseBuilderAssignments.GetStyleAssignment(), value, GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
@@ -396,7 +396,7 @@ public class TMSX : CGameMenuFrameBuilderMembers2<CGameMenuFrameBuilder.TMSX>
     public CGameMenuFrameBuilder.TMSX WithStyleId(string? value) => Set(CControlBaseBuilderAssignments.GetStyleIdAssignment(), value, GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
     /// <inheritdoc cref="CGameMenuFrame.UpDownSound"/>
-    public CGameMenuFrameBuilder.TMSX WithUpDownSound(IPlugSoundTMSX? value) => WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMSX WithUpDownSound(IPlugSoundTMSX? value) => base.WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <summary>
     /// Builds an immutable node interface.
@@ -426,22 +426,22 @@ public class TMNESWC : CGameMenuFrameBuilderMembers2<CGameMenuFrameBuilder.TMNES
     /// <summary>
     /// <inheritdoc cref="CGameMenuFrame.CreateScript"/>
     /// </summary>
-    public CGameMenuFrameBuilder.TMNESWC WithCreateScript(IMwCmdBlockMainTMNESWC? value) => WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMNESWC WithCreateScript(IMwCmdBlockMainTMNESWC? value) => base.WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Layout"/>
-    public CGameMenuFrameBuilder.TMNESWC WithLayout(IControlLayoutTMNESWC? value) => WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMNESWC WithLayout(IControlLayoutTMNESWC? value) => base.WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.LegacyStyle"/>
-    public CGameMenuFrameBuilder.TMNESWC WithLegacyStyle(IControlStyleTMNESWC? value) => WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMNESWC WithLegacyStyle(IControlStyleTMNESWC? value) => base.WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.MessageHandler"/>
-    public CGameMenuFrameBuilder.TMNESWC WithMessageHandler(ISceneMessageHandlerTMNESWC? value) => WithMessageHandler(value is null ? null : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMNESWC WithMessageHandler(ISceneMessageHandlerTMNESWC? value) => base.WithMessageHandler(value is null ? null : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Motion"/>
-    public CGameMenuFrameBuilder.TMNESWC WithMotion(IMotionTMNESWC? value) => WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMNESWC WithMotion(IMotionTMNESWC? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
-    public CGameMenuFrameBuilder.TMNESWC WithObjectLink(params ISceneObjectLinkTMNESWC[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMNESWC>());
+    public CGameMenuFrameBuilder.TMNESWC WithObjectLink(params ISceneObjectLinkTMNESWC[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMNESWC>());
 
     /// <summary>
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
@@ -449,7 +449,7 @@ public class TMNESWC : CGameMenuFrameBuilderMembers2<CGameMenuFrameBuilder.TMNES
     public CGameMenuFrameBuilder.TMNESWC WithObjectLink(IEnumerable<ISceneObjectLinkTMNESWC> values) => WithObjectLink(values.ToArray());
 
     /// <inheritdoc cref="CGameMenuFrame.ShowSound"/>
-    public CGameMenuFrameBuilder.TMNESWC WithShowSound(IPlugSoundTMNESWC? value) => WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMNESWC WithShowSound(IPlugSoundTMNESWC? value) => base.WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CControlBase.Style"/>
     public CGameMenuFrameBuilder.TMNESWC WithStyle(CControlStyle? value) => Set(CControlBaseBuilderAssignments.GetStyleAssignment(), value, GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
@@ -464,7 +464,7 @@ public class TMNESWC : CGameMenuFrameBuilderMembers2<CGameMenuFrameBuilder.TMNES
     public CGameMenuFrameBuilder.TMNESWC WithStyleId(string? value) => Set(CControlBaseBuilderAssignments.GetStyleIdAssignment(), value, GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
     /// <inheritdoc cref="CGameMenuFrame.UpDownSound"/>
-    public CGameMenuFrameBuilder.TMNESWC WithUpDownSound(IPlugSoundTMNESWC? value) => WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMNESWC WithUpDownSound(IPlugSoundTMNESWC? value) => base.WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <summary>
     /// Builds an immutable node interface.
@@ -494,22 +494,22 @@ public class TMU : CGameMenuFrameBuilderMembers2<CGameMenuFrameBuilder.TMU>
     /// <summary>
     /// <inheritdoc cref="CGameMenuFrame.CreateScript"/>
     /// </summary>
-    public CGameMenuFrameBuilder.TMU WithCreateScript(IMwCmdBlockMainTMU? value) => WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMU WithCreateScript(IMwCmdBlockMainTMU? value) => base.WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Layout"/>
-    public CGameMenuFrameBuilder.TMU WithLayout(IControlLayoutTMU? value) => WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMU WithLayout(IControlLayoutTMU? value) => base.WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.LegacyStyle"/>
-    public CGameMenuFrameBuilder.TMU WithLegacyStyle(IControlStyleTMU? value) => WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMU WithLegacyStyle(IControlStyleTMU? value) => base.WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.MessageHandler"/>
-    public CGameMenuFrameBuilder.TMU WithMessageHandler(ISceneMessageHandlerTMU? value) => WithMessageHandler(value is null ? null : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMU WithMessageHandler(ISceneMessageHandlerTMU? value) => base.WithMessageHandler(value is null ? null : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Motion"/>
-    public CGameMenuFrameBuilder.TMU WithMotion(IMotionTMU? value) => WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMU WithMotion(IMotionTMU? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
-    public CGameMenuFrameBuilder.TMU WithObjectLink(params ISceneObjectLinkTMU[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMU>());
+    public CGameMenuFrameBuilder.TMU WithObjectLink(params ISceneObjectLinkTMU[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMU>());
 
     /// <summary>
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
@@ -517,7 +517,7 @@ public class TMU : CGameMenuFrameBuilderMembers2<CGameMenuFrameBuilder.TMU>
     public CGameMenuFrameBuilder.TMU WithObjectLink(IEnumerable<ISceneObjectLinkTMU> values) => WithObjectLink(values.ToArray());
 
     /// <inheritdoc cref="CGameMenuFrame.ShowSound"/>
-    public CGameMenuFrameBuilder.TMU WithShowSound(IPlugSoundTMU? value) => WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMU WithShowSound(IPlugSoundTMU? value) => base.WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CControlBase.Style"/>
     public CGameMenuFrameBuilder.TMU WithStyle(CControlStyle? value) => Set(CControlBaseBuilderAssignments.GetStyleAssignment(), value, GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
@@ -532,7 +532,7 @@ public class TMU : CGameMenuFrameBuilderMembers2<CGameMenuFrameBuilder.TMU>
     public CGameMenuFrameBuilder.TMU WithStyleId(string? value) => Set(CControlBaseBuilderAssignments.GetStyleIdAssignment(), value, GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
     /// <inheritdoc cref="CGameMenuFrame.UpDownSound"/>
-    public CGameMenuFrameBuilder.TMU WithUpDownSound(IPlugSoundTMU? value) => WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMU WithUpDownSound(IPlugSoundTMU? value) => base.WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <summary>
     /// Builds an immutable node interface.
@@ -562,22 +562,22 @@ public class VSK5 : CGameMenuFrameBuilderMembers2<CGameMenuFrameBuilder.VSK5>
     /// <summary>
     /// <inheritdoc cref="CGameMenuFrame.CreateScript"/>
     /// </summary>
-    public CGameMenuFrameBuilder.VSK5 WithCreateScript(IMwCmdBlockMainVSK5? value) => WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.VSK5 WithCreateScript(IMwCmdBlockMainVSK5? value) => base.WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Layout"/>
-    public CGameMenuFrameBuilder.VSK5 WithLayout(IControlLayoutVSK5? value) => WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.VSK5 WithLayout(IControlLayoutVSK5? value) => base.WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.LegacyStyle"/>
-    public CGameMenuFrameBuilder.VSK5 WithLegacyStyle(IControlStyleVSK5? value) => WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.VSK5 WithLegacyStyle(IControlStyleVSK5? value) => base.WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.MessageHandler"/>
-    public CGameMenuFrameBuilder.VSK5 WithMessageHandler(ISceneMessageHandlerVSK5? value) => WithMessageHandler(value is null ? null : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.VSK5 WithMessageHandler(ISceneMessageHandlerVSK5? value) => base.WithMessageHandler(value is null ? null : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Motion"/>
-    public CGameMenuFrameBuilder.VSK5 WithMotion(IMotionVSK5? value) => WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.VSK5 WithMotion(IMotionVSK5? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
-    public CGameMenuFrameBuilder.VSK5 WithObjectLink(params ISceneObjectLinkVSK5[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkVSK5>());
+    public CGameMenuFrameBuilder.VSK5 WithObjectLink(params ISceneObjectLinkVSK5[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkVSK5>());
 
     /// <summary>
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
@@ -585,7 +585,7 @@ public class VSK5 : CGameMenuFrameBuilderMembers2<CGameMenuFrameBuilder.VSK5>
     public CGameMenuFrameBuilder.VSK5 WithObjectLink(IEnumerable<ISceneObjectLinkVSK5> values) => WithObjectLink(values.ToArray());
 
     /// <inheritdoc cref="CGameMenuFrame.ShowSound"/>
-    public CGameMenuFrameBuilder.VSK5 WithShowSound(IPlugSoundVSK5? value) => WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.VSK5 WithShowSound(IPlugSoundVSK5? value) => base.WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CControlBase.Style"/>
     public CGameMenuFrameBuilder.VSK5 WithStyle(CControlStyle? value) => Set(CControlBaseBuilderAssignments.GetStyleAssignment(), value, GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
@@ -600,7 +600,7 @@ public class VSK5 : CGameMenuFrameBuilderMembers2<CGameMenuFrameBuilder.VSK5>
     public CGameMenuFrameBuilder.VSK5 WithStyleId(string? value) => Set(CControlBaseBuilderAssignments.GetStyleIdAssignment(), value, GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
     /// <inheritdoc cref="CGameMenuFrame.UpDownSound"/>
-    public CGameMenuFrameBuilder.VSK5 WithUpDownSound(IPlugSoundVSK5? value) => WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.VSK5 WithUpDownSound(IPlugSoundVSK5? value) => base.WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <summary>
     /// Builds an immutable node interface.
@@ -634,13 +634,13 @@ public class TMF : CGameMenuFrameBuilderMembers3<CGameMenuFrameBuilder.TMF>
     /// <summary>
     /// <inheritdoc cref="CGameMenuFrame.CreateScript"/>
     /// </summary>
-    public CGameMenuFrameBuilder.TMF WithCreateScript(IMwCmdBlockMainTMF? value) => WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMF WithCreateScript(IMwCmdBlockMainTMF? value) => base.WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Layout"/>
-    public CGameMenuFrameBuilder.TMF WithLayout(IControlLayoutTMF? value) => WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMF WithLayout(IControlLayoutTMF? value) => base.WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.LegacyStyle"/>
-    public CGameMenuFrameBuilder.TMF WithLegacyStyle(IControlStyleTMF? value) => WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMF WithLegacyStyle(IControlStyleTMF? value) => base.WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.MessageHandler"/>
     public CGameMenuFrameBuilder.TMF WithMessageHandler(CSceneMessageHandler? value) => Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
@@ -652,10 +652,10 @@ public class TMF : CGameMenuFrameBuilderMembers3<CGameMenuFrameBuilder.TMF>
     public CGameMenuFrameBuilder.TMF WithMessageHandler(ISceneMessageHandlerTMF? value) => WithMessageHandler(value is null ? null : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Motion"/>
-    public CGameMenuFrameBuilder.TMF WithMotion(IMotionTMF? value) => WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMF WithMotion(IMotionTMF? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
-    public CGameMenuFrameBuilder.TMF WithObjectLink(params ISceneObjectLinkTMF[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMF>());
+    public CGameMenuFrameBuilder.TMF WithObjectLink(params ISceneObjectLinkTMF[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMF>());
 
     /// <summary>
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
@@ -663,13 +663,13 @@ public class TMF : CGameMenuFrameBuilderMembers3<CGameMenuFrameBuilder.TMF>
     public CGameMenuFrameBuilder.TMF WithObjectLink(IEnumerable<ISceneObjectLinkTMF> values) => WithObjectLink(values.ToArray());
 
     /// <inheritdoc cref="CGameMenuFrame.ShowSound"/>
-    public CGameMenuFrameBuilder.TMF WithShowSound(IPlugSoundTMF? value) => WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMF WithShowSound(IPlugSoundTMF? value) => base.WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Style"/>
-    public CGameMenuFrameBuilder.TMF WithStyle(IControlStyleTMF? value) => WithStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMF WithStyle(IControlStyleTMF? value) => base.WithStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.UpDownSound"/>
-    public CGameMenuFrameBuilder.TMF WithUpDownSound(IPlugSoundTMF? value) => WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMF WithUpDownSound(IPlugSoundTMF? value) => base.WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <summary>
     /// Builds an immutable node interface.
@@ -700,13 +700,13 @@ public class MP3 : CGameMenuFrameBuilderBase<CGameMenuFrameBuilder.MP3>
     }
 
     /// <inheritdoc cref="CGameMenuFrame.LegacyStyle"/>
-    public CGameMenuFrameBuilder.MP3 WithLegacyStyle(IControlStyleMP3? value) => WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.MP3 WithLegacyStyle(IControlStyleMP3? value) => base.WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Motion"/>
-    public CGameMenuFrameBuilder.MP3 WithMotion(IMotionMP3? value) => WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.MP3 WithMotion(IMotionMP3? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
-    public CGameMenuFrameBuilder.MP3 WithObjectLink(params ISceneObjectLinkMP3[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkMP3>());
+    public CGameMenuFrameBuilder.MP3 WithObjectLink(params ISceneObjectLinkMP3[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkMP3>());
 
     /// <summary>
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
@@ -752,16 +752,16 @@ public class TMT : CGameMenuFrameBuilderMembers4<CGameMenuFrameBuilder.TMT>
     }
 
     /// <inheritdoc cref="CGameMenuFrame.Layout"/>
-    public CGameMenuFrameBuilder.TMT WithLayout(IControlLayoutTMT? value) => WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMT WithLayout(IControlLayoutTMT? value) => base.WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.LegacyStyle"/>
-    public CGameMenuFrameBuilder.TMT WithLegacyStyle(IControlStyleTMT? value) => WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMT WithLegacyStyle(IControlStyleTMT? value) => base.WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Motion"/>
-    public CGameMenuFrameBuilder.TMT WithMotion(IMotionTMT? value) => WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMT WithMotion(IMotionTMT? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
-    public CGameMenuFrameBuilder.TMT WithObjectLink(params ISceneObjectLinkTMT[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMT>());
+    public CGameMenuFrameBuilder.TMT WithObjectLink(params ISceneObjectLinkTMT[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkTMT>());
 
     /// <summary>
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
@@ -769,13 +769,13 @@ public class TMT : CGameMenuFrameBuilderMembers4<CGameMenuFrameBuilder.TMT>
     public CGameMenuFrameBuilder.TMT WithObjectLink(IEnumerable<ISceneObjectLinkTMT> values) => WithObjectLink(values.ToArray());
 
     /// <inheritdoc cref="CGameMenuFrame.ShowSound"/>
-    public CGameMenuFrameBuilder.TMT WithShowSound(IPlugSoundTMT? value) => WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMT WithShowSound(IPlugSoundTMT? value) => base.WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Style"/>
-    public CGameMenuFrameBuilder.TMT WithStyle(IControlStyleTMT? value) => WithStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMT WithStyle(IControlStyleTMT? value) => base.WithStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.UpDownSound"/>
-    public CGameMenuFrameBuilder.TMT WithUpDownSound(IPlugSoundTMT? value) => WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TMT WithUpDownSound(IPlugSoundTMT? value) => base.WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <summary>
     /// Builds an immutable node interface.
@@ -803,16 +803,16 @@ public class MP4 : CGameMenuFrameBuilderMembers4<CGameMenuFrameBuilder.MP4>
     }
 
     /// <inheritdoc cref="CGameMenuFrame.Layout"/>
-    public CGameMenuFrameBuilder.MP4 WithLayout(IControlLayoutMP4? value) => WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.MP4 WithLayout(IControlLayoutMP4? value) => base.WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.LegacyStyle"/>
-    public CGameMenuFrameBuilder.MP4 WithLegacyStyle(IControlStyleMP4? value) => WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.MP4 WithLegacyStyle(IControlStyleMP4? value) => base.WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Motion"/>
-    public CGameMenuFrameBuilder.MP4 WithMotion(IMotionMP4? value) => WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.MP4 WithMotion(IMotionMP4? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
-    public CGameMenuFrameBuilder.MP4 WithObjectLink(params ISceneObjectLinkMP4[] values) => WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkMP4>());
+    public CGameMenuFrameBuilder.MP4 WithObjectLink(params ISceneObjectLinkMP4[] values) => base.WithObjectLink(values.ToNodes<CSceneObjectLink, ISceneObjectLinkMP4>());
 
     /// <summary>
     /// <inheritdoc cref="CGameMenuFrame.ObjectLink"/>
@@ -820,13 +820,13 @@ public class MP4 : CGameMenuFrameBuilderMembers4<CGameMenuFrameBuilder.MP4>
     public CGameMenuFrameBuilder.MP4 WithObjectLink(IEnumerable<ISceneObjectLinkMP4> values) => WithObjectLink(values.ToArray());
 
     /// <inheritdoc cref="CGameMenuFrame.ShowSound"/>
-    public CGameMenuFrameBuilder.MP4 WithShowSound(IPlugSoundMP4? value) => WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.MP4 WithShowSound(IPlugSoundMP4? value) => base.WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Style"/>
-    public CGameMenuFrameBuilder.MP4 WithStyle(IControlStyleMP4? value) => WithStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.MP4 WithStyle(IControlStyleMP4? value) => base.WithStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.UpDownSound"/>
-    public CGameMenuFrameBuilder.MP4 WithUpDownSound(IPlugSoundMP4? value) => WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.MP4 WithUpDownSound(IPlugSoundMP4? value) => base.WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <summary>
     /// Builds an immutable node interface.
@@ -854,22 +854,22 @@ public class TM2020 : CGameMenuFrameBuilderMembers4<CGameMenuFrameBuilder.TM2020
     }
 
     /// <inheritdoc cref="CGameMenuFrame.Layout"/>
-    public CGameMenuFrameBuilder.TM2020 WithLayout(IControlLayoutTM2020? value) => WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TM2020 WithLayout(IControlLayoutTM2020? value) => base.WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.LegacyStyle"/>
-    public CGameMenuFrameBuilder.TM2020 WithLegacyStyle(IControlStyleTM2020? value) => WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TM2020 WithLegacyStyle(IControlStyleTM2020? value) => base.WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Motion"/>
-    public CGameMenuFrameBuilder.TM2020 WithMotion(IMotionTM2020? value) => WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TM2020 WithMotion(IMotionTM2020? value) => base.WithMotion(value is null ? null : value as CMotion ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.ShowSound"/>
-    public CGameMenuFrameBuilder.TM2020 WithShowSound(IPlugSoundTM2020? value) => WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TM2020 WithShowSound(IPlugSoundTM2020? value) => base.WithShowSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.Style"/>
-    public CGameMenuFrameBuilder.TM2020 WithStyle(IControlStyleTM2020? value) => WithStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TM2020 WithStyle(IControlStyleTM2020? value) => base.WithStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <inheritdoc cref="CGameMenuFrame.UpDownSound"/>
-    public CGameMenuFrameBuilder.TM2020 WithUpDownSound(IPlugSoundTM2020? value) => WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+    public CGameMenuFrameBuilder.TM2020 WithUpDownSound(IPlugSoundTM2020? value) => base.WithUpDownSound(value is null ? null : value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
     /// <summary>
     /// Builds an immutable node interface.

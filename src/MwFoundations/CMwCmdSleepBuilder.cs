@@ -48,7 +48,7 @@ public class CMwCmdSleepBuilder : CMwCmdSleepBuilderBase<CMwCmdSleepBuilder>
         /// Accepts the versioned interface but needs the concrete node: null clears the value, any
         /// other implementation throws ArgumentException.
         /// </summary>
-        public TM10 WithTime(IMwCmdExpNumTM10? value) => WithTime(value is null ? null : value is CMwCmdExpNum node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TM10 WithTime(IMwCmdExpNumTM10? value) => base.WithTime(value is null ? null : value is CMwCmdExpNum node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>
         /// Same node as Build, only typed as the versioned interface.
@@ -72,7 +72,7 @@ public class CMwCmdSleepBuilder : CMwCmdSleepBuilderBase<CMwCmdSleepBuilder>
         {
         }
 
-        public TMPU WithTime(IMwCmdExpNumTMPU? value) => WithTime(value is null ? null : value is CMwCmdExpNum node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TMPU WithTime(IMwCmdExpNumTMPU? value) => base.WithTime(value is null ? null : value is CMwCmdExpNum node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IMwCmdSleepTMPU BuildInterface() => Build();
 
@@ -90,7 +90,7 @@ public class CMwCmdSleepBuilder : CMwCmdSleepBuilderBase<CMwCmdSleepBuilder>
         {
         }
 
-        public TMSX WithTime(IMwCmdExpNumTMSX? value) => WithTime(value is null ? null : value is CMwCmdExpNum node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TMSX WithTime(IMwCmdExpNumTMSX? value) => base.WithTime(value is null ? null : value is CMwCmdExpNum node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IMwCmdSleepTMSX BuildInterface() => Build();
 
@@ -108,7 +108,7 @@ public class CMwCmdSleepBuilder : CMwCmdSleepBuilderBase<CMwCmdSleepBuilder>
         {
         }
 
-        public TMNESWC WithTime(IMwCmdExpNumTMNESWC? value) => WithTime(value is null ? null : value is CMwCmdExpNum node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TMNESWC WithTime(IMwCmdExpNumTMNESWC? value) => base.WithTime(value is null ? null : value is CMwCmdExpNum node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IMwCmdSleepTMNESWC BuildInterface() => Build();
 
@@ -126,7 +126,7 @@ public class CMwCmdSleepBuilder : CMwCmdSleepBuilderBase<CMwCmdSleepBuilder>
         {
         }
 
-        public TMU WithTime(IMwCmdExpNumTMU? value) => WithTime(value is null ? null : value is CMwCmdExpNum node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TMU WithTime(IMwCmdExpNumTMU? value) => base.WithTime(value is null ? null : value is CMwCmdExpNum node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IMwCmdSleepTMU BuildInterface() => Build();
 
@@ -164,7 +164,7 @@ public class CMwCmdSleepBuilder : CMwCmdSleepBuilderBase<CMwCmdSleepBuilder>
         {
         }
 
-        public TMF WithTime(IMwCmdExpNumTMF? value) => WithTime(value is null ? null : value is CMwCmdExpNum node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TMF WithTime(IMwCmdExpNumTMF? value) => base.WithTime(value is null ? null : value is CMwCmdExpNum node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IMwCmdSleepTMF BuildInterface() => Build();
 

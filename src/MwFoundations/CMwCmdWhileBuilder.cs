@@ -49,7 +49,7 @@ public class CMwCmdWhileBuilder : CMwCmdWhileBuilderBase<CMwCmdWhileBuilder>
         /// other implementation throws ArgumentException. Only the block has such an overload; the
         /// condition must be given as a concrete node.
         /// </summary>
-        public TM10 WithBlock(IMwCmdBlockTM10? value) => WithBlock(value is null ? null : value is CMwCmdBlock node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TM10 WithBlock(IMwCmdBlockTM10? value) => base.WithBlock(value is null ? null : value is CMwCmdBlock node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>
         /// Same node as Build, only typed as the versioned interface.
@@ -73,7 +73,7 @@ public class CMwCmdWhileBuilder : CMwCmdWhileBuilderBase<CMwCmdWhileBuilder>
         {
         }
 
-        public TMPU WithBlock(IMwCmdBlockTMPU? value) => WithBlock(value is null ? null : value is CMwCmdBlock node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TMPU WithBlock(IMwCmdBlockTMPU? value) => base.WithBlock(value is null ? null : value is CMwCmdBlock node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IMwCmdWhileTMPU BuildInterface() => Build();
 
@@ -91,7 +91,7 @@ public class CMwCmdWhileBuilder : CMwCmdWhileBuilderBase<CMwCmdWhileBuilder>
         {
         }
 
-        public TMSX WithBlock(IMwCmdBlockTMSX? value) => WithBlock(value is null ? null : value is CMwCmdBlock node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TMSX WithBlock(IMwCmdBlockTMSX? value) => base.WithBlock(value is null ? null : value is CMwCmdBlock node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IMwCmdWhileTMSX BuildInterface() => Build();
 
@@ -109,7 +109,7 @@ public class CMwCmdWhileBuilder : CMwCmdWhileBuilderBase<CMwCmdWhileBuilder>
         {
         }
 
-        public TMNESWC WithBlock(IMwCmdBlockTMNESWC? value) => WithBlock(value is null ? null : value is CMwCmdBlock node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TMNESWC WithBlock(IMwCmdBlockTMNESWC? value) => base.WithBlock(value is null ? null : value is CMwCmdBlock node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IMwCmdWhileTMNESWC BuildInterface() => Build();
 
@@ -127,7 +127,7 @@ public class CMwCmdWhileBuilder : CMwCmdWhileBuilderBase<CMwCmdWhileBuilder>
         {
         }
 
-        public TMU WithBlock(IMwCmdBlockTMU? value) => WithBlock(value is null ? null : value is CMwCmdBlock node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TMU WithBlock(IMwCmdBlockTMU? value) => base.WithBlock(value is null ? null : value is CMwCmdBlock node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IMwCmdWhileTMU BuildInterface() => Build();
 
@@ -148,7 +148,7 @@ public class CMwCmdWhileBuilder : CMwCmdWhileBuilderBase<CMwCmdWhileBuilder>
         /// <summary>
         /// Unlike the sleep builder, this version does get a typed overload.
         /// </summary>
-        public VSK5 WithBlock(IMwCmdBlockVSK5? value) => WithBlock(value is null ? null : value is CMwCmdBlock node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public VSK5 WithBlock(IMwCmdBlockVSK5? value) => base.WithBlock(value is null ? null : value is CMwCmdBlock node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IMwCmdWhileVSK5 BuildInterface() => Build();
 
@@ -166,7 +166,7 @@ public class CMwCmdWhileBuilder : CMwCmdWhileBuilderBase<CMwCmdWhileBuilder>
         {
         }
 
-        public TMF WithBlock(IMwCmdBlockTMF? value) => WithBlock(value is null ? null : value is CMwCmdBlock node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+        public TMF WithBlock(IMwCmdBlockTMF? value) => base.WithBlock(value is null ? null : value is CMwCmdBlock node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         public IMwCmdWhileTMF BuildInterface() => Build();
 

@@ -379,7 +379,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
             // A null argument clears the backing sound; a non-null value must be a CPlugSound
             // instance, so any other implementation of the interface throws ArgumentException
             // instead of being silently dropped.
-            return WithBackingSound(value is not null ? value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithBackingSound(value is not null ? value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -387,7 +387,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         /// </summary>
         public new MP3 WithFocusedSound(IPlugSoundMP3? value)
         {
-            return WithFocusedSound(value is not null ? value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithFocusedSound(value is not null ? value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -447,7 +447,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         {
             // Null clears the curve; a non-null value must be a CFuncKeysReal node, otherwise
             // ArgumentException is thrown.
-            return WithPitchFromDistance(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithPitchFromDistance(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -455,7 +455,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         /// </summary>
         public new MP3 WithVolumeFromDistance(IFuncKeysRealMP3? value)
         {
-            return WithVolumeFromDistance(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithVolumeFromDistance(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -489,7 +489,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         {
             // Null clears the sound; any other non-null IPlugSoundTMT that is not a CPlugSound
             // throws ArgumentException.
-            return WithBackingSound(value is not null ? value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithBackingSound(value is not null ? value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -497,7 +497,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         /// </summary>
         public new TMT WithFocusedSound(IPlugSoundTMT? value)
         {
-            return WithFocusedSound(value is not null ? value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithFocusedSound(value is not null ? value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -505,7 +505,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         /// </summary>
         public new TMT WithPitchFromDistance(IFuncKeysRealTMT? value)
         {
-            return WithPitchFromDistance(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithPitchFromDistance(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -515,7 +515,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         {
             // The misspelled Form in the name is kept so that it hides the base member of the same
             // name.
-            return WithVolumeFormSpeedKmh(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithVolumeFormSpeedKmh(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -523,7 +523,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         /// </summary>
         public new TMT WithVolumeFromDistance(IFuncKeysRealTMT? value)
         {
-            return WithVolumeFromDistance(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithVolumeFromDistance(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -533,7 +533,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         {
             // Null clears the curve; a non-null value must be a CFuncKeysReal node, otherwise
             // ArgumentException is thrown.
-            return WithVolumeFromInput(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithVolumeFromInput(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
 
         /// <summary>
@@ -567,7 +567,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         {
             // Null clears the sound; a non-null value must be a CPlugSound node, otherwise
             // ArgumentException is thrown.
-            return WithBackingSound(value is not null ? value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithBackingSound(value is not null ? value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -575,7 +575,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         /// </summary>
         public new MP4 WithFocusedSound(IPlugSoundMP4? value)
         {
-            return WithFocusedSound(value is not null ? value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithFocusedSound(value is not null ? value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -583,7 +583,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         /// </summary>
         public new MP4 WithPitchFromDistance(IFuncKeysRealMP4? value)
         {
-            return WithPitchFromDistance(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithPitchFromDistance(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -591,7 +591,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         /// </summary>
         public new MP4 WithVolumeFormSpeedKmh(IFuncKeysRealMP4? value)
         {
-            return WithVolumeFormSpeedKmh(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithVolumeFormSpeedKmh(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -599,7 +599,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         /// </summary>
         public new MP4 WithVolumeFromDistance(IFuncKeysRealMP4? value)
         {
-            return WithVolumeFromDistance(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithVolumeFromDistance(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -607,7 +607,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         /// </summary>
         public new MP4 WithVolumeFromInput(IFuncKeysRealMP4? value)
         {
-            return WithVolumeFromInput(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithVolumeFromInput(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
 
         /// <summary>
@@ -641,7 +641,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         {
             // Null clears the sound; a non-null value must be a CPlugSound node, otherwise
             // ArgumentException is thrown.
-            return WithBackingSound(value is not null ? value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithBackingSound(value is not null ? value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -649,7 +649,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         /// </summary>
         public new TM2020 WithFocusedSound(IPlugSoundTM2020? value)
         {
-            return WithFocusedSound(value is not null ? value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithFocusedSound(value is not null ? value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -657,7 +657,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         /// </summary>
         public new TM2020 WithPitchFromDistance(IFuncKeysRealTM2020? value)
         {
-            return WithPitchFromDistance(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithPitchFromDistance(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -665,7 +665,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         /// </summary>
         public new TM2020 WithVolumeFormSpeedKmh(IFuncKeysRealTM2020? value)
         {
-            return WithVolumeFormSpeedKmh(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithVolumeFormSpeedKmh(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -673,7 +673,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         /// </summary>
         public new TM2020 WithVolumeFromDistance(IFuncKeysRealTM2020? value)
         {
-            return WithVolumeFromDistance(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithVolumeFromDistance(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
         
         /// <summary>
@@ -681,7 +681,7 @@ public class CPlugSoundMultiBuilder : CPlugSoundMultiBuilderBase<CPlugSoundMulti
         /// </summary>
         public new TM2020 WithVolumeFromInput(IFuncKeysRealTM2020? value)
         {
-            return WithVolumeFromInput(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
+            return base.WithVolumeFromInput(value is not null ? value as CFuncKeysReal ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
         }
 
         /// <summary>

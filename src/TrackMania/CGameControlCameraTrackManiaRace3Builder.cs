@@ -171,14 +171,14 @@ namespace GBX.NET.Builders.Engines.TrackMania
             /// The keys argument is typed to the edition's interface so only matching keys compile.
             /// ToNode then requires the object to be a CFuncKeysReal at run time.
             /// </summary>
-            public TMSX WithFlyingLookDownFactorFromSpeedRatio(IFuncKeysRealTMSX value) => WithFlyingLookDownFactorFromSpeedRatio(ToNode(value));
-            public TMSX WithLookAtFactorFromUpSpeedRatio(IFuncKeysRealTMSX value) => WithLookAtFactorFromUpSpeedRatio(ToNode(value));
+            public TMSX WithFlyingLookDownFactorFromSpeedRatio(IFuncKeysRealTMSX value) => base.WithFlyingLookDownFactorFromSpeedRatio(ToNode(value));
+            public TMSX WithLookAtFactorFromUpSpeedRatio(IFuncKeysRealTMSX value) => base.WithLookAtFactorFromUpSpeedRatio(ToNode(value));
             /// <summary>
             /// The flag passed is GameVersion.TMSX rather than CameraGames, so Set checks this
             /// option against TMSX alone.
             /// </summary>
             public TMSX WithRelativeTargetPos(Vec3 value) => Set(Game.CGameControlCameraBuilderAssignments.GetRelativeTargetPosAssignment(), value, GameVersion.TMSX);
-            public TMSX WithSlerpSpeedModulationFromSpeed(IFuncKeysRealTMSX value) => WithSlerpSpeedModulationFromSpeed(ToNode(value));
+            public TMSX WithSlerpSpeedModulationFromSpeed(IFuncKeysRealTMSX value) => base.WithSlerpSpeedModulationFromSpeed(ToNode(value));
 
 
             /// <summary>
@@ -206,9 +206,9 @@ namespace GBX.NET.Builders.Engines.TrackMania
             /// </summary>
             public TMNESWC WithDefaultFarZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetDefaultFarZAssignment(), value, CameraGames);
             public TMNESWC WithDefaultNearZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetDefaultNearZAssignment(), value, CameraGames);
-            public TMNESWC WithFlyingLookDownFactorFromSpeedRatio(IFuncKeysRealTMNESWC value) => WithFlyingLookDownFactorFromSpeedRatio(ToNode(value));
+            public TMNESWC WithFlyingLookDownFactorFromSpeedRatio(IFuncKeysRealTMNESWC value) => base.WithFlyingLookDownFactorFromSpeedRatio(ToNode(value));
             public TMNESWC WithForcedUp(Vec3 value) => Set(Game.CGameControlCameraBuilderAssignments.GetForcedUpAssignment(), value, CameraGames);
-            public TMNESWC WithLookAtFactorFromUpSpeedRatio(IFuncKeysRealTMNESWC value) => WithLookAtFactorFromUpSpeedRatio(ToNode(value));
+            public TMNESWC WithLookAtFactorFromUpSpeedRatio(IFuncKeysRealTMNESWC value) => base.WithLookAtFactorFromUpSpeedRatio(ToNode(value));
             public TMNESWC WithMaxFarZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMaxFarZAssignment(), value, CameraGames);
             public TMNESWC WithMaxFov(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMaxFovAssignment(), value, CameraGames);
             public TMNESWC WithMaxNearZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMaxNearZAssignment(), value, CameraGames);
@@ -216,7 +216,7 @@ namespace GBX.NET.Builders.Engines.TrackMania
             public TMNESWC WithMinFov(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMinFovAssignment(), value, CameraGames);
             public TMNESWC WithMinNearZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMinNearZAssignment(), value, CameraGames);
             public TMNESWC WithRelativeFollowedPos(Vec3 value) => Set(Game.CGameControlCameraBuilderAssignments.GetRelativeFollowedPosAssignment(), value, CameraGames);
-            public TMNESWC WithSlerpSpeedModulationFromSpeed(IFuncKeysRealTMNESWC value) => WithSlerpSpeedModulationFromSpeed(ToNode(value));
+            public TMNESWC WithSlerpSpeedModulationFromSpeed(IFuncKeysRealTMNESWC value) => base.WithSlerpSpeedModulationFromSpeed(ToNode(value));
             public TMNESWC WithUseForcedUp(bool value) => Set(Game.CGameControlCameraBuilderAssignments.GetUseForcedUpAssignment(), value, CameraGames);
 
 
@@ -237,9 +237,9 @@ namespace GBX.NET.Builders.Engines.TrackMania
 
             public TMU WithDefaultFarZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetDefaultFarZAssignment(), value, CameraGames);
             public TMU WithDefaultNearZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetDefaultNearZAssignment(), value, CameraGames);
-            public TMU WithFlyingLookDownFactorFromSpeedRatio(IFuncKeysRealTMU value) => WithFlyingLookDownFactorFromSpeedRatio(ToNode(value));
+            public TMU WithFlyingLookDownFactorFromSpeedRatio(IFuncKeysRealTMU value) => base.WithFlyingLookDownFactorFromSpeedRatio(ToNode(value));
             public TMU WithForcedUp(Vec3 value) => Set(Game.CGameControlCameraBuilderAssignments.GetForcedUpAssignment(), value, CameraGames);
-            public TMU WithLookAtFactorFromUpSpeedRatio(IFuncKeysRealTMU value) => WithLookAtFactorFromUpSpeedRatio(ToNode(value));
+            public TMU WithLookAtFactorFromUpSpeedRatio(IFuncKeysRealTMU value) => base.WithLookAtFactorFromUpSpeedRatio(ToNode(value));
             public TMU WithMaxFarZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMaxFarZAssignment(), value, CameraGames);
             public TMU WithMaxFov(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMaxFovAssignment(), value, CameraGames);
             public TMU WithMaxNearZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMaxNearZAssignment(), value, CameraGames);
@@ -247,7 +247,7 @@ namespace GBX.NET.Builders.Engines.TrackMania
             public TMU WithMinFov(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMinFovAssignment(), value, CameraGames);
             public TMU WithMinNearZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMinNearZAssignment(), value, CameraGames);
             public TMU WithRelativeFollowedPos(Vec3 value) => Set(Game.CGameControlCameraBuilderAssignments.GetRelativeFollowedPosAssignment(), value, CameraGames);
-            public TMU WithSlerpSpeedModulationFromSpeed(IFuncKeysRealTMU value) => WithSlerpSpeedModulationFromSpeed(ToNode(value));
+            public TMU WithSlerpSpeedModulationFromSpeed(IFuncKeysRealTMU value) => base.WithSlerpSpeedModulationFromSpeed(ToNode(value));
             public TMU WithUseForcedUp(bool value) => Set(Game.CGameControlCameraBuilderAssignments.GetUseForcedUpAssignment(), value, CameraGames);
 
 
@@ -265,9 +265,9 @@ namespace GBX.NET.Builders.Engines.TrackMania
 
             public VSK5 WithDefaultFarZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetDefaultFarZAssignment(), value, CameraGames);
             public VSK5 WithDefaultNearZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetDefaultNearZAssignment(), value, CameraGames);
-            public VSK5 WithFlyingLookDownFactorFromSpeedRatio(IFuncKeysRealVSK5 value) => WithFlyingLookDownFactorFromSpeedRatio(ToNode(value));
+            public VSK5 WithFlyingLookDownFactorFromSpeedRatio(IFuncKeysRealVSK5 value) => base.WithFlyingLookDownFactorFromSpeedRatio(ToNode(value));
             public VSK5 WithForcedUp(Vec3 value) => Set(Game.CGameControlCameraBuilderAssignments.GetForcedUpAssignment(), value, CameraGames);
-            public VSK5 WithLookAtFactorFromUpSpeedRatio(IFuncKeysRealVSK5 value) => WithLookAtFactorFromUpSpeedRatio(ToNode(value));
+            public VSK5 WithLookAtFactorFromUpSpeedRatio(IFuncKeysRealVSK5 value) => base.WithLookAtFactorFromUpSpeedRatio(ToNode(value));
             public VSK5 WithMaxFarZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMaxFarZAssignment(), value, CameraGames);
             public VSK5 WithMaxFov(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMaxFovAssignment(), value, CameraGames);
             public VSK5 WithMaxNearZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMaxNearZAssignment(), value, CameraGames);
@@ -275,7 +275,7 @@ namespace GBX.NET.Builders.Engines.TrackMania
             public VSK5 WithMinFov(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMinFovAssignment(), value, CameraGames);
             public VSK5 WithMinNearZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMinNearZAssignment(), value, CameraGames);
             public VSK5 WithRelativeFollowedPos(Vec3 value) => Set(Game.CGameControlCameraBuilderAssignments.GetRelativeFollowedPosAssignment(), value, CameraGames);
-            public VSK5 WithSlerpSpeedModulationFromSpeed(IFuncKeysRealVSK5 value) => WithSlerpSpeedModulationFromSpeed(ToNode(value));
+            public VSK5 WithSlerpSpeedModulationFromSpeed(IFuncKeysRealVSK5 value) => base.WithSlerpSpeedModulationFromSpeed(ToNode(value));
             public VSK5 WithUseForcedUp(bool value) => Set(Game.CGameControlCameraBuilderAssignments.GetUseForcedUpAssignment(), value, CameraGames);
 
             public IGameControlCameraTrackManiaRace3VSK5 BuildInterface() => Build();
@@ -292,9 +292,9 @@ namespace GBX.NET.Builders.Engines.TrackMania
 
             public TMF WithDefaultFarZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetDefaultFarZAssignment(), value, CameraGames);
             public TMF WithDefaultNearZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetDefaultNearZAssignment(), value, CameraGames);
-            public TMF WithFlyingLookDownFactorFromSpeedRatio(IFuncKeysRealTMF value) => WithFlyingLookDownFactorFromSpeedRatio(ToNode(value));
+            public TMF WithFlyingLookDownFactorFromSpeedRatio(IFuncKeysRealTMF value) => base.WithFlyingLookDownFactorFromSpeedRatio(ToNode(value));
             public TMF WithForcedUp(Vec3 value) => Set(Game.CGameControlCameraBuilderAssignments.GetForcedUpAssignment(), value, CameraGames);
-            public TMF WithLookAtFactorFromUpSpeedRatio(IFuncKeysRealTMF value) => WithLookAtFactorFromUpSpeedRatio(ToNode(value));
+            public TMF WithLookAtFactorFromUpSpeedRatio(IFuncKeysRealTMF value) => base.WithLookAtFactorFromUpSpeedRatio(ToNode(value));
             public TMF WithMaxFarZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMaxFarZAssignment(), value, CameraGames);
             public TMF WithMaxFov(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMaxFovAssignment(), value, CameraGames);
             public TMF WithMaxNearZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMaxNearZAssignment(), value, CameraGames);
@@ -302,7 +302,7 @@ namespace GBX.NET.Builders.Engines.TrackMania
             public TMF WithMinFov(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMinFovAssignment(), value, CameraGames);
             public TMF WithMinNearZ(float value) => Set(Game.CGameControlCameraBuilderAssignments.GetMinNearZAssignment(), value, CameraGames);
             public TMF WithRelativeFollowedPos(Vec3 value) => Set(Game.CGameControlCameraBuilderAssignments.GetRelativeFollowedPosAssignment(), value, CameraGames);
-            public TMF WithSlerpSpeedModulationFromSpeed(IFuncKeysRealTMF value) => WithSlerpSpeedModulationFromSpeed(ToNode(value));
+            public TMF WithSlerpSpeedModulationFromSpeed(IFuncKeysRealTMF value) => base.WithSlerpSpeedModulationFromSpeed(ToNode(value));
             public TMF WithUseForcedUp(bool value) => Set(Game.CGameControlCameraBuilderAssignments.GetUseForcedUpAssignment(), value, CameraGames);
 
             public IGameControlCameraTrackManiaRace3TMF BuildInterface() => Build();

@@ -187,9 +187,9 @@ public partial class CConstructionChallengeVskBuilder : CConstructionChallengeVs
         public IConstructionChallengeVskTM2020 BuildInterface() => Build();
 
         /// <summary>
-        /// The recipe is created for SupportedGames10 and the node is built for that same version
-        /// set, so the setters above, all tagged SupportedGames10, line up with this build.
+        /// The recipe and BuildNode both get TM2020, as in every other edition; the setters above
+        /// are tagged SupportedGames10, which includes TM2020.
         /// </summary>
-        public new CConstructionChallengeVsk Build() => BuildNode(CreateRecipe11(game: SupportedGames10), SupportedGames10);
+        public new CConstructionChallengeVsk Build() => BuildNode(CreateRecipe11(game: GameVersion.TM2020), GameVersion.TM2020);
     }
 }

@@ -161,7 +161,7 @@ public partial class CControlContainer : GBX.NET.Engines.Control.CControlBase, G
     }
 }
 
-public partial class CControlEffect : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CControlEffect : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Control.IControlEffectMP3, GBX.NET.Interfaces.Control.IControlEffectMP4, GBX.NET.Interfaces.Control.IControlEffectTM2020, GBX.NET.Interfaces.Control.IControlEffectTMF, GBX.NET.Interfaces.Control.IControlEffectTMNESWC, GBX.NET.Interfaces.Control.IControlEffectTMSX, GBX.NET.Interfaces.Control.IControlEffectTMT, GBX.NET.Interfaces.Control.IControlEffectTMU, GBX.NET.Interfaces.Control.IControlEffectVSK5
 {
 }
 
@@ -589,7 +589,7 @@ public partial class CControlListCtnChallenges : GBX.NET.Engines.Control.CContro
 {
 }
 
-public partial class CControlOverlay : GBX.NET.Engines.Control.CControlBase
+public partial class CControlOverlay : GBX.NET.Engines.Control.CControlBase, GBX.NET.Interfaces.Control.IControlOverlayMP3, GBX.NET.Interfaces.Control.IControlOverlayMP4, GBX.NET.Interfaces.Control.IControlOverlayTM10, GBX.NET.Interfaces.Control.IControlOverlayTM2020, GBX.NET.Interfaces.Control.IControlOverlayTMF, GBX.NET.Interfaces.Control.IControlOverlayTMNESWC, GBX.NET.Interfaces.Control.IControlOverlayTMPU, GBX.NET.Interfaces.Control.IControlOverlayTMSX, GBX.NET.Interfaces.Control.IControlOverlayTMT, GBX.NET.Interfaces.Control.IControlOverlayTMU, GBX.NET.Interfaces.Control.IControlOverlayVSK5
 {
 
     public partial class Chunk07013001 : GBX.NET.Serialization.Chunking.IChunk

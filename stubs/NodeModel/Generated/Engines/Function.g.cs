@@ -129,7 +129,7 @@ public partial class CFuncKeysNatural : GBX.NET.Engines.Function.CFuncKeys
     public int[]? Naturals { get; set; }
 }
 
-public partial class CFuncKeysReal : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CFuncKeysReal : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Function.IFuncKeysRealMP3, GBX.NET.Interfaces.Function.IFuncKeysRealMP4, GBX.NET.Interfaces.Function.IFuncKeysRealTM2020, GBX.NET.Interfaces.Function.IFuncKeysRealTMF, GBX.NET.Interfaces.Function.IFuncKeysRealTMNESWC, GBX.NET.Interfaces.Function.IFuncKeysRealTMSX, GBX.NET.Interfaces.Function.IFuncKeysRealTMT, GBX.NET.Interfaces.Function.IFuncKeysRealTMU, GBX.NET.Interfaces.Function.IFuncKeysRealVSK5
 {
     public bool ForceTangentMaxX { get; set; }
     public bool ForceTangentMinX { get; set; }
@@ -207,7 +207,7 @@ public partial class CFuncKeysTrans : GBX.NET.Engines.MwFoundations.CMwNod, GBX.
     }
 }
 
-public partial class CFuncLight : GBX.NET.Engines.Function.CFuncPlug
+public partial class CFuncLight : GBX.NET.Engines.Function.CFuncPlug, GBX.NET.Interfaces.Function.IFuncLightMP3, GBX.NET.Interfaces.Function.IFuncLightMP4, GBX.NET.Interfaces.Function.IFuncLightTM10, GBX.NET.Interfaces.Function.IFuncLightTM2020, GBX.NET.Interfaces.Function.IFuncLightTMF, GBX.NET.Interfaces.Function.IFuncLightTMNESWC, GBX.NET.Interfaces.Function.IFuncLightTMPU, GBX.NET.Interfaces.Function.IFuncLightTMSX, GBX.NET.Interfaces.Function.IFuncLightTMT, GBX.NET.Interfaces.Function.IFuncLightTMU, GBX.NET.Interfaces.Function.IFuncLightVSK5
 {
     public GBX.NET.Engines.Function.CFuncLight.EFctType? FctType { get; set; }
     public int FlickCount { get; set; }
@@ -272,7 +272,7 @@ public partial class CFuncSegment : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NE
     }
 }
 
-public partial class CFuncShader : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CFuncShader : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Function.IFuncShaderMP3, GBX.NET.Interfaces.Function.IFuncShaderMP4, GBX.NET.Interfaces.Function.IFuncShaderTM10, GBX.NET.Interfaces.Function.IFuncShaderTM2020, GBX.NET.Interfaces.Function.IFuncShaderTMF, GBX.NET.Interfaces.Function.IFuncShaderTMNESWC, GBX.NET.Interfaces.Function.IFuncShaderTMPU, GBX.NET.Interfaces.Function.IFuncShaderTMSX, GBX.NET.Interfaces.Function.IFuncShaderTMT, GBX.NET.Interfaces.Function.IFuncShaderTMU, GBX.NET.Interfaces.Function.IFuncShaderVSK5
 {
 }
 
@@ -400,7 +400,7 @@ public partial class CFuncSkelValues : GBX.NET.Engines.MwFoundations.CMwNod, GBX
     }
 }
 
-public partial class CFuncTree : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CFuncTree : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Function.IFuncTreeMP3, GBX.NET.Interfaces.Function.IFuncTreeMP4, GBX.NET.Interfaces.Function.IFuncTreeTM10, GBX.NET.Interfaces.Function.IFuncTreeTM2020, GBX.NET.Interfaces.Function.IFuncTreeTMF, GBX.NET.Interfaces.Function.IFuncTreeTMNESWC, GBX.NET.Interfaces.Function.IFuncTreeTMPU, GBX.NET.Interfaces.Function.IFuncTreeTMSX, GBX.NET.Interfaces.Function.IFuncTreeTMT, GBX.NET.Interfaces.Function.IFuncTreeTMU, GBX.NET.Interfaces.Function.IFuncTreeVSK5
 {
 }
 

@@ -1023,7 +1023,7 @@ public partial class CGameCtnBlock : GBX.NET.Engines.MwFoundations.CMwNod, GBX.N
     }
 }
 
-public partial class CGameCtnBlockInfo : GBX.NET.Engines.GameData.CGameCtnCollector
+public partial class CGameCtnBlockInfo : GBX.NET.Engines.GameData.CGameCtnCollector, GBX.NET.Interfaces.Game.IGameCtnBlockInfoTM2020, GBX.NET.Interfaces.Game.IGameCtnBlockInfoTMF, GBX.NET.Interfaces.Game.IGameCtnBlockInfoTMNESWC, GBX.NET.Interfaces.Game.IGameCtnBlockInfoTMSX, GBX.NET.Interfaces.Game.IGameCtnBlockInfoTMU, GBX.NET.Interfaces.Game.IGameCtnBlockInfoVSK5
 {
     public GBX.NET.NodeRefList<GBX.NET.Engines.Game.CGameCtnBlockInfoVariantAir>? AdditionalVariantsAir { get; set; }
     public GBX.NET.NodeRefList<GBX.NET.Engines.Game.CGameCtnBlockInfoVariantGround>? AdditionalVariantsGround { get; set; }
@@ -3328,7 +3328,7 @@ public partial class CGameCtnDecorationMood : GBX.NET.Engines.MwFoundations.CMwN
     }
 }
 
-public partial class CGameCtnDecorationSize : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CGameCtnDecorationSize : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Game.IGameCtnDecorationSizeMP3, GBX.NET.Interfaces.Game.IGameCtnDecorationSizeMP4, GBX.NET.Interfaces.Game.IGameCtnDecorationSizeTM2020, GBX.NET.Interfaces.Game.IGameCtnDecorationSizeTMF, GBX.NET.Interfaces.Game.IGameCtnDecorationSizeTMNESWC, GBX.NET.Interfaces.Game.IGameCtnDecorationSizeTMSX, GBX.NET.Interfaces.Game.IGameCtnDecorationSizeTMT, GBX.NET.Interfaces.Game.IGameCtnDecorationSizeTMU, GBX.NET.Interfaces.Game.IGameCtnDecorationSizeVSK5
 {
     public int BaseHeightBase { get; set; }
     public int BaseHeightOffset { get; set; }
@@ -3344,7 +3344,7 @@ public partial class CGameCtnDecorationSize : GBX.NET.Engines.MwFoundations.CMwN
     }
 }
 
-public partial class CGameCtnDecorationTerrainModifier : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CGameCtnDecorationTerrainModifier : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Game.IGameCtnDecorationTerrainModifierMP3, GBX.NET.Interfaces.Game.IGameCtnDecorationTerrainModifierMP4, GBX.NET.Interfaces.Game.IGameCtnDecorationTerrainModifierTMF, GBX.NET.Interfaces.Game.IGameCtnDecorationTerrainModifierTMT, GBX.NET.Interfaces.Game.IGameCtnDecorationTerrainModifierTMU, GBX.NET.Interfaces.Game.IGameCtnDecorationTerrainModifierVSK5
 {
     public string? IdName { get; set; }
     public string? RemapFolder { get; set; }
@@ -4725,7 +4725,7 @@ public partial class CGameCtnMediaShootParams : GBX.NET.Engines.MwFoundations.CM
     }
 }
 
-public partial class CGameCtnMediaTrack : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CGameCtnMediaTrack : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Game.IGameCtnMediaTrackMP3, GBX.NET.Interfaces.Game.IGameCtnMediaTrackMP4, GBX.NET.Interfaces.Game.IGameCtnMediaTrackTM2020, GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMF, GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMNESWC, GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMSX, GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMT, GBX.NET.Interfaces.Game.IGameCtnMediaTrackTMU, GBX.NET.Interfaces.Game.IGameCtnMediaTrackVSK5
 {
     public GBX.NET.NodeRefList<GBX.NET.Engines.Game.CGameCtnMediaBlock>? Blocks { get; set; }
     public bool IsCycling { get; set; }

@@ -2,7 +2,7 @@
 #nullable enable
 namespace GBX.NET.Engines.Motion;
 
-public partial class CMotion : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CMotion : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Motion.IMotionMP3, GBX.NET.Interfaces.Motion.IMotionMP4, GBX.NET.Interfaces.Motion.IMotionTM10, GBX.NET.Interfaces.Motion.IMotionTM2020, GBX.NET.Interfaces.Motion.IMotionTMF, GBX.NET.Interfaces.Motion.IMotionTMNESWC, GBX.NET.Interfaces.Motion.IMotionTMPU, GBX.NET.Interfaces.Motion.IMotionTMSX, GBX.NET.Interfaces.Motion.IMotionTMT, GBX.NET.Interfaces.Motion.IMotionTMU, GBX.NET.Interfaces.Motion.IMotionVSK5
 {
     public string? Name { get; set; }
 
@@ -11,7 +11,7 @@ public partial class CMotion : GBX.NET.Engines.MwFoundations.CMwNod
     }
 }
 
-public partial class CMotionCmdBase : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CMotionCmdBase : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Motion.IMotionCmdBaseMP3, GBX.NET.Interfaces.Motion.IMotionCmdBaseMP4, GBX.NET.Interfaces.Motion.IMotionCmdBaseTM10, GBX.NET.Interfaces.Motion.IMotionCmdBaseTMF, GBX.NET.Interfaces.Motion.IMotionCmdBaseTMNESWC, GBX.NET.Interfaces.Motion.IMotionCmdBaseTMPU, GBX.NET.Interfaces.Motion.IMotionCmdBaseTMSX, GBX.NET.Interfaces.Motion.IMotionCmdBaseTMT, GBX.NET.Interfaces.Motion.IMotionCmdBaseTMU, GBX.NET.Interfaces.Motion.IMotionCmdBaseVSK5
 {
     public GBX.NET.Engines.Motion.CMotionCmdBaseParams? CmdBaseParams { get => GetSlot<GBX.NET.Engines.Motion.CMotionCmdBaseParams>(nameof(CmdBaseParams)).Node; set => GetSlot<GBX.NET.Engines.Motion.CMotionCmdBaseParams>(nameof(CmdBaseParams)).Node = value; }
     public bool IsAbsolutePhase { get; set; }
@@ -147,7 +147,7 @@ public partial class CMotionEmitterTrails : GBX.NET.Engines.Motion.CMotion, GBX.
     }
 }
 
-public partial class CMotionManager : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CMotionManager : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Motion.IMotionManagerMP3, GBX.NET.Interfaces.Motion.IMotionManagerTMF, GBX.NET.Interfaces.Motion.IMotionManagerTMNESWC, GBX.NET.Interfaces.Motion.IMotionManagerTMSX, GBX.NET.Interfaces.Motion.IMotionManagerTMT, GBX.NET.Interfaces.Motion.IMotionManagerTMU, GBX.NET.Interfaces.Motion.IMotionManagerVSK5
 {
 }
 

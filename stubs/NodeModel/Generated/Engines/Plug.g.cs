@@ -825,17 +825,17 @@ public partial class CPlugBitmapApply : GBX.NET.Engines.Plug.CPlugBitmapAddress,
     }
 }
 
-public partial class CPlugBitmapApplyArray : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CPlugBitmapApplyArray : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Plug.IPlugBitmapApplyArrayMP4, GBX.NET.Interfaces.Plug.IPlugBitmapApplyArrayTM2020, GBX.NET.Interfaces.Plug.IPlugBitmapApplyArrayTMT
 {
     public GBX.NET.NodeRefList<GBX.NET.Engines.Plug.CPlugBitmapAddress>? BitmapAddresses { get; set; }
 }
 
-public partial class CPlugBitmapArray : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CPlugBitmapArray : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Plug.IPlugBitmapArrayMP4, GBX.NET.Interfaces.Plug.IPlugBitmapArrayTM2020, GBX.NET.Interfaces.Plug.IPlugBitmapArrayTMT
 {
     public GBX.NET.NodeRefList<GBX.NET.Engines.Plug.CPlugBitmap>? Bitmaps { get; set; }
 }
 
-public partial class CPlugBitmapAtlas : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CPlugBitmapAtlas : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Plug.IPlugBitmapAtlasMP4, GBX.NET.Interfaces.Plug.IPlugBitmapAtlasTM2020
 {
     public GBX.NET.Engines.Plug.CPlugBitmapAtlas.SubTex[]? SubTextures { get; set; }
 
@@ -844,7 +844,7 @@ public partial class CPlugBitmapAtlas : GBX.NET.Engines.MwFoundations.CMwNod
     }
 }
 
-public partial class CPlugBitmapDecals : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CPlugBitmapDecals : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Plug.IPlugBitmapDecalsMP3, GBX.NET.Interfaces.Plug.IPlugBitmapDecalsMP4, GBX.NET.Interfaces.Plug.IPlugBitmapDecalsTM2020, GBX.NET.Interfaces.Plug.IPlugBitmapDecalsTMT
 {
     public GBX.NET.NodeRefList<GBX.NET.Engines.Plug.CPlugDecalModel>? DecalModels { get; set; }
     public GBX.NET.Engines.Plug.CPlugBitmapDecals.DecalSet[]? DecalSets { get; set; }
@@ -2735,7 +2735,7 @@ public partial class CPlugFxLensFlareArray : GBX.NET.Engines.MwFoundations.CMwNo
     }
 }
 
-public partial class CPlugFxLightning : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CPlugFxLightning : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Plug.IPlugFxLightningMP3, GBX.NET.Interfaces.Plug.IPlugFxLightningMP4, GBX.NET.Interfaces.Plug.IPlugFxLightningTM2020, GBX.NET.Interfaces.Plug.IPlugFxLightningTMT
 {
     public GBX.NET.Engines.Plug.CPlugSound? Sound { get => GetSlot<GBX.NET.Engines.Plug.CPlugSound>(nameof(Sound)).Node; set => GetSlot<GBX.NET.Engines.Plug.CPlugSound>(nameof(Sound)).Node = value; }
     public new ReferenceSlots References => new(this);
@@ -2745,7 +2745,7 @@ public partial class CPlugFxLightning : GBX.NET.Engines.MwFoundations.CMwNod
     }
 }
 
-public partial class CPlugFxSystem : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CPlugFxSystem : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Plug.IPlugFxSystemTM2020
 {
     public bool HasSource { get; set; }
     public uint InputClassId { get; set; }
@@ -2764,7 +2764,7 @@ public partial class CPlugFxSystem : GBX.NET.Engines.MwFoundations.CMwNod
     }
 }
 
-public partial class CPlugFxWindOnDecal : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CPlugFxWindOnDecal : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Plug.IPlugFxWindOnDecalMP4, GBX.NET.Interfaces.Plug.IPlugFxWindOnDecalTM2020, GBX.NET.Interfaces.Plug.IPlugFxWindOnDecalTMT
 {
     public float Amplitude { get; set; }
     public float OscillationBlend { get; set; }
@@ -5648,7 +5648,7 @@ public partial class CPlugVehicleCameraRaceModel : GBX.NET.Engines.Plug.CPlugCam
     }
 }
 
-public partial class CPlugVehicleCarPhyShape : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CPlugVehicleCarPhyShape : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Plug.IPlugVehicleCarPhyShapeMP4, GBX.NET.Interfaces.Plug.IPlugVehicleCarPhyShapeTM2020
 {
     public float BackWheelHalfWidth { get; set; }
     public float BackWheelRadius { get; set; }

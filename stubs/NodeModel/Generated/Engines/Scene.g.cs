@@ -2,7 +2,7 @@
 #nullable enable
 namespace GBX.NET.Engines.Scene;
 
-public partial class CScene : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CScene : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Scene.ISceneTMF, GBX.NET.Interfaces.Scene.ISceneTMU, GBX.NET.Interfaces.Scene.ISceneVSK5
 {
     public GBX.NET.NodeRefList<GBX.NET.Engines.Motion.CMotionManager>? MotionManagerModels { get; set; }
     public GBX.NET.Engines.Scene.CScene.OldSceneMobil[]? OldMobils { get; set; }
@@ -74,7 +74,7 @@ public partial class CSceneConfig : GBX.NET.Engines.MwFoundations.CMwNod
 {
 }
 
-public partial class CSceneFx : GBX.NET.Engines.MwFoundations.CMwNod
+public partial class CSceneFx : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Scene.ISceneFxMP4, GBX.NET.Interfaces.Scene.ISceneFxTM10, GBX.NET.Interfaces.Scene.ISceneFxTM2020, GBX.NET.Interfaces.Scene.ISceneFxTMF, GBX.NET.Interfaces.Scene.ISceneFxTMNESWC, GBX.NET.Interfaces.Scene.ISceneFxTMPU, GBX.NET.Interfaces.Scene.ISceneFxTMSX, GBX.NET.Interfaces.Scene.ISceneFxTMT, GBX.NET.Interfaces.Scene.ISceneFxTMU, GBX.NET.Interfaces.Scene.ISceneFxVSK5
 {
     public bool WantPreLoad { get; set; }
 
@@ -677,7 +677,7 @@ public partial class CSceneMood : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.
     }
 }
 
-public partial class CSceneObject : GBX.NET.Engines.Scene.CScenePoc
+public partial class CSceneObject : GBX.NET.Engines.Scene.CScenePoc, GBX.NET.Interfaces.Scene.ISceneObjectMP3, GBX.NET.Interfaces.Scene.ISceneObjectMP4, GBX.NET.Interfaces.Scene.ISceneObjectTM10, GBX.NET.Interfaces.Scene.ISceneObjectTM2020, GBX.NET.Interfaces.Scene.ISceneObjectTMF, GBX.NET.Interfaces.Scene.ISceneObjectTMNESWC, GBX.NET.Interfaces.Scene.ISceneObjectTMPU, GBX.NET.Interfaces.Scene.ISceneObjectTMSX, GBX.NET.Interfaces.Scene.ISceneObjectTMT, GBX.NET.Interfaces.Scene.ISceneObjectTMU, GBX.NET.Interfaces.Scene.ISceneObjectVSK5
 {
     public GBX.NET.Engines.Motion.CMotion? Motion { get => GetSlot<GBX.NET.Engines.Motion.CMotion>(nameof(Motion)).Node; set => GetSlot<GBX.NET.Engines.Motion.CMotion>(nameof(Motion)).Node = value; }
     public string? Name { get; set; }
