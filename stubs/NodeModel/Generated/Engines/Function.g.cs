@@ -186,7 +186,7 @@ public partial class CFuncKeysSkel : GBX.NET.Engines.MwFoundations.CMwNod, GBX.N
     }
 }
 
-public partial class CFuncKeysTrans : GBX.NET.Engines.MwFoundations.CMwNod, GBX.NET.Interfaces.Function.IFuncKeysTransMP3, GBX.NET.Interfaces.Function.IFuncKeysTransMP4, GBX.NET.Interfaces.Function.IFuncKeysTransTM10, GBX.NET.Interfaces.Function.IFuncKeysTransTM2020, GBX.NET.Interfaces.Function.IFuncKeysTransTMF, GBX.NET.Interfaces.Function.IFuncKeysTransTMNESWC, GBX.NET.Interfaces.Function.IFuncKeysTransTMPU, GBX.NET.Interfaces.Function.IFuncKeysTransTMSX, GBX.NET.Interfaces.Function.IFuncKeysTransTMT, GBX.NET.Interfaces.Function.IFuncKeysTransTMU, GBX.NET.Interfaces.Function.IFuncKeysTransVSK5
+public partial class CFuncKeysTrans : GBX.NET.Engines.Function.CFuncKeys, GBX.NET.Interfaces.Function.IFuncKeysTransMP3, GBX.NET.Interfaces.Function.IFuncKeysTransMP4, GBX.NET.Interfaces.Function.IFuncKeysTransTM10, GBX.NET.Interfaces.Function.IFuncKeysTransTM2020, GBX.NET.Interfaces.Function.IFuncKeysTransTMF, GBX.NET.Interfaces.Function.IFuncKeysTransTMNESWC, GBX.NET.Interfaces.Function.IFuncKeysTransTMPU, GBX.NET.Interfaces.Function.IFuncKeysTransTMSX, GBX.NET.Interfaces.Function.IFuncKeysTransTMT, GBX.NET.Interfaces.Function.IFuncKeysTransTMU, GBX.NET.Interfaces.Function.IFuncKeysTransVSK5
 {
     public GBX.NET.Vec3[]? Trans { get; set; }
 
