@@ -65,6 +65,18 @@ public class GameTests
     }
 
     [Fact]
+    public void InterfaceSettersHandTheNodeToTheInheritedSetter()
+    {
+        var layout = new CControlLayout();
+
+        var frame = new CGameMenuFrameBuilder().ForTM10().WithLayout((IControlLayoutTM10)layout).Build();
+        var card = new CGameControlCardNetOnlineEventBuilder().ForTM10().WithLayout((IControlLayoutTM10)layout).Build();
+
+        Assert.Same(layout, frame.Layout);
+        Assert.Same(layout, card.Layout);
+    }
+
+    [Fact]
     public void ControlMessagesInterfaceSettersTakeTheViewClearOnNullAndRefuseAForeignOne()
     {
         var (script, handler) = (new CMwCmdBlockMain(), new CSceneMessageHandler());

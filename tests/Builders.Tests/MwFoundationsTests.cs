@@ -37,4 +37,16 @@ public class MwFoundationsTests
         Assert.Same(second, affect.References.Value.Node);
         Assert.Same(second, affect.Value);
     }
+
+    [Fact]
+    public void InterfaceSettersHandTheNodeToTheInheritedSetter()
+    {
+        var (time, block) = (new CMwCmdExpNum(), new CMwCmdBlock());
+
+        var sleep = new CMwCmdSleepBuilder().ForTM10().WithTime((GBX.NET.Interfaces.MwFoundations.IMwCmdExpNumTM10)time).Build();
+        var loop = new CMwCmdWhileBuilder().ForTMF().WithBlock((GBX.NET.Interfaces.MwFoundations.IMwCmdBlockTMF)block).Build();
+
+        Assert.Same(time, sleep.Time);
+        Assert.Same(block, loop.Block);
+    }
 }

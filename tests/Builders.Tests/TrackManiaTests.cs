@@ -63,4 +63,14 @@ public class TrackManiaTests
         Assert.IsType<CCtnMediaBlockEventTrackMania.Chunk2407F003>(Assert.Single(events.Chunks));
         Assert.Equal((start, 1), (events.Start, events.Events!.Length));
     }
+
+    [Fact]
+    public void Race3InterfaceSettersHandTheNodeToTheInheritedSetter()
+    {
+        var keys = new GBX.NET.Engines.Function.CFuncKeysReal();
+
+        var tmsx = new CGameControlCameraTrackManiaRace3Builder().ForTMSX().WithFlyingLookDownFactorFromSpeedRatio((GBX.NET.Interfaces.Function.IFuncKeysRealTMSX)keys).Build();
+
+        Assert.Same(keys, tmsx.FlyingLookDownFactorFromSpeedRatio);
+    }
 }
