@@ -62,4 +62,23 @@ public class ControlTests
         Assert.Same(handler, overlay.MessageHandler);
         Assert.Equal(("t", "c"), (console.StackText, console.StyleId));
     }
+
+    [Fact]
+    public void LabelTakesAReferenceCopyBuildsItsInterfaceViewAndChecksInterfaceValues()
+    {
+        var (handler, style) = (new CSceneMessageHandler(), new CControlStyle());
+        var reference = new NodeRef<CSceneMessageHandler>(handler);
+        var tmsx = new CControlLabelBuilder().ForTMSX().WithMessageHandlerReference(reference).WithStyle((GBX.NET.Interfaces.Control.IControlStyleTMSX)style);
+        reference.Node = null;
+
+        var label = Assert.IsType<CControlLabel>(tmsx.BuildInterface());
+
+        Assert.Same(handler, label.References.MessageHandler.Node);
+        Assert.Same(handler, label.MessageHandler);
+        Assert.Same(style, label.Style);
+        Assert.Null(tmsx.WithStyle((GBX.NET.Interfaces.Control.IControlStyleTMSX?)null).Build().Style);
+        Assert.Throws<ArgumentException>(() => tmsx.WithStyle(new ForeignStyle()));
+    }
+
+    private sealed class ForeignStyle : GBX.NET.Interfaces.Control.IControlStyleTMSX;
 }
