@@ -25,7 +25,7 @@ public partial class CGameCtnDecorationSizeBuilder : ClassNodeBuilder
 		bool offsetBlockY,
 		global::GBX.NET.Engines.Scene.CSceneLayout? scene,
 		global::GBX.NET.NodeRef<global::GBX.NET.Engines.Scene.CSceneLayout>? sceneReference,
-		global::GBX.NET.Int3 size) : base(global::GBX.NET.Parser.FromId(0x0303F000))
+		global::GBX.NET.Int3 size) : base(global::GBX.NET.Parser.FromId(0x0303B000))
 	{
 		// Values are only stored here; the node is not touched until the builder applies them, so
 		// nothing is checked at this point.
@@ -38,7 +38,7 @@ public partial class CGameCtnDecorationSizeBuilder : ClassNodeBuilder
 		// each and both target the node's Scene member.
 		Scene = scene;
 		SceneReference = sceneReference;
-		// The base call selects the class by id 0x0303F000, so this builder always produces that
+		// The base call selects the class by id 0x0303B000, so this builder always produces that
 		// class whatever values are passed.
 		Size = size;
 	}
