@@ -18,7 +18,7 @@ public partial class CGameCtnDecorationTerrainModifierBuilder : ClassNodeBuilder
 		string idName,
 		string remapFolder,
 		global::GBX.NET.Engines.Plug.CPlugGameSkin? remapping,
-		global::GBX.NET.NodeRef<global::GBX.NET.Engines.Plug.CPlugGameSkin>? remappingReference) : base(global::GBX.NET.Parser.FromId(0x03033000))
+		global::GBX.NET.NodeRef<global::GBX.NET.Engines.Plug.CPlugGameSkin>? remappingReference) : base(global::GBX.NET.Parser.FromId(0x0303C000))
 	{
 		// Strings and the skin are kept as given; they reach the node only through the assignment
 		// setters.
@@ -27,7 +27,7 @@ public partial class CGameCtnDecorationTerrainModifierBuilder : ClassNodeBuilder
 		// Remapping and RemappingReference are both kept, since each has its own setter and both
 		// target the node's Remapping member.
 		Remapping = remapping;
-		// The base id 0x03033000 fixes which class this builder produces.
+		// The base id 0x0303C000 fixes which class this builder produces.
 		RemappingReference = remappingReference;
 	}
 }
