@@ -26,7 +26,7 @@ public class CGameModulePlaygroundSpeedMeterModelBuilder :
 
         // This chunk is specific to the speed-meter class, and it is added first. If the order of
         // these three adds changes, the order the chunks are written in changes with it.
-        node.Chunks.Add(new CGameModulePlaygroundSpeedMeterModel.Chunk2E01F000(game));
+        node.Chunks.Add(new CGameModulePlaygroundSpeedMeterModel.Chunk2E01F001(game));
         // This chunk comes from the shared playground-model level. The store recipe adds this same
         // chunk, so the two node types have the same middle layer.
         node.Chunks.Add(new CGameModulePlaygroundModel.Chunk2E012000(game));

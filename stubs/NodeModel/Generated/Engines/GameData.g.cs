@@ -1048,10 +1048,10 @@ public partial class CGameModulePlaygroundSpeedMeterModel : GBX.NET.Engines.Game
     public float SpeedUnitScale { get; set; }
     public float SpeedValueScale { get; set; }
 
-    public partial class Chunk2E01F000 : GBX.NET.Serialization.Chunking.IChunk
+    public partial class Chunk2E01F001 : GBX.NET.Serialization.Chunking.IChunk
     {
-        public Chunk2E01F000() { }
-        public Chunk2E01F000(GBX.NET.GameVersion game) { Game = game; }
+        public Chunk2E01F001() { }
+        public Chunk2E01F001(GBX.NET.GameVersion game) { Game = game; }
         public GBX.NET.GameVersion? Game { get; }
     }
 }
