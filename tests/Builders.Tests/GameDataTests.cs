@@ -29,6 +29,17 @@ public class GameDataTests
     }
 
     [Fact]
+    public void SpeedMeterMp4RecipeHoldsTheChunkOfItsSetters()
+    {
+        var node = new CGameModulePlaygroundSpeedMeterModelBuilder().ForMP4().WithGlobalScale(2f).Build();
+
+        Assert.Equal(
+            [typeof(CGameModulePlaygroundSpeedMeterModel.Chunk2E01F001), typeof(CGameModulePlaygroundModel.Chunk2E012000), typeof(CGameModuleModelCommon.Chunk2E015000)],
+            node.Chunks.Select(c => c.GetType()));
+        Assert.Equal(2f, node.GlobalScale);
+    }
+
+    [Fact]
     public void ItemModelLevelMasksKeepTheValueOnTheirEditions()
     {
         var icon = new Color[1, 1];
