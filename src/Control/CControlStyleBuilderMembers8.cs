@@ -19,45 +19,45 @@ public abstract class CControlStyleBuilderMembers8<TSelf> : CControlStyleBuilder
     {
         // Set records the property together with the game version it was first defined in, passed
         // as a raw GameVersion cast.
-        return Set(CControlStyleBuilderAssignments.GetEffectMasterAssignment(), value, supportedGames: (GameVersion)31216);
+        return Set(CControlStyleBuilderAssignments.GetEffectMasterAssignment(), value, supportedGames: SupportedGames4);
     }
 
     public TSelf WithEffectMasterReference(NodeRef<CControlEffectMaster> value)
     {
         // The Reference variants take a NodeRef instead of a node and pass the same version as
         // their direct setter.
-        return SetReference(CControlStyleBuilderAssignments.GetEffectMasterReferenceAssignment(), value, supportedGames: (GameVersion)31216);
+        return SetReference(CControlStyleBuilderAssignments.GetEffectMasterReferenceAssignment(), value, supportedGames: SupportedGames4);
     }
 
     public TSelf WithFocusAreaShaderFocused(CPlugShader value)
     {
         // This shader uses version 48 while its neighbours use 31216; both setters must keep the
         // same value.
-        return Set(CControlStyleBuilderAssignments.GetFocusAreaShaderFocusedAssignment(), value, supportedGames: (GameVersion)48);
+        return Set(CControlStyleBuilderAssignments.GetFocusAreaShaderFocusedAssignment(), value, supportedGames: SupportedGames11);
     }
 
     public TSelf WithFocusAreaShaderFocusedReference(NodeRef<CPlugShader> value)
     {
-        return SetReference(CControlStyleBuilderAssignments.GetFocusAreaShaderFocusedReferenceAssignment(), value, supportedGames: (GameVersion)48);
+        return SetReference(CControlStyleBuilderAssignments.GetFocusAreaShaderFocusedReferenceAssignment(), value, supportedGames: SupportedGames11);
     }
 
     public TSelf WithFocusAreaZOffset(float value)
     {
-        return Set(CControlStyleBuilderAssignments.GetFocusAreaZOffsetAssignment(), value, supportedGames: (GameVersion)31216);
+        return Set(CControlStyleBuilderAssignments.GetFocusAreaZOffsetAssignment(), value, supportedGames: SupportedGames4);
     }
 
     public TSelf WithLineGradientColor0(Vec4 value)
     {
-        return Set(CControlStyleBuilderAssignments.GetLineGradientColor0Assignment(), value, supportedGames: (GameVersion)31216);
+        return Set(CControlStyleBuilderAssignments.GetLineGradientColor0Assignment(), value, supportedGames: SupportedGames4);
     }
 
     public TSelf WithLineGradientColor1(Vec4 value)
     {
-        return Set(CControlStyleBuilderAssignments.GetLineGradientColor1Assignment(), value, supportedGames: (GameVersion)31216);
+        return Set(CControlStyleBuilderAssignments.GetLineGradientColor1Assignment(), value, supportedGames: SupportedGames4);
     }
 
     public TSelf WithSkew(float value)
     {
-        return Set(CControlStyleBuilderAssignments.GetSkewAssignment(), value, supportedGames: (GameVersion)31216);
+        return Set(CControlStyleBuilderAssignments.GetSkewAssignment(), value, supportedGames: SupportedGames4);
     }
 }

@@ -14,11 +14,11 @@ public abstract class CControlStyleBuilderMembers9<TSelf> : CControlStyleBuilder
     public TSelf WithActionBackSound(CPlugSound value)
     {
         // The direct and reference setters share version 28672 and should stay in step.
-        return Set(CControlStyleBuilderAssignments.GetActionBackSoundAssignment(), value, supportedGames: (GameVersion)28672);
+        return Set(CControlStyleBuilderAssignments.GetActionBackSoundAssignment(), value, supportedGames: SupportedGames7);
     }
 
     public TSelf WithActionBackSoundReference(NodeRef<CPlugSound> value)
     {
-        return SetReference(CControlStyleBuilderAssignments.GetActionBackSoundReferenceAssignment(), value, supportedGames: (GameVersion)28672);
+        return SetReference(CControlStyleBuilderAssignments.GetActionBackSoundReferenceAssignment(), value, supportedGames: SupportedGames7);
     }
 }

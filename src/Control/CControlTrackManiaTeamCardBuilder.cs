@@ -313,7 +313,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
             // 499 is 1 + 2 + 16 + 32 + 64 + 128 + 256, the GameVersion values passed by the Build
             // methods of TM10, TMPU, TMSX, TMNESWC, TMU, VSK5 and TMF. It leaves out MP3, TMT, MP4
             // and TM2020, none of which offer a MessageHandler setter.
-            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, (GameVersion)499);
+            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, SupportedGames3);
         }
 
         /// <summary>
@@ -323,7 +323,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         {
             // This uses the same edition tag (499) as the plain WithMessageHandler, so the node
             // form and the reference form of the assignment cover the same editions.
-            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, (GameVersion)499);
+            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, SupportedGames3);
         }
 
         /// <summary>
@@ -420,7 +420,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMNESWC WithMessageHandler(CSceneMessageHandler value)
         {
-            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, (GameVersion)499);
+            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, SupportedGames3);
         }
 
         /// <summary>
@@ -428,7 +428,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMNESWC WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value)
         {
-            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, (GameVersion)499);
+            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, SupportedGames3);
         }
 
         /// <summary>
@@ -521,7 +521,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMU WithMessageHandler(CSceneMessageHandler value)
         {
-            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, (GameVersion)499);
+            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, SupportedGames3);
         }
 
         /// <summary>
@@ -529,7 +529,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMU WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value)
         {
-            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, (GameVersion)499);
+            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, SupportedGames3);
         }
 
         /// <summary>
@@ -622,7 +622,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public VSK5 WithMessageHandler(CSceneMessageHandler value)
         {
-            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, (GameVersion)499);
+            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, SupportedGames3);
         }
 
         /// <summary>
@@ -630,7 +630,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public VSK5 WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value)
         {
-            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, (GameVersion)499);
+            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, SupportedGames3);
         }
 
         /// <summary>
@@ -723,7 +723,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMF WithMessageHandler(CSceneMessageHandler value)
         {
-            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, (GameVersion)499);
+            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, SupportedGames3);
         }
 
         /// <summary>
@@ -731,7 +731,7 @@ public class CControlTrackManiaTeamCardBuilder : CControlTrackManiaTeamCardBuild
         /// </summary>
         public TMF WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value)
         {
-            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, (GameVersion)499);
+            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, SupportedGames3);
         }
 
         /// <summary>

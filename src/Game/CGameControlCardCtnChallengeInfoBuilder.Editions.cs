@@ -160,13 +160,13 @@ public partial class CGameControlCardCtnChallengeInfoBuilder : CGameControlCardC
         /// GameVersion 499 rather than through a base setter. Every edition that declares this
         /// setter passes the same 499.
         /// </summary>
-        public TMSX WithMessageHandler(CSceneMessageHandler? value) => this.Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, (GameVersion)499);
+        public TMSX WithMessageHandler(CSceneMessageHandler? value) => this.Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, SupportedGames4);
 
         /// <summary>
         /// This overload takes a NodeRef instead of a node and records it with SetReference under
         /// the same GameVersion 499.
         /// </summary>
-        public TMSX WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value) => this.SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, (GameVersion)499);
+        public TMSX WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value) => this.SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, SupportedGames4);
 
         /// <summary>
         /// The interface value must be a CSceneMessageHandler, and it then goes through the
@@ -218,9 +218,9 @@ public partial class CGameControlCardCtnChallengeInfoBuilder : CGameControlCardC
 
         public TMNESWC WithLegacyStyle(IControlStyleTMNESWC? value) => base.WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
-        public TMNESWC WithMessageHandler(CSceneMessageHandler? value) => this.Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, (GameVersion)499);
+        public TMNESWC WithMessageHandler(CSceneMessageHandler? value) => this.Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, SupportedGames4);
 
-        public TMNESWC WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value) => this.SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, (GameVersion)499);
+        public TMNESWC WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value) => this.SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, SupportedGames4);
 
         public TMNESWC WithMessageHandler(ISceneMessageHandlerTMNESWC? value) => WithMessageHandler(value is null ? null : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -268,9 +268,9 @@ public partial class CGameControlCardCtnChallengeInfoBuilder : CGameControlCardC
         /// <summary>
         /// This matches the TMSX setter, including the shared GameVersion 499.
         /// </summary>
-        public TMU WithMessageHandler(CSceneMessageHandler? value) => this.Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, (GameVersion)499);
+        public TMU WithMessageHandler(CSceneMessageHandler? value) => this.Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, SupportedGames4);
 
-        public TMU WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value) => this.SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, (GameVersion)499);
+        public TMU WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value) => this.SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, SupportedGames4);
 
         public TMU WithMessageHandler(ISceneMessageHandlerTMU? value) => WithMessageHandler(value is null ? null : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -315,9 +315,9 @@ public partial class CGameControlCardCtnChallengeInfoBuilder : CGameControlCardC
 
         public VSK5 WithLegacyStyle(IControlStyleVSK5? value) => base.WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
-        public VSK5 WithMessageHandler(CSceneMessageHandler? value) => this.Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, (GameVersion)499);
+        public VSK5 WithMessageHandler(CSceneMessageHandler? value) => this.Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, SupportedGames4);
 
-        public VSK5 WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value) => this.SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, (GameVersion)499);
+        public VSK5 WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value) => this.SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, SupportedGames4);
 
         public VSK5 WithMessageHandler(ISceneMessageHandlerVSK5? value) => WithMessageHandler(value is null ? null : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -362,9 +362,9 @@ public partial class CGameControlCardCtnChallengeInfoBuilder : CGameControlCardC
 
         public TMF WithLegacyStyle(IControlStyleTMF? value) => base.WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
-        public TMF WithMessageHandler(CSceneMessageHandler? value) => this.Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, (GameVersion)499);
+        public TMF WithMessageHandler(CSceneMessageHandler? value) => this.Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, SupportedGames4);
 
-        public TMF WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value) => this.SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, (GameVersion)499);
+        public TMF WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value) => this.SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, SupportedGames4);
 
         public TMF WithMessageHandler(ISceneMessageHandlerTMF? value) => WithMessageHandler(value is null ? null : value as CSceneMessageHandler ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 

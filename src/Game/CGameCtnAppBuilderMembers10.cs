@@ -35,12 +35,12 @@ public abstract class CGameCtnAppBuilderMembers10<TSelf> : CGameCtnAppBuilderMem
     {
         // Must keep the 24816 flag used by the other advertising step so that both builders tag
         // the field alike.
-        return Set(CGameCtnAppBuilderAssignments.GetAdvertisingAssignment(), value, (GameVersion)24816);
+        return Set(CGameCtnAppBuilderAssignments.GetAdvertisingAssignment(), value, SupportedGames4);
     }
 
     public TSelf WithAdvertisingReference(NodeRef<CMwNod> value)
     {
-        return SetReference(CGameCtnAppBuilderAssignments.GetAdvertisingReferenceAssignment(), value, (GameVersion)24816);
+        return SetReference(CGameCtnAppBuilderAssignments.GetAdvertisingReferenceAssignment(), value, SupportedGames4);
     }
 
     public TSelf WithMenuBackground_MustLoopIntro(bool value)
@@ -54,11 +54,11 @@ public abstract class CGameCtnAppBuilderMembers10<TSelf> : CGameCtnAppBuilderMem
     {
         // Resources use flag 24819, which is separate from the 24816 used by advertising even
         // though the two are close.
-        return Set(CGameCtnAppBuilderAssignments.GetResourcesAssignment(), value, (GameVersion)24819);
+        return Set(CGameCtnAppBuilderAssignments.GetResourcesAssignment(), value, SupportedGames1);
     }
 
     public TSelf WithResourcesReference(NodeRef<CGameResources> value)
     {
-        return SetReference(CGameCtnAppBuilderAssignments.GetResourcesReferenceAssignment(), value, (GameVersion)24819);
+        return SetReference(CGameCtnAppBuilderAssignments.GetResourcesReferenceAssignment(), value, SupportedGames1);
     }
 }

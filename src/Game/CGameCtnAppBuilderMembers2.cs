@@ -20,7 +20,7 @@ public abstract class CGameCtnAppBuilderMembers2<TSelf> : CGameCtnAppBuilderBase
     {
         // Marks the field as present only in the game versions flagged by 29120. Other overloads
         // funnel here so the flag stays in one place.
-        return Set(CGameCtnAppBuilderAssignments.GetAdditionalCollectorsFidsAssignment(), value, (GameVersion)29120);
+        return Set(CGameCtnAppBuilderAssignments.GetAdditionalCollectorsFidsAssignment(), value, SupportedGames3);
     }
 
     public TSelf WithAdditionalCollectorsFids(params CMwNod[] values)
@@ -37,7 +37,7 @@ public abstract class CGameCtnAppBuilderMembers2<TSelf> : CGameCtnAppBuilderBase
 
     public TSelf WithCollectionFids(NodeRefList<CMwNod> value)
     {
-        return Set(CGameCtnAppBuilderAssignments.GetCollectionFidsAssignment(), value, (GameVersion)29120);
+        return Set(CGameCtnAppBuilderAssignments.GetCollectionFidsAssignment(), value, SupportedGames3);
     }
 
     public TSelf WithCollectionFids(params CMwNod[] values)

@@ -17,11 +17,11 @@ public abstract class CGameCtnAppBuilderMembers3<TSelf> : CGameCtnAppBuilderMemb
     {
         // The node and reference forms share the 24816 version flag, since both set the same
         // field.
-        return Set(CGameCtnAppBuilderAssignments.GetAdvertisingAssignment(), value, (GameVersion)24816);
+        return Set(CGameCtnAppBuilderAssignments.GetAdvertisingAssignment(), value, SupportedGames4);
     }
 
     public TSelf WithAdvertisingReference(NodeRef<CMwNod> value)
     {
-        return SetReference(CGameCtnAppBuilderAssignments.GetAdvertisingReferenceAssignment(), value, (GameVersion)24816);
+        return SetReference(CGameCtnAppBuilderAssignments.GetAdvertisingReferenceAssignment(), value, SupportedGames4);
     }
 }

@@ -18,7 +18,7 @@ public abstract class CGameCtnAppBuilderMembers6<TSelf> : CGameCtnAppBuilderMemb
     {
         // The params array is stored as given, with no copy made, so later changes by the caller
         // to the same array reach the builder.
-        return Set(CGameCtnAppBuilderAssignments.GetBaseOfficialCampaignPathsAssignment(), value, (GameVersion)28928);
+        return Set(CGameCtnAppBuilderAssignments.GetBaseOfficialCampaignPathsAssignment(), value, SupportedGames2);
     }
 
     public TSelf WithBaseOfficialCampaignPaths(IEnumerable<string> values)
@@ -29,6 +29,6 @@ public abstract class CGameCtnAppBuilderMembers6<TSelf> : CGameCtnAppBuilderMemb
 
     public TSelf WithBaseOfficialCampaignsFolder(string value)
     {
-        return Set(CGameCtnAppBuilderAssignments.GetBaseOfficialCampaignsFolderAssignment(), value, (GameVersion)28928);
+        return Set(CGameCtnAppBuilderAssignments.GetBaseOfficialCampaignsFolderAssignment(), value, SupportedGames2);
     }
 }

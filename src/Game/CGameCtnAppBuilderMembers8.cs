@@ -17,24 +17,24 @@ public abstract class CGameCtnAppBuilderMembers8<TSelf> : CGameCtnAppBuilderMemb
 
     public TSelf WithDefaultCollectorVehicle(CGameItemModel value)
     {
-        return Set(CGameCtnAppBuilderAssignments.GetDefaultCollectorVehicleAssignment(), value, (GameVersion)480);
+        return Set(CGameCtnAppBuilderAssignments.GetDefaultCollectorVehicleAssignment(), value, SupportedGames6);
     }
 
     public TSelf WithDefaultCollectorVehicleReference(NodeRef<CGameItemModel> value)
     {
         // The reference form sets the same field as the node form, so whichever call comes last
         // wins.
-        return SetReference(CGameCtnAppBuilderAssignments.GetDefaultCollectorVehicleReferenceAssignment(), value, (GameVersion)480);
+        return SetReference(CGameCtnAppBuilderAssignments.GetDefaultCollectorVehicleReferenceAssignment(), value, SupportedGames6);
     }
 
     public TSelf WithNationsList(CPlugFileText value)
     {
         // The nations list shares version flag 96 with its reference form.
-        return Set(CGameCtnAppBuilderAssignments.GetNationsListAssignment(), value, (GameVersion)96);
+        return Set(CGameCtnAppBuilderAssignments.GetNationsListAssignment(), value, SupportedGames7);
     }
 
     public TSelf WithNationsListReference(NodeRef<CPlugFileText> value)
     {
-        return SetReference(CGameCtnAppBuilderAssignments.GetNationsListReferenceAssignment(), value, (GameVersion)96);
+        return SetReference(CGameCtnAppBuilderAssignments.GetNationsListReferenceAssignment(), value, SupportedGames7);
     }
 }

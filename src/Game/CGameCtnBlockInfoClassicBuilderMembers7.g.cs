@@ -13,16 +13,16 @@ public abstract class CGameCtnBlockInfoClassicBuilderMembers7<TSelf> : CGameCtnB
 
 	public TSelf WithIconMacroBlockInfo(CGameCtnMacroBlockInfo value)
 	{
-		return Set(CGameCtnBlockInfoBuilderAssignments.GetIconMacroBlockInfoAssignment(), value, (GameVersion)28672);
+		return Set(CGameCtnBlockInfoBuilderAssignments.GetIconMacroBlockInfoAssignment(), value, SupportedGames5);
 	}
 
 	public TSelf WithIconMacroBlockInfoReference(NodeRef<CGameCtnMacroBlockInfo> value)
 	{
-		return SetReference(CGameCtnBlockInfoBuilderAssignments.GetIconMacroBlockInfoReferenceAssignment(), value, (GameVersion)28672);
+		return SetReference(CGameCtnBlockInfoBuilderAssignments.GetIconMacroBlockInfoReferenceAssignment(), value, SupportedGames5);
 	}
 
 	public TSelf WithProdState(CGameCtnCollector.EProdState value)
 	{
-		return Set(CGameCtnCollectorBuilderAssignments.GetProdStateAssignment(), value, (GameVersion)28672);
+		return Set(CGameCtnCollectorBuilderAssignments.GetProdStateAssignment(), value, SupportedGames5);
 	}
 }

@@ -12,31 +12,31 @@ public abstract class CGameCtnBlockInfoClassicBuilderMembers9<TSelf> : CGameCtnB
 
 	public TSelf WithPrecalcPartLoc(Iso4 value)
 	{
-		return Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartLocAssignment(), value, (GameVersion)6144);
+		return Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartLocAssignment(), value, SupportedGames4);
 	}
 
 	public TSelf WithPrecalcPartParams(CGameCtnPrecalcPartParams value)
 	{
-		return Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsAssignment(), value, (GameVersion)6144);
+		return Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsAssignment(), value, SupportedGames4);
 	}
 
 	public TSelf WithPrecalcPartParamsReference(NodeRef<CGameCtnPrecalcPartParams> value)
 	{
-		return SetReference(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsReferenceAssignment(), value, (GameVersion)6144);
+		return SetReference(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsReferenceAssignment(), value, SupportedGames4);
 	}
 
 	public TSelf WithSpawnUnderground(bool value)
 	{
-		return Set(CGameCtnBlockInfoBuilderAssignments.GetSpawnUndergroundAssignment(), value, (GameVersion)6144);
+		return Set(CGameCtnBlockInfoBuilderAssignments.GetSpawnUndergroundAssignment(), value, SupportedGames4);
 	}
 
 	public TSelf WithWaypointSpecialProperty(CGameWaypointSpecialProperty value)
 	{
-		return Set(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyAssignment(), value, (GameVersion)6144);
+		return Set(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyAssignment(), value, SupportedGames4);
 	}
 
 	public TSelf WithWaypointSpecialPropertyReference(NodeRef<CGameWaypointSpecialProperty> value)
 	{
-		return SetReference(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyReferenceAssignment(), value, (GameVersion)6144);
+		return SetReference(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyReferenceAssignment(), value, SupportedGames4);
 	}
 }

@@ -24,35 +24,35 @@ public abstract class CGameCtnBlockInfoClipBuilderMembers10<TSelf> : CGameCtnBlo
 	/// Sets <c>Clip.PrecalcPartLoc</c> property: Location.
 	/// </summary>
 	public TSelf WithPrecalcPartLoc(Iso4 value) => Set(GetPrecalcPartLocAssignment(), value,
-		(GameVersion)6144);
+		SupportedGames6);
 
 	/// <summary>
 	/// Sets <c>Clip.PrecalcPartParams</c> property: World material color ID.
 	/// </summary>
 	public TSelf WithPrecalcPartParams(CGameCtnPrecalcPartParams? value) => Set(GetPrecalcPartParamsAssignment(), value,
-		(GameVersion)6144);
+		SupportedGames6);
 
 	/// <summary>
 	/// Sets external node reference <c>Clip.PrecalcPartParams</c> property: World material color ID.
 	/// </summary>
 	public TSelf WithPrecalcPartParamsReference(NodeRef<CGameCtnPrecalcPartParams>? value) => SetReference(GetPrecalcPartParamsReferenceAssignment(), value,
-		(GameVersion)6144);
+		SupportedGames6);
 
 	/// <summary>
 	/// Sets <c>Clip.SpawnUnderground</c> property: (default is visible on suggested rotations)
 	/// </summary>
 	public TSelf WithSpawnUnderground(bool value) => Set(GetSpawnUndergroundAssignment(), value,
-		(GameVersion)6144);
+		SupportedGames6);
 
 	/// <summary>
 	/// Sets <c>Clip.WaypointSpecialProperty</c> property: Waypoint properties.
 	/// </summary>
 	public TSelf WithWaypointSpecialProperty(CGameWaypointSpecialProperty? value) => Set(GetWaypointSpecialPropertyAssignment(), value,
-		(GameVersion)6144);
+		SupportedGames6);
 
 	/// <summary>
 	/// Sets external node reference <c>Clip.WaypointSpecialProperty</c> property: Waypoint properties.
 	/// </summary>
 	public TSelf WithWaypointSpecialPropertyReference(NodeRef<CGameWaypointSpecialProperty>? value) => SetReference(GetWaypointSpecialPropertyReferenceAssignment(), value,
-		(GameVersion)6144);
+		SupportedGames6);
 }

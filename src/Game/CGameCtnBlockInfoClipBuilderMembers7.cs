@@ -27,30 +27,30 @@ public abstract class CGameCtnBlockInfoClipBuilderMembers7<TSelf> : CGameCtnBloc
 	/// Sets <c>Clip.ClipGroupId</c> property: Arbitrary value which will link connected clips (you could use for kinda hooking clips to extend/retract ...). Exported in 3.11, read but ignored until 3.3.
 	/// </summary>
 	public TSelf WithClipGroupId(string value) => Set(GetClipGroupIdAssignment(), value,
-		(GameVersion)28672);
+		SupportedGames7);
 
 	/// <summary>
 	/// Sets <c>Clip.IconMacroBlockInfo</c> property: Clip climate icon.
 	/// </summary>
 	public TSelf WithIconMacroBlockInfo(CGameCtnMacroBlockInfo? value) => Set(GetIconMacroBlockInfoAssignment(), value,
-		(GameVersion)28672);
+		SupportedGames7);
 
 	/// <summary>
 	/// Sets external node reference <c>Clip.IconMacroBlockInfo</c> property: Clip climate icon.
 	/// </summary>
 	public TSelf WithIconMacroBlockInfoReference(NodeRef<CGameCtnMacroBlockInfo>? value) => SetReference(GetIconMacroBlockInfoReferenceAssignment(), value,
-		(GameVersion)28672);
+		SupportedGames7);
 
 	/// <remarks>
 	/// <para><c>Before</c>: 3.2 (2006.04.27)</para>
 	/// <para><c>Restricted versions</c>: not TMUF Sunrise</para>
 	/// </remarks>
 	public TSelf WithProdState(CGameCtnCollector.EProdState value) => Set(GetProdStateAssignment(), value,
-		(GameVersion)28672);
+		SupportedGames7);
 
 	/// <summary>
 	/// Sets <c>Clip.SymmetricalClipGroupId</c> property: Name of an other group Id, search for midway.
 	/// </summary>
 	public TSelf WithSymmetricalClipGroupId(string value) => Set(GetSymmetricalClipGroupIdAssignment(), value,
-		(GameVersion)28672);
+		SupportedGames7);
 }

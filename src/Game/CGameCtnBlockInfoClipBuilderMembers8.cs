@@ -25,23 +25,23 @@ public abstract class CGameCtnBlockInfoClipBuilderMembers8<TSelf> : CGameCtnBloc
 	/// </remarks>
 	[Obsolete("This property has been moved to the parent chunk: WithClip")]
 	public TSelf WithHasPassingPoint(bool value) => Set(GetHasPassingPointAssignment(), value,
-		(GameVersion)14336);
+		SupportedGames5);
 
 	/// <summary>
 	/// Sets <c>Clip.PassingPointPitch</c> property: Passing point pitch.
 	/// </summary>
 	public TSelf WithPassingPointPitch(float value) => Set(GetPassingPointPitchAssignment(), value,
-		(GameVersion)14336);
+		SupportedGames5);
 
 	/// <summary>
 	/// Sets <c>Clip.PassingPointPos</c> property: Passing point position.
 	/// </summary>
 	public TSelf WithPassingPointPos(Vec2 value) => Set(GetPassingPointPosAssignment(), value,
-		(GameVersion)14336);
+		SupportedGames5);
 
 	/// <summary>
 	/// Sets <c>Clip.PassingPointRoll</c> property.
 	/// </summary>
 	public TSelf WithPassingPointRoll(float value) => Set(GetPassingPointRollAssignment(), value,
-		(GameVersion)14336);
+		SupportedGames5);
 }

@@ -22,19 +22,19 @@ public abstract class CGameCtnBlockInfoClipHorizontalBuilderMembers7<TSelf> : CG
 	/// Every setter in a class passes the same GameVersion value, which records the game versions
 	/// that support the property.
 	/// </summary>
-	public TSelf WithClipGroupId(string value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetClipGroupIdAssignment(), value, (GameVersion)28672);
+	public TSelf WithClipGroupId(string value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetClipGroupIdAssignment(), value, SupportedGames7);
 
-	public TSelf WithIconMacroBlockInfo(CGameCtnMacroBlockInfo? value) => Set(CGameCtnBlockInfoBuilderAssignments.GetIconMacroBlockInfoAssignment(), value, (GameVersion)28672);
+	public TSelf WithIconMacroBlockInfo(CGameCtnMacroBlockInfo? value) => Set(CGameCtnBlockInfoBuilderAssignments.GetIconMacroBlockInfoAssignment(), value, SupportedGames7);
 
 	/// <summary>
 	/// Each node property has two setters: one takes the node through Set, the other takes a
 	/// NodeRef through SetReference.
 	/// </summary>
-	public TSelf WithIconMacroBlockInfoReference(NodeRef<CGameCtnMacroBlockInfo> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetIconMacroBlockInfoReferenceAssignment(), value, (GameVersion)28672);
+	public TSelf WithIconMacroBlockInfoReference(NodeRef<CGameCtnMacroBlockInfo> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetIconMacroBlockInfoReferenceAssignment(), value, SupportedGames7);
 
-	public TSelf WithProdState(CGameCtnCollector.EProdState value) => Set(CGameCtnCollectorBuilderAssignments.GetProdStateAssignment(), value, (GameVersion)28672);
+	public TSelf WithProdState(CGameCtnCollector.EProdState value) => Set(CGameCtnCollectorBuilderAssignments.GetProdStateAssignment(), value, SupportedGames7);
 
-	public TSelf WithSymmetricalClipGroupId(string value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetSymmetricalClipGroupIdAssignment(), value, (GameVersion)28672);
+	public TSelf WithSymmetricalClipGroupId(string value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetSymmetricalClipGroupIdAssignment(), value, SupportedGames7);
 }
 
 public abstract class CGameCtnBlockInfoClipHorizontalBuilderMembers8<TSelf> : CGameCtnBlockInfoClipHorizontalBuilderMembers6<TSelf> where TSelf : CGameCtnBlockInfoClipHorizontalBuilderMembers8<TSelf>
@@ -43,13 +43,13 @@ public abstract class CGameCtnBlockInfoClipHorizontalBuilderMembers8<TSelf> : CG
 	{
 	}
 
-	public TSelf WithHasPassingPoint(bool value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetHasPassingPointAssignment(), value, (GameVersion)14336);
+	public TSelf WithHasPassingPoint(bool value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetHasPassingPointAssignment(), value, SupportedGames5);
 
-	public TSelf WithPassingPointPitch(float value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetPassingPointPitchAssignment(), value, (GameVersion)14336);
+	public TSelf WithPassingPointPitch(float value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetPassingPointPitchAssignment(), value, SupportedGames5);
 
-	public TSelf WithPassingPointPos(Vec2 value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetPassingPointPosAssignment(), value, (GameVersion)14336);
+	public TSelf WithPassingPointPos(Vec2 value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetPassingPointPosAssignment(), value, SupportedGames5);
 
-	public TSelf WithPassingPointRoll(float value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetPassingPointRollAssignment(), value, (GameVersion)14336);
+	public TSelf WithPassingPointRoll(float value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetPassingPointRollAssignment(), value, SupportedGames5);
 }
 
 /// <summary>
@@ -76,15 +76,15 @@ public abstract class CGameCtnBlockInfoClipHorizontalBuilderMembers10<TSelf> : C
 	{
 	}
 
-	public TSelf WithPrecalcPartLoc(Iso4 value) => Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartLocAssignment(), value, (GameVersion)6144);
+	public TSelf WithPrecalcPartLoc(Iso4 value) => Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartLocAssignment(), value, SupportedGames6);
 
-	public TSelf WithPrecalcPartParams(CGameCtnPrecalcPartParams? value) => Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsAssignment(), value, (GameVersion)6144);
+	public TSelf WithPrecalcPartParams(CGameCtnPrecalcPartParams? value) => Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsAssignment(), value, SupportedGames6);
 
-	public TSelf WithPrecalcPartParamsReference(NodeRef<CGameCtnPrecalcPartParams> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsReferenceAssignment(), value, (GameVersion)6144);
+	public TSelf WithPrecalcPartParamsReference(NodeRef<CGameCtnPrecalcPartParams> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsReferenceAssignment(), value, SupportedGames6);
 
-	public TSelf WithSpawnUnderground(bool value) => Set(CGameCtnBlockInfoBuilderAssignments.GetSpawnUndergroundAssignment(), value, (GameVersion)6144);
+	public TSelf WithSpawnUnderground(bool value) => Set(CGameCtnBlockInfoBuilderAssignments.GetSpawnUndergroundAssignment(), value, SupportedGames6);
 
-	public TSelf WithWaypointSpecialProperty(CGameWaypointSpecialProperty? value) => Set(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyAssignment(), value, (GameVersion)6144);
+	public TSelf WithWaypointSpecialProperty(CGameWaypointSpecialProperty? value) => Set(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyAssignment(), value, SupportedGames6);
 
-	public TSelf WithWaypointSpecialPropertyReference(NodeRef<CGameWaypointSpecialProperty> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyReferenceAssignment(), value, (GameVersion)6144);
+	public TSelf WithWaypointSpecialPropertyReference(NodeRef<CGameWaypointSpecialProperty> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyReferenceAssignment(), value, SupportedGames6);
 }

@@ -15,33 +15,33 @@ public abstract class CGameCtnBlockInfoClipVerticalBuilderMembers10<TSelf> : CGa
     /// Sets: <c>GBX.NET.Engines.Game.CGameCtnBlockInfo.PrecalcPartLoc</c><br/>
     /// <inheritdoc/>
     /// </summary>
-    public TSelf WithPrecalcPartLoc(Iso4 value) => Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartLocAssignment(), value, (GameVersion)6144);
+    public TSelf WithPrecalcPartLoc(Iso4 value) => Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartLocAssignment(), value, SupportedGames6);
 
     /// <summary>
     /// Sets: <c>GBX.NET.Engines.Game.CGameCtnBlockInfo.PrecalcPartParams</c><br/>
     /// <inheritdoc/>
     /// </summary>
-    public TSelf WithPrecalcPartParams(GBX.NET.Engines.Game.CGameCtnPrecalcPartParams value) => Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsAssignment(), value, (GameVersion)6144);
+    public TSelf WithPrecalcPartParams(GBX.NET.Engines.Game.CGameCtnPrecalcPartParams value) => Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsAssignment(), value, SupportedGames6);
     /// <summary>
     /// Sets: <c>GBX.NET.Engines.Game.CGameCtnBlockInfo.PrecalcPartParams</c><br/>
     /// <inheritdoc/>
     /// </summary>
-    public TSelf WithPrecalcPartParamsReference(NodeRef<GBX.NET.Engines.Game.CGameCtnPrecalcPartParams> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsReferenceAssignment(), value, (GameVersion)6144);
+    public TSelf WithPrecalcPartParamsReference(NodeRef<GBX.NET.Engines.Game.CGameCtnPrecalcPartParams> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsReferenceAssignment(), value, SupportedGames6);
 
     /// <summary>
     /// Sets: <c>GBX.NET.Engines.Game.CGameCtnBlockInfo.SpawnUnderground</c><br/>
     /// <inheritdoc/>
     /// </summary>
-    public TSelf WithSpawnUnderground(bool value) => Set(CGameCtnBlockInfoBuilderAssignments.GetSpawnUndergroundAssignment(), value, (GameVersion)6144);
+    public TSelf WithSpawnUnderground(bool value) => Set(CGameCtnBlockInfoBuilderAssignments.GetSpawnUndergroundAssignment(), value, SupportedGames6);
 
     /// <summary>
     /// Sets: <c>GBX.NET.Engines.Game.CGameCtnBlockInfo.WaypointSpecialProperty</c><br/>
     /// <inheritdoc/>
     /// </summary>
-    public TSelf WithWaypointSpecialProperty(GBX.NET.Engines.GameData.CGameWaypointSpecialProperty value) => Set(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyAssignment(), value, (GameVersion)6144);
+    public TSelf WithWaypointSpecialProperty(GBX.NET.Engines.GameData.CGameWaypointSpecialProperty value) => Set(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyAssignment(), value, SupportedGames6);
     /// <summary>
     /// Sets: <c>GBX.NET.Engines.Game.CGameCtnBlockInfo.WaypointSpecialProperty</c><br/>
     /// <inheritdoc/>
     /// </summary>
-    public TSelf WithWaypointSpecialPropertyReference(NodeRef<GBX.NET.Engines.GameData.CGameWaypointSpecialProperty> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyReferenceAssignment(), value, (GameVersion)6144);
+    public TSelf WithWaypointSpecialPropertyReference(NodeRef<GBX.NET.Engines.GameData.CGameWaypointSpecialProperty> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyReferenceAssignment(), value, SupportedGames6);
 }

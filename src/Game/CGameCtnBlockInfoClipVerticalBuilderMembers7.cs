@@ -20,28 +20,28 @@ public abstract class CGameCtnBlockInfoClipVerticalBuilderMembers7<TSelf> : CGam
     /// Sets: <c>GBX.NET.Engines.Game.CGameCtnBlockInfoClip.ClipGroupId</c><br/>
     /// <inheritdoc/>
     /// </summary>
-    public TSelf WithClipGroupId(string value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetClipGroupIdAssignment(), value, (GameVersion)28672);
+    public TSelf WithClipGroupId(string value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetClipGroupIdAssignment(), value, SupportedGames7);
 
     /// <summary>
     /// Sets: <c>GBX.NET.Engines.Game.CGameCtnBlockInfo.IconMacroBlockInfo</c><br/>
     /// <inheritdoc/>
     /// </summary>
-    public TSelf WithIconMacroBlockInfo(GBX.NET.Engines.Game.CGameCtnMacroBlockInfo value) => Set(CGameCtnBlockInfoBuilderAssignments.GetIconMacroBlockInfoAssignment(), value, (GameVersion)28672);
+    public TSelf WithIconMacroBlockInfo(GBX.NET.Engines.Game.CGameCtnMacroBlockInfo value) => Set(CGameCtnBlockInfoBuilderAssignments.GetIconMacroBlockInfoAssignment(), value, SupportedGames7);
     /// <summary>
     /// Sets: <c>GBX.NET.Engines.Game.CGameCtnBlockInfo.IconMacroBlockInfo</c><br/>
     /// <inheritdoc/>
     /// </summary>
-    public TSelf WithIconMacroBlockInfoReference(NodeRef<GBX.NET.Engines.Game.CGameCtnMacroBlockInfo> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetIconMacroBlockInfoReferenceAssignment(), value, (GameVersion)28672);
+    public TSelf WithIconMacroBlockInfoReference(NodeRef<GBX.NET.Engines.Game.CGameCtnMacroBlockInfo> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetIconMacroBlockInfoReferenceAssignment(), value, SupportedGames7);
 
     /// <summary>
     /// Sets: <c>GBX.NET.Engines.GameData.CGameCtnCollector.ProdState</c><br/>
     /// <inheritdoc/>
     /// </summary>
-    public TSelf WithProdState(GBX.NET.Engines.GameData.CGameCtnCollector.EProdState value) => Set(GBX.NET.Builders.Engines.GameData.CGameCtnCollectorBuilderAssignments.GetProdStateAssignment(), value, (GameVersion)28672);
+    public TSelf WithProdState(GBX.NET.Engines.GameData.CGameCtnCollector.EProdState value) => Set(GBX.NET.Builders.Engines.GameData.CGameCtnCollectorBuilderAssignments.GetProdStateAssignment(), value, SupportedGames7);
 
     /// <summary>
     /// Sets: <c>GBX.NET.Engines.Game.CGameCtnBlockInfoClip.SymmetricalClipGroupId</c><br/>
     /// <inheritdoc/>
     /// </summary>
-    public TSelf WithSymmetricalClipGroupId(string value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetSymmetricalClipGroupIdAssignment(), value, (GameVersion)28672);
+    public TSelf WithSymmetricalClipGroupId(string value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetSymmetricalClipGroupIdAssignment(), value, SupportedGames7);
 }

@@ -18,23 +18,23 @@ public abstract class CGameCtnBlockInfoClipVerticalBuilderMembers8<TSelf> : CGam
     /// Sets: <c>GBX.NET.Engines.Game.CGameCtnBlockInfoClip.HasPassingPoint</c><br/>
     /// <inheritdoc/>
     /// </summary>
-    public TSelf WithHasPassingPoint(bool value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetHasPassingPointAssignment(), value, (GameVersion)14336);
+    public TSelf WithHasPassingPoint(bool value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetHasPassingPointAssignment(), value, SupportedGames5);
 
     /// <summary>
     /// Sets: <c>GBX.NET.Engines.Game.CGameCtnBlockInfoClip.PassingPointPitch</c><br/>
     /// <inheritdoc/>
     /// </summary>
-    public TSelf WithPassingPointPitch(float value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetPassingPointPitchAssignment(), value, (GameVersion)14336);
+    public TSelf WithPassingPointPitch(float value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetPassingPointPitchAssignment(), value, SupportedGames5);
 
     /// <summary>
     /// Sets: <c>GBX.NET.Engines.Game.CGameCtnBlockInfoClip.PassingPointPos</c><br/>
     /// <inheritdoc/>
     /// </summary>
-    public TSelf WithPassingPointPos(Vec2 value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetPassingPointPosAssignment(), value, (GameVersion)14336);
+    public TSelf WithPassingPointPos(Vec2 value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetPassingPointPosAssignment(), value, SupportedGames5);
 
     /// <summary>
     /// Sets: <c>GBX.NET.Engines.Game.CGameCtnBlockInfoClip.PassingPointRoll</c><br/>
     /// <inheritdoc/>
     /// </summary>
-    public TSelf WithPassingPointRoll(float value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetPassingPointRollAssignment(), value, (GameVersion)14336);
+    public TSelf WithPassingPointRoll(float value) => Set(CGameCtnBlockInfoClipBuilderAssignments.GetPassingPointRollAssignment(), value, SupportedGames5);
 }

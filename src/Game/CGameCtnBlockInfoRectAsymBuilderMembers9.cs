@@ -21,35 +21,35 @@ public abstract class CGameCtnBlockInfoRectAsymBuilderMembers9<TSelf> : CGameCtn
 	/// Sets <see cref="GBX.NET.Engines.Game.CGameCtnBlockInfoRectAsym.PrecalcPartLoc"/> and returns the builder.
 	/// </summary>
 	public TSelf WithPrecalcPartLoc(GBX.NET.Iso4 value)
-		=> Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartLocAssignment(), value, (GameVersion)6144);
+		=> Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartLocAssignment(), value, SupportedGames4);
 
 	/// <summary>
 	/// Sets <see cref="GBX.NET.Engines.Game.CGameCtnBlockInfoRectAsym.PrecalcPartParams"/> and returns the builder.
 	/// </summary>
 	public TSelf WithPrecalcPartParams(GBX.NET.Engines.Game.CGameCtnPrecalcPartParams value)
-		=> Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsAssignment(), value, (GameVersion)6144);
+		=> Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsAssignment(), value, SupportedGames4);
 
 	/// <summary>
 	/// Sets <see cref="GBX.NET.Engines.Game.CGameCtnBlockInfoRectAsym.PrecalcPartParams"/> and returns the builder.
 	/// </summary>
 	public TSelf WithPrecalcPartParamsReference(GBX.NET.NodeRef<GBX.NET.Engines.Game.CGameCtnPrecalcPartParams> value)
-		=> SetReference(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsReferenceAssignment(), value, (GameVersion)6144);
+		=> SetReference(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsReferenceAssignment(), value, SupportedGames4);
 
 	/// <summary>
 	/// Sets <see cref="GBX.NET.Engines.Game.CGameCtnBlockInfoRectAsym.SpawnUnderground"/> and returns the builder.
 	/// </summary>
 	public TSelf WithSpawnUnderground(bool value)
-		=> Set(CGameCtnBlockInfoBuilderAssignments.GetSpawnUndergroundAssignment(), value, (GameVersion)6144);
+		=> Set(CGameCtnBlockInfoBuilderAssignments.GetSpawnUndergroundAssignment(), value, SupportedGames4);
 
 	/// <summary>
 	/// Sets <see cref="GBX.NET.Engines.Game.CGameCtnBlockInfoRectAsym.WaypointSpecialProperty"/> and returns the builder.
 	/// </summary>
 	public TSelf WithWaypointSpecialProperty(GBX.NET.Engines.GameData.CGameWaypointSpecialProperty value)
-		=> Set(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyAssignment(), value, (GameVersion)6144);
+		=> Set(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyAssignment(), value, SupportedGames4);
 
 	/// <summary>
 	/// Sets <see cref="GBX.NET.Engines.Game.CGameCtnBlockInfoRectAsym.WaypointSpecialProperty"/> and returns the builder.
 	/// </summary>
 	public TSelf WithWaypointSpecialPropertyReference(GBX.NET.NodeRef<GBX.NET.Engines.GameData.CGameWaypointSpecialProperty> value)
-		=> SetReference(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyReferenceAssignment(), value, (GameVersion)6144);
+		=> SetReference(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyReferenceAssignment(), value, SupportedGames4);
 }

@@ -27,7 +27,7 @@ public abstract class CGameCtnBlockInfoRoadBuilderMembers9<TSelf> : CGameCtnBloc
         return Set(
             CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartLocAssignment(),
             value, // property value
-            (GameVersion)6144);
+            SupportedGames4);
     }
 
     public TSelf WithPrecalcPartParams(CGameCtnPrecalcPartParams value)
@@ -35,7 +35,7 @@ public abstract class CGameCtnBlockInfoRoadBuilderMembers9<TSelf> : CGameCtnBloc
         return Set(
             CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsAssignment(),
             value, // property value
-            (GameVersion)6144);
+            SupportedGames4);
     }
 
     public TSelf WithPrecalcPartParamsReference(NodeRef<CGameCtnPrecalcPartParams> value)
@@ -45,7 +45,7 @@ public abstract class CGameCtnBlockInfoRoadBuilderMembers9<TSelf> : CGameCtnBloc
         return SetReference(
             CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsReferenceAssignment(),
             value, // property value
-            (GameVersion)6144);
+            SupportedGames4);
     }
 
     public TSelf WithSpawnUnderground(bool value)
@@ -53,7 +53,7 @@ public abstract class CGameCtnBlockInfoRoadBuilderMembers9<TSelf> : CGameCtnBloc
         return Set(
             CGameCtnBlockInfoBuilderAssignments.GetSpawnUndergroundAssignment(),
             value, // property value
-            (GameVersion)6144);
+            SupportedGames4);
     }
 
     public TSelf WithWaypointSpecialProperty(CGameWaypointSpecialProperty value)
@@ -61,7 +61,7 @@ public abstract class CGameCtnBlockInfoRoadBuilderMembers9<TSelf> : CGameCtnBloc
         return Set(
             CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyAssignment(),
             value, // property value
-            (GameVersion)6144);
+            SupportedGames4);
     }
 
     public TSelf WithWaypointSpecialPropertyReference(NodeRef<CGameWaypointSpecialProperty> value)
@@ -69,6 +69,6 @@ public abstract class CGameCtnBlockInfoRoadBuilderMembers9<TSelf> : CGameCtnBloc
         return SetReference(
             CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyReferenceAssignment(),
             value, // property value
-            (GameVersion)6144);
+            SupportedGames4);
     }
 }

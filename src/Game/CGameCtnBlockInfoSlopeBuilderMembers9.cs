@@ -17,33 +17,33 @@ public abstract class CGameCtnBlockInfoSlopeBuilderMembers9<TSelf>
     {
         // Every setter here passes the same version value, so changing it for one member without
         // the others splits their game-version support.
-        return Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartLocAssignment(), value, (GameVersion)6144);
+        return Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartLocAssignment(), value, SupportedGames4);
     }
 
     public TSelf WithPrecalcPartParams(GBX.NET.Engines.Game.CGameCtnPrecalcPartParams value)
     {
-        return Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsAssignment(), value, (GameVersion)6144);
+        return Set(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsAssignment(), value, SupportedGames4);
     }
 
     public TSelf WithPrecalcPartParamsReference(NodeRef<GBX.NET.Engines.Game.CGameCtnPrecalcPartParams> value)
     {
         // Reference variants use SetReference rather than Set, taking a NodeRef instead of the
         // node itself.
-        return SetReference(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsReferenceAssignment(), value, (GameVersion)6144);
+        return SetReference(CGameCtnBlockInfoBuilderAssignments.GetPrecalcPartParamsReferenceAssignment(), value, SupportedGames4);
     }
 
     public TSelf WithSpawnUnderground(bool value)
     {
-        return Set(CGameCtnBlockInfoBuilderAssignments.GetSpawnUndergroundAssignment(), value, (GameVersion)6144);
+        return Set(CGameCtnBlockInfoBuilderAssignments.GetSpawnUndergroundAssignment(), value, SupportedGames4);
     }
 
     public TSelf WithWaypointSpecialProperty(GBX.NET.Engines.GameData.CGameWaypointSpecialProperty value)
     {
-        return Set(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyAssignment(), value, (GameVersion)6144);
+        return Set(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyAssignment(), value, SupportedGames4);
     }
 
     public TSelf WithWaypointSpecialPropertyReference(NodeRef<GBX.NET.Engines.GameData.CGameWaypointSpecialProperty> value)
     {
-        return SetReference(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyReferenceAssignment(), value, (GameVersion)6144);
+        return SetReference(CGameCtnBlockInfoBuilderAssignments.GetWaypointSpecialPropertyReferenceAssignment(), value, SupportedGames4);
     }
 }

@@ -32,17 +32,17 @@ public abstract class CGameCtnCollectionBuilderMembers1<TSelf> : CGameCtnCollect
     /// </summary>
     public TSelf WithCameraMinHeight(float value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetCameraMinHeightAssignment(), value, (GameVersion)31216);
+        return Set(CGameCtnCollectionBuilderAssignments.GetCameraMinHeightAssignment(), value, SupportedGames2);
     }
 
     public TSelf WithColorVertexMax(float value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetColorVertexMaxAssignment(), value, (GameVersion)31216);
+        return Set(CGameCtnCollectionBuilderAssignments.GetColorVertexMaxAssignment(), value, SupportedGames2);
     }
 
     public TSelf WithColorVertexMin(float value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetColorVertexMinAssignment(), value, (GameVersion)31216);
+        return Set(CGameCtnCollectionBuilderAssignments.GetColorVertexMinAssignment(), value, SupportedGames2);
     }
 
     /// <summary>
@@ -51,47 +51,47 @@ public abstract class CGameCtnCollectionBuilderMembers1<TSelf> : CGameCtnCollect
     /// </summary>
     public TSelf WithLoadScreenFid(CPlugBitmap value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetLoadScreenFidAssignment(), value, (GameVersion)31216);
+        return Set(CGameCtnCollectionBuilderAssignments.GetLoadScreenFidAssignment(), value, SupportedGames2);
     }
     
     public TSelf WithLoadScreenFidReference(NodeRef<CPlugBitmap> value)
     {
-        return SetReference(CGameCtnCollectionBuilderAssignments.GetLoadScreenFidReferenceAssignment(), value, (GameVersion)31216);
+        return SetReference(CGameCtnCollectionBuilderAssignments.GetLoadScreenFidReferenceAssignment(), value, SupportedGames2);
     }
 
     public TSelf WithMapCoordElem(Vec2 value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetMapCoordElemAssignment(), value, (GameVersion)31216);
+        return Set(CGameCtnCollectionBuilderAssignments.GetMapCoordElemAssignment(), value, SupportedGames2);
     }
 
     public TSelf WithMapCoordIcon(Vec2 value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetMapCoordIconAssignment(), value, (GameVersion)31216);
+        return Set(CGameCtnCollectionBuilderAssignments.GetMapCoordIconAssignment(), value, SupportedGames2);
     }
 
     public TSelf WithMapFid(CPlugBitmap value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetMapFidAssignment(), value, (GameVersion)31216);
+        return Set(CGameCtnCollectionBuilderAssignments.GetMapFidAssignment(), value, SupportedGames2);
     }
 
     public TSelf WithMapFidReference(NodeRef<CPlugBitmap> value)
     {
-        return SetReference(CGameCtnCollectionBuilderAssignments.GetMapFidReferenceAssignment(), value, (GameVersion)31216);
+        return SetReference(CGameCtnCollectionBuilderAssignments.GetMapFidReferenceAssignment(), value, SupportedGames2);
     }
 
     public TSelf WithMapRect(Rect value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetMapRectAssignment(), value, (GameVersion)31216);
+        return Set(CGameCtnCollectionBuilderAssignments.GetMapRectAssignment(), value, SupportedGames2);
     }
 
     public TSelf WithShadowCastBack(bool value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetShadowCastBackAssignment(), value, (GameVersion)31216);
+        return Set(CGameCtnCollectionBuilderAssignments.GetShadowCastBackAssignment(), value, SupportedGames2);
     }
 
     public TSelf WithShadowSoftSizeInWorld(float value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetShadowSoftSizeInWorldAssignment(), value, (GameVersion)31216);
+        return Set(CGameCtnCollectionBuilderAssignments.GetShadowSoftSizeInWorldAssignment(), value, SupportedGames2);
     }
 }
 
@@ -107,17 +107,17 @@ public abstract class CGameCtnCollectionBuilderMembers2<TSelf> : CGameCtnCollect
 
     public TSelf WithLongDesc(string value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetLongDescAssignment(), value, (GameVersion)31200);
+        return Set(CGameCtnCollectionBuilderAssignments.GetLongDescAssignment(), value, SupportedGames3);
     }
 
     public TSelf WithMapCoordDesc(Vec2 value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetMapCoordDescAssignment(), value, (GameVersion)31200);
+        return Set(CGameCtnCollectionBuilderAssignments.GetMapCoordDescAssignment(), value, SupportedGames3);
     }
 
     public TSelf WithVertexLighting(CGameCtnCollection.EVertexLighting value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetVertexLightingAssignment(), value, (GameVersion)31200);
+        return Set(CGameCtnCollectionBuilderAssignments.GetVertexLightingAssignment(), value, SupportedGames3);
     }
 }
 
@@ -134,32 +134,32 @@ public abstract class CGameCtnCollectionBuilderMembers3<TSelf> : CGameCtnCollect
 
     public TSelf WithDisplayName(string value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetDisplayNameAssignment(), value, (GameVersion)31168);
+        return Set(CGameCtnCollectionBuilderAssignments.GetDisplayNameAssignment(), value, SupportedGames5);
     }
 
     public TSelf WithFolderBlockInfo(string value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetFolderBlockInfoAssignment(), value, (GameVersion)31168);
+        return Set(CGameCtnCollectionBuilderAssignments.GetFolderBlockInfoAssignment(), value, SupportedGames5);
     }
 
     public TSelf WithFolderDecoration(string value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetFolderDecorationAssignment(), value, (GameVersion)31168);
+        return Set(CGameCtnCollectionBuilderAssignments.GetFolderDecorationAssignment(), value, SupportedGames5);
     }
 
     public TSelf WithFolderItem(string value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetFolderItemAssignment(), value, (GameVersion)31168);
+        return Set(CGameCtnCollectionBuilderAssignments.GetFolderItemAssignment(), value, SupportedGames5);
     }
 
     public TSelf WithFolderMenusIcons(string value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetFolderMenusIconsAssignment(), value, (GameVersion)31168);
+        return Set(CGameCtnCollectionBuilderAssignments.GetFolderMenusIconsAssignment(), value, SupportedGames5);
     }
 
     public TSelf WithParticleEmitterModelsFids(NodeRefList<CPlugParticleEmitterModel> value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetParticleEmitterModelsFidsAssignment(), value, (GameVersion)31168);
+        return Set(CGameCtnCollectionBuilderAssignments.GetParticleEmitterModelsFidsAssignment(), value, SupportedGames5);
     }
 
     /// <summary>
@@ -182,7 +182,7 @@ public abstract class CGameCtnCollectionBuilderMembers3<TSelf> : CGameCtnCollect
 
     public TSelf WithReplacementTerrainModifiers(NodeRefList<CGameCtnDecorationTerrainModifier> value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetReplacementTerrainModifiersAssignment(), value, (GameVersion)31168);
+        return Set(CGameCtnCollectionBuilderAssignments.GetReplacementTerrainModifiersAssignment(), value, SupportedGames5);
     }
 
     /// <summary>
@@ -204,7 +204,7 @@ public abstract class CGameCtnCollectionBuilderMembers3<TSelf> : CGameCtnCollect
     /// </summary>
     public TSelf WithZoneStrings(params CGameCtnCollection.ZoneString[] value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetZoneStringsAssignment(), value, (GameVersion)31168);
+        return Set(CGameCtnCollectionBuilderAssignments.GetZoneStringsAssignment(), value, SupportedGames5);
     }
 
     /// <summary>
@@ -228,12 +228,12 @@ public abstract class CGameCtnCollectionBuilderMembers4<TSelf> : CGameCtnCollect
 
     public TSelf WithBackgroundShadow(CGameCtnCollection.EBackgroundShadow value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetBackgroundShadowAssignment(), value, (GameVersion)30976);
+        return Set(CGameCtnCollectionBuilderAssignments.GetBackgroundShadowAssignment(), value, SupportedGames4);
     }
 
     public TSelf WithIsWaterMultiHeight(bool value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetIsWaterMultiHeightAssignment(), value, (GameVersion)30976);
+        return Set(CGameCtnCollectionBuilderAssignments.GetIsWaterMultiHeightAssignment(), value, SupportedGames4);
     }
 }
 
@@ -277,12 +277,12 @@ public abstract class CGameCtnCollectionBuilderMembers6<TSelf> : CGameCtnCollect
 
     public TSelf WithBoardSquareBorder(float value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetBoardSquareBorderAssignment(), value, (GameVersion)30720);
+        return Set(CGameCtnCollectionBuilderAssignments.GetBoardSquareBorderAssignment(), value, SupportedGames6);
     }
 
     public TSelf WithBoardSquareHeight(float value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetBoardSquareHeightAssignment(), value, (GameVersion)30720);
+        return Set(CGameCtnCollectionBuilderAssignments.GetBoardSquareHeightAssignment(), value, SupportedGames6);
     }
 
     /// <summary>
@@ -290,7 +290,7 @@ public abstract class CGameCtnCollectionBuilderMembers6<TSelf> : CGameCtnCollect
     /// </summary>
     public TSelf WithDecalsTypesId(params string[] value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetDecalsTypesIdAssignment(), value, (GameVersion)30720);
+        return Set(CGameCtnCollectionBuilderAssignments.GetDecalsTypesIdAssignment(), value, SupportedGames6);
     }
 
     public TSelf WithDecalsTypesId(IEnumerable<string> values)
@@ -300,42 +300,42 @@ public abstract class CGameCtnCollectionBuilderMembers6<TSelf> : CGameCtnCollect
 
     public TSelf WithFidFuncShaderCloudsX2(CFuncShaderLayerUV value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetFidFuncShaderCloudsX2Assignment(), value, (GameVersion)30720);
+        return Set(CGameCtnCollectionBuilderAssignments.GetFidFuncShaderCloudsX2Assignment(), value, SupportedGames6);
     }
 
     public TSelf WithFidFuncShaderCloudsX2Reference(NodeRef<CFuncShaderLayerUV> value)
     {
-        return SetReference(CGameCtnCollectionBuilderAssignments.GetFidFuncShaderCloudsX2ReferenceAssignment(), value, (GameVersion)30720);
+        return SetReference(CGameCtnCollectionBuilderAssignments.GetFidFuncShaderCloudsX2ReferenceAssignment(), value, SupportedGames6);
     }
 
     public TSelf WithFidPlugBitmapCloudsX2(CPlugBitmap value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetFidPlugBitmapCloudsX2Assignment(), value, (GameVersion)30720);
+        return Set(CGameCtnCollectionBuilderAssignments.GetFidPlugBitmapCloudsX2Assignment(), value, SupportedGames6);
     }
 
     public TSelf WithFidPlugBitmapCloudsX2Reference(NodeRef<CPlugBitmap> value)
     {
-        return SetReference(CGameCtnCollectionBuilderAssignments.GetFidPlugBitmapCloudsX2ReferenceAssignment(), value, (GameVersion)30720);
+        return SetReference(CGameCtnCollectionBuilderAssignments.GetFidPlugBitmapCloudsX2ReferenceAssignment(), value, SupportedGames6);
     }
 
     public TSelf WithFolderAdditionalItem1(string value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetFolderAdditionalItem1Assignment(), value, (GameVersion)30720);
+        return Set(CGameCtnCollectionBuilderAssignments.GetFolderAdditionalItem1Assignment(), value, SupportedGames6);
     }
 
     public TSelf WithFolderAdditionalItem2(string value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetFolderAdditionalItem2Assignment(), value, (GameVersion)30720);
+        return Set(CGameCtnCollectionBuilderAssignments.GetFolderAdditionalItem2Assignment(), value, SupportedGames6);
     }
 
     public TSelf WithFolderDecalModels(string value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetFolderDecalModelsAssignment(), value, (GameVersion)30720);
+        return Set(CGameCtnCollectionBuilderAssignments.GetFolderDecalModelsAssignment(), value, SupportedGames6);
     }
 
     public TSelf WithFolderMacroDecals(string value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetFolderMacroDecalsAssignment(), value, (GameVersion)30720);
+        return Set(CGameCtnCollectionBuilderAssignments.GetFolderMacroDecalsAssignment(), value, SupportedGames6);
     }
 
     /// <summary>
@@ -343,42 +343,42 @@ public abstract class CGameCtnCollectionBuilderMembers6<TSelf> : CGameCtnCollect
     /// </summary>
     public TSelf WithLightMapMapper(int value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetLightMapMapperAssignment(), value, (GameVersion)30720);
+        return Set(CGameCtnCollectionBuilderAssignments.GetLightMapMapperAssignment(), value, SupportedGames6);
     }
 
     public TSelf WithMarksModel(CSceneVehicleCarMarksModel value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetMarksModelAssignment(), value, (GameVersion)30720);
+        return Set(CGameCtnCollectionBuilderAssignments.GetMarksModelAssignment(), value, SupportedGames6);
     }
 
     public TSelf WithMarksModelReference(NodeRef<CSceneVehicleCarMarksModel> value)
     {
-        return SetReference(CGameCtnCollectionBuilderAssignments.GetMarksModelReferenceAssignment(), value, (GameVersion)30720);
+        return SetReference(CGameCtnCollectionBuilderAssignments.GetMarksModelReferenceAssignment(), value, SupportedGames6);
     }
 
     public TSelf WithOffZone_FogMatter(CPlugFogMatter value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetOffZone_FogMatterAssignment(), value, (GameVersion)30720);
+        return Set(CGameCtnCollectionBuilderAssignments.GetOffZone_FogMatterAssignment(), value, SupportedGames6);
     }
 
     public TSelf WithOffZone_FogMatterReference(NodeRef<CPlugFogMatter> value)
     {
-        return SetReference(CGameCtnCollectionBuilderAssignments.GetOffZone_FogMatterReferenceAssignment(), value, (GameVersion)30720);
+        return SetReference(CGameCtnCollectionBuilderAssignments.GetOffZone_FogMatterReferenceAssignment(), value, SupportedGames6);
     }
 
     public TSelf WithTech3TunnelSpecularExpScaleMax(Vec3 value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetTech3TunnelSpecularExpScaleMaxAssignment(), value, (GameVersion)30720);
+        return Set(CGameCtnCollectionBuilderAssignments.GetTech3TunnelSpecularExpScaleMaxAssignment(), value, SupportedGames6);
     }
 
     public TSelf WithTerrainHeightOffset(float value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetTerrainHeightOffsetAssignment(), value, (GameVersion)30720);
+        return Set(CGameCtnCollectionBuilderAssignments.GetTerrainHeightOffsetAssignment(), value, SupportedGames6);
     }
 
     public TSelf WithVisMeshLodDistScale(float value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetVisMeshLodDistScaleAssignment(), value, (GameVersion)30720);
+        return Set(CGameCtnCollectionBuilderAssignments.GetVisMeshLodDistScaleAssignment(), value, SupportedGames6);
     }
 
     /// <summary>
@@ -387,12 +387,12 @@ public abstract class CGameCtnCollectionBuilderMembers6<TSelf> : CGameCtnCollect
     /// </summary>
     public TSelf WithWater1(CGameCtnCollection.Water value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetWater1Assignment(), value, (GameVersion)30720);
+        return Set(CGameCtnCollectionBuilderAssignments.GetWater1Assignment(), value, SupportedGames6);
     }
 
     public TSelf WithWaterFogClampAboveDist(float value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetWaterFogClampAboveDistAssignment(), value, (GameVersion)30720);
+        return Set(CGameCtnCollectionBuilderAssignments.GetWaterFogClampAboveDistAssignment(), value, SupportedGames6);
     }
 }
 
@@ -412,12 +412,12 @@ public abstract class CGameCtnCollectionBuilderMembers7<TSelf> : CGameCtnCollect
     /// </summary>
     public TSelf WithCollectionPackMask(Int128 value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetCollectionPackMaskAssignment(), value, (GameVersion)14336);
+        return Set(CGameCtnCollectionBuilderAssignments.GetCollectionPackMaskAssignment(), value, SupportedGames7);
     }
 
     public TSelf WithWater2(CGameCtnCollection.Water value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetWater2Assignment(), value, (GameVersion)14336);
+        return Set(CGameCtnCollectionBuilderAssignments.GetWater2Assignment(), value, SupportedGames7);
     }
 }
 
@@ -470,41 +470,41 @@ public abstract class CGameCtnCollectionBuilderMembers9<TSelf> : CGameCtnCollect
     /// </summary>
     public TSelf WithVehicleStyles(CPlugVehicleVisStyles value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetVehicleStylesAssignment(), value, (GameVersion)24576);
+        return Set(CGameCtnCollectionBuilderAssignments.GetVehicleStylesAssignment(), value, SupportedGames9);
     }
     
     public TSelf WithVehicleStylesReference(NodeRef<CPlugVehicleVisStyles> value)
     {
-        return SetReference(CGameCtnCollectionBuilderAssignments.GetVehicleStylesReferenceAssignment(), value, (GameVersion)24576);
+        return SetReference(CGameCtnCollectionBuilderAssignments.GetVehicleStylesReferenceAssignment(), value, SupportedGames9);
     }
 
     public TSelf WithWaterG_BitmapNormal(CPlugBitmap value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetWaterG_BitmapNormalAssignment(), value, (GameVersion)24576);
+        return Set(CGameCtnCollectionBuilderAssignments.GetWaterG_BitmapNormalAssignment(), value, SupportedGames9);
     }
 
     public TSelf WithWaterG_BitmapNormalReference(NodeRef<CPlugBitmap> value)
     {
-        return SetReference(CGameCtnCollectionBuilderAssignments.GetWaterG_BitmapNormalReferenceAssignment(), value, (GameVersion)24576);
+        return SetReference(CGameCtnCollectionBuilderAssignments.GetWaterG_BitmapNormalReferenceAssignment(), value, SupportedGames9);
     }
 
     public TSelf WithWaterG_BumpScale(float value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetWaterG_BumpScaleAssignment(), value, (GameVersion)24576);
+        return Set(CGameCtnCollectionBuilderAssignments.GetWaterG_BumpScaleAssignment(), value, SupportedGames9);
     }
 
     public TSelf WithWaterG_BumpScaleUV(float value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetWaterG_BumpScaleUVAssignment(), value, (GameVersion)24576);
+        return Set(CGameCtnCollectionBuilderAssignments.GetWaterG_BumpScaleUVAssignment(), value, SupportedGames9);
     }
 
     public TSelf WithWaterG_BumpSpeedUV(float value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetWaterG_BumpSpeedUVAssignment(), value, (GameVersion)24576);
+        return Set(CGameCtnCollectionBuilderAssignments.GetWaterG_BumpSpeedUVAssignment(), value, SupportedGames9);
     }
 
     public TSelf WithWaterG_RefracPertub(float value)
     {
-        return Set(CGameCtnCollectionBuilderAssignments.GetWaterG_RefracPertubAssignment(), value, (GameVersion)24576);
+        return Set(CGameCtnCollectionBuilderAssignments.GetWaterG_RefracPertubAssignment(), value, SupportedGames9);
     }
 }

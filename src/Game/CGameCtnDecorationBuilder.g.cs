@@ -322,11 +322,11 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="CGameCtnCollector.Icon" path="/summary" />
         public TM10 WithIcon(Color[,] value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, (GameVersion)30995);
+            => Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, SupportedGames2);
 
         /// <inheritdoc cref="CGameCtnCollector.IconWebP" path="/summary" />
         public TM10 WithIconWebP(params byte[] value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetIconWebPAssignment(), value, (GameVersion)30995);
+            => Set(CGameCtnCollectorBuilderAssignments.GetIconWebPAssignment(), value, SupportedGames2);
 
         /// <inheritdoc cref="CGameCtnCollector.IconWebP" path="/summary" />
         public TM10 WithIconWebP(IEnumerable<byte> values)
@@ -352,11 +352,11 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="CGameCtnCollector.Icon" path="/summary" />
         public TMPU WithIcon(Color[,] value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, (GameVersion)30995);
+            => Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, SupportedGames2);
 
         /// <inheritdoc cref="CGameCtnCollector.IconWebP" path="/summary" />
         public TMPU WithIconWebP(params byte[] value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetIconWebPAssignment(), value, (GameVersion)30995);
+            => Set(CGameCtnCollectorBuilderAssignments.GetIconWebPAssignment(), value, SupportedGames2);
 
         /// <inheritdoc cref="CGameCtnCollector.IconWebP" path="/summary" />
         public TMPU WithIconWebP(IEnumerable<byte> values)
@@ -382,11 +382,11 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoAudio" path="/summary" />
         public TMSX WithDecoAudio(CGameCtnDecorationAudio? value)
-            => Set(CGameCtnDecorationBuilderAssignments.GetDecoAudioAssignment(), value, (GameVersion)31216);
+            => Set(CGameCtnDecorationBuilderAssignments.GetDecoAudioAssignment(), value, SupportedGames3);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoAudio" path="/summary" />
         public TMSX WithDecoAudioReference(NodeRef<CGameCtnDecorationAudio>? value)
-            => SetReference(CGameCtnDecorationBuilderAssignments.GetDecoAudioReferenceAssignment(), value, (GameVersion)31216);
+            => SetReference(CGameCtnDecorationBuilderAssignments.GetDecoAudioReferenceAssignment(), value, SupportedGames3);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoAudio" path="/summary" />
         public TMSX WithDecoAudio(Interfaces.Game.IGameCtnDecorationAudioTMSX? value)
@@ -394,11 +394,11 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoMood" path="/summary" />
         public TMSX WithDecoMood(CGameCtnDecorationMood? value)
-            => Set(CGameCtnDecorationBuilderAssignments.GetDecoMoodAssignment(), value, (GameVersion)31216);
+            => Set(CGameCtnDecorationBuilderAssignments.GetDecoMoodAssignment(), value, SupportedGames3);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoMood" path="/summary" />
         public TMSX WithDecoMoodReference(NodeRef<CGameCtnDecorationMood>? value)
-            => SetReference(CGameCtnDecorationBuilderAssignments.GetDecoMoodReferenceAssignment(), value, (GameVersion)31216);
+            => SetReference(CGameCtnDecorationBuilderAssignments.GetDecoMoodReferenceAssignment(), value, SupportedGames3);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoMood" path="/summary" />
         public TMSX WithDecoMood(Interfaces.Game.IGameCtnDecorationMoodTMSX? value)
@@ -406,11 +406,11 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoSize" path="/summary" />
         public TMSX WithDecoSize(CGameCtnDecorationSize? value)
-            => Set(CGameCtnDecorationBuilderAssignments.GetDecoSizeAssignment(), value, (GameVersion)31216);
+            => Set(CGameCtnDecorationBuilderAssignments.GetDecoSizeAssignment(), value, SupportedGames3);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoSize" path="/summary" />
         public TMSX WithDecoSizeReference(NodeRef<CGameCtnDecorationSize>? value)
-            => SetReference(CGameCtnDecorationBuilderAssignments.GetDecoSizeReferenceAssignment(), value, (GameVersion)31216);
+            => SetReference(CGameCtnDecorationBuilderAssignments.GetDecoSizeReferenceAssignment(), value, SupportedGames3);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoSize" path="/summary" />
         public TMSX WithDecoSize(Interfaces.Game.IGameCtnDecorationSizeTMSX? value)
@@ -422,11 +422,11 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="CGameCtnCollector.Icon" path="/summary" />
         public TMSX WithIcon(Color[,] value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, (GameVersion)30995);
+            => Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, SupportedGames2);
 
         /// <inheritdoc cref="CGameCtnCollector.IconWebP" path="/summary" />
         public TMSX WithIconWebP(params byte[] value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetIconWebPAssignment(), value, (GameVersion)30995);
+            => Set(CGameCtnCollectorBuilderAssignments.GetIconWebPAssignment(), value, SupportedGames2);
 
         /// <inheritdoc cref="CGameCtnCollector.IconWebP" path="/summary" />
         public TMSX WithIconWebP(IEnumerable<byte> values)
@@ -438,7 +438,7 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="CGameCtnCollector.ParentCollectorId" path="/summary" />
         public TMSX WithParentCollectorId(string? value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetParentCollectorIdAssignment(), value, (GameVersion)31216);
+            => Set(CGameCtnCollectorBuilderAssignments.GetParentCollectorIdAssignment(), value, SupportedGames3);
 
         /// <inheritdoc cref="CGameCtnCollector.Flags" path="/summary" />
         public Interfaces.Game.IGameCtnDecorationTMSX BuildInterface() => Build();
@@ -456,7 +456,7 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="CGameCtnCollector.CopperPrice" path="/summary" />
         public TMNESWC WithCopperPrice(int value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetCopperPriceAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetCopperPriceAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoAudio" path="/summary" />
         public new TMNESWC WithDecoAudio(Interfaces.Game.IGameCtnDecorationAudioTMNESWC? value)
@@ -480,19 +480,19 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="CGameCtnCollector.NbAvailableMax" path="/summary" />
         public TMNESWC WithNbAvailableMax(int value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMaxAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMaxAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="CGameCtnCollector.NbAvailableMin" path="/summary" />
         public TMNESWC WithNbAvailableMin(int value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMinAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMinAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="CGameCtnCollector.NeedUnlock" path="/summary" />
         public TMNESWC WithNeedUnlock(bool value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetNeedUnlockAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetNeedUnlockAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="CGameCtnCollector.SkinKind" path="/summary" />
         public TMNESWC WithSkinKind(CGameCtnCollector.ESkinKind value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetSkinKindAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetSkinKindAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="CGameCtnCollector.Flags" path="/summary" />
         public Interfaces.Game.IGameCtnDecorationTMNESWC BuildInterface() => Build();
@@ -510,7 +510,7 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="CGameCtnCollector.CopperPrice" path="/summary" />
         public TMU WithCopperPrice(int value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetCopperPriceAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetCopperPriceAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoAudio" path="/summary" />
         public new TMU WithDecoAudio(Interfaces.Game.IGameCtnDecorationAudioTMU? value)
@@ -530,19 +530,19 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="CGameCtnCollector.NbAvailableMax" path="/summary" />
         public TMU WithNbAvailableMax(int value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMaxAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMaxAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="CGameCtnCollector.NbAvailableMin" path="/summary" />
         public TMU WithNbAvailableMin(int value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMinAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMinAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="CGameCtnCollector.NeedUnlock" path="/summary" />
         public TMU WithNeedUnlock(bool value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetNeedUnlockAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetNeedUnlockAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="CGameCtnCollector.SkinKind" path="/summary" />
         public TMU WithSkinKind(CGameCtnCollector.ESkinKind value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetSkinKindAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetSkinKindAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierBase" path="/summary" />
         public TMU WithTerrainModifierBase(Interfaces.Game.IGameCtnDecorationTerrainModifierTMU? value)
@@ -568,7 +568,7 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="CGameCtnCollector.CopperPrice" path="/summary" />
         public VSK5 WithCopperPrice(int value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetCopperPriceAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetCopperPriceAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoAudio" path="/summary" />
         public new VSK5 WithDecoAudio(Interfaces.Game.IGameCtnDecorationAudioVSK5? value)
@@ -592,19 +592,19 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="CGameCtnCollector.NbAvailableMax" path="/summary" />
         public VSK5 WithNbAvailableMax(int value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMaxAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMaxAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="CGameCtnCollector.NbAvailableMin" path="/summary" />
         public VSK5 WithNbAvailableMin(int value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMinAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMinAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="CGameCtnCollector.NeedUnlock" path="/summary" />
         public VSK5 WithNeedUnlock(bool value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetNeedUnlockAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetNeedUnlockAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="CGameCtnCollector.SkinKind" path="/summary" />
         public VSK5 WithSkinKind(CGameCtnCollector.ESkinKind value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetSkinKindAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetSkinKindAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierBase" path="/summary" />
         public VSK5 WithTerrainModifierBase(Interfaces.Game.IGameCtnDecorationTerrainModifierVSK5? value)
@@ -630,7 +630,7 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="CGameCtnCollector.CopperPrice" path="/summary" />
         public TMF WithCopperPrice(int value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetCopperPriceAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetCopperPriceAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoAudio" path="/summary" />
         public new TMF WithDecoAudio(Interfaces.Game.IGameCtnDecorationAudioTMF? value)
@@ -654,11 +654,11 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="CGameCtnCollector.Icon" path="/summary" />
         public TMF WithIcon(Color[,] value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, (GameVersion)30995);
+            => Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, SupportedGames2);
 
         /// <inheritdoc cref="CGameCtnCollector.IconWebP" path="/summary" />
         public TMF WithIconWebP(params byte[] value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetIconWebPAssignment(), value, (GameVersion)30995);
+            => Set(CGameCtnCollectorBuilderAssignments.GetIconWebPAssignment(), value, SupportedGames2);
 
         /// <inheritdoc cref="CGameCtnCollector.IconWebP" path="/summary" />
         public TMF WithIconWebP(IEnumerable<byte> values)
@@ -666,19 +666,19 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="CGameCtnCollector.NbAvailableMax" path="/summary" />
         public TMF WithNbAvailableMax(int value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMaxAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMaxAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="CGameCtnCollector.NbAvailableMin" path="/summary" />
         public TMF WithNbAvailableMin(int value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMinAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMinAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="CGameCtnCollector.NeedUnlock" path="/summary" />
         public TMF WithNeedUnlock(bool value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetNeedUnlockAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetNeedUnlockAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="CGameCtnCollector.SkinKind" path="/summary" />
         public TMF WithSkinKind(CGameCtnCollector.ESkinKind value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetSkinKindAssignment(), value, (GameVersion)499);
+            => Set(CGameCtnCollectorBuilderAssignments.GetSkinKindAssignment(), value, SupportedGames9);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierBase" path="/summary" />
         public TMF WithTerrainModifierBase(Interfaces.Game.IGameCtnDecorationTerrainModifierTMF? value)
@@ -720,11 +720,11 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierBase" path="/summary" />
         public MP3 WithTerrainModifierBase(CGameCtnDecorationTerrainModifier? value)
-            => Set(CGameCtnDecorationBuilderAssignments.GetTerrainModifierBaseAssignment(), value, (GameVersion)14784);
+            => Set(CGameCtnDecorationBuilderAssignments.GetTerrainModifierBaseAssignment(), value, SupportedGames6);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierBase" path="/summary" />
         public MP3 WithTerrainModifierBaseReference(NodeRef<CGameCtnDecorationTerrainModifier>? value)
-            => SetReference(CGameCtnDecorationBuilderAssignments.GetTerrainModifierBaseReferenceAssignment(), value, (GameVersion)14784);
+            => SetReference(CGameCtnDecorationBuilderAssignments.GetTerrainModifierBaseReferenceAssignment(), value, SupportedGames6);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierBase" path="/summary" />
         public MP3 WithTerrainModifierBase(Interfaces.Game.IGameCtnDecorationTerrainModifierMP3? value)
@@ -732,11 +732,11 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierCovered" path="/summary" />
         public MP3 WithTerrainModifierCovered(CGameCtnDecorationTerrainModifier? value)
-            => Set(CGameCtnDecorationBuilderAssignments.GetTerrainModifierCoveredAssignment(), value, (GameVersion)14784);
+            => Set(CGameCtnDecorationBuilderAssignments.GetTerrainModifierCoveredAssignment(), value, SupportedGames6);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierCovered" path="/summary" />
         public MP3 WithTerrainModifierCoveredReference(NodeRef<CGameCtnDecorationTerrainModifier>? value)
-            => SetReference(CGameCtnDecorationBuilderAssignments.GetTerrainModifierCoveredReferenceAssignment(), value, (GameVersion)14784);
+            => SetReference(CGameCtnDecorationBuilderAssignments.GetTerrainModifierCoveredReferenceAssignment(), value, SupportedGames6);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierCovered" path="/summary" />
         public MP3 WithTerrainModifierCovered(Interfaces.Game.IGameCtnDecorationTerrainModifierMP3? value)
@@ -782,11 +782,11 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierBase" path="/summary" />
         public TMT WithTerrainModifierBase(CGameCtnDecorationTerrainModifier? value)
-            => Set(CGameCtnDecorationBuilderAssignments.GetTerrainModifierBaseAssignment(), value, (GameVersion)14784);
+            => Set(CGameCtnDecorationBuilderAssignments.GetTerrainModifierBaseAssignment(), value, SupportedGames6);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierBase" path="/summary" />
         public TMT WithTerrainModifierBaseReference(NodeRef<CGameCtnDecorationTerrainModifier>? value)
-            => SetReference(CGameCtnDecorationBuilderAssignments.GetTerrainModifierBaseReferenceAssignment(), value, (GameVersion)14784);
+            => SetReference(CGameCtnDecorationBuilderAssignments.GetTerrainModifierBaseReferenceAssignment(), value, SupportedGames6);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierBase" path="/summary" />
         public TMT WithTerrainModifierBase(Interfaces.Game.IGameCtnDecorationTerrainModifierTMT? value)
@@ -794,11 +794,11 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierCovered" path="/summary" />
         public TMT WithTerrainModifierCovered(CGameCtnDecorationTerrainModifier? value)
-            => Set(CGameCtnDecorationBuilderAssignments.GetTerrainModifierCoveredAssignment(), value, (GameVersion)14784);
+            => Set(CGameCtnDecorationBuilderAssignments.GetTerrainModifierCoveredAssignment(), value, SupportedGames6);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierCovered" path="/summary" />
         public TMT WithTerrainModifierCoveredReference(NodeRef<CGameCtnDecorationTerrainModifier>? value)
-            => SetReference(CGameCtnDecorationBuilderAssignments.GetTerrainModifierCoveredReferenceAssignment(), value, (GameVersion)14784);
+            => SetReference(CGameCtnDecorationBuilderAssignments.GetTerrainModifierCoveredReferenceAssignment(), value, SupportedGames6);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierCovered" path="/summary" />
         public TMT WithTerrainModifierCovered(Interfaces.Game.IGameCtnDecorationTerrainModifierTMT? value)
@@ -844,11 +844,11 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierBase" path="/summary" />
         public MP4 WithTerrainModifierBase(CGameCtnDecorationTerrainModifier? value)
-            => Set(CGameCtnDecorationBuilderAssignments.GetTerrainModifierBaseAssignment(), value, (GameVersion)14784);
+            => Set(CGameCtnDecorationBuilderAssignments.GetTerrainModifierBaseAssignment(), value, SupportedGames6);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierBase" path="/summary" />
         public MP4 WithTerrainModifierBaseReference(NodeRef<CGameCtnDecorationTerrainModifier>? value)
-            => SetReference(CGameCtnDecorationBuilderAssignments.GetTerrainModifierBaseReferenceAssignment(), value, (GameVersion)14784);
+            => SetReference(CGameCtnDecorationBuilderAssignments.GetTerrainModifierBaseReferenceAssignment(), value, SupportedGames6);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierBase" path="/summary" />
         public MP4 WithTerrainModifierBase(Interfaces.Game.IGameCtnDecorationTerrainModifierMP4? value)
@@ -856,11 +856,11 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierCovered" path="/summary" />
         public MP4 WithTerrainModifierCovered(CGameCtnDecorationTerrainModifier? value)
-            => Set(CGameCtnDecorationBuilderAssignments.GetTerrainModifierCoveredAssignment(), value, (GameVersion)14784);
+            => Set(CGameCtnDecorationBuilderAssignments.GetTerrainModifierCoveredAssignment(), value, SupportedGames6);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierCovered" path="/summary" />
         public MP4 WithTerrainModifierCoveredReference(NodeRef<CGameCtnDecorationTerrainModifier>? value)
-            => SetReference(CGameCtnDecorationBuilderAssignments.GetTerrainModifierCoveredReferenceAssignment(), value, (GameVersion)14784);
+            => SetReference(CGameCtnDecorationBuilderAssignments.GetTerrainModifierCoveredReferenceAssignment(), value, SupportedGames6);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.TerrainModifierCovered" path="/summary" />
         public MP4 WithTerrainModifierCovered(Interfaces.Game.IGameCtnDecorationTerrainModifierMP4? value)
@@ -894,11 +894,11 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoMap" path="/summary" />
         public TM2020 WithDecoMap(CGameCtnChallenge? value)
-            => Set(CGameCtnDecorationBuilderAssignments.GetDecoMapAssignment(), value, (GameVersion)16384);
+            => Set(CGameCtnDecorationBuilderAssignments.GetDecoMapAssignment(), value, SupportedGames10);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoMap" path="/summary" />
         public TM2020 WithDecoMapReference(NodeRef<CGameCtnChallenge>? value)
-            => SetReference(CGameCtnDecorationBuilderAssignments.GetDecoMapReferenceAssignment(), value, (GameVersion)16384);
+            => SetReference(CGameCtnDecorationBuilderAssignments.GetDecoMapReferenceAssignment(), value, SupportedGames10);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoMap" path="/summary" />
         public TM2020 WithDecoMap(Interfaces.Game.IGameCtnChallengeTM2020? value)
@@ -906,11 +906,11 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoMapLightMap" path="/summary" />
         public TM2020 WithDecoMapLightMap(CMwNod? value)
-            => Set(CGameCtnDecorationBuilderAssignments.GetDecoMapLightMapAssignment(), value, (GameVersion)16384);
+            => Set(CGameCtnDecorationBuilderAssignments.GetDecoMapLightMapAssignment(), value, SupportedGames10);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoMapLightMap" path="/summary" />
         public TM2020 WithDecoMapLightMapReference(NodeRef<CMwNod>? value)
-            => SetReference(CGameCtnDecorationBuilderAssignments.GetDecoMapLightMapReferenceAssignment(), value, (GameVersion)16384);
+            => SetReference(CGameCtnDecorationBuilderAssignments.GetDecoMapLightMapReferenceAssignment(), value, SupportedGames10);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.DecoMood" path="/summary" />
         public new TM2020 WithDecoMood(Interfaces.Game.IGameCtnDecorationMoodTM2020? value)
@@ -926,27 +926,27 @@ public class CGameCtnDecorationBuilder : CGameCtnDecorationBuilderBase<CGameCtnD
 
         /// <inheritdoc cref="CGameCtnCollector.DefaultSkinName" path="/summary" />
         public TM2020 WithDefaultSkinName(string? value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetDefaultSkinNameAssignment(), value, (GameVersion)16384);
+            => Set(CGameCtnCollectorBuilderAssignments.GetDefaultSkinNameAssignment(), value, SupportedGames10);
 
         /// <inheritdoc cref="CGameCtnCollector.IconPhase01" path="/summary" />
         public TM2020 WithIconPhase01(float value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetIconPhase01Assignment(), value, (GameVersion)16384);
+            => Set(CGameCtnCollectorBuilderAssignments.GetIconPhase01Assignment(), value, SupportedGames10);
 
         /// <inheritdoc cref="CGameCtnCollector.ModelKitDb" path="/summary" />
         public TM2020 WithModelKitDb(CMwNod? value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetModelKitDbAssignment(), value, (GameVersion)16384);
+            => Set(CGameCtnCollectorBuilderAssignments.GetModelKitDbAssignment(), value, SupportedGames10);
 
         /// <inheritdoc cref="CGameCtnCollector.ModelKitDb" path="/summary" />
         public TM2020 WithModelKitDbReference(NodeRef<CMwNod>? value)
-            => SetReference(CGameCtnCollectorBuilderAssignments.GetModelKitDbReferenceAssignment(), value, (GameVersion)16384);
+            => SetReference(CGameCtnCollectorBuilderAssignments.GetModelKitDbReferenceAssignment(), value, SupportedGames10);
 
         /// <inheritdoc cref="CGameCtnCollector.ModelKitDbRelease" path="/summary" />
         public TM2020 WithModelKitDbRelease(CMwNod? value)
-            => Set(CGameCtnCollectorBuilderAssignments.GetModelKitDbReleaseAssignment(), value, (GameVersion)16384);
+            => Set(CGameCtnCollectorBuilderAssignments.GetModelKitDbReleaseAssignment(), value, SupportedGames10);
 
         /// <inheritdoc cref="CGameCtnCollector.ModelKitDbRelease" path="/summary" />
         public TM2020 WithModelKitDbReleaseReference(NodeRef<CMwNod>? value)
-            => SetReference(CGameCtnCollectorBuilderAssignments.GetModelKitDbReleaseReferenceAssignment(), value, (GameVersion)16384);
+            => SetReference(CGameCtnCollectorBuilderAssignments.GetModelKitDbReleaseReferenceAssignment(), value, SupportedGames10);
 
         /// <inheritdoc cref="GBX.NET.Engines.Game.CGameCtnDecoration.VehicleFxSkin" path="/summary" />
         public new TM2020 WithVehicleFxSkin(Interfaces.Plug.IPlugGameSkinTM2020? value)

@@ -54,7 +54,7 @@ public abstract class CGameManiaPlanetBuilderMembers10<TSelf> : CGameManiaPlanet
         return Set<CMwNod?>(
             CGameCtnAppBuilderAssignments.GetAdvertisingAssignment(),
             value,
-            supportedGames: (GameVersion)0x60F0
+            supportedGames: SupportedGames4
         );
     }
 
@@ -63,7 +63,7 @@ public abstract class CGameManiaPlanetBuilderMembers10<TSelf> : CGameManiaPlanet
         return SetReference(
             CGameCtnAppBuilderAssignments.GetAdvertisingReferenceAssignment(),
             value,
-            supportedGames: (GameVersion)0x60F0
+            supportedGames: SupportedGames4
         );
     }
 
@@ -89,7 +89,7 @@ public abstract class CGameManiaPlanetBuilderMembers10<TSelf> : CGameManiaPlanet
         return Set<CGameResources?>(
             CGameCtnAppBuilderAssignments.GetResourcesAssignment(),
             value,
-            supportedGames: (GameVersion)0x60F3
+            supportedGames: SupportedGames1
         );
     }
 
@@ -98,7 +98,7 @@ public abstract class CGameManiaPlanetBuilderMembers10<TSelf> : CGameManiaPlanet
         return SetReference(
             CGameCtnAppBuilderAssignments.GetResourcesReferenceAssignment(),
             value,
-            supportedGames: (GameVersion)0x60F3
+            supportedGames: SupportedGames1
         );
     }
 }

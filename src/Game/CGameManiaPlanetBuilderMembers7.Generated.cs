@@ -29,7 +29,7 @@ public abstract class CGameManiaPlanetBuilderMembers7<TSelf> : CGameManiaPlanetB
         return Set<CGameItemModel?>(
             CGameCtnAppBuilderAssignments.GetDefaultCollectorVehicleAssignment(),
             value,
-            supportedGames: (GameVersion)0x1E0
+            supportedGames: SupportedGames7
         );
     }
 
@@ -38,7 +38,7 @@ public abstract class CGameManiaPlanetBuilderMembers7<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameCtnAppBuilderAssignments.GetDefaultCollectorVehicleReferenceAssignment(),
             value,
-            supportedGames: (GameVersion)0x1E0
+            supportedGames: SupportedGames7
         );
     }
 
@@ -51,7 +51,7 @@ public abstract class CGameManiaPlanetBuilderMembers7<TSelf> : CGameManiaPlanetB
         return Set<CPlugFileText?>(
             CGameCtnAppBuilderAssignments.GetNationsListAssignment(),
             value,
-            supportedGames: (GameVersion)0x60
+            supportedGames: SupportedGames8
         );
     }
 
@@ -60,7 +60,7 @@ public abstract class CGameManiaPlanetBuilderMembers7<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameCtnAppBuilderAssignments.GetNationsListReferenceAssignment(),
             value,
-            supportedGames: (GameVersion)0x60
+            supportedGames: SupportedGames8
         );
     }
 }

@@ -29,7 +29,7 @@ public abstract class CGameManiaPlanetBuilderMembers8<TSelf> : CGameManiaPlanetB
         return Set<CGameCtnCampaign?>(
             CGameCtnAppBuilderAssignments.GetCampaignAssignment(),
             value,
-            supportedGames: (GameVersion)0x3
+            supportedGames: SupportedGames6
         );
     }
 
@@ -42,7 +42,7 @@ public abstract class CGameManiaPlanetBuilderMembers8<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameCtnAppBuilderAssignments.GetCampaignReferenceAssignment(),
             value,
-            supportedGames: (GameVersion)0x3
+            supportedGames: SupportedGames6
         );
     }
 
@@ -55,7 +55,7 @@ public abstract class CGameManiaPlanetBuilderMembers8<TSelf> : CGameManiaPlanetB
         return Set<CGameCtnCampaign?>(
             CGameCtnAppBuilderAssignments.GetCampaign2Assignment(),
             value,
-            supportedGames: (GameVersion)0x3
+            supportedGames: SupportedGames6
         );
     }
 
@@ -64,7 +64,7 @@ public abstract class CGameManiaPlanetBuilderMembers8<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameCtnAppBuilderAssignments.GetCampaign2ReferenceAssignment(),
             value,
-            supportedGames: (GameVersion)0x3
+            supportedGames: SupportedGames6
         );
     }
 
@@ -76,7 +76,7 @@ public abstract class CGameManiaPlanetBuilderMembers8<TSelf> : CGameManiaPlanetB
         return Set<CGameCtnCampaign?>(
             CGameCtnAppBuilderAssignments.GetCampaign3Assignment(),
             value,
-            supportedGames: (GameVersion)0x3
+            supportedGames: SupportedGames6
         );
     }
 
@@ -85,7 +85,7 @@ public abstract class CGameManiaPlanetBuilderMembers8<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameCtnAppBuilderAssignments.GetCampaign3ReferenceAssignment(),
             value,
-            supportedGames: (GameVersion)0x3
+            supportedGames: SupportedGames6
         );
     }
 
@@ -97,7 +97,7 @@ public abstract class CGameManiaPlanetBuilderMembers8<TSelf> : CGameManiaPlanetB
         return Set<CGameCtnCampaign?>(
             CGameCtnAppBuilderAssignments.GetCampaign4Assignment(),
             value,
-            supportedGames: (GameVersion)0x3
+            supportedGames: SupportedGames6
         );
     }
 
@@ -106,7 +106,7 @@ public abstract class CGameManiaPlanetBuilderMembers8<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameCtnAppBuilderAssignments.GetCampaign4ReferenceAssignment(),
             value,
-            supportedGames: (GameVersion)0x3
+            supportedGames: SupportedGames6
         );
     }
 }

@@ -26,7 +26,7 @@ public abstract class CGameManiaPlanetBuilderMembers9<TSelf> : CGameManiaPlanetB
         return Set<CGameCoverFlowDesc?>(
             CGameManiaPlanetBuilderAssignments.GetCoverFlowDescAssignment(),
             value,
-            supportedGames: (GameVersion)0x7000
+            supportedGames: SupportedGames5
         );
     }
 
@@ -35,7 +35,7 @@ public abstract class CGameManiaPlanetBuilderMembers9<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameManiaPlanetBuilderAssignments.GetCoverFlowDescReferenceAssignment(),
             value,
-            supportedGames: (GameVersion)0x7000
+            supportedGames: SupportedGames5
         );
     }
 
@@ -44,7 +44,7 @@ public abstract class CGameManiaPlanetBuilderMembers9<TSelf> : CGameManiaPlanetB
         return Set<CControlStyleSheet?>(
             CGameManiaPlanetBuilderAssignments.GetDefaultStyleSheetAssignment(),
             value,
-            supportedGames: (GameVersion)0x7000
+            supportedGames: SupportedGames5
         );
     }
 
@@ -53,7 +53,7 @@ public abstract class CGameManiaPlanetBuilderMembers9<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameManiaPlanetBuilderAssignments.GetDefaultStyleSheetReferenceAssignment(),
             value,
-            supportedGames: (GameVersion)0x7000
+            supportedGames: SupportedGames5
         );
     }
 
@@ -66,7 +66,7 @@ public abstract class CGameManiaPlanetBuilderMembers9<TSelf> : CGameManiaPlanetB
         return Set<string?>(
             CGameManiaPlanetBuilderAssignments.GetManiaTitlesFolderAssignment(),
             value,
-            supportedGames: (GameVersion)0x7000
+            supportedGames: SupportedGames5
         );
     }
 
@@ -78,7 +78,7 @@ public abstract class CGameManiaPlanetBuilderMembers9<TSelf> : CGameManiaPlanetB
         return Set<CMwNod?>(
             CGameManiaPlanetBuilderAssignments.GetTitleMainDefaultBgFidAssignment(),
             value,
-            supportedGames: (GameVersion)0x7000
+            supportedGames: SupportedGames5
         );
     }
 
@@ -87,7 +87,7 @@ public abstract class CGameManiaPlanetBuilderMembers9<TSelf> : CGameManiaPlanetB
         return SetReference(
             CGameManiaPlanetBuilderAssignments.GetTitleMainDefaultBgFidReferenceAssignment(),
             value,
-            supportedGames: (GameVersion)0x7000
+            supportedGames: SupportedGames5
         );
     }
 
@@ -100,7 +100,7 @@ public abstract class CGameManiaPlanetBuilderMembers9<TSelf> : CGameManiaPlanetB
         return Set<string?>(
             CGameCtnAppBuilderAssignments.GetVehicleCollectionIdAssignment(),
             value,
-            supportedGames: (GameVersion)0x7000
+            supportedGames: SupportedGames5
         );
     }
 }

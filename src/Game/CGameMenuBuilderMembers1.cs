@@ -15,11 +15,11 @@ public abstract class CGameMenuBuilderMembers1<TSelf> : CGameMenuBuilderBase<TSe
 	{
 		// The cast number is the game-version mask recorded for this setting; the reference setter
 		// below uses the same mask.
-		return Set(CGameMenuBuilderAssignments.GetStyleSheetAssignment(), value, (GameVersion)29168);
+		return Set(CGameMenuBuilderAssignments.GetStyleSheetAssignment(), value, SupportedGames2);
 	}
 
 	public TSelf WithStyleSheetReference(NodeRef<GBX.NET.Engines.Control.CControlStyleSheet> value)
 	{
-		return SetReference(CGameMenuBuilderAssignments.GetStyleSheetReferenceAssignment(), value, (GameVersion)29168);
+		return SetReference(CGameMenuBuilderAssignments.GetStyleSheetReferenceAssignment(), value, SupportedGames2);
 	}
 }

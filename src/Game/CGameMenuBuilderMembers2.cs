@@ -16,11 +16,11 @@ public abstract class CGameMenuBuilderMembers2<TSelf> : CGameMenuBuilderBase<TSe
 	public TSelf WithFrustum(BoxAligned value)
 	{
 		// Frustum and orthographic flag share one version mask, 20723; change them together.
-		return Set(CGameMenuBuilderAssignments.GetFrustumAssignment(), value, (GameVersion)20723);
+		return Set(CGameMenuBuilderAssignments.GetFrustumAssignment(), value, SupportedGames4);
 	}
 
 	public TSelf WithIsOrthographic(bool value)
 	{
-		return Set(CGameMenuBuilderAssignments.GetIsOrthographicAssignment(), value, (GameVersion)20723);
+		return Set(CGameMenuBuilderAssignments.GetIsOrthographicAssignment(), value, SupportedGames4);
 	}
 }

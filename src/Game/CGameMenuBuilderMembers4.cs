@@ -12,29 +12,29 @@ public abstract class CGameMenuBuilderMembers4<TSelf> : CGameMenuBuilderMembers3
 
 	public TSelf WithBackgroundBitmapUnderlay(GBX.NET.Engines.Plug.CPlugBitmap value)
 	{
-		return Set(CGameMenuBuilderAssignments.GetBackgroundBitmapUnderlayAssignment(), value, (GameVersion)12544);
+		return Set(CGameMenuBuilderAssignments.GetBackgroundBitmapUnderlayAssignment(), value, SupportedGames3);
 	}
 
 	public TSelf WithBackgroundBitmapUnderlayReference(NodeRef<GBX.NET.Engines.Plug.CPlugBitmap> value)
 	{
-		return SetReference(CGameMenuBuilderAssignments.GetBackgroundBitmapUnderlayReferenceAssignment(), value, (GameVersion)12544);
+		return SetReference(CGameMenuBuilderAssignments.GetBackgroundBitmapUnderlayReferenceAssignment(), value, SupportedGames3);
 	}
 
 	public TSelf WithBackgroundCameraFarZ(float value)
 	{
-		return Set(CGameMenuBuilderAssignments.GetBackgroundCameraFarZAssignment(), value, (GameVersion)12544);
+		return Set(CGameMenuBuilderAssignments.GetBackgroundCameraFarZAssignment(), value, SupportedGames3);
 	}
 
 	public TSelf WithBackgroundCameraFov(float value)
 	{
 		// Field of view and background scene use mask 12787, while the bitmap and near and far
 		// clip values use 12544. Keep these pairs distinct when editing.
-		return Set(CGameMenuBuilderAssignments.GetBackgroundCameraFovAssignment(), value, (GameVersion)12787);
+		return Set(CGameMenuBuilderAssignments.GetBackgroundCameraFovAssignment(), value, SupportedGames1);
 	}
 
 	public TSelf WithBackgroundCameraNearZ(float value)
 	{
-		return Set(CGameMenuBuilderAssignments.GetBackgroundCameraNearZAssignment(), value, (GameVersion)12544);
+		return Set(CGameMenuBuilderAssignments.GetBackgroundCameraNearZAssignment(), value, SupportedGames3);
 	}
 
 	/// <summary>
@@ -42,11 +42,11 @@ public abstract class CGameMenuBuilderMembers4<TSelf> : CGameMenuBuilderMembers3
 	/// </summary>
 	public TSelf WithBackgroundScene(GBX.NET.Engines.MwFoundations.CMwNod value)
 	{
-		return Set(CGameMenuBuilderAssignments.GetBackgroundSceneAssignment(), value, (GameVersion)12787);
+		return Set(CGameMenuBuilderAssignments.GetBackgroundSceneAssignment(), value, SupportedGames1);
 	}
 
 	public TSelf WithBackgroundSceneReference(NodeRef<GBX.NET.Engines.MwFoundations.CMwNod> value)
 	{
-		return SetReference(CGameMenuBuilderAssignments.GetBackgroundSceneReferenceAssignment(), value, (GameVersion)12787);
+		return SetReference(CGameMenuBuilderAssignments.GetBackgroundSceneReferenceAssignment(), value, SupportedGames1);
 	}
 }

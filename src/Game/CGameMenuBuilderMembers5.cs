@@ -15,48 +15,48 @@ public abstract class CGameMenuBuilderMembers5<TSelf> : CGameMenuBuilderMembers3
 
 	public TSelf WithFrustum(BoxAligned value)
 	{
-		return Set(CGameMenuBuilderAssignments.GetFrustumAssignment(), value, (GameVersion)20723);
+		return Set(CGameMenuBuilderAssignments.GetFrustumAssignment(), value, SupportedGames4);
 	}
 
 	public TSelf WithIsOrthographic(bool value)
 	{
-		return Set(CGameMenuBuilderAssignments.GetIsOrthographicAssignment(), value, (GameVersion)20723);
+		return Set(CGameMenuBuilderAssignments.GetIsOrthographicAssignment(), value, SupportedGames4);
 	}
 
 	public TSelf WithMenuOrder(int value)
 	{
 		// Menu order and the three sound setters, both direct and by reference, all share mask
 		// 20480.
-		return Set(CGameMenuBuilderAssignments.GetMenuOrderAssignment(), value, (GameVersion)20480);
+		return Set(CGameMenuBuilderAssignments.GetMenuOrderAssignment(), value, SupportedGames5);
 	}
 
 	public TSelf WithSoundDisplayed(GBX.NET.Engines.Plug.CPlugSound value)
 	{
-		return Set(CGameMenuBuilderAssignments.GetSoundDisplayedAssignment(), value, (GameVersion)20480);
+		return Set(CGameMenuBuilderAssignments.GetSoundDisplayedAssignment(), value, SupportedGames5);
 	}
 
 	public TSelf WithSoundDisplayedReference(NodeRef<GBX.NET.Engines.Plug.CPlugSound> value)
 	{
-		return SetReference(CGameMenuBuilderAssignments.GetSoundDisplayedReferenceAssignment(), value, (GameVersion)20480);
+		return SetReference(CGameMenuBuilderAssignments.GetSoundDisplayedReferenceAssignment(), value, SupportedGames5);
 	}
 
 	public TSelf WithSoundHidden(GBX.NET.Engines.Plug.CPlugSound value)
 	{
-		return Set(CGameMenuBuilderAssignments.GetSoundHiddenAssignment(), value, (GameVersion)20480);
+		return Set(CGameMenuBuilderAssignments.GetSoundHiddenAssignment(), value, SupportedGames5);
 	}
 
 	public TSelf WithSoundHiddenReference(NodeRef<GBX.NET.Engines.Plug.CPlugSound> value)
 	{
-		return SetReference(CGameMenuBuilderAssignments.GetSoundHiddenReferenceAssignment(), value, (GameVersion)20480);
+		return SetReference(CGameMenuBuilderAssignments.GetSoundHiddenReferenceAssignment(), value, SupportedGames5);
 	}
 
 	public TSelf WithSoundPageChanged(GBX.NET.Engines.Plug.CPlugSound value)
 	{
-		return Set(CGameMenuBuilderAssignments.GetSoundPageChangedAssignment(), value, (GameVersion)20480);
+		return Set(CGameMenuBuilderAssignments.GetSoundPageChangedAssignment(), value, SupportedGames5);
 	}
 
 	public TSelf WithSoundPageChangedReference(NodeRef<GBX.NET.Engines.Plug.CPlugSound> value)
 	{
-		return SetReference(CGameMenuBuilderAssignments.GetSoundPageChangedReferenceAssignment(), value, (GameVersion)20480);
+		return SetReference(CGameMenuBuilderAssignments.GetSoundPageChangedReferenceAssignment(), value, SupportedGames5);
 	}
 }

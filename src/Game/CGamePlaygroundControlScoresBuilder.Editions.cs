@@ -490,7 +490,7 @@ public class CGamePlaygroundControlScoresBuilder : CGamePlaygroundControlScoresB
         /// </summary>
         public TMSX WithMessageHandler(CSceneMessageHandler? value)
         {
-            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, (GameVersion)499);
+            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, SupportedGames4);
         }
 
         /// <summary>
@@ -499,7 +499,7 @@ public class CGamePlaygroundControlScoresBuilder : CGamePlaygroundControlScoresB
         /// </summary>
         public TMSX WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value)
         {
-            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, (GameVersion)499);
+            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, SupportedGames4);
         }
 
         public TMSX WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMSX? value)
@@ -626,12 +626,12 @@ public class CGamePlaygroundControlScoresBuilder : CGamePlaygroundControlScoresB
 
         public TMNESWC WithMessageHandler(CSceneMessageHandler? value)
         {
-            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, (GameVersion)499);
+            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, SupportedGames4);
         }
 
         public TMNESWC WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value)
         {
-            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, (GameVersion)499);
+            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, SupportedGames4);
         }
 
         public TMNESWC WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMNESWC? value)
@@ -756,12 +756,12 @@ public class CGamePlaygroundControlScoresBuilder : CGamePlaygroundControlScoresB
 
         public TMU WithMessageHandler(CSceneMessageHandler? value)
         {
-            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, (GameVersion)499);
+            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, SupportedGames4);
         }
 
         public TMU WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value)
         {
-            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, (GameVersion)499);
+            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, SupportedGames4);
         }
 
         public TMU WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMU? value)
@@ -886,12 +886,12 @@ public class CGamePlaygroundControlScoresBuilder : CGamePlaygroundControlScoresB
 
         public VSK5 WithMessageHandler(CSceneMessageHandler? value)
         {
-            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, (GameVersion)499);
+            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, SupportedGames4);
         }
 
         public VSK5 WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value)
         {
-            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, (GameVersion)499);
+            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, SupportedGames4);
         }
 
         public VSK5 WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerVSK5? value)
@@ -1013,12 +1013,12 @@ public class CGamePlaygroundControlScoresBuilder : CGamePlaygroundControlScoresB
 
         public TMF WithMessageHandler(CSceneMessageHandler? value)
         {
-            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, (GameVersion)499);
+            return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, SupportedGames4);
         }
 
         public TMF WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value)
         {
-            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, (GameVersion)499);
+            return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, SupportedGames4);
         }
 
         public TMF WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMF? value)

@@ -29,7 +29,7 @@ public abstract class CGameItemModelBuilderMembers1<TSelf> : CGameItemModelBuild
         // The cast number is passed as the minimum game version and stored with this assignment.
         // Callers that target older versions rely on that record, so change the number only
         // together with the matching numbers in the sibling classes.
-        return this.Set(CGameItemModelBuilderAssignments.GetCamerasAssignment(), value, supportedGames: (GameVersion)31216);
+        return this.Set(CGameItemModelBuilderAssignments.GetCamerasAssignment(), value, supportedGames: SupportedGames3);
     }
 
     /// <summary>
@@ -60,7 +60,7 @@ public abstract class CGameItemModelBuilderMembers1<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithNadeoSkinsFids(NodeRefList<CMwNod> value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetNadeoSkinsFidsAssignment(), value, supportedGames: (GameVersion)31216);
+        return this.Set(CGameItemModelBuilderAssignments.GetNadeoSkinsFidsAssignment(), value, supportedGames: SupportedGames3);
     }
 
     /// <summary>
@@ -90,7 +90,7 @@ public abstract class CGameItemModelBuilderMembers1<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithParentCollectorId(string value)
     {
-        return this.Set(CGameCtnCollectorBuilderAssignments.GetParentCollectorIdAssignment(), value, supportedGames: (GameVersion)31216);
+        return this.Set(CGameCtnCollectorBuilderAssignments.GetParentCollectorIdAssignment(), value, supportedGames: SupportedGames3);
     }
 }
 
@@ -106,7 +106,7 @@ public abstract class CGameItemModelBuilderMembers2<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithGroundPoint(Vec3 value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetGroundPointAssignment(), value, supportedGames: (GameVersion)31168);
+        return this.Set(CGameItemModelBuilderAssignments.GetGroundPointAssignment(), value, supportedGames: SupportedGames4);
     }
 
     /// <summary>
@@ -115,7 +115,7 @@ public abstract class CGameItemModelBuilderMembers2<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithOrbitalCenterHeightFromGround(float value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetOrbitalCenterHeightFromGroundAssignment(), value, supportedGames: (GameVersion)31168);
+        return this.Set(CGameItemModelBuilderAssignments.GetOrbitalCenterHeightFromGroundAssignment(), value, supportedGames: SupportedGames4);
     }
 
     /// <summary>
@@ -124,7 +124,7 @@ public abstract class CGameItemModelBuilderMembers2<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithOrbitalRadiusBase(float value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetOrbitalRadiusBaseAssignment(), value, supportedGames: (GameVersion)31168);
+        return this.Set(CGameItemModelBuilderAssignments.GetOrbitalRadiusBaseAssignment(), value, supportedGames: SupportedGames4);
     }
 
     /// <summary>
@@ -133,7 +133,7 @@ public abstract class CGameItemModelBuilderMembers2<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithPainterGroundMargin(float value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetPainterGroundMarginAssignment(), value, supportedGames: (GameVersion)31168);
+        return this.Set(CGameItemModelBuilderAssignments.GetPainterGroundMarginAssignment(), value, supportedGames: SupportedGames4);
     }
 }
 
@@ -154,7 +154,7 @@ public abstract class CGameItemModelBuilderMembers3<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithCopperPrice(int value)
     {
-        return this.Set(CGameCtnCollectorBuilderAssignments.GetCopperPriceAssignment(), value, supportedGames: (GameVersion)499);
+        return this.Set(CGameCtnCollectorBuilderAssignments.GetCopperPriceAssignment(), value, supportedGames: SupportedGames12);
     }
 
     /// <summary>
@@ -165,7 +165,7 @@ public abstract class CGameItemModelBuilderMembers3<TSelf> : CGameItemModelBuild
     {
         // The direct node and its reference counterpart below share one minimum version. Keep them
         // equal when changing either.
-        return this.Set(CGameItemModelBuilderAssignments.GetLowQualitySolidAssignment(), value, supportedGames: (GameVersion)499);
+        return this.Set(CGameItemModelBuilderAssignments.GetLowQualitySolidAssignment(), value, supportedGames: SupportedGames12);
     }
     
     /// <summary>
@@ -177,7 +177,7 @@ public abstract class CGameItemModelBuilderMembers3<TSelf> : CGameItemModelBuild
         // SetReference is used rather than Set, so the reference form is recorded apart from the
         // direct node value that the sibling method assigns. The minimum version is shared with
         // that sibling.
-        return this.SetReference(CGameItemModelBuilderAssignments.GetLowQualitySolidReferenceAssignment(), value, supportedGames: (GameVersion)499);
+        return this.SetReference(CGameItemModelBuilderAssignments.GetLowQualitySolidReferenceAssignment(), value, supportedGames: SupportedGames12);
     }
 
     /// <summary>
@@ -188,7 +188,7 @@ public abstract class CGameItemModelBuilderMembers3<TSelf> : CGameItemModelBuild
     {
         // The upper and lower availability counts are set independently. Nothing here checks that
         // the minimum does not exceed the maximum.
-        return this.Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMaxAssignment(), value, supportedGames: (GameVersion)499);
+        return this.Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMaxAssignment(), value, supportedGames: SupportedGames12);
     }
 
     /// <summary>
@@ -197,7 +197,7 @@ public abstract class CGameItemModelBuilderMembers3<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithNbAvailableMin(int value)
     {
-        return this.Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMinAssignment(), value, supportedGames: (GameVersion)499);
+        return this.Set(CGameCtnCollectorBuilderAssignments.GetNbAvailableMinAssignment(), value, supportedGames: SupportedGames12);
     }
 
     /// <summary>
@@ -206,7 +206,7 @@ public abstract class CGameItemModelBuilderMembers3<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithNeedUnlock(bool value)
     {
-        return this.Set(CGameCtnCollectorBuilderAssignments.GetNeedUnlockAssignment(), value, supportedGames: (GameVersion)499);
+        return this.Set(CGameCtnCollectorBuilderAssignments.GetNeedUnlockAssignment(), value, supportedGames: SupportedGames12);
     }
 
     /// <summary>
@@ -215,7 +215,7 @@ public abstract class CGameItemModelBuilderMembers3<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithSkinKind(GBX.NET.Engines.GameData.CGameCtnCollector.ESkinKind value)
     {
-        return this.Set(CGameCtnCollectorBuilderAssignments.GetSkinKindAssignment(), value, supportedGames: (GameVersion)499);
+        return this.Set(CGameCtnCollectorBuilderAssignments.GetSkinKindAssignment(), value, supportedGames: SupportedGames12);
     }
 
     /// <summary>
@@ -224,7 +224,7 @@ public abstract class CGameItemModelBuilderMembers3<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithVehicle(GBX.NET.Engines.Scene.CSceneMobil value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetVehicleAssignment(), value, supportedGames: (GameVersion)499);
+        return this.Set(CGameItemModelBuilderAssignments.GetVehicleAssignment(), value, supportedGames: SupportedGames12);
     }
     
     /// <summary>
@@ -235,7 +235,7 @@ public abstract class CGameItemModelBuilderMembers3<TSelf> : CGameItemModelBuild
     {
         // This is the reference form of the vehicle setter above. It uses the same minimum
         // version.
-        return this.SetReference(CGameItemModelBuilderAssignments.GetVehicleReferenceAssignment(), value, supportedGames: (GameVersion)499);
+        return this.SetReference(CGameItemModelBuilderAssignments.GetVehicleReferenceAssignment(), value, supportedGames: SupportedGames12);
     }
 }
 
@@ -269,7 +269,7 @@ public abstract class CGameItemModelBuilderMembers5<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithGameSkin(GBX.NET.Engines.Plug.CPlugGameSkin value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetGameSkinAssignment(), value, supportedGames: (GameVersion)3);
+        return this.Set(CGameItemModelBuilderAssignments.GetGameSkinAssignment(), value, supportedGames: SupportedGames13);
     }
     
     /// <summary>
@@ -280,7 +280,7 @@ public abstract class CGameItemModelBuilderMembers5<TSelf> : CGameItemModelBuild
     {
         // This is the reference form of the game skin setter. Its minimum version must match the
         // one above.
-        return this.SetReference(CGameItemModelBuilderAssignments.GetGameSkinReferenceAssignment(), value, supportedGames: (GameVersion)3);
+        return this.SetReference(CGameItemModelBuilderAssignments.GetGameSkinReferenceAssignment(), value, supportedGames: SupportedGames13);
     }
 
     /// <summary>
@@ -291,7 +291,7 @@ public abstract class CGameItemModelBuilderMembers5<TSelf> : CGameItemModelBuild
     {
         // The icon here is a two-dimensional color grid. The WebP setter below assigns a separate
         // property with the same minimum version.
-        return this.Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, supportedGames: (GameVersion)30995);
+        return this.Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, supportedGames: SupportedGames2);
     }
     
     /// <summary>
@@ -303,7 +303,7 @@ public abstract class CGameItemModelBuilderMembers5<TSelf> : CGameItemModelBuild
         // With params, an existing byte array is passed straight through as the value and is not
         // copied by this method. Later changes to that array by the caller may show up in the
         // assigned value.
-        return this.Set(CGameCtnCollectorBuilderAssignments.GetIconWebPAssignment(), value, supportedGames: (GameVersion)30995);
+        return this.Set(CGameCtnCollectorBuilderAssignments.GetIconWebPAssignment(), value, supportedGames: SupportedGames2);
     }
     
     /// <summary>
@@ -347,7 +347,7 @@ public abstract class CGameItemModelBuilderMembers6<TSelf> : CGameItemModelBuild
     {
         // This duplicates the camera setter from the first level. Its minimum version must stay
         // equal to that one.
-        return this.Set(CGameItemModelBuilderAssignments.GetCamerasAssignment(), value, supportedGames: (GameVersion)31216);
+        return this.Set(CGameItemModelBuilderAssignments.GetCamerasAssignment(), value, supportedGames: SupportedGames3);
     }
 
     /// <summary>
@@ -389,7 +389,7 @@ public abstract class CGameItemModelBuilderMembers6<TSelf> : CGameItemModelBuild
     {
         // The material setter and its reference form share one minimum version. The same holds for
         // the glass and skin pairs below.
-        return this.Set(CGameItemModelBuilderAssignments.GetMaterialDetailsAssignment(), value, supportedGames: (GameVersion)496);
+        return this.Set(CGameItemModelBuilderAssignments.GetMaterialDetailsAssignment(), value, supportedGames: SupportedGames15);
     }
     
     /// <summary>
@@ -400,7 +400,7 @@ public abstract class CGameItemModelBuilderMembers6<TSelf> : CGameItemModelBuild
     {
         // This is the reference form of the detail material. Its version must match the setter
         // above.
-        return this.SetReference(CGameItemModelBuilderAssignments.GetMaterialDetailsReferenceAssignment(), value, supportedGames: (GameVersion)496);
+        return this.SetReference(CGameItemModelBuilderAssignments.GetMaterialDetailsReferenceAssignment(), value, supportedGames: SupportedGames15);
     }
 
     /// <summary>
@@ -409,7 +409,7 @@ public abstract class CGameItemModelBuilderMembers6<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithMaterialGlass(GBX.NET.Engines.Plug.CPlugMaterial value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetMaterialGlassAssignment(), value, supportedGames: (GameVersion)496);
+        return this.Set(CGameItemModelBuilderAssignments.GetMaterialGlassAssignment(), value, supportedGames: SupportedGames15);
     }
     
     /// <summary>
@@ -420,7 +420,7 @@ public abstract class CGameItemModelBuilderMembers6<TSelf> : CGameItemModelBuild
     {
         // This is the reference form of the glass material. Its version must match the setter
         // above.
-        return this.SetReference(CGameItemModelBuilderAssignments.GetMaterialGlassReferenceAssignment(), value, supportedGames: (GameVersion)496);
+        return this.SetReference(CGameItemModelBuilderAssignments.GetMaterialGlassReferenceAssignment(), value, supportedGames: SupportedGames15);
     }
 
     /// <summary>
@@ -429,7 +429,7 @@ public abstract class CGameItemModelBuilderMembers6<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithMaterialSkin(GBX.NET.Engines.Plug.CPlugMaterial value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetMaterialSkinAssignment(), value, supportedGames: (GameVersion)496);
+        return this.Set(CGameItemModelBuilderAssignments.GetMaterialSkinAssignment(), value, supportedGames: SupportedGames15);
     }
     
     /// <summary>
@@ -440,7 +440,7 @@ public abstract class CGameItemModelBuilderMembers6<TSelf> : CGameItemModelBuild
     {
         // This is the reference form of the skin material. Its version must match the setter
         // above.
-        return this.SetReference(CGameItemModelBuilderAssignments.GetMaterialSkinReferenceAssignment(), value, supportedGames: (GameVersion)496);
+        return this.SetReference(CGameItemModelBuilderAssignments.GetMaterialSkinReferenceAssignment(), value, supportedGames: SupportedGames15);
     }
 
     /// <summary>
@@ -451,7 +451,7 @@ public abstract class CGameItemModelBuilderMembers6<TSelf> : CGameItemModelBuild
     {
         // This duplicates the skin-id setter from the first level. Keep the minimum version in
         // step with it.
-        return this.Set(CGameItemModelBuilderAssignments.GetNadeoSkinsFidsAssignment(), value, supportedGames: (GameVersion)31216);
+        return this.Set(CGameItemModelBuilderAssignments.GetNadeoSkinsFidsAssignment(), value, supportedGames: SupportedGames3);
     }
 
     /// <summary>
@@ -482,7 +482,7 @@ public abstract class CGameItemModelBuilderMembers6<TSelf> : CGameItemModelBuild
     {
         // This duplicates the parent-id setter from the first level. Keep the minimum version in
         // step with it.
-        return this.Set(CGameCtnCollectorBuilderAssignments.GetParentCollectorIdAssignment(), value, supportedGames: (GameVersion)31216);
+        return this.Set(CGameCtnCollectorBuilderAssignments.GetParentCollectorIdAssignment(), value, supportedGames: SupportedGames3);
     }
 }
 
@@ -499,7 +499,7 @@ public abstract class CGameItemModelBuilderMembers7<TSelf> : CGameItemModelBuild
     public TSelf WithDecoratorSolid(GBX.NET.Engines.Plug.CPlugDecoratorSolid value)
     {
         // The decorator node and its reference form share a minimum version.
-        return this.Set(CGameItemModelBuilderAssignments.GetDecoratorSolidAssignment(), value, supportedGames: (GameVersion)2528);
+        return this.Set(CGameItemModelBuilderAssignments.GetDecoratorSolidAssignment(), value, supportedGames: SupportedGames7);
     }
     
     /// <summary>
@@ -510,7 +510,7 @@ public abstract class CGameItemModelBuilderMembers7<TSelf> : CGameItemModelBuild
     {
         // This is the reference form of the decorator. Keep its version equal to the direct
         // setter.
-        return this.SetReference(CGameItemModelBuilderAssignments.GetDecoratorSolidReferenceAssignment(), value, supportedGames: (GameVersion)2528);
+        return this.SetReference(CGameItemModelBuilderAssignments.GetDecoratorSolidReferenceAssignment(), value, supportedGames: SupportedGames7);
     }
 
     /// <summary>
@@ -519,7 +519,7 @@ public abstract class CGameItemModelBuilderMembers7<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithForcedSkinsFids(NodeRefList<CMwNod> value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetForcedSkinsFidsAssignment(), value, supportedGames: (GameVersion)480);
+        return this.Set(CGameItemModelBuilderAssignments.GetForcedSkinsFidsAssignment(), value, supportedGames: SupportedGames16);
     }
 
     /// <summary>
@@ -548,7 +548,7 @@ public abstract class CGameItemModelBuilderMembers7<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithMaterialPilot(GBX.NET.Engines.Plug.CPlugMaterial value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetMaterialPilotAssignment(), value, supportedGames: (GameVersion)480);
+        return this.Set(CGameItemModelBuilderAssignments.GetMaterialPilotAssignment(), value, supportedGames: SupportedGames16);
     }
     
     /// <summary>
@@ -558,7 +558,7 @@ public abstract class CGameItemModelBuilderMembers7<TSelf> : CGameItemModelBuild
     public TSelf WithMaterialPilotReference(NodeRef<GBX.NET.Engines.Plug.CPlugMaterial> value)
     {
         // This is the reference form of the pilot material, with the same minimum version.
-        return this.SetReference(CGameItemModelBuilderAssignments.GetMaterialPilotReferenceAssignment(), value, supportedGames: (GameVersion)480);
+        return this.SetReference(CGameItemModelBuilderAssignments.GetMaterialPilotReferenceAssignment(), value, supportedGames: SupportedGames16);
     }
 
     /// <summary>
@@ -567,7 +567,7 @@ public abstract class CGameItemModelBuilderMembers7<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithStemBumpMaterial(GBX.NET.Engines.Plug.CPlugMaterial value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetStemBumpMaterialAssignment(), value, supportedGames: (GameVersion)480);
+        return this.Set(CGameItemModelBuilderAssignments.GetStemBumpMaterialAssignment(), value, supportedGames: SupportedGames16);
     }
     
     /// <summary>
@@ -577,7 +577,7 @@ public abstract class CGameItemModelBuilderMembers7<TSelf> : CGameItemModelBuild
     public TSelf WithStemBumpMaterialReference(NodeRef<GBX.NET.Engines.Plug.CPlugMaterial> value)
     {
         // This is the reference form of the stem bump material, with the same minimum version.
-        return this.SetReference(CGameItemModelBuilderAssignments.GetStemBumpMaterialReferenceAssignment(), value, supportedGames: (GameVersion)480);
+        return this.SetReference(CGameItemModelBuilderAssignments.GetStemBumpMaterialReferenceAssignment(), value, supportedGames: SupportedGames16);
     }
 
     /// <summary>
@@ -586,7 +586,7 @@ public abstract class CGameItemModelBuilderMembers7<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithStemMaterial(GBX.NET.Engines.Plug.CPlugMaterial value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetStemMaterialAssignment(), value, supportedGames: (GameVersion)480);
+        return this.Set(CGameItemModelBuilderAssignments.GetStemMaterialAssignment(), value, supportedGames: SupportedGames16);
     }
     
     /// <summary>
@@ -596,7 +596,7 @@ public abstract class CGameItemModelBuilderMembers7<TSelf> : CGameItemModelBuild
     public TSelf WithStemMaterialReference(NodeRef<GBX.NET.Engines.Plug.CPlugMaterial> value)
     {
         // This is the reference form of the stem material, with the same minimum version.
-        return this.SetReference(CGameItemModelBuilderAssignments.GetStemMaterialReferenceAssignment(), value, supportedGames: (GameVersion)480);
+        return this.SetReference(CGameItemModelBuilderAssignments.GetStemMaterialReferenceAssignment(), value, supportedGames: SupportedGames16);
     }
 }
 
@@ -617,7 +617,7 @@ public abstract class CGameItemModelBuilderMembers8<TSelf> : CGameItemModelBuild
     public TSelf WithBannerProfileFid(GBX.NET.Engines.Plug.CPlugBitmap value)
     {
         // The banner bitmap and all light setters on this level share one minimum version.
-        return this.Set(CGameItemModelBuilderAssignments.GetBannerProfileFidAssignment(), value, supportedGames: (GameVersion)448);
+        return this.Set(CGameItemModelBuilderAssignments.GetBannerProfileFidAssignment(), value, supportedGames: SupportedGames17);
     }
     
     /// <summary>
@@ -627,7 +627,7 @@ public abstract class CGameItemModelBuilderMembers8<TSelf> : CGameItemModelBuild
     public TSelf WithBannerProfileFidReference(NodeRef<GBX.NET.Engines.Plug.CPlugBitmap> value)
     {
         // This is the reference form of the banner bitmap.
-        return this.SetReference(CGameItemModelBuilderAssignments.GetBannerProfileFidReferenceAssignment(), value, supportedGames: (GameVersion)448);
+        return this.SetReference(CGameItemModelBuilderAssignments.GetBannerProfileFidReferenceAssignment(), value, supportedGames: SupportedGames17);
     }
 
     /// <summary>
@@ -636,7 +636,7 @@ public abstract class CGameItemModelBuilderMembers8<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithFrontLight(GBX.NET.Engines.Plug.CPlugLight value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetFrontLightAssignment(), value, supportedGames: (GameVersion)448);
+        return this.Set(CGameItemModelBuilderAssignments.GetFrontLightAssignment(), value, supportedGames: SupportedGames17);
     }
     
     /// <summary>
@@ -646,7 +646,7 @@ public abstract class CGameItemModelBuilderMembers8<TSelf> : CGameItemModelBuild
     public TSelf WithFrontLightReference(NodeRef<GBX.NET.Engines.Plug.CPlugLight> value)
     {
         // This is the reference form of the front light.
-        return this.SetReference(CGameItemModelBuilderAssignments.GetFrontLightReferenceAssignment(), value, supportedGames: (GameVersion)448);
+        return this.SetReference(CGameItemModelBuilderAssignments.GetFrontLightReferenceAssignment(), value, supportedGames: SupportedGames17);
     }
 
     /// <summary>
@@ -655,7 +655,7 @@ public abstract class CGameItemModelBuilderMembers8<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithFrontLightSmall(GBX.NET.Engines.Plug.CPlugLight value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetFrontLightSmallAssignment(), value, supportedGames: (GameVersion)448);
+        return this.Set(CGameItemModelBuilderAssignments.GetFrontLightSmallAssignment(), value, supportedGames: SupportedGames17);
     }
     
     /// <summary>
@@ -665,7 +665,7 @@ public abstract class CGameItemModelBuilderMembers8<TSelf> : CGameItemModelBuild
     public TSelf WithFrontLightSmallReference(NodeRef<GBX.NET.Engines.Plug.CPlugLight> value)
     {
         // This is the reference form of the small front light.
-        return this.SetReference(CGameItemModelBuilderAssignments.GetFrontLightSmallReferenceAssignment(), value, supportedGames: (GameVersion)448);
+        return this.SetReference(CGameItemModelBuilderAssignments.GetFrontLightSmallReferenceAssignment(), value, supportedGames: SupportedGames17);
     }
 
     /// <summary>
@@ -676,7 +676,7 @@ public abstract class CGameItemModelBuilderMembers8<TSelf> : CGameItemModelBuild
     {
         // This must match the ground-point setter on the second level, including the minimum
         // version.
-        return this.Set(CGameItemModelBuilderAssignments.GetGroundPointAssignment(), value, supportedGames: (GameVersion)31168);
+        return this.Set(CGameItemModelBuilderAssignments.GetGroundPointAssignment(), value, supportedGames: SupportedGames4);
     }
 
     /// <summary>
@@ -686,7 +686,7 @@ public abstract class CGameItemModelBuilderMembers8<TSelf> : CGameItemModelBuild
     public TSelf WithOrbitalCenterHeightFromGround(float value)
     {
         // This must match the setter of the same name on the second level.
-        return this.Set(CGameItemModelBuilderAssignments.GetOrbitalCenterHeightFromGroundAssignment(), value, supportedGames: (GameVersion)31168);
+        return this.Set(CGameItemModelBuilderAssignments.GetOrbitalCenterHeightFromGroundAssignment(), value, supportedGames: SupportedGames4);
     }
 
     /// <summary>
@@ -696,7 +696,7 @@ public abstract class CGameItemModelBuilderMembers8<TSelf> : CGameItemModelBuild
     public TSelf WithOrbitalRadiusBase(float value)
     {
         // This must match the setter of the same name on the second level.
-        return this.Set(CGameItemModelBuilderAssignments.GetOrbitalRadiusBaseAssignment(), value, supportedGames: (GameVersion)31168);
+        return this.Set(CGameItemModelBuilderAssignments.GetOrbitalRadiusBaseAssignment(), value, supportedGames: SupportedGames4);
     }
 
     /// <summary>
@@ -706,7 +706,7 @@ public abstract class CGameItemModelBuilderMembers8<TSelf> : CGameItemModelBuild
     public TSelf WithPainterGroundMargin(float value)
     {
         // This must match the setter of the same name on the second level.
-        return this.Set(CGameItemModelBuilderAssignments.GetPainterGroundMarginAssignment(), value, supportedGames: (GameVersion)31168);
+        return this.Set(CGameItemModelBuilderAssignments.GetPainterGroundMarginAssignment(), value, supportedGames: SupportedGames4);
     }
 
     /// <summary>
@@ -715,7 +715,7 @@ public abstract class CGameItemModelBuilderMembers8<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithProjFront(GBX.NET.Engines.Plug.CPlugLight value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetProjFrontAssignment(), value, supportedGames: (GameVersion)448);
+        return this.Set(CGameItemModelBuilderAssignments.GetProjFrontAssignment(), value, supportedGames: SupportedGames17);
     }
     
     /// <summary>
@@ -725,7 +725,7 @@ public abstract class CGameItemModelBuilderMembers8<TSelf> : CGameItemModelBuild
     public TSelf WithProjFrontReference(NodeRef<GBX.NET.Engines.Plug.CPlugLight> value)
     {
         // This is the reference form of the front projector light.
-        return this.SetReference(CGameItemModelBuilderAssignments.GetProjFrontReferenceAssignment(), value, supportedGames: (GameVersion)448);
+        return this.SetReference(CGameItemModelBuilderAssignments.GetProjFrontReferenceAssignment(), value, supportedGames: SupportedGames17);
     }
 
     /// <summary>
@@ -734,7 +734,7 @@ public abstract class CGameItemModelBuilderMembers8<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithProjShadow(GBX.NET.Engines.Plug.CPlugLight value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetProjShadowAssignment(), value, supportedGames: (GameVersion)448);
+        return this.Set(CGameItemModelBuilderAssignments.GetProjShadowAssignment(), value, supportedGames: SupportedGames17);
     }
     
     /// <summary>
@@ -744,7 +744,7 @@ public abstract class CGameItemModelBuilderMembers8<TSelf> : CGameItemModelBuild
     public TSelf WithProjShadowReference(NodeRef<GBX.NET.Engines.Plug.CPlugLight> value)
     {
         // This is the reference form of the shadow projector light.
-        return this.SetReference(CGameItemModelBuilderAssignments.GetProjShadowReferenceAssignment(), value, supportedGames: (GameVersion)448);
+        return this.SetReference(CGameItemModelBuilderAssignments.GetProjShadowReferenceAssignment(), value, supportedGames: SupportedGames17);
     }
 
     /// <summary>
@@ -753,7 +753,7 @@ public abstract class CGameItemModelBuilderMembers8<TSelf> : CGameItemModelBuild
     /// <param name="value">The value to assign.</param>
     public TSelf WithRearLight(GBX.NET.Engines.Plug.CPlugLight value)
     {
-        return this.Set(CGameItemModelBuilderAssignments.GetRearLightAssignment(), value, supportedGames: (GameVersion)448);
+        return this.Set(CGameItemModelBuilderAssignments.GetRearLightAssignment(), value, supportedGames: SupportedGames17);
     }
     
     /// <summary>
@@ -763,6 +763,6 @@ public abstract class CGameItemModelBuilderMembers8<TSelf> : CGameItemModelBuild
     public TSelf WithRearLightReference(NodeRef<GBX.NET.Engines.Plug.CPlugLight> value)
     {
         // This is the reference form of the rear light.
-        return this.SetReference(CGameItemModelBuilderAssignments.GetRearLightReferenceAssignment(), value, supportedGames: (GameVersion)448);
+        return this.SetReference(CGameItemModelBuilderAssignments.GetRearLightReferenceAssignment(), value, supportedGames: SupportedGames17);
     }
 }

@@ -209,12 +209,12 @@ public class GxLightFrustumBuilder : GxLightFrustumBuilderBase<GxLightFrustumBui
         {
             // The value 499 given here is the set of editions for which this attenuation
             // assignment is recorded, not the edition being built.
-            return Set(GxLightBallBuilderAssignments.GetAttenuation1Assignment(), value, (GameVersion)499);
+            return Set(GxLightBallBuilderAssignments.GetAttenuation1Assignment(), value, SupportedGames5);
         }
 
         public TMSX WithAttenuation2(float value)
         {
-            return Set(GxLightBallBuilderAssignments.GetAttenuation2Assignment(), value, (GameVersion)499);
+            return Set(GxLightBallBuilderAssignments.GetAttenuation2Assignment(), value, SupportedGames5);
         }
 
         public IGxLightFrustumTMSX BuildInterface() => Build();
@@ -232,12 +232,12 @@ public class GxLightFrustumBuilder : GxLightFrustumBuilderBase<GxLightFrustumBui
 
         public TMNESWC WithAttenuation1(float value)
         {
-            return Set(GxLightBallBuilderAssignments.GetAttenuation1Assignment(), value, (GameVersion)499);
+            return Set(GxLightBallBuilderAssignments.GetAttenuation1Assignment(), value, SupportedGames5);
         }
 
         public TMNESWC WithAttenuation2(float value)
         {
-            return Set(GxLightBallBuilderAssignments.GetAttenuation2Assignment(), value, (GameVersion)499);
+            return Set(GxLightBallBuilderAssignments.GetAttenuation2Assignment(), value, SupportedGames5);
         }
 
         public IGxLightFrustumTMNESWC BuildInterface() => Build();
@@ -255,12 +255,12 @@ public class GxLightFrustumBuilder : GxLightFrustumBuilderBase<GxLightFrustumBui
 
         public TMU WithAttenuation1(float value)
         {
-            return Set(GxLightBallBuilderAssignments.GetAttenuation1Assignment(), value, (GameVersion)499);
+            return Set(GxLightBallBuilderAssignments.GetAttenuation1Assignment(), value, SupportedGames5);
         }
 
         public TMU WithAttenuation2(float value)
         {
-            return Set(GxLightBallBuilderAssignments.GetAttenuation2Assignment(), value, (GameVersion)499);
+            return Set(GxLightBallBuilderAssignments.GetAttenuation2Assignment(), value, SupportedGames5);
         }
 
         public IGxLightFrustumTMU BuildInterface() => Build();
@@ -278,12 +278,12 @@ public class GxLightFrustumBuilder : GxLightFrustumBuilderBase<GxLightFrustumBui
 
         public VSK5 WithAttenuation1(float value)
         {
-            return Set(GxLightBallBuilderAssignments.GetAttenuation1Assignment(), value, (GameVersion)499);
+            return Set(GxLightBallBuilderAssignments.GetAttenuation1Assignment(), value, SupportedGames5);
         }
 
         public VSK5 WithAttenuation2(float value)
         {
-            return Set(GxLightBallBuilderAssignments.GetAttenuation2Assignment(), value, (GameVersion)499);
+            return Set(GxLightBallBuilderAssignments.GetAttenuation2Assignment(), value, SupportedGames5);
         }
 
         public IGxLightFrustumVSK5 BuildInterface() => Build();
@@ -301,12 +301,12 @@ public class GxLightFrustumBuilder : GxLightFrustumBuilderBase<GxLightFrustumBui
 
         public TMF WithAttenuation1(float value)
         {
-            return Set(GxLightBallBuilderAssignments.GetAttenuation1Assignment(), value, (GameVersion)499);
+            return Set(GxLightBallBuilderAssignments.GetAttenuation1Assignment(), value, SupportedGames5);
         }
 
         public TMF WithAttenuation2(float value)
         {
-            return Set(GxLightBallBuilderAssignments.GetAttenuation2Assignment(), value, (GameVersion)499);
+            return Set(GxLightBallBuilderAssignments.GetAttenuation2Assignment(), value, SupportedGames5);
         }
 
         public IGxLightFrustumTMF BuildInterface() => Build();
@@ -326,12 +326,12 @@ public class GxLightFrustumBuilder : GxLightFrustumBuilderBase<GxLightFrustumBui
         {
             // 14720 is the edition mask for the specular values, shared with the same setters in
             // GxLightNotAmbientBuilderMembers2.
-            return Set(GxLightBuilderAssignments.GetSpecularIntensAssignment(), value, (GameVersion)14720);
+            return Set(GxLightBuilderAssignments.GetSpecularIntensAssignment(), value, SupportedGames4);
         }
 
         public MP3 WithSpecularPower(float value)
         {
-            return Set(GxLightBuilderAssignments.GetSpecularPowerAssignment(), value, (GameVersion)14720);
+            return Set(GxLightBuilderAssignments.GetSpecularPowerAssignment(), value, SupportedGames4);
         }
 
         public IGxLightFrustumMP3 BuildInterface() => Build();
@@ -349,12 +349,12 @@ public class GxLightFrustumBuilder : GxLightFrustumBuilderBase<GxLightFrustumBui
 
         public TMT WithSpecularIntens(float value)
         {
-            return Set(GxLightBuilderAssignments.GetSpecularIntensAssignment(), value, (GameVersion)14720);
+            return Set(GxLightBuilderAssignments.GetSpecularIntensAssignment(), value, SupportedGames4);
         }
 
         public TMT WithSpecularPower(float value)
         {
-            return Set(GxLightBuilderAssignments.GetSpecularPowerAssignment(), value, (GameVersion)14720);
+            return Set(GxLightBuilderAssignments.GetSpecularPowerAssignment(), value, SupportedGames4);
         }
 
         public IGxLightFrustumTMT BuildInterface() => Build();
@@ -372,12 +372,12 @@ public class GxLightFrustumBuilder : GxLightFrustumBuilderBase<GxLightFrustumBui
 
         public MP4 WithSpecularIntens(float value)
         {
-            return Set(GxLightBuilderAssignments.GetSpecularIntensAssignment(), value, (GameVersion)14720);
+            return Set(GxLightBuilderAssignments.GetSpecularIntensAssignment(), value, SupportedGames4);
         }
 
         public MP4 WithSpecularPower(float value)
         {
-            return Set(GxLightBuilderAssignments.GetSpecularPowerAssignment(), value, (GameVersion)14720);
+            return Set(GxLightBuilderAssignments.GetSpecularPowerAssignment(), value, SupportedGames4);
         }
 
         public IGxLightFrustumMP4 BuildInterface() => Build();

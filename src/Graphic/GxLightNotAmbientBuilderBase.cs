@@ -26,32 +26,32 @@ public abstract class GxLightNotAmbientBuilderBase<TSelf> : NodeBuilder<GxLightN
     {
         // Every setter in this class passes the same mask, 31219, so these values apply to all
         // editions the base covers.
-        return Set(GxLightBuilderAssignments.GetColorAssignment(), value, (GameVersion)31219);
+        return Set(GxLightBuilderAssignments.GetColorAssignment(), value, SupportedGames1);
     }
 
     public TSelf WithFlags(GxLight.EFlags value)
     {
-        return Set(GxLightBuilderAssignments.GetFlagsAssignment(), value, (GameVersion)31219);
+        return Set(GxLightBuilderAssignments.GetFlagsAssignment(), value, SupportedGames1);
     }
 
     public TSelf WithFlareIntensity(float value)
     {
-        return Set(GxLightBuilderAssignments.GetFlareIntensityAssignment(), value, (GameVersion)31219);
+        return Set(GxLightBuilderAssignments.GetFlareIntensityAssignment(), value, SupportedGames1);
     }
 
     public TSelf WithIntensity(float value)
     {
-        return Set(GxLightBuilderAssignments.GetIntensityAssignment(), value, (GameVersion)31219);
+        return Set(GxLightBuilderAssignments.GetIntensityAssignment(), value, SupportedGames1);
     }
 
     public TSelf WithShadowIntensity(float value)
     {
-        return Set(GxLightBuilderAssignments.GetShadowIntensityAssignment(), value, (GameVersion)31219);
+        return Set(GxLightBuilderAssignments.GetShadowIntensityAssignment(), value, SupportedGames1);
     }
 
     public TSelf WithShadowRGB(Vec3 value)
     {
-        return Set(GxLightBuilderAssignments.GetShadowRGBAssignment(), value, (GameVersion)31219);
+        return Set(GxLightBuilderAssignments.GetShadowRGBAssignment(), value, SupportedGames1);
     }
 }
 
@@ -84,11 +84,11 @@ public abstract class GxLightNotAmbientBuilderMembers2<TSelf> : GxLightNotAmbien
 
     public TSelf WithSpecularIntens(float value)
     {
-        return Set(GxLightBuilderAssignments.GetSpecularIntensAssignment(), value, (GameVersion)14720);
+        return Set(GxLightBuilderAssignments.GetSpecularIntensAssignment(), value, SupportedGames2);
     }
 
     public TSelf WithSpecularPower(float value)
     {
-        return Set(GxLightBuilderAssignments.GetSpecularPowerAssignment(), value, (GameVersion)14720);
+        return Set(GxLightBuilderAssignments.GetSpecularPowerAssignment(), value, SupportedGames2);
     }
 }

@@ -14,6 +14,6 @@ public abstract class CPlugBitmapApplyBuilderMembers5<TSelf> : CPlugBitmapApplyB
 	/// <summary>
 	/// Both UV settings use mask 3, so they apply to the same game versions and belong together.
 	/// </summary>
-	public TSelf WithAreUVProjected(bool value) => Set(CPlugBitmapAddressBuilderAssignments.GetAreUVProjectedAssignment(), value, (GameVersion)3);
-	public TSelf WithGenerateUV(CPlugBitmap.EGxUVGenerate value) => Set(CPlugBitmapAddressBuilderAssignments.GetGenerateUVAssignment(), value, (GameVersion)3);
+	public TSelf WithAreUVProjected(bool value) => Set(CPlugBitmapAddressBuilderAssignments.GetAreUVProjectedAssignment(), value, SupportedGames4);
+	public TSelf WithGenerateUV(CPlugBitmap.EGxUVGenerate value) => Set(CPlugBitmapAddressBuilderAssignments.GetGenerateUVAssignment(), value, SupportedGames4);
 }

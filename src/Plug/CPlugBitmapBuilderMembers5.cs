@@ -20,19 +20,19 @@ public abstract class CPlugBitmapBuilderMembers5<TSelf> : CPlugBitmapBuilderMemb
     public TSelf WithAtlas(CPlugBitmapAtlas value) => Set(
         assignment: GetAtlasAssignment(),
         value: value,
-        supportedGames: (GameVersion)30720);
+        supportedGames: SupportedGames3);
 
     /// <summary>'Anti-aliasing Offsets - for Texel Density based AA', might be shading related for relief textures</summary>
     public TSelf WithDecals(CPlugBitmapDecals value) => Set(
         assignment: GetDecalsAssignment(),
         value: value,
-        supportedGames: (GameVersion)30720);
+        supportedGames: SupportedGames3);
 
     /// <inheritdoc cref="WithDecals"/>
     public TSelf WithDecalsReference(NodeRef<CPlugBitmapDecals> value) => SetReference(
         assignment: GetDecalsReferenceAssignment(),
         value: value,
-        supportedGames: (GameVersion)30720);
+        supportedGames: SupportedGames3);
 
     /// <summary>
     /// Takes the colour as a raw uint. No channel layout is applied in this builder.
@@ -40,13 +40,13 @@ public abstract class CPlugBitmapBuilderMembers5<TSelf> : CPlugBitmapBuilderMemb
     public TSelf WithDefaultRenderClearColor(uint value) => Set(
         assignment: GetDefaultRenderClearColorAssignment(),
         value: value,
-        supportedGames: (GameVersion)30720);
+        supportedGames: SupportedGames3);
 
     /// <summary>Bool</summary>
     public TSelf WithFlags3(uint value) => Set(
         assignment: GetFlags3Assignment(),
         value: value,
-        supportedGames: (GameVersion)30720);
+        supportedGames: SupportedGames3);
 
     /// <summary>
     /// Divisor and multiplier are separate steps. Neither checks for zero, so a zero value reaches
@@ -55,12 +55,12 @@ public abstract class CPlugBitmapBuilderMembers5<TSelf> : CPlugBitmapBuilderMemb
     public TSelf WithRenderSizeDiv(uint value) => Set(
         assignment: GetRenderSizeDivAssignment(),
         value: value,
-        supportedGames: (GameVersion)30720);
+        supportedGames: SupportedGames3);
 
     public TSelf WithRenderSizeMul(uint value) => Set(
         assignment: GetRenderSizeMulAssignment(),
         value: value,
-        supportedGames: (GameVersion)30720);
+        supportedGames: SupportedGames3);
 
     /// <summary>
     /// Set with the node, or SetReference with a NodeRef. Each records a different assignment.
@@ -68,11 +68,11 @@ public abstract class CPlugBitmapBuilderMembers5<TSelf> : CPlugBitmapBuilderMemb
     public TSelf WithSpriteParam(CPlugSpriteParam value) => Set(
         assignment: GetSpriteParamAssignment(),
         value: value,
-        supportedGames: (GameVersion)30720);
+        supportedGames: SupportedGames3);
 
     /// <inheritdoc cref="WithSpriteParam"/>
     public TSelf WithSpriteParamReference(NodeRef<CPlugSpriteParam> value) => SetReference(
         assignment: GetSpriteParamReferenceAssignment(),
         value: value,
-        supportedGames: (GameVersion)30720);
+        supportedGames: SupportedGames3);
 }

@@ -20,7 +20,7 @@ public abstract class CPlugBitmapBuilderMembers7<TSelf> : CPlugBitmapBuilderMemb
     public TSelf WithHeightInMeters(float value) => Set(
         assignment: GetHeightInMetersAssignment(),
         value: value,
-        supportedGames: (GameVersion)24576);
+        supportedGames: SupportedGames4);
 
     /// <summary>
     /// Direct node version. The reference overload below records a separate assignment.
@@ -28,13 +28,13 @@ public abstract class CPlugBitmapBuilderMembers7<TSelf> : CPlugBitmapBuilderMemb
     public TSelf WithImageArray(CPlugImageArray value) => Set(
         assignment: GetImageArrayAssignment(),
         value: value,
-        supportedGames: (GameVersion)24576);
+        supportedGames: SupportedGames4);
 
     /// <inheritdoc cref="WithImageArray"/>
     public TSelf WithImageArrayReference(NodeRef<CPlugImageArray> value) => SetReference(
         assignment: GetImageArrayReferenceAssignment(),
         value: value,
-        supportedGames: (GameVersion)24576);
+        supportedGames: SupportedGames4);
 
     /// <summary>
     /// All fid overloads end here, so one assignment and version are recorded whichever overload is
@@ -43,7 +43,7 @@ public abstract class CPlugBitmapBuilderMembers7<TSelf> : CPlugBitmapBuilderMemb
     public TSelf WithImageArrayFids(NodeRefList<CPlugFileImg> value) => Set(
         assignment: GetImageArrayFidsAssignment(),
         value: value,
-        supportedGames: (GameVersion)24576);
+        supportedGames: SupportedGames4);
 
     /// <summary>
     /// Wraps the array in a new NodeRefList.
@@ -61,5 +61,5 @@ public abstract class CPlugBitmapBuilderMembers7<TSelf> : CPlugBitmapBuilderMemb
     public TSelf WithImageArraySuffix(string value) => Set(
         assignment: GetImageArraySuffixAssignment(),
         value: value,
-        supportedGames: (GameVersion)24576);
+        supportedGames: SupportedGames4);
 }

@@ -32,7 +32,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetCircularTrailVertPerPartCountAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithColorBirthUseIntensity(bool value)
@@ -40,7 +40,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetColorBirthUseIntensityAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     /// <summary>
@@ -52,7 +52,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetColorGradientAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     /// <summary>
@@ -64,7 +64,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return SetReference(
             CPlugParticleEmitterSubModelBuilderAssignments.GetColorGradientReferenceAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     /// <summary>
@@ -75,7 +75,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetColorGradientUseAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithColorModulateWithTransparency(bool value)
@@ -83,7 +83,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetColorModulateWithTransparencyAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithFluidFrictionBirth(float value)
@@ -91,7 +91,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetFluidFrictionBirthAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithFluidFrictionBirthIntensityBase(float value)
@@ -99,7 +99,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetFluidFrictionBirthIntensityBaseAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithFluidFrictionBirthUseIntensity(bool value)
@@ -107,7 +107,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetFluidFrictionBirthUseIntensityAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithFluidFrictionBirthVariation(float value)
@@ -115,7 +115,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetFluidFrictionBirthVariationAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     /// <summary>
@@ -127,7 +127,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetIntensityFilterAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     /// <summary>
@@ -138,7 +138,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return SetReference(
             CPlugParticleEmitterSubModelBuilderAssignments.GetIntensityFilterReferenceAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithLife(float value)
@@ -146,7 +146,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetLifeAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithLifeVariation(float value)
@@ -154,7 +154,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetLifeVariationAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     /// <summary>
@@ -165,7 +165,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetMaxParticleCountAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithMultiStateRenderMode(int value)
@@ -173,7 +173,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetMultiStateRenderModeAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     /// <summary>
@@ -185,7 +185,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetParticleEmitterSubModelAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithRollSpeedBirth(float value)
@@ -193,7 +193,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetRollSpeedBirthAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithRollSpeedBirthVariation(float value)
@@ -201,7 +201,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetRollSpeedBirthVariationAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithSizeBirth(float value)
@@ -209,7 +209,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetSizeBirthAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithSizeBirthEmissionZoneScale(float value)
@@ -217,7 +217,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetSizeBirthEmissionZoneScaleAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithSizeBirthRatioXY(float value)
@@ -225,7 +225,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetSizeBirthRatioXYAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithSizeBirthUseEmissionZone(bool value)
@@ -233,7 +233,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetSizeBirthUseEmissionZoneAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithSizeBirthUseIntensity(bool value)
@@ -241,7 +241,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetSizeBirthUseIntensityAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithSizeBirthVariation(float value)
@@ -249,7 +249,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetSizeBirthVariationAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     /// <summary>
@@ -261,7 +261,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetSizeOverLifeAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     /// <summary>
@@ -273,7 +273,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return SetReference(
             CPlugParticleEmitterSubModelBuilderAssignments.GetSizeOverLifeReferenceAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     /// <summary>
@@ -285,7 +285,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetSizeUseSizeXAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithSizeXOverLife(CFuncEnvelope value)
@@ -293,7 +293,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetSizeXOverLifeAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithSizeXOverLifeReference(NodeRef<CFuncEnvelope> value)
@@ -301,7 +301,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return SetReference(
             CPlugParticleEmitterSubModelBuilderAssignments.GetSizeXOverLifeReferenceAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     /// <summary>
@@ -312,7 +312,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetSpawnCondAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithSpawnMinDist(float value)
@@ -320,7 +320,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetSpawnMinDistAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithSpawnPeriod(float value)
@@ -328,7 +328,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetSpawnPeriodAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     /// <summary>
@@ -339,7 +339,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetSpritePivotPointAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithStandardRenderMode(int value)
@@ -347,7 +347,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetStandardRenderModeAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithTransparencyBirth(float value)
@@ -355,7 +355,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetTransparencyBirthAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithTransparencyBirthUseIntensity(bool value)
@@ -363,7 +363,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetTransparencyBirthUseIntensityAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithTransparencyBirthVariation(float value)
@@ -371,7 +371,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetTransparencyBirthVariationAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithTransparencyOverLife(CFuncEnvelope value)
@@ -379,7 +379,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetTransparencyOverLifeAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithTransparencyOverLifeReference(NodeRef<CFuncEnvelope> value)
@@ -387,7 +387,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return SetReference(
             CPlugParticleEmitterSubModelBuilderAssignments.GetTransparencyOverLifeReferenceAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithUScaleDist(float value)
@@ -395,7 +395,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetUScaleDistAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithVScaleDist(float value)
@@ -403,7 +403,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetVScaleDistAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithWeightBirth(float value)
@@ -411,7 +411,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetWeightBirthAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
 
     public TSelf WithWeightBirthVariation(float value)
@@ -419,7 +419,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers2<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetWeightBirthVariationAssignment(),
             value,
-            supportedGames: (GameVersion)432);
+            supportedGames: SupportedGames3);
     }
     
 

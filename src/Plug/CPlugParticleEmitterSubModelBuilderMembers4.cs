@@ -27,7 +27,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers4<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetBeamLengthSpeedScaleAssignment(),
             value,
-            supportedGames: (GameVersion)384);
+            supportedGames: SupportedGames4);
     }
 
     public TSelf WithCollisionBounce(float value)
@@ -35,7 +35,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers4<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetCollisionBounceAssignment(),
             value,
-            supportedGames: (GameVersion)384);
+            supportedGames: SupportedGames4);
     }
 
     public TSelf WithCollisionDamper(float value)
@@ -43,7 +43,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers4<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetCollisionDamperAssignment(),
             value,
-            supportedGames: (GameVersion)384);
+            supportedGames: SupportedGames4);
     }
 
     public TSelf WithCollisionEnabled(bool value)
@@ -51,7 +51,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers4<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetCollisionEnabledAssignment(),
             value,
-            supportedGames: (GameVersion)384);
+            supportedGames: SupportedGames4);
     }
 
     /// <summary>
@@ -62,7 +62,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers4<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetCollisionRadiusAssignment(),
             value,
-            supportedGames: (GameVersion)384);
+            supportedGames: SupportedGames4);
     }
 
     /// <summary>
@@ -74,7 +74,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers4<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetPrecalcEnabledAssignment(),
             value,
-            supportedGames: (GameVersion)384);
+            supportedGames: SupportedGames4);
     }
 
     public TSelf WithPrecalcPartCount(int value)
@@ -82,7 +82,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers4<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetPrecalcPartCountAssignment(),
             value,
-            supportedGames: (GameVersion)384);
+            supportedGames: SupportedGames4);
     }
 
     public TSelf WithPrecalcSampleRate(int value)
@@ -90,7 +90,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers4<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetPrecalcSampleRateAssignment(),
             value,
-            supportedGames: (GameVersion)384);
+            supportedGames: SupportedGames4);
     }
 
     public TSelf WithSortSprites(bool value)
@@ -98,7 +98,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers4<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetSortSpritesAssignment(),
             value,
-            supportedGames: (GameVersion)384);
+            supportedGames: SupportedGames4);
     }
 
     /// <summary>
@@ -110,7 +110,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers4<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetTextureAtlasAssignment(),
             value,
-            supportedGames: (GameVersion)384);
+            supportedGames: SupportedGames4);
     }
 
     public TSelf WithTextureAtlasDimX(int value)
@@ -118,7 +118,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers4<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetTextureAtlasDimXAssignment(),
             value,
-            supportedGames: (GameVersion)384);
+            supportedGames: SupportedGames4);
     }
 
     public TSelf WithTextureAtlasDimY(int value)
@@ -126,7 +126,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers4<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetTextureAtlasDimYAssignment(),
             value,
-            supportedGames: (GameVersion)384);
+            supportedGames: SupportedGames4);
     }
 
     public TSelf WithTextureAtlasFixedIndex(int value)
@@ -134,7 +134,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderMembers4<TSelf> : CPlug
         return Set(
             CPlugParticleEmitterSubModelBuilderAssignments.GetTextureAtlasFixedIndexAssignment(),
             value,
-            supportedGames: (GameVersion)384);
+            supportedGames: SupportedGames4);
     }
     
 

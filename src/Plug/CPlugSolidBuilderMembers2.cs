@@ -20,15 +20,15 @@ public abstract class CPlugSolidBuilderMembers2<TSelf> : CPlugSolidBuilderBase<T
     /// Each setter records the property with the game version flag that supports it; every physics
     /// value in this class uses the same flag 499.
     /// </summary>
-    public TSelf WithAngularFluidFriction(float value) => Set(CPlugSolidBuilderAssignments.GetAngularFluidFrictionAssignment(), value, (GameVersion)499);
+    public TSelf WithAngularFluidFriction(float value) => Set(CPlugSolidBuilderAssignments.GetAngularFluidFrictionAssignment(), value, SupportedGames3);
 
-    public TSelf WithCenterOfMass(Vec3 value) => Set(CPlugSolidBuilderAssignments.GetCenterOfMassAssignment(), value, (GameVersion)499);
+    public TSelf WithCenterOfMass(Vec3 value) => Set(CPlugSolidBuilderAssignments.GetCenterOfMassAssignment(), value, SupportedGames3);
 
-    public TSelf WithInverseInertiaMatrix(Mat3 value) => Set(CPlugSolidBuilderAssignments.GetInverseInertiaMatrixAssignment(), value, (GameVersion)499);
+    public TSelf WithInverseInertiaMatrix(Mat3 value) => Set(CPlugSolidBuilderAssignments.GetInverseInertiaMatrixAssignment(), value, SupportedGames3);
 
-    public TSelf WithLinearFluidFriction(float value) => Set(CPlugSolidBuilderAssignments.GetLinearFluidFrictionAssignment(), value, (GameVersion)499);
+    public TSelf WithLinearFluidFriction(float value) => Set(CPlugSolidBuilderAssignments.GetLinearFluidFrictionAssignment(), value, SupportedGames3);
 
-    public TSelf WithMass(float value) => Set(CPlugSolidBuilderAssignments.GetMassAssignment(), value, (GameVersion)499);
+    public TSelf WithMass(float value) => Set(CPlugSolidBuilderAssignments.GetMassAssignment(), value, SupportedGames3);
 
-    public TSelf WithMaxDistPerStep(float value) => Set(CPlugSolidBuilderAssignments.GetMaxDistPerStepAssignment(), value, (GameVersion)499);
+    public TSelf WithMaxDistPerStep(float value) => Set(CPlugSolidBuilderAssignments.GetMaxDistPerStepAssignment(), value, SupportedGames3);
 }

@@ -15,7 +15,7 @@ public abstract class CPlugSolidBuilderMembers4<TSelf> : CPlugSolidBuilderMember
     {
     }
 
-    public TSelf WithParticleEmitterModels(NodeRefList<CPlugParticleEmitterModel> value) => Set(CPlugSolidBuilderAssignments.GetParticleEmitterModelsAssignment(), value, (GameVersion)30720);
+    public TSelf WithParticleEmitterModels(NodeRefList<CPlugParticleEmitterModel> value) => Set(CPlugSolidBuilderAssignments.GetParticleEmitterModelsAssignment(), value, SupportedGames2);
     /// <summary>
     /// The array is wrapped in a new NodeRefList and routed through the list overload, so all three
     /// forms record the same version flag.
@@ -27,23 +27,23 @@ public abstract class CPlugSolidBuilderMembers4<TSelf> : CPlugSolidBuilderMember
     /// </summary>
     public TSelf WithParticleEmitterModels(IEnumerable<CPlugParticleEmitterModel> values) => WithParticleEmitterModels(values.ToArray());
 
-    public TSelf WithSounds(NodeRefList<CPlugSound> value) => Set(CPlugSolidBuilderAssignments.GetSoundsAssignment(), value, (GameVersion)30720);
+    public TSelf WithSounds(NodeRefList<CPlugSound> value) => Set(CPlugSolidBuilderAssignments.GetSoundsAssignment(), value, SupportedGames2);
     public TSelf WithSounds(params CPlugSound[] values) => WithSounds(new NodeRefList<CPlugSound>(values));
     public TSelf WithSounds(IEnumerable<CPlugSound> values) => WithSounds(values.ToArray());
 
-    public TSelf WithFileWriteTime(DateTime? value) => Set(CPlugSolidBuilderAssignments.GetFileWriteTimeAssignment(), value, (GameVersion)30720);
+    public TSelf WithFileWriteTime(DateTime? value) => Set(CPlugSolidBuilderAssignments.GetFileWriteTimeAssignment(), value, SupportedGames2);
 
-    public TSelf WithHasPreLightGen(bool value) => Set(CPlugSolidBuilderAssignments.GetHasPreLightGenAssignment(), value, (GameVersion)30720);
+    public TSelf WithHasPreLightGen(bool value) => Set(CPlugSolidBuilderAssignments.GetHasPreLightGenAssignment(), value, SupportedGames2);
 
     /// <summary>
     /// The array is passed to Set without copying, so changes the caller makes to it afterwards
     /// reach the builder too.
     /// </summary>
-    public TSelf WithParticleInstances(params CPlugSolid.LocatedInstance[] value) => Set(CPlugSolidBuilderAssignments.GetParticleInstancesAssignment(), value, (GameVersion)30720);
+    public TSelf WithParticleInstances(params CPlugSolid.LocatedInstance[] value) => Set(CPlugSolidBuilderAssignments.GetParticleInstancesAssignment(), value, SupportedGames2);
     public TSelf WithParticleInstances(IEnumerable<CPlugSolid.LocatedInstance> values) => WithParticleInstances(values.ToArray());
 
-    public TSelf WithSoundInstances(params CPlugSolid.LocatedInstance[] value) => Set(CPlugSolidBuilderAssignments.GetSoundInstancesAssignment(), value, (GameVersion)30720);
+    public TSelf WithSoundInstances(params CPlugSolid.LocatedInstance[] value) => Set(CPlugSolidBuilderAssignments.GetSoundInstancesAssignment(), value, SupportedGames2);
     public TSelf WithSoundInstances(IEnumerable<CPlugSolid.LocatedInstance> values) => WithSoundInstances(values.ToArray());
 
-    public TSelf WithSolidPreLightGen(CPlugSolid.PreLightGen value) => Set(CPlugSolidBuilderAssignments.GetSolidPreLightGenAssignment(), value, (GameVersion)30720);
+    public TSelf WithSolidPreLightGen(CPlugSolid.PreLightGen value) => Set(CPlugSolidBuilderAssignments.GetSolidPreLightGenAssignment(), value, SupportedGames2);
 }

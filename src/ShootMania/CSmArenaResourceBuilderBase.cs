@@ -28,12 +28,12 @@ public abstract class CSmArenaResourceBuilderBase<TSelf> : NodeBuilder<CSmArenaR
 
     public TSelf WithAdditionalListenerDistanceNbSquares(float value)
     {
-        return Set(CSmArenaResourceBuilderAssignments.GetAdditionalListenerDistanceNbSquaresAssignment(), value, (GameVersion)28672);
+        return Set(CSmArenaResourceBuilderAssignments.GetAdditionalListenerDistanceNbSquaresAssignment(), value, SupportedGames1);
     }
 
     public TSelf WithRefBuffer(CMwRefBuffer? value)
     {
-        return Set(CSmArenaResourceBuilderAssignments.GetRefBufferAssignment(), value, (GameVersion)28672);
+        return Set(CSmArenaResourceBuilderAssignments.GetRefBufferAssignment(), value, SupportedGames1);
     }
 
     /// <summary>
@@ -42,7 +42,7 @@ public abstract class CSmArenaResourceBuilderBase<TSelf> : NodeBuilder<CSmArenaR
     /// </summary>
     public TSelf WithRefBufferReference(NodeRef<CMwRefBuffer> value)
     {
-        return SetReference(CSmArenaResourceBuilderAssignments.GetRefBufferReferenceAssignment(), value, (GameVersion)28672);
+        return SetReference(CSmArenaResourceBuilderAssignments.GetRefBufferReferenceAssignment(), value, SupportedGames1);
     }
 
     /// <summary>
@@ -50,7 +50,7 @@ public abstract class CSmArenaResourceBuilderBase<TSelf> : NodeBuilder<CSmArenaR
     /// </summary>
     public TSelf WithResources(params CSmArenaResource.Resource[]? value)
     {
-        return Set(CSmArenaResourceBuilderAssignments.GetResourcesAssignment(), value, (GameVersion)28672);
+        return Set(CSmArenaResourceBuilderAssignments.GetResourcesAssignment(), value, SupportedGames1);
     }
 
     /// <summary>

@@ -24,27 +24,27 @@ public abstract class CSystemConfigBuilderMembers10<TSelf> : CSystemConfigBuilde
 	/// </summary>
 	public TSelf WithAudioAllowEFX(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetAudioAllowEFXAssignment(), value, (GameVersion)30976);
+		return Set(CSystemConfigBuilderAssignments.GetAudioAllowEFXAssignment(), value, SupportedGames5);
 	}
 
 	public TSelf WithAudioDevice_Oal(string value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetAudioDevice_OalAssignment(), value, (GameVersion)30976);
+		return Set(CSystemConfigBuilderAssignments.GetAudioDevice_OalAssignment(), value, SupportedGames5);
 	}
 
 	public TSelf WithEncryptedKey(string value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetEncryptedKeyAssignment(), value, (GameVersion)30976);
+		return Set(CSystemConfigBuilderAssignments.GetEncryptedKeyAssignment(), value, SupportedGames5);
 	}
 
 	public TSelf WithInputsCaptureKeyboard(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetInputsCaptureKeyboardAssignment(), value, (GameVersion)30976);
+		return Set(CSystemConfigBuilderAssignments.GetInputsCaptureKeyboardAssignment(), value, SupportedGames5);
 	}
 
 	public TSelf WithInputsEnableRumble(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetInputsEnableRumbleAssignment(), value, (GameVersion)30976);
+		return Set(CSystemConfigBuilderAssignments.GetInputsEnableRumbleAssignment(), value, SupportedGames5);
 	}
 
 	/// <summary>
@@ -53,7 +53,7 @@ public abstract class CSystemConfigBuilderMembers10<TSelf> : CSystemConfigBuilde
 	/// </summary>
 	public TSelf WithNetworkFirewallTestedExeChecksums(params uint[] value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetNetworkFirewallTestedExeChecksumsAssignment(), value, (GameVersion)30976);
+		return Set(CSystemConfigBuilderAssignments.GetNetworkFirewallTestedExeChecksumsAssignment(), value, SupportedGames5);
 	}
 
 	/// <summary>
@@ -67,12 +67,12 @@ public abstract class CSystemConfigBuilderMembers10<TSelf> : CSystemConfigBuilde
 
 	public TSelf WithNetworkLastUsedMSAddress(string value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetNetworkLastUsedMSAddressAssignment(), value, (GameVersion)30976);
+		return Set(CSystemConfigBuilderAssignments.GetNetworkLastUsedMSAddressAssignment(), value, SupportedGames5);
 	}
 
 	public TSelf WithNetworkLastUsedMSPath(string value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetNetworkLastUsedMSPathAssignment(), value, (GameVersion)30976);
+		return Set(CSystemConfigBuilderAssignments.GetNetworkLastUsedMSPathAssignment(), value, SupportedGames5);
 	}
 
 	/// <summary>
@@ -80,7 +80,7 @@ public abstract class CSystemConfigBuilderMembers10<TSelf> : CSystemConfigBuilde
 	/// </summary>
 	public TSelf WithParentalLockLastUnlockedTime(global::System.DateTime? value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetParentalLockLastUnlockedTimeAssignment(), value, (GameVersion)30976);
+		return Set(CSystemConfigBuilderAssignments.GetParentalLockLastUnlockedTimeAssignment(), value, SupportedGames5);
 	}
 
 	/// <summary>
@@ -88,16 +88,16 @@ public abstract class CSystemConfigBuilderMembers10<TSelf> : CSystemConfigBuilde
 	/// </summary>
 	public TSelf WithParentalLockPasswordHash(UInt128 value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetParentalLockPasswordHashAssignment(), value, (GameVersion)30976);
+		return Set(CSystemConfigBuilderAssignments.GetParentalLockPasswordHashAssignment(), value, SupportedGames5);
 	}
 
 	public TSelf WithPlayerInfoDisplaySize(int value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetPlayerInfoDisplaySizeAssignment(), value, (GameVersion)30976);
+		return Set(CSystemConfigBuilderAssignments.GetPlayerInfoDisplaySizeAssignment(), value, SupportedGames5);
 	}
 
 	public TSelf WithPlayerInfoDisplayType(GBX.NET.Engines.System.CSystemConfig.EPlayerInfoDisplayType value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetPlayerInfoDisplayTypeAssignment(), value, (GameVersion)30976);
+		return Set(CSystemConfigBuilderAssignments.GetPlayerInfoDisplayTypeAssignment(), value, SupportedGames5);
 	}
 }

@@ -18,12 +18,12 @@ public abstract class CSystemConfigBuilderMembers11<TSelf> : CSystemConfigBuilde
 	/// </summary>
 	public TSelf WithAntiCheatServerUrl(string value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetAntiCheatServerUrlAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetAntiCheatServerUrlAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithAudioAllowHRTF(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetAudioAllowHRTFAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetAudioAllowHRTFAssignment(), value, SupportedGames7);
 	}
 
 	/// <summary>
@@ -31,22 +31,22 @@ public abstract class CSystemConfigBuilderMembers11<TSelf> : CSystemConfigBuilde
 	/// </summary>
 	public TSelf WithAudioDontMuteWhenApplicationUnfocused(int value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetAudioDontMuteWhenApplicationUnfocusedAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetAudioDontMuteWhenApplicationUnfocusedAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithAudioSoundHdr(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetAudioSoundHdrAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetAudioSoundHdrAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithDisableReplayRecording(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetDisableReplayRecordingAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetDisableReplayRecordingAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithEdDontConnect(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetEdDontConnectAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetEdDontConnectAssignment(), value, SupportedGames7);
 	}
 
 	/// <summary>
@@ -56,77 +56,77 @@ public abstract class CSystemConfigBuilderMembers11<TSelf> : CSystemConfigBuilde
 	/// </summary>
 	public TSelf WithFileTransferEnableAvatarDownload(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableAvatarDownloadAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableAvatarDownloadAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableAvatarLocators(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableAvatarLocatorsAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableAvatarLocatorsAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableAvatarUpload(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableAvatarUploadAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableAvatarUploadAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableMapDownload(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapDownloadAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapDownloadAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableMapLocators(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapLocatorsAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapLocatorsAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableMapModDownload(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapModDownloadAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapModDownloadAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableMapModLocators(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapModLocatorsAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapModLocatorsAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableMapModUpload(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapModUploadAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapModUploadAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableMapSkinDownload(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapSkinDownloadAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapSkinDownloadAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableMapSkinLocators(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapSkinLocatorsAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapSkinLocatorsAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableMapSkinUpload(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapSkinUploadAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapSkinUploadAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableMapUpload(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapUploadAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableMapUploadAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableTagSkinDownload(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableTagSkinDownloadAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableTagSkinDownloadAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableTagSkinLocators(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableTagSkinLocatorsAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableTagSkinLocatorsAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableTagSkinUpload(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableTagSkinUploadAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableTagSkinUploadAssignment(), value, SupportedGames7);
 	}
 
 	/// <summary>
@@ -134,32 +134,32 @@ public abstract class CSystemConfigBuilderMembers11<TSelf> : CSystemConfigBuilde
 	/// </summary>
 	public TSelf WithFileTransferEnableUnknownTypeDownload(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableUnknownTypeDownloadAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableUnknownTypeDownloadAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableUnknownTypeLocators(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableUnknownTypeLocatorsAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableUnknownTypeLocatorsAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableUnknownTypeUpload(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableUnknownTypeUploadAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableUnknownTypeUploadAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableVehicleSkinDownload(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableVehicleSkinDownloadAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableVehicleSkinDownloadAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableVehicleSkinLocators(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableVehicleSkinLocatorsAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableVehicleSkinLocatorsAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithFileTransferEnableVehicleSkinUpload(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableVehicleSkinUploadAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferEnableVehicleSkinUploadAssignment(), value, SupportedGames7);
 	}
 
 	/// <summary>
@@ -169,7 +169,7 @@ public abstract class CSystemConfigBuilderMembers11<TSelf> : CSystemConfigBuilde
 	/// </summary>
 	public TSelf WithFileTransferMaxCacheSize(ulong value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetFileTransferMaxCacheSizeAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetFileTransferMaxCacheSizeAssignment(), value, SupportedGames7);
 	}
 
 	/// <summary>
@@ -178,22 +178,22 @@ public abstract class CSystemConfigBuilderMembers11<TSelf> : CSystemConfigBuilde
 	/// </summary>
 	public TSelf WithGamePackQuality(GBX.NET.Engines.System.CSystemConfig.EGamePackQuality value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetGamePackQualityAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetGamePackQualityAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithInstallUid(string value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetInstallUidAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetInstallUidAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithNetworkSpeed(int value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetNetworkSpeedAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetNetworkSpeedAssignment(), value, SupportedGames7);
 	}
 
 	public TSelf WithPlayerOcclusion(GBX.NET.Engines.System.CSystemConfig.EPlayerOcclusion value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetPlayerOcclusionAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetPlayerOcclusionAssignment(), value, SupportedGames7);
 	}
 
 	/// <summary>
@@ -201,7 +201,7 @@ public abstract class CSystemConfigBuilderMembers11<TSelf> : CSystemConfigBuilde
 	/// </summary>
 	public TSelf WithPlayerShadow(int value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetPlayerShadowAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetPlayerShadowAssignment(), value, SupportedGames7);
 	}
 
 	/// <summary>
@@ -209,6 +209,6 @@ public abstract class CSystemConfigBuilderMembers11<TSelf> : CSystemConfigBuilde
 	/// </summary>
 	public TSelf WithSmMaxPlayerResimStepPerFrame(int value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetSmMaxPlayerResimStepPerFrameAssignment(), value, (GameVersion)30720);
+		return Set(CSystemConfigBuilderAssignments.GetSmMaxPlayerResimStepPerFrameAssignment(), value, SupportedGames7);
 	}
 }

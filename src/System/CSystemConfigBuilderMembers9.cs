@@ -17,7 +17,7 @@ public abstract class CSystemConfigBuilderMembers9<TSelf> : CSystemConfigBuilder
 	{
 		// The third argument tags the setting with the game versions that support it; it is passed
 		// as a raw GameVersion value.
-		return Set(CSystemConfigBuilderAssignments.GetAudioUseEAXAssignment(), value, (GameVersion)251);
+		return Set(CSystemConfigBuilderAssignments.GetAudioUseEAXAssignment(), value, SupportedGames9);
 	}
 
 	public TSelf WithFileTransferMaxCacheSize32(uint value)
@@ -27,12 +27,12 @@ public abstract class CSystemConfigBuilderMembers9<TSelf> : CSystemConfigBuilder
 
 	public TSelf WithInputsDeadZone(float value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetInputsDeadZoneAssignment(), value, (GameVersion)251);
+		return Set(CSystemConfigBuilderAssignments.GetInputsDeadZoneAssignment(), value, SupportedGames9);
 	}
 
 	public TSelf WithInputsSensitivity(float value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetInputsSensitivityAssignment(), value, (GameVersion)251);
+		return Set(CSystemConfigBuilderAssignments.GetInputsSensitivityAssignment(), value, SupportedGames9);
 	}
 
 	public TSelf WithInstallCdKey(string value)
@@ -43,11 +43,11 @@ public abstract class CSystemConfigBuilderMembers9<TSelf> : CSystemConfigBuilder
 
 	public TSelf WithTmCarProjector(GBX.NET.Engines.System.CSystemConfig.ETmCarProjector value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetTmCarProjectorAssignment(), value, (GameVersion)506);
+		return Set(CSystemConfigBuilderAssignments.GetTmCarProjectorAssignment(), value, SupportedGames12);
 	}
 
 	public TSelf WithTmOppShadows(bool value)
 	{
-		return Set(CSystemConfigBuilderAssignments.GetTmOppShadowsAssignment(), value, (GameVersion)506);
+		return Set(CSystemConfigBuilderAssignments.GetTmOppShadowsAssignment(), value, SupportedGames12);
 	}
 }

@@ -24,13 +24,13 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
         public partial class VSK5 : CConstructionChallengeVskBuilderBase<VSK5>
         {
             /// <summary><c>Mode</c> [Vsk version 5]</summary>
-            public VSK5 WithMode(CGameCtnChallenge.PlayMode value) => Set(CGameCtnChallengeBuilderAssignments.GetModeAssignment(), value, (GameVersion)31228);
+            public VSK5 WithMode(CGameCtnChallenge.PlayMode value) => Set(CGameCtnChallengeBuilderAssignments.GetModeAssignment(), value, SupportedGames3);
 
             /// <summary><c>NbAIs</c> [Vsk version 5]</summary>
             public VSK5 WithNbAIs(byte value) => Set(CConstructionChallengeVskBuilderAssignments.GetNbAIsAssignment(), value, GameVersion.VSK5);
 
             /// <summary><c>NbLaps</c> [Vsk version 5]</summary>
-            public VSK5 WithNbLaps(int value) => Set(CGameCtnChallengeBuilderAssignments.GetNbLapsAssignment(), value, (GameVersion)31228);
+            public VSK5 WithNbLaps(int value) => Set(CGameCtnChallengeBuilderAssignments.GetNbLapsAssignment(), value, SupportedGames3);
 
             /// <summary><c>NoPenalty</c> [Vsk version 5]</summary>
             public VSK5 WithNoPenalty(bool value) => Set(CConstructionChallengeVskBuilderAssignments.GetNoPenaltyAssignment(), value, GameVersion.VSK5);
@@ -72,19 +72,19 @@ namespace GBX.NET.Builders.Engines.VirtualSkipper
             public VSK5 WithStartWithPenalty(bool value) => Set(CConstructionChallengeVskBuilderAssignments.GetStartWithPenaltyAssignment(), value, GameVersion.VSK5);
 
             /// <summary><c>ThumbnailFarClipPlane</c> [Vsk version 5]</summary>
-            public VSK5 WithThumbnailFarClipPlane(float value) => Set(CGameCtnChallengeBuilderAssignments.GetThumbnailFarClipPlaneAssignment(), value, (GameVersion)31168);
+            public VSK5 WithThumbnailFarClipPlane(float value) => Set(CGameCtnChallengeBuilderAssignments.GetThumbnailFarClipPlaneAssignment(), value, SupportedGames10);
 
             /// <summary><c>ThumbnailFov</c> [Vsk version 5]</summary>
-            public VSK5 WithThumbnailFov(float value) => Set(CGameCtnChallengeBuilderAssignments.GetThumbnailFovAssignment(), value, (GameVersion)31168);
+            public VSK5 WithThumbnailFov(float value) => Set(CGameCtnChallengeBuilderAssignments.GetThumbnailFovAssignment(), value, SupportedGames10);
 
             /// <summary><c>ThumbnailNearClipPlane</c> [Vsk version 5]</summary>
-            public VSK5 WithThumbnailNearClipPlane(float value) => Set(CGameCtnChallengeBuilderAssignments.GetThumbnailNearClipPlaneAssignment(), value, (GameVersion)31168);
+            public VSK5 WithThumbnailNearClipPlane(float value) => Set(CGameCtnChallengeBuilderAssignments.GetThumbnailNearClipPlaneAssignment(), value, SupportedGames10);
 
             /// <summary><c>ThumbnailPosition</c> [Vsk version 5]</summary>
-            public VSK5 WithThumbnailPosition(Vec3 value) => Set(CGameCtnChallengeBuilderAssignments.GetThumbnailPositionAssignment(), value, (GameVersion)31168);
+            public VSK5 WithThumbnailPosition(Vec3 value) => Set(CGameCtnChallengeBuilderAssignments.GetThumbnailPositionAssignment(), value, SupportedGames10);
 
             /// <summary><c>ThumbnailRotationMatrix</c> [Vsk version 5]</summary>
-            public VSK5 WithThumbnailRotationMatrix(Mat3 value) => Set(CGameCtnChallengeBuilderAssignments.GetThumbnailRotationMatrixAssignment(), value, (GameVersion)31168);
+            public VSK5 WithThumbnailRotationMatrix(Mat3 value) => Set(CGameCtnChallengeBuilderAssignments.GetThumbnailRotationMatrixAssignment(), value, SupportedGames10);
 
             /// <summary><c>TimeLimit</c> [Vsk version 5]</summary>
             public VSK5 WithTimeLimit(int value) => Set(CConstructionChallengeVskBuilderAssignments.GetTimeLimitAssignment(), value, GameVersion.VSK5);

@@ -21,9 +21,9 @@ public abstract class CVskCollectionBuilderMembers7<TSelf> : CVskCollectionBuild
 
     /// <summary>Sets the CollectionPackMask `CollectionPackMask`.</summary>
     public TSelf WithCollectionPackMask(Int128 value)
-        => Set(CGameCtnCollectionBuilderAssignments.GetCollectionPackMaskAssignment(), value, (GameVersion)14336);
+        => Set(CGameCtnCollectionBuilderAssignments.GetCollectionPackMaskAssignment(), value, SupportedGames7);
 
     /// <summary>Sets the Water2 `Water2`.</summary>
     public TSelf WithWater2(CGameCtnCollection.Water value)
-        => Set(CGameCtnCollectionBuilderAssignments.GetWater2Assignment(), value, (GameVersion)14336);
+        => Set(CGameCtnCollectionBuilderAssignments.GetWater2Assignment(), value, SupportedGames7);
 }

@@ -21,33 +21,33 @@ public abstract class CVskCollectionBuilderMembers9<TSelf> : CVskCollectionBuild
 
     /// <summary>Sets the VehicleStyles `VehicleStyles`.</summary>
     public TSelf WithVehicleStyles(CPlugVehicleVisStyles value)
-        => Set(CGameCtnCollectionBuilderAssignments.GetVehicleStylesAssignment(), value, (GameVersion)24576);
+        => Set(CGameCtnCollectionBuilderAssignments.GetVehicleStylesAssignment(), value, SupportedGames9);
 
     /// <summary>Sets the VehicleStyles reference `VehicleStyles`.</summary>
     public TSelf WithVehicleStylesReference(NodeRef<CPlugVehicleVisStyles> value)
-        => SetReference(CGameCtnCollectionBuilderAssignments.GetVehicleStylesReferenceAssignment(), value, (GameVersion)24576);
+        => SetReference(CGameCtnCollectionBuilderAssignments.GetVehicleStylesReferenceAssignment(), value, SupportedGames9);
 
     /// <summary>Sets the Water `G_BitmapNormal`.</summary>
     public TSelf WithWaterG_BitmapNormal(CPlugBitmap value)
-        => Set(CGameCtnCollectionBuilderAssignments.GetWaterG_BitmapNormalAssignment(), value, (GameVersion)24576);
+        => Set(CGameCtnCollectionBuilderAssignments.GetWaterG_BitmapNormalAssignment(), value, SupportedGames9);
 
     /// <summary>Sets the Water `G_BitmapNormal` reference.</summary>
     public TSelf WithWaterG_BitmapNormalReference(NodeRef<CPlugBitmap> value)
-        => SetReference(CGameCtnCollectionBuilderAssignments.GetWaterG_BitmapNormalReferenceAssignment(), value, (GameVersion)24576);
+        => SetReference(CGameCtnCollectionBuilderAssignments.GetWaterG_BitmapNormalReferenceAssignment(), value, SupportedGames9);
 
     /// <summary>Sets the Water `G_BumpScale`.</summary>
     public TSelf WithWaterG_BumpScale(float value)
-        => Set(CGameCtnCollectionBuilderAssignments.GetWaterG_BumpScaleAssignment(), value, (GameVersion)24576);
+        => Set(CGameCtnCollectionBuilderAssignments.GetWaterG_BumpScaleAssignment(), value, SupportedGames9);
 
     /// <summary>Sets the Water `G_BumpScaleUV`.</summary>
     public TSelf WithWaterG_BumpScaleUV(float value)
-        => Set(CGameCtnCollectionBuilderAssignments.GetWaterG_BumpScaleUVAssignment(), value, (GameVersion)24576);
+        => Set(CGameCtnCollectionBuilderAssignments.GetWaterG_BumpScaleUVAssignment(), value, SupportedGames9);
 
     /// <summary>Sets the Water `G_BumpSpeedUV`.</summary>
     public TSelf WithWaterG_BumpSpeedUV(float value)
-        => Set(CGameCtnCollectionBuilderAssignments.GetWaterG_BumpSpeedUVAssignment(), value, (GameVersion)24576);
+        => Set(CGameCtnCollectionBuilderAssignments.GetWaterG_BumpSpeedUVAssignment(), value, SupportedGames9);
 
     /// <summary>Sets the Water `G_RefracPertub`.</summary>
     public TSelf WithWaterG_RefracPertub(float value)
-        => Set(CGameCtnCollectionBuilderAssignments.GetWaterG_RefracPertubAssignment(), value, (GameVersion)24576);
+        => Set(CGameCtnCollectionBuilderAssignments.GetWaterG_RefracPertubAssignment(), value, SupportedGames9);
 }
