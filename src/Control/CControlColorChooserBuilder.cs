@@ -34,16 +34,16 @@ public class CControlColorChooserBuilder : CControlColorChooserBuilderBase<CCont
 		// A new node is made on every call, so each Build returns its own node and never shares
 		// chunk instances with an earlier build.
 		CControlColorChooser node = new CControlColorChooser();
-		((CMwNod)node).Chunks.Add((IChunk)new CControlContainer.Chunk07002005());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk0700100C());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk0700100E());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneMobil.Chunk0A011003());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneMobil.Chunk0A011004());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneMobil.Chunk0A011005());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneMobil.Chunk0A011006());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneObject.Chunk0A005001());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneObject.Chunk0A005003());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneObject.Chunk0A005004());
+		node.Chunks.Add(new CControlContainer.Chunk07002005());
+		node.Chunks.Add(new CControlBase.Chunk0700100C());
+		node.Chunks.Add(new CControlBase.Chunk0700100E());
+		node.Chunks.Add(new CSceneMobil.Chunk0A011003());
+		node.Chunks.Add(new CSceneMobil.Chunk0A011004());
+		node.Chunks.Add(new CSceneMobil.Chunk0A011005());
+		node.Chunks.Add(new CSceneMobil.Chunk0A011006());
+		node.Chunks.Add(new CSceneObject.Chunk0A005001());
+		node.Chunks.Add(new CSceneObject.Chunk0A005003());
+		node.Chunks.Add(new CSceneObject.Chunk0A005004());
 		return node;
 	}
 
@@ -55,21 +55,21 @@ public class CControlColorChooserBuilder : CControlColorChooserBuilderBase<CCont
 	private static CControlColorChooser CreateRecipe1(GameVersion game)
 	{
 		CControlColorChooser node = new CControlColorChooser();
-		((CMwNod)node).Chunks.Add((IChunk)new CControlColorChooser.Chunk0701E001());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlColorChooser.Chunk0701E002());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlColorChooser.Chunk0701E003());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlContainer.Chunk07002005());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk0700100C());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk0700100E());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk0700100F());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk07001010());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneMobil.Chunk0A011003());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneMobil.Chunk0A011004());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneMobil.Chunk0A011005());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneMobil.Chunk0A011006());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneObject.Chunk0A005001());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneObject.Chunk0A005003());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneObject.Chunk0A005004());
+		node.Chunks.Add(new CControlColorChooser.Chunk0701E001());
+		node.Chunks.Add(new CControlColorChooser.Chunk0701E002());
+		node.Chunks.Add(new CControlColorChooser.Chunk0701E003());
+		node.Chunks.Add(new CControlContainer.Chunk07002005());
+		node.Chunks.Add(new CControlBase.Chunk0700100C());
+		node.Chunks.Add(new CControlBase.Chunk0700100E());
+		node.Chunks.Add(new CControlBase.Chunk0700100F());
+		node.Chunks.Add(new CControlBase.Chunk07001010());
+		node.Chunks.Add(new CSceneMobil.Chunk0A011003());
+		node.Chunks.Add(new CSceneMobil.Chunk0A011004());
+		node.Chunks.Add(new CSceneMobil.Chunk0A011005());
+		node.Chunks.Add(new CSceneMobil.Chunk0A011006());
+		node.Chunks.Add(new CSceneObject.Chunk0A005001());
+		node.Chunks.Add(new CSceneObject.Chunk0A005003());
+		node.Chunks.Add(new CSceneObject.Chunk0A005004());
 		return node;
 	}
 
@@ -80,19 +80,19 @@ public class CControlColorChooserBuilder : CControlColorChooserBuilderBase<CCont
 	private static CControlColorChooser CreateRecipe2(GameVersion game)
 	{
 		CControlColorChooser node = new CControlColorChooser();
-		((CMwNod)node).Chunks.Add((IChunk)new CControlColorChooser.Chunk0701E001());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlColorChooser.Chunk0701E002());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlColorChooser.Chunk0701E003());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlContainer.Chunk07002005());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk0700100C());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk0700100E());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk0700100F());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk07001010());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneMobil.Chunk0A011003());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneMobil.Chunk0A011005());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneMobil.Chunk0A011006());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneObject.Chunk0A005001());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneObject.Chunk0A005003());
+		node.Chunks.Add(new CControlColorChooser.Chunk0701E001());
+		node.Chunks.Add(new CControlColorChooser.Chunk0701E002());
+		node.Chunks.Add(new CControlColorChooser.Chunk0701E003());
+		node.Chunks.Add(new CControlContainer.Chunk07002005());
+		node.Chunks.Add(new CControlBase.Chunk0700100C());
+		node.Chunks.Add(new CControlBase.Chunk0700100E());
+		node.Chunks.Add(new CControlBase.Chunk0700100F());
+		node.Chunks.Add(new CControlBase.Chunk07001010());
+		node.Chunks.Add(new CSceneMobil.Chunk0A011003());
+		node.Chunks.Add(new CSceneMobil.Chunk0A011005());
+		node.Chunks.Add(new CSceneMobil.Chunk0A011006());
+		node.Chunks.Add(new CSceneObject.Chunk0A005001());
+		node.Chunks.Add(new CSceneObject.Chunk0A005003());
 		return node;
 	}
 
@@ -104,15 +104,15 @@ public class CControlColorChooserBuilder : CControlColorChooserBuilderBase<CCont
 	private static CControlColorChooser CreateRecipe3(GameVersion game)
 	{
 		CControlColorChooser node = new CControlColorChooser();
-		((CMwNod)node).Chunks.Add((IChunk)new CControlContainer.Chunk07002005());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk0700100C());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk0700100E());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk0700100F());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk07001010());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneMobil.Chunk0A011003());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneMobil.Chunk0A011005());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneObject.Chunk0A005001());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneObject.Chunk0A005003());
+		node.Chunks.Add(new CControlContainer.Chunk07002005());
+		node.Chunks.Add(new CControlBase.Chunk0700100C());
+		node.Chunks.Add(new CControlBase.Chunk0700100E());
+		node.Chunks.Add(new CControlBase.Chunk0700100F());
+		node.Chunks.Add(new CControlBase.Chunk07001010());
+		node.Chunks.Add(new CSceneMobil.Chunk0A011003());
+		node.Chunks.Add(new CSceneMobil.Chunk0A011005());
+		node.Chunks.Add(new CSceneObject.Chunk0A005001());
+		node.Chunks.Add(new CSceneObject.Chunk0A005003());
 		return node;
 	}
 
@@ -123,19 +123,19 @@ public class CControlColorChooserBuilder : CControlColorChooserBuilderBase<CCont
 	private static CControlColorChooser CreateRecipe4(GameVersion game)
 	{
 		CControlColorChooser node = new CControlColorChooser();
-		((CMwNod)node).Chunks.Add((IChunk)new CControlColorChooser.Chunk0701E001());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlColorChooser.Chunk0701E002());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlColorChooser.Chunk0701E003());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlContainer.Chunk07002005());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlContainer.Chunk07002006 { Version = 0 });
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk0700100C());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk0700100E());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk0700100F());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk07001010());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneMobil.Chunk0A011003());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneMobil.Chunk0A011005());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneObject.Chunk0A005001());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneObject.Chunk0A005003());
+		node.Chunks.Add(new CControlColorChooser.Chunk0701E001());
+		node.Chunks.Add(new CControlColorChooser.Chunk0701E002());
+		node.Chunks.Add(new CControlColorChooser.Chunk0701E003());
+		node.Chunks.Add(new CControlContainer.Chunk07002005());
+		node.Chunks.Add(new CControlContainer.Chunk07002006 { Version = 0 });
+		node.Chunks.Add(new CControlBase.Chunk0700100C());
+		node.Chunks.Add(new CControlBase.Chunk0700100E());
+		node.Chunks.Add(new CControlBase.Chunk0700100F());
+		node.Chunks.Add(new CControlBase.Chunk07001010());
+		node.Chunks.Add(new CSceneMobil.Chunk0A011003());
+		node.Chunks.Add(new CSceneMobil.Chunk0A011005());
+		node.Chunks.Add(new CSceneObject.Chunk0A005001());
+		node.Chunks.Add(new CSceneObject.Chunk0A005003());
 		return node;
 	}
 
@@ -146,20 +146,20 @@ public class CControlColorChooserBuilder : CControlColorChooserBuilderBase<CCont
 	private static CControlColorChooser CreateRecipe5(GameVersion game)
 	{
 		CControlColorChooser node = new CControlColorChooser();
-		((CMwNod)node).Chunks.Add((IChunk)new CControlColorChooser.Chunk0701E001());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlColorChooser.Chunk0701E002());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlColorChooser.Chunk0701E003());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlColorChooser.Chunk0701E004 { Version = 0 });
-		((CMwNod)node).Chunks.Add((IChunk)new CControlContainer.Chunk07002005());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlContainer.Chunk07002006 { Version = 0 });
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk0700100C());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk0700100E());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk0700100F());
-		((CMwNod)node).Chunks.Add((IChunk)new CControlBase.Chunk07001010());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneMobil.Chunk0A011003());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneMobil.Chunk0A011005());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneObject.Chunk0A005001());
-		((CMwNod)node).Chunks.Add((IChunk)new CSceneObject.Chunk0A005003());
+		node.Chunks.Add(new CControlColorChooser.Chunk0701E001());
+		node.Chunks.Add(new CControlColorChooser.Chunk0701E002());
+		node.Chunks.Add(new CControlColorChooser.Chunk0701E003());
+		node.Chunks.Add(new CControlColorChooser.Chunk0701E004 { Version = 0 });
+		node.Chunks.Add(new CControlContainer.Chunk07002005());
+		node.Chunks.Add(new CControlContainer.Chunk07002006 { Version = 0 });
+		node.Chunks.Add(new CControlBase.Chunk0700100C());
+		node.Chunks.Add(new CControlBase.Chunk0700100E());
+		node.Chunks.Add(new CControlBase.Chunk0700100F());
+		node.Chunks.Add(new CControlBase.Chunk07001010());
+		node.Chunks.Add(new CSceneMobil.Chunk0A011003());
+		node.Chunks.Add(new CSceneMobil.Chunk0A011005());
+		node.Chunks.Add(new CSceneObject.Chunk0A005001());
+		node.Chunks.Add(new CSceneObject.Chunk0A005003());
 		return node;
 	}
 

@@ -121,12 +121,12 @@ public abstract class CFuncEnumBuilderMembers3<TSelf> : CFuncEnumBuilderMembers2
 
     public TSelf WithIconIndexs(GBX.NET.Engines.MwFoundations.CMwRefBuffer value)
     {
-        return Set(CFuncEnumBuilderAssignments.GetIconIndexsAssignment(), value, (GameVersion)(GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020));
+        return Set(CFuncEnumBuilderAssignments.GetIconIndexsAssignment(), value, GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
     }
 
     public TSelf WithIconIndexsReference(NodeRef<GBX.NET.Engines.MwFoundations.CMwRefBuffer> value)
     {
-        return SetReference(CFuncEnumBuilderAssignments.GetIconIndexsReferenceAssignment(), value, (GameVersion)(GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020));
+        return SetReference(CFuncEnumBuilderAssignments.GetIconIndexsReferenceAssignment(), value, GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
     }
 }
 

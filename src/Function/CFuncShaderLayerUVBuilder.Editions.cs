@@ -169,7 +169,7 @@ namespace GBX.NET.Builders.Engines.Function
 			/// CPlugBitmap is rejected with ArgumentException, because interfaces implemented
 			/// outside GBX.NET cannot be stored.
 			/// </summary>
-			public TM10 WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapTM10 value) => base.WithBitmapCopy(value == null ? (GBX.NET.Engines.Plug.CPlugBitmap)null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+			public TM10 WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapTM10 value) => base.WithBitmapCopy(value == null ? null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 			/// <summary>
 			/// Gives a view of the built node typed by the TM10 interface. It builds a new node on
@@ -193,7 +193,7 @@ namespace GBX.NET.Builders.Engines.Function
 			{
 			}
 
-			public TMPU WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapTMPU value) => base.WithBitmapCopy(value == null ? (GBX.NET.Engines.Plug.CPlugBitmap)null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+			public TMPU WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapTMPU value) => base.WithBitmapCopy(value == null ? null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 			/// <summary>
 			/// The setting is accepted for every version from TMPU through TM2020. The same mask is
@@ -215,7 +215,7 @@ namespace GBX.NET.Builders.Engines.Function
 			{
 			}
 
-			public TMSX WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapTMSX value) => base.WithBitmapCopy(value == null ? (GBX.NET.Engines.Plug.CPlugBitmap)null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+			public TMSX WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapTMSX value) => base.WithBitmapCopy(value == null ? null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 			public TMSX WithRandomizePhase(bool value) => base.Set<bool>(CFuncPlugBuilderAssignments.GetRandomizePhaseAssignment(), value, GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
@@ -233,7 +233,7 @@ namespace GBX.NET.Builders.Engines.Function
 			{
 			}
 
-			public TMNESWC WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapTMNESWC value) => base.WithBitmapCopy(value == null ? (GBX.NET.Engines.Plug.CPlugBitmap)null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+			public TMNESWC WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapTMNESWC value) => base.WithBitmapCopy(value == null ? null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 			public TMNESWC WithRandomizePhase(bool value) => base.Set<bool>(CFuncPlugBuilderAssignments.GetRandomizePhaseAssignment(), value, GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
@@ -274,7 +274,7 @@ namespace GBX.NET.Builders.Engines.Function
 			{
 			}
 
-			public VSK5 WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapVSK5 value) => base.WithBitmapCopy(value == null ? (GBX.NET.Engines.Plug.CPlugBitmap)null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+			public VSK5 WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapVSK5 value) => base.WithBitmapCopy(value == null ? null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 			public VSK5 WithRandomizePhase(bool value) => base.Set<bool>(CFuncPlugBuilderAssignments.GetRandomizePhaseAssignment(), value, GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
@@ -296,7 +296,7 @@ namespace GBX.NET.Builders.Engines.Function
 			{
 			}
 
-			public TMF WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapTMF value) => base.WithBitmapCopy(value == null ? (GBX.NET.Engines.Plug.CPlugBitmap)null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+			public TMF WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapTMF value) => base.WithBitmapCopy(value == null ? null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 			public GBX.NET.Interfaces.Function.IFuncShaderLayerUVTMF BuildInterface() => Build();
 
@@ -312,7 +312,7 @@ namespace GBX.NET.Builders.Engines.Function
 			{
 			}
 
-			public MP3 WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapMP3 value) => base.WithBitmapCopy(value == null ? (GBX.NET.Engines.Plug.CPlugBitmap)null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+			public MP3 WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapMP3 value) => base.WithBitmapCopy(value == null ? null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 			public GBX.NET.Interfaces.Function.IFuncShaderLayerUVMP3 BuildInterface() => Build();
 
@@ -334,7 +334,7 @@ namespace GBX.NET.Builders.Engines.Function
 			/// </summary>
 			public TMT WithAngle(float value) => base.Set<float>(CFuncShaderLayerUVBuilderAssignments.GetAngleAssignment(), value, GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
-			public TMT WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapTMT value) => base.WithBitmapCopy(value == null ? (GBX.NET.Engines.Plug.CPlugBitmap)null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+			public TMT WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapTMT value) => base.WithBitmapCopy(value == null ? null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 			public GBX.NET.Interfaces.Function.IFuncShaderLayerUVTMT BuildInterface() => Build();
 
@@ -352,7 +352,7 @@ namespace GBX.NET.Builders.Engines.Function
 
 			public MP4 WithAngle(float value) => base.Set<float>(CFuncShaderLayerUVBuilderAssignments.GetAngleAssignment(), value, GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
-			public MP4 WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapMP4 value) => base.WithBitmapCopy(value == null ? (GBX.NET.Engines.Plug.CPlugBitmap)null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+			public MP4 WithBitmapCopy(GBX.NET.Interfaces.Plug.IPlugBitmapMP4 value) => base.WithBitmapCopy(value == null ? null : value as GBX.NET.Engines.Plug.CPlugBitmap ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
 			public GBX.NET.Interfaces.Function.IFuncShaderLayerUVMP4 BuildInterface() => Build();
 

@@ -273,7 +273,7 @@ namespace GBX.NET.Builders.Engines.Game
             public IGameControlCardCtnNetServerInfoTM10 BuildInterface() => Build();
 
             /// <summary>Build the node.</summary>
-            public new CGameControlCardCtnNetServerInfo Build() => (CGameControlCardCtnNetServerInfo)BuildNode(CreateRecipe0((GameVersion)1), (GameVersion)1);
+            public new CGameControlCardCtnNetServerInfo Build() => BuildNode(CreateRecipe0((GameVersion)1), (GameVersion)1);
         }
 
         /// <inheritdoc cref="IGameControlCardCtnNetServerInfoTMPU"/>
@@ -314,7 +314,7 @@ namespace GBX.NET.Builders.Engines.Game
             public IGameControlCardCtnNetServerInfoTMPU BuildInterface() => Build();
 
             /// <summary>Build the node.</summary>
-            public new CGameControlCardCtnNetServerInfo Build() => (CGameControlCardCtnNetServerInfo)BuildNode(CreateRecipe0((GameVersion)2), (GameVersion)2);
+            public new CGameControlCardCtnNetServerInfo Build() => BuildNode(CreateRecipe0((GameVersion)2), (GameVersion)2);
         }
 
         /// <inheritdoc cref="IGameControlCardCtnNetServerInfoTMSX"/>
@@ -380,7 +380,7 @@ namespace GBX.NET.Builders.Engines.Game
             public IGameControlCardCtnNetServerInfoTMSX BuildInterface() => Build();
 
             /// <summary>Build the node.</summary>
-            public new CGameControlCardCtnNetServerInfo Build() => (CGameControlCardCtnNetServerInfo)BuildNode(CreateRecipe1((GameVersion)16), (GameVersion)16);
+            public new CGameControlCardCtnNetServerInfo Build() => BuildNode(CreateRecipe1((GameVersion)16), (GameVersion)16);
         }
 
         /// <inheritdoc cref="IGameControlCardCtnNetServerInfoTMNESWC"/>
@@ -427,7 +427,7 @@ namespace GBX.NET.Builders.Engines.Game
             public IGameControlCardCtnNetServerInfoTMNESWC BuildInterface() => Build();
 
             /// <summary>Build the node.</summary>
-            public new CGameControlCardCtnNetServerInfo Build() => (CGameControlCardCtnNetServerInfo)BuildNode(CreateRecipe1((GameVersion)32), (GameVersion)32);
+            public new CGameControlCardCtnNetServerInfo Build() => BuildNode(CreateRecipe1((GameVersion)32), (GameVersion)32);
         }
 
         /// <inheritdoc cref="IGameControlCardCtnNetServerInfoTMU"/>
@@ -474,7 +474,7 @@ namespace GBX.NET.Builders.Engines.Game
             public IGameControlCardCtnNetServerInfoTMU BuildInterface() => Build();
 
             /// <summary>Build the node.</summary>
-            public new CGameControlCardCtnNetServerInfo Build() => (CGameControlCardCtnNetServerInfo)BuildNode(CreateRecipe2((GameVersion)64), (GameVersion)64);
+            public new CGameControlCardCtnNetServerInfo Build() => BuildNode(CreateRecipe2((GameVersion)64), (GameVersion)64);
         }
 
         /// <inheritdoc cref="IGameControlCardCtnNetServerInfoVSK5"/>
@@ -521,7 +521,7 @@ namespace GBX.NET.Builders.Engines.Game
             public IGameControlCardCtnNetServerInfoVSK5 BuildInterface() => Build();
 
             /// <summary>Build the node.</summary>
-            public new CGameControlCardCtnNetServerInfo Build() => (CGameControlCardCtnNetServerInfo)BuildNode(CreateRecipe3((GameVersion)128), (GameVersion)128);
+            public new CGameControlCardCtnNetServerInfo Build() => BuildNode(CreateRecipe3((GameVersion)128), (GameVersion)128);
         }
 
         /// <inheritdoc cref="IGameControlCardCtnNetServerInfoTMF"/>
@@ -568,7 +568,7 @@ namespace GBX.NET.Builders.Engines.Game
             public IGameControlCardCtnNetServerInfoTMF BuildInterface() => Build();
 
             /// <summary>Build the node.</summary>
-            public new CGameControlCardCtnNetServerInfo Build() => (CGameControlCardCtnNetServerInfo)BuildNode(CreateRecipe3((GameVersion)256), (GameVersion)256);
+            public new CGameControlCardCtnNetServerInfo Build() => BuildNode(CreateRecipe3((GameVersion)256), (GameVersion)256);
         }
 
         /// <inheritdoc cref="IGameControlCardCtnNetServerInfoMP3"/>
@@ -603,7 +603,7 @@ namespace GBX.NET.Builders.Engines.Game
             public IGameControlCardCtnNetServerInfoMP3 BuildInterface() => Build();
 
             /// <summary>Build the node.</summary>
-            public new CGameControlCardCtnNetServerInfo Build() => (CGameControlCardCtnNetServerInfo)BuildNode(CreateRecipe4((GameVersion)2048), (GameVersion)2048);
+            public new CGameControlCardCtnNetServerInfo Build() => BuildNode(CreateRecipe4((GameVersion)2048), (GameVersion)2048);
         }
 
         /// <inheritdoc cref="IGameControlCardCtnNetServerInfoTMT"/>
@@ -646,7 +646,7 @@ namespace GBX.NET.Builders.Engines.Game
             public IGameControlCardCtnNetServerInfoTMT BuildInterface() => Build();
 
             /// <summary>Build the node.</summary>
-            public new CGameControlCardCtnNetServerInfo Build() => (CGameControlCardCtnNetServerInfo)BuildNode(CreateRecipe5((GameVersion)4096), (GameVersion)4096);
+            public new CGameControlCardCtnNetServerInfo Build() => BuildNode(CreateRecipe5((GameVersion)4096), (GameVersion)4096);
         }
 
         /// <inheritdoc cref="IGameControlCardCtnNetServerInfoMP4"/>
@@ -688,7 +688,7 @@ namespace GBX.NET.Builders.Engines.Game
             public IGameControlCardCtnNetServerInfoMP4 BuildInterface() => Build();
 
             /// <summary>Build the node.</summary>
-            public new CGameControlCardCtnNetServerInfo Build() => (CGameControlCardCtnNetServerInfo)BuildNode(CreateRecipe6((GameVersion)8192), (GameVersion)8192);
+            public new CGameControlCardCtnNetServerInfo Build() => BuildNode(CreateRecipe6((GameVersion)8192), (GameVersion)8192);
         }
 
         /// <inheritdoc cref="IGameControlCardCtnNetServerInfoTM2020"/>
@@ -726,7 +726,7 @@ namespace GBX.NET.Builders.Engines.Game
             public IGameControlCardCtnNetServerInfoTM2020 BuildInterface() => Build();
 
             /// <summary>Build the node.</summary>
-            public new CGameControlCardCtnNetServerInfo Build() => (CGameControlCardCtnNetServerInfo)BuildNode(CreateRecipe6((GameVersion)16384), (GameVersion)16384);
+            public new CGameControlCardCtnNetServerInfo Build() => BuildNode(CreateRecipe6((GameVersion)16384), (GameVersion)16384);
         }
         #endregion
     }

@@ -222,19 +222,19 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
         /// from outside the library are rejected.
         /// </summary>
         public CGameControlCardMessageBuilder.TM10 WithCreateScript(IMwCmdBlockMainTM10 value)
-            => base.WithCreateScript((value is not null) ? (value is CMwCmdBlockMain value0 ? value0 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithCreateScript((value is not null) ? (value is CMwCmdBlockMain node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.TM10 WithLayout(IControlLayoutTM10 value)
-            => base.WithLayout((value is not null) ? (value is CControlLayout value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLayout((value is not null) ? (value is CControlLayout node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.TM10 WithLegacyStyle(IControlStyleTM10 value)
-            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.TM10 WithMessageHandler(ISceneMessageHandlerTM10 value)
-            => base.WithMessageHandler((value is not null) ? (value is CSceneMessageHandler value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithMessageHandler((value is not null) ? (value is CSceneMessageHandler node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.TM10 WithMotion(IMotionTM10 value)
-            => base.WithMotion((value is not null) ? (value is CMotion value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithMotion((value is not null) ? (value is CMotion node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// Each link is converted to CSceneObjectLink through NodeInterfaceReferences.ToNodes
@@ -275,19 +275,19 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
         }
 
         public CGameControlCardMessageBuilder.TMPU WithCreateScript(IMwCmdBlockMainTMPU value)
-            => base.WithCreateScript((value is not null) ? (value is CMwCmdBlockMain value0 ? value0 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithCreateScript((value is not null) ? (value is CMwCmdBlockMain node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.TMPU WithLayout(IControlLayoutTMPU value)
-            => base.WithLayout((value is not null) ? (value is CControlLayout value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLayout((value is not null) ? (value is CControlLayout node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.TMPU WithLegacyStyle(IControlStyleTMPU value)
-            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.TMPU WithMessageHandler(ISceneMessageHandlerTMPU value)
-            => base.WithMessageHandler((value is not null) ? (value is CSceneMessageHandler value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithMessageHandler((value is not null) ? (value is CSceneMessageHandler node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.TMPU WithMotion(IMotionTMPU value)
-            => base.WithMotion((value is not null) ? (value is CMotion value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithMotion((value is not null) ? (value is CMotion node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.TMPU WithObjectLink(params ISceneObjectLinkTMPU[] values)
             => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMPU>(values, false));
@@ -315,13 +315,13 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
         }
 
         public CGameControlCardMessageBuilder.TMSX WithCreateScript(IMwCmdBlockMainTMSX value)
-            => base.WithCreateScript((value is not null) ? (value is CMwCmdBlockMain value0 ? value0 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithCreateScript((value is not null) ? (value is CMwCmdBlockMain node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.TMSX WithLayout(IControlLayoutTMSX value)
-            => base.WithLayout((value is not null) ? (value is CControlLayout value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLayout((value is not null) ? (value is CControlLayout node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.TMSX WithLegacyStyle(IControlStyleTMSX value)
-            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         /// <summary>
         /// Unlike the base setter, this one is declared here with an explicit version mask of TM10
@@ -340,10 +340,10 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
         /// that is not a CSceneMessageHandler throws ArgumentException.
         /// </summary>
         public CGameControlCardMessageBuilder.TMSX WithMessageHandler(ISceneMessageHandlerTMSX value)
-            => WithMessageHandler((value is not null) ? (value is CSceneMessageHandler value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => WithMessageHandler((value is not null) ? (value is CSceneMessageHandler node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.TMSX WithMotion(IMotionTMSX value)
-            => base.WithMotion((value is not null) ? (value is CMotion value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithMotion((value is not null) ? (value is CMotion node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.TMSX WithObjectLink(params ISceneObjectLinkTMSX[] values)
             => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMSX>(values, false));
@@ -356,7 +356,7 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
         /// once converted.
         /// </summary>
         public new CGameControlCardMessageBuilder.TMSX WithStyle(IControlStyleTMSX value)
-            => base.WithStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public IGameControlCardMessageTMSX BuildInterface() => Build();
 
@@ -380,22 +380,22 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
         }
 
         public CGameControlCardMessageBuilder.TMNESWC WithCreateScript(IMwCmdBlockMainTMNESWC value)
-            => base.WithCreateScript((value is not null) ? (value is CMwCmdBlockMain value0 ? value0 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithCreateScript((value is not null) ? (value is CMwCmdBlockMain node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.TMNESWC WithLayout(IControlLayoutTMNESWC value)
-            => base.WithLayout((value is not null) ? (value is CControlLayout value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLayout((value is not null) ? (value is CControlLayout node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.TMNESWC WithLegacyStyle(IControlStyleTMNESWC value)
-            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.TMNESWC WithMessageHandler(CSceneMessageHandler value) => Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
         public CGameControlCardMessageBuilder.TMNESWC WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value) => SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
 
         public CGameControlCardMessageBuilder.TMNESWC WithMessageHandler(ISceneMessageHandlerTMNESWC value)
-            => WithMessageHandler((value is not null) ? (value is CSceneMessageHandler value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => WithMessageHandler((value is not null) ? (value is CSceneMessageHandler node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.TMNESWC WithMotion(IMotionTMNESWC value)
-            => base.WithMotion((value is not null) ? (value is CMotion value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithMotion((value is not null) ? (value is CMotion node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.TMNESWC WithObjectLink(params ISceneObjectLinkTMNESWC[] values)
             => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMNESWC>(values, false));
@@ -404,7 +404,7 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
             => WithObjectLink(values.ToArray());
 
         public new CGameControlCardMessageBuilder.TMNESWC WithStyle(IControlStyleTMNESWC value)
-            => base.WithStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public IGameControlCardMessageTMNESWC BuildInterface() => Build();
 
@@ -426,22 +426,22 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
         }
 
         public CGameControlCardMessageBuilder.TMU WithCreateScript(IMwCmdBlockMainTMU value)
-            => base.WithCreateScript((value is not null) ? (value is CMwCmdBlockMain value0 ? value0 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithCreateScript((value is not null) ? (value is CMwCmdBlockMain node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.TMU WithLayout(IControlLayoutTMU value)
-            => base.WithLayout((value is not null) ? (value is CControlLayout value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLayout((value is not null) ? (value is CControlLayout node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.TMU WithLegacyStyle(IControlStyleTMU value)
-            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.TMU WithMessageHandler(CSceneMessageHandler value) => Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
         public CGameControlCardMessageBuilder.TMU WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value) => SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
 
         public CGameControlCardMessageBuilder.TMU WithMessageHandler(ISceneMessageHandlerTMU value)
-            => WithMessageHandler((value is not null) ? (value is CSceneMessageHandler value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => WithMessageHandler((value is not null) ? (value is CSceneMessageHandler node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.TMU WithMotion(IMotionTMU value)
-            => base.WithMotion((value is not null) ? (value is CMotion value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithMotion((value is not null) ? (value is CMotion node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.TMU WithObjectLink(params ISceneObjectLinkTMU[] values)
             => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMU>(values, false));
@@ -450,7 +450,7 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
             => WithObjectLink(values.ToArray());
 
         public new CGameControlCardMessageBuilder.TMU WithStyle(IControlStyleTMU value)
-            => base.WithStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public IGameControlCardMessageTMU BuildInterface() => Build();
 
@@ -472,22 +472,22 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
         }
 
         public CGameControlCardMessageBuilder.VSK5 WithCreateScript(IMwCmdBlockMainVSK5 value)
-            => base.WithCreateScript((value is not null) ? (value is CMwCmdBlockMain value0 ? value0 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithCreateScript((value is not null) ? (value is CMwCmdBlockMain node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.VSK5 WithLayout(IControlLayoutVSK5 value)
-            => base.WithLayout((value is not null) ? (value is CControlLayout value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLayout((value is not null) ? (value is CControlLayout node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.VSK5 WithLegacyStyle(IControlStyleVSK5 value)
-            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.VSK5 WithMessageHandler(CSceneMessageHandler value) => Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
         public CGameControlCardMessageBuilder.VSK5 WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value) => SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
 
         public CGameControlCardMessageBuilder.VSK5 WithMessageHandler(ISceneMessageHandlerVSK5 value)
-            => WithMessageHandler((value is not null) ? (value is CSceneMessageHandler value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => WithMessageHandler((value is not null) ? (value is CSceneMessageHandler node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.VSK5 WithMotion(IMotionVSK5 value)
-            => base.WithMotion((value is not null) ? (value is CMotion value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithMotion((value is not null) ? (value is CMotion node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.VSK5 WithObjectLink(params ISceneObjectLinkVSK5[] values)
             => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkVSK5>(values, false));
@@ -496,7 +496,7 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
             => WithObjectLink(values.ToArray());
 
         public new CGameControlCardMessageBuilder.VSK5 WithStyle(IControlStyleVSK5 value)
-            => base.WithStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public IGameControlCardMessageVSK5 BuildInterface() => Build();
 
@@ -518,22 +518,22 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
         }
 
         public CGameControlCardMessageBuilder.TMF WithCreateScript(IMwCmdBlockMainTMF value)
-            => base.WithCreateScript((value is not null) ? (value is CMwCmdBlockMain value0 ? value0 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithCreateScript((value is not null) ? (value is CMwCmdBlockMain node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.TMF WithLayout(IControlLayoutTMF value)
-            => base.WithLayout((value is not null) ? (value is CControlLayout value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLayout((value is not null) ? (value is CControlLayout node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.TMF WithLegacyStyle(IControlStyleTMF value)
-            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.TMF WithMessageHandler(CSceneMessageHandler value) => Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
         public CGameControlCardMessageBuilder.TMF WithMessageHandlerReference(NodeRef<CSceneMessageHandler> value) => SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF);
 
         public CGameControlCardMessageBuilder.TMF WithMessageHandler(ISceneMessageHandlerTMF value)
-            => WithMessageHandler((value is not null) ? (value is CSceneMessageHandler value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => WithMessageHandler((value is not null) ? (value is CSceneMessageHandler node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.TMF WithMotion(IMotionTMF value)
-            => base.WithMotion((value is not null) ? (value is CMotion value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithMotion((value is not null) ? (value is CMotion node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.TMF WithObjectLink(params ISceneObjectLinkTMF[] values)
             => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMF>(values, false));
@@ -542,7 +542,7 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
             => WithObjectLink(values.ToArray());
 
         public new CGameControlCardMessageBuilder.TMF WithStyle(IControlStyleTMF value)
-            => base.WithStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public IGameControlCardMessageTMF BuildInterface() => Build();
 
@@ -564,10 +564,10 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
         }
 
         public new CGameControlCardMessageBuilder.MP3 WithLegacyStyle(IControlStyleMP3 value)
-            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.MP3 WithMotion(IMotionMP3 value)
-            => base.WithMotion((value is not null) ? (value is CMotion value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithMotion((value is not null) ? (value is CMotion node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.MP3 WithObjectLink(params ISceneObjectLinkMP3[] values)
             => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP3>(values, false));
@@ -576,7 +576,7 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
             => WithObjectLink(values.ToArray());
 
         public new CGameControlCardMessageBuilder.MP3 WithStyle(IControlStyleMP3 value)
-            => base.WithStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public IGameControlCardMessageMP3 BuildInterface() => Build();
 
@@ -603,13 +603,13 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
         public CGameControlCardMessageBuilder.TMT WithIsClippingContainer(bool value) => Set(CControlContainerBuilderAssignments.GetIsClippingContainerAssignment(), value, GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
         public new CGameControlCardMessageBuilder.TMT WithLayout(IControlLayoutTMT value)
-            => base.WithLayout((value is not null) ? (value is CControlLayout value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLayout((value is not null) ? (value is CControlLayout node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.TMT WithLegacyStyle(IControlStyleTMT value)
-            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.TMT WithMotion(IMotionTMT value)
-            => base.WithMotion((value is not null) ? (value is CMotion value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithMotion((value is not null) ? (value is CMotion node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.TMT WithObjectLink(params ISceneObjectLinkTMT[] values)
             => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkTMT>(values, false));
@@ -618,7 +618,7 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
             => WithObjectLink(values.ToArray());
 
         public new CGameControlCardMessageBuilder.TMT WithStyle(IControlStyleTMT value)
-            => base.WithStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public IGameControlCardMessageTMT BuildInterface() => Build();
 
@@ -646,13 +646,13 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
         public CGameControlCardMessageBuilder.MP4 WithIsClippingContainer(bool value) => Set(CControlContainerBuilderAssignments.GetIsClippingContainerAssignment(), value, GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
         public new CGameControlCardMessageBuilder.MP4 WithLayout(IControlLayoutMP4 value)
-            => base.WithLayout((value is not null) ? (value is CControlLayout value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLayout((value is not null) ? (value is CControlLayout node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.MP4 WithLegacyStyle(IControlStyleMP4 value)
-            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.MP4 WithMotion(IMotionMP4 value)
-            => base.WithMotion((value is not null) ? (value is CMotion value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithMotion((value is not null) ? (value is CMotion node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.MP4 WithObjectLink(params ISceneObjectLinkMP4[] values)
             => base.WithObjectLink(NodeInterfaceReferences.ToNodes<CSceneObjectLink, ISceneObjectLinkMP4>(values, false));
@@ -661,7 +661,7 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
             => WithObjectLink(values.ToArray());
 
         public new CGameControlCardMessageBuilder.MP4 WithStyle(IControlStyleMP4 value)
-            => base.WithStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public IGameControlCardMessageMP4 BuildInterface() => Build();
 
@@ -685,16 +685,16 @@ public class CGameControlCardMessageBuilder : CGameControlCardMessageBuilderBase
         public CGameControlCardMessageBuilder.TM2020 WithIsClippingContainer(bool value) => Set(CControlContainerBuilderAssignments.GetIsClippingContainerAssignment(), value, GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
         public new CGameControlCardMessageBuilder.TM2020 WithLayout(IControlLayoutTM2020 value)
-            => base.WithLayout((value is not null) ? (value is CControlLayout value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLayout((value is not null) ? (value is CControlLayout node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.TM2020 WithLegacyStyle(IControlStyleTM2020 value)
-            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithLegacyStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public CGameControlCardMessageBuilder.TM2020 WithMotion(IMotionTM2020 value)
-            => base.WithMotion((value is not null) ? (value is CMotion value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithMotion((value is not null) ? (value is CMotion node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public new CGameControlCardMessageBuilder.TM2020 WithStyle(IControlStyleTM2020 value)
-            => base.WithStyle((value is not null) ? (value is CControlStyle value1 ? value1 : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
+            => base.WithStyle((value is not null) ? (value is CControlStyle node ? node : throw new ArgumentException("A GBX.NET node is required.", nameof(value))) : null);
 
         public IGameControlCardMessageTM2020 BuildInterface() => Build();
 

@@ -441,10 +441,10 @@ namespace GBX.NET.Builders.Engines.Game
             /// this rule.
             /// </summary>
             public TM10 WithAirHelperMobil(ISceneMobilTM10? value)
-                => base.WithAirHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithAirHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TM10 WithConstructionModeHelperMobil(ISceneMobilTM10? value)
-                => base.WithConstructionModeHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithConstructionModeHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             /// <summary>
             /// The last argument to Set is the set of releases that support the property. Flags
@@ -462,7 +462,7 @@ namespace GBX.NET.Builders.Engines.Game
                 => WithGroundBlockUnitInfos(values.ToArray());
 
             public TM10 WithGroundHelperMobil(ISceneMobilTM10? value)
-                => base.WithGroundHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithGroundHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             /// <summary>
             /// Icon and IconWebP share one mask that leaves out TMNESWC, TMU and VSK5, and none of
@@ -486,10 +486,10 @@ namespace GBX.NET.Builders.Engines.Game
                 => Set(CGameCtnCollectorBuilderAssignments.GetLightmapComputeTimeAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
             public TM10 WithPillar(IGameCtnBlockInfoClassicTM10? value)
-                => base.WithPillar((CGameCtnBlockInfoClassic?)(value is not null ? (value as CGameCtnBlockInfoClassic) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithPillar(value is not null ? (value as CGameCtnBlockInfoClassic) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TM10 WithSlope(IGameCtnBlockInfoSlopeTM10? value)
-                => base.WithSlope((CGameCtnBlockInfoSlope?)(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSlope(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             /// <summary>
             /// This returns the same node as Build, typed as this release's interface.
@@ -520,10 +520,10 @@ namespace GBX.NET.Builders.Engines.Game
                 => WithAirBlockUnitInfos(values.ToArray());
 
             public TMPU WithAirHelperMobil(ISceneMobilTMPU? value)
-                => base.WithAirHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithAirHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TMPU WithConstructionModeHelperMobil(ISceneMobilTMPU? value)
-                => base.WithConstructionModeHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithConstructionModeHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new TMPU WithGroundBlockUnitInfos(params IGameCtnBlockUnitInfoTMPU[] values)
                 => base.WithGroundBlockUnitInfos(values.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoTMPU>());
@@ -532,7 +532,7 @@ namespace GBX.NET.Builders.Engines.Game
                 => WithGroundBlockUnitInfos(values.ToArray());
 
             public TMPU WithGroundHelperMobil(ISceneMobilTMPU? value)
-                => base.WithGroundHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithGroundHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TMPU WithIcon(Color[,] value)
                 => Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
@@ -547,10 +547,10 @@ namespace GBX.NET.Builders.Engines.Game
                 => Set(CGameCtnCollectorBuilderAssignments.GetLightmapComputeTimeAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
             public TMPU WithPillar(IGameCtnBlockInfoClassicTMPU? value)
-                => base.WithPillar((CGameCtnBlockInfoClassic?)(value is not null ? (value as CGameCtnBlockInfoClassic) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithPillar(value is not null ? (value as CGameCtnBlockInfoClassic) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TMPU WithSlope(IGameCtnBlockInfoSlopeTMPU? value)
-                => base.WithSlope((CGameCtnBlockInfoSlope?)(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSlope(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new IGameCtnBlockInfoRoadTMPU BuildInterface() => Build();
 
@@ -570,10 +570,10 @@ namespace GBX.NET.Builders.Engines.Game
                 => WithAirBlockUnitInfos(values.ToArray());
 
             public TMSX WithAirHelperMobil(ISceneMobilTMSX? value)
-                => base.WithAirHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithAirHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TMSX WithConstructionModeHelperMobil(ISceneMobilTMSX? value)
-                => base.WithConstructionModeHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithConstructionModeHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TMSX WithFlags(CGameCtnCollector.ECollectorFlags value)
                 => Set(CGameCtnCollectorBuilderAssignments.GetFlagsAssignment(), value, GameVersion.TM10 | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
@@ -585,7 +585,7 @@ namespace GBX.NET.Builders.Engines.Game
                 => WithGroundBlockUnitInfos(values.ToArray());
 
             public TMSX WithGroundHelperMobil(ISceneMobilTMSX? value)
-                => base.WithGroundHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithGroundHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TMSX WithIcon(Color[,] value)
                 => Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
@@ -600,10 +600,10 @@ namespace GBX.NET.Builders.Engines.Game
                 => Set(CGameCtnCollectorBuilderAssignments.GetLightmapComputeTimeAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
             public TMSX WithPillar(IGameCtnBlockInfoClassicTMSX? value)
-                => base.WithPillar((CGameCtnBlockInfoClassic?)(value is not null ? (value as CGameCtnBlockInfoClassic) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithPillar(value is not null ? (value as CGameCtnBlockInfoClassic) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TMSX WithSlope(IGameCtnBlockInfoSlopeTMSX? value)
-                => base.WithSlope((CGameCtnBlockInfoSlope?)(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSlope(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new IGameCtnBlockInfoRoadTMSX BuildInterface() => Build();
 
@@ -627,10 +627,10 @@ namespace GBX.NET.Builders.Engines.Game
                 => WithAirBlockUnitInfos(values.ToArray());
 
             public TMNESWC WithAirHelperMobil(ISceneMobilTMNESWC? value)
-                => base.WithAirHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithAirHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TMNESWC WithConstructionModeHelperMobil(ISceneMobilTMNESWC? value)
-                => base.WithConstructionModeHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithConstructionModeHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new TMNESWC WithGroundBlockUnitInfos(params IGameCtnBlockUnitInfoTMNESWC[] values)
                 => base.WithGroundBlockUnitInfos(values.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoTMNESWC>());
@@ -639,16 +639,16 @@ namespace GBX.NET.Builders.Engines.Game
                 => WithGroundBlockUnitInfos(values.ToArray());
 
             public TMNESWC WithGroundHelperMobil(ISceneMobilTMNESWC? value)
-                => base.WithGroundHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithGroundHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TMNESWC WithLightmapComputeTime(DateTime? value)
                 => Set(CGameCtnCollectorBuilderAssignments.GetLightmapComputeTimeAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
             public TMNESWC WithPillar(IGameCtnBlockInfoClassicTMNESWC? value)
-                => base.WithPillar((CGameCtnBlockInfoClassic?)(value is not null ? (value as CGameCtnBlockInfoClassic) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithPillar(value is not null ? (value as CGameCtnBlockInfoClassic) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TMNESWC WithSlope(IGameCtnBlockInfoSlopeTMNESWC? value)
-                => base.WithSlope((CGameCtnBlockInfoSlope?)(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSlope(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new IGameCtnBlockInfoRoadTMNESWC BuildInterface() => Build();
 
@@ -672,10 +672,10 @@ namespace GBX.NET.Builders.Engines.Game
                 => WithAirBlockUnitInfos(values.ToArray());
 
             public TMU WithAirHelperMobil(ISceneMobilTMU? value)
-                => base.WithAirHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithAirHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TMU WithConstructionModeHelperMobil(ISceneMobilTMU? value)
-                => base.WithConstructionModeHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithConstructionModeHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new TMU WithGroundBlockUnitInfos(params IGameCtnBlockUnitInfoTMU[] values)
                 => base.WithGroundBlockUnitInfos(values.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoTMU>());
@@ -684,13 +684,13 @@ namespace GBX.NET.Builders.Engines.Game
                 => WithGroundBlockUnitInfos(values.ToArray());
 
             public TMU WithGroundHelperMobil(ISceneMobilTMU? value)
-                => base.WithGroundHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithGroundHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TMU WithPillar(IGameCtnBlockInfoClassicTMU? value)
-                => base.WithPillar((CGameCtnBlockInfoClassic?)(value is not null ? (value as CGameCtnBlockInfoClassic) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithPillar(value is not null ? (value as CGameCtnBlockInfoClassic) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TMU WithSlope(IGameCtnBlockInfoSlopeTMU? value)
-                => base.WithSlope((CGameCtnBlockInfoSlope?)(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSlope(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new IGameCtnBlockInfoRoadTMU BuildInterface() => Build();
 
@@ -714,10 +714,10 @@ namespace GBX.NET.Builders.Engines.Game
                 => WithAirBlockUnitInfos(values.ToArray());
 
             public VSK5 WithAirHelperMobil(ISceneMobilVSK5? value)
-                => base.WithAirHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithAirHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public VSK5 WithConstructionModeHelperMobil(ISceneMobilVSK5? value)
-                => base.WithConstructionModeHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithConstructionModeHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new VSK5 WithGroundBlockUnitInfos(params IGameCtnBlockUnitInfoVSK5[] values)
                 => base.WithGroundBlockUnitInfos(values.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoVSK5>());
@@ -726,16 +726,16 @@ namespace GBX.NET.Builders.Engines.Game
                 => WithGroundBlockUnitInfos(values.ToArray());
 
             public VSK5 WithGroundHelperMobil(ISceneMobilVSK5? value)
-                => base.WithGroundHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithGroundHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public VSK5 WithLightmapComputeTime(DateTime? value)
                 => Set(CGameCtnCollectorBuilderAssignments.GetLightmapComputeTimeAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
             public VSK5 WithPillar(IGameCtnBlockInfoClassicVSK5? value)
-                => base.WithPillar((CGameCtnBlockInfoClassic?)(value is not null ? (value as CGameCtnBlockInfoClassic) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithPillar(value is not null ? (value as CGameCtnBlockInfoClassic) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public VSK5 WithSlope(IGameCtnBlockInfoSlopeVSK5? value)
-                => base.WithSlope((CGameCtnBlockInfoSlope?)(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSlope(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new IGameCtnBlockInfoRoadVSK5 BuildInterface() => Build();
 
@@ -759,10 +759,10 @@ namespace GBX.NET.Builders.Engines.Game
                 => WithAirBlockUnitInfos(values.ToArray());
 
             public TMF WithAirHelperMobil(ISceneMobilTMF? value)
-                => base.WithAirHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithAirHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TMF WithConstructionModeHelperMobil(ISceneMobilTMF? value)
-                => base.WithConstructionModeHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithConstructionModeHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TMF WithFlags(CGameCtnCollector.ECollectorFlags value)
                 => Set(CGameCtnCollectorBuilderAssignments.GetFlagsAssignment(), value, GameVersion.TM10 | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
@@ -774,7 +774,7 @@ namespace GBX.NET.Builders.Engines.Game
                 => WithGroundBlockUnitInfos(values.ToArray());
 
             public TMF WithGroundHelperMobil(ISceneMobilTMF? value)
-                => base.WithGroundHelperMobil((CSceneMobil?)(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithGroundHelperMobil(value is not null ? (value as CSceneMobil) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TMF WithIcon(Color[,] value)
                 => Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
@@ -793,10 +793,10 @@ namespace GBX.NET.Builders.Engines.Game
                 => Set(CGameCtnBlockInfoBuilderAssignments.GetNoRespawnAssignment(), value, GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
             public TMF WithPillar(IGameCtnBlockInfoClassicTMF? value)
-                => base.WithPillar((CGameCtnBlockInfoClassic?)(value is not null ? (value as CGameCtnBlockInfoClassic) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithPillar(value is not null ? (value as CGameCtnBlockInfoClassic) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TMF WithSlope(IGameCtnBlockInfoSlopeTMF? value)
-                => base.WithSlope((CGameCtnBlockInfoSlope?)(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSlope(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new IGameCtnBlockInfoRoadTMF BuildInterface() => Build();
 
@@ -822,22 +822,22 @@ namespace GBX.NET.Builders.Engines.Game
                 => WithAdditionalVariantsGround(values.ToArray());
 
             public new MP3 WithCharPhySpecialProperty(IPlugCharPhySpecialPropertyMP3? value)
-                => base.WithCharPhySpecialProperty((CPlugCharPhySpecialProperty?)(value is not null ? (value as CPlugCharPhySpecialProperty) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithCharPhySpecialProperty(value is not null ? (value as CPlugCharPhySpecialProperty) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new MP3 WithFogVolumeBox(IPlugFogVolumeBoxMP3? value)
-                => base.WithFogVolumeBox((CPlugFogVolumeBox?)(value is not null ? (value as CPlugFogVolumeBox) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithFogVolumeBox(value is not null ? (value as CPlugFogVolumeBox) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new MP3 WithSlope(IGameCtnBlockInfoSlopeMP3? value)
-                => base.WithSlope((CGameCtnBlockInfoSlope?)(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSlope(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new MP3 WithSound1(IPlugSoundMP3? value)
-                => base.WithSound1((CPlugSound?)(value is not null ? (value as CPlugSound) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSound1(value is not null ? (value as CPlugSound) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new MP3 WithSound2(IPlugSoundMP3? value)
-                => base.WithSound2((CPlugSound?)(value is not null ? (value as CPlugSound) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSound2(value is not null ? (value as CPlugSound) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new MP3 WithWaypointSpecialProperty(IGameWaypointSpecialPropertyMP3? value)
-                => base.WithWaypointSpecialProperty((CGameWaypointSpecialProperty?)(value is not null ? (value as CGameWaypointSpecialProperty) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithWaypointSpecialProperty(value is not null ? (value as CGameWaypointSpecialProperty) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new IGameCtnBlockInfoRoadMP3 BuildInterface() => Build();
 
@@ -863,10 +863,10 @@ namespace GBX.NET.Builders.Engines.Game
                 => WithAdditionalVariantsGround(values.ToArray());
 
             public new TMT WithCharPhySpecialProperty(IPlugCharPhySpecialPropertyTMT? value)
-                => base.WithCharPhySpecialProperty((CPlugCharPhySpecialProperty?)(value is not null ? (value as CPlugCharPhySpecialProperty) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithCharPhySpecialProperty(value is not null ? (value as CPlugCharPhySpecialProperty) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new TMT WithFogVolumeBox(IPlugFogVolumeBoxTMT? value)
-                => base.WithFogVolumeBox((CPlugFogVolumeBox?)(value is not null ? (value as CPlugFogVolumeBox) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithFogVolumeBox(value is not null ? (value as CPlugFogVolumeBox) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             /// <summary>
             /// TMT sets IconMacroBlockInfo directly with a TMT, MP4 and TM2020 mask, while the MP4
@@ -887,10 +887,10 @@ namespace GBX.NET.Builders.Engines.Game
             /// version check applies. A null value arrives there as a typed null.
             /// </summary>
             public TMT WithIconMacroBlockInfo(IGameCtnMacroBlockInfoTMT? value)
-                => WithIconMacroBlockInfo((CGameCtnMacroBlockInfo?)(value is not null ? (value as CGameCtnMacroBlockInfo) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => WithIconMacroBlockInfo(value is not null ? (value as CGameCtnMacroBlockInfo) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new TMT WithPrecalcPartParams(IGameCtnPrecalcPartParamsTMT? value)
-                => base.WithPrecalcPartParams((CGameCtnPrecalcPartParams?)(value is not null ? (value as CGameCtnPrecalcPartParams) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithPrecalcPartParams(value is not null ? (value as CGameCtnPrecalcPartParams) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             /// <summary>
             /// ProdState support starts at TMT. Earlier release builders do not declare this
@@ -900,16 +900,16 @@ namespace GBX.NET.Builders.Engines.Game
                 => Set(CGameCtnCollectorBuilderAssignments.GetProdStateAssignment(), value, GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
             public new TMT WithSlope(IGameCtnBlockInfoSlopeTMT? value)
-                => base.WithSlope((CGameCtnBlockInfoSlope?)(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSlope(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new TMT WithSound1(IPlugSoundTMT? value)
-                => base.WithSound1((CPlugSound?)(value is not null ? (value as CPlugSound) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSound1(value is not null ? (value as CPlugSound) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new TMT WithSound2(IPlugSoundTMT? value)
-                => base.WithSound2((CPlugSound?)(value is not null ? (value as CPlugSound) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSound2(value is not null ? (value as CPlugSound) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new TMT WithWaypointSpecialProperty(IGameWaypointSpecialPropertyTMT? value)
-                => base.WithWaypointSpecialProperty((CGameWaypointSpecialProperty?)(value is not null ? (value as CGameWaypointSpecialProperty) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithWaypointSpecialProperty(value is not null ? (value as CGameWaypointSpecialProperty) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new IGameCtnBlockInfoRoadTMT BuildInterface() => Build();
 
@@ -935,22 +935,22 @@ namespace GBX.NET.Builders.Engines.Game
                 => WithAdditionalVariantsGround(values.ToArray());
 
             public new MP4 WithCharPhySpecialProperty(IPlugCharPhySpecialPropertyMP4? value)
-                => base.WithCharPhySpecialProperty((CPlugCharPhySpecialProperty?)(value is not null ? (value as CPlugCharPhySpecialProperty) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithCharPhySpecialProperty(value is not null ? (value as CPlugCharPhySpecialProperty) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new MP4 WithFogVolumeBox(IPlugFogVolumeBoxMP4? value)
-                => base.WithFogVolumeBox((CPlugFogVolumeBox?)(value is not null ? (value as CPlugFogVolumeBox) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithFogVolumeBox(value is not null ? (value as CPlugFogVolumeBox) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new MP4 WithIconMacroBlockInfo(IGameCtnMacroBlockInfoMP4? value)
-                => base.WithIconMacroBlockInfo((CGameCtnMacroBlockInfo?)(value is not null ? (value as CGameCtnMacroBlockInfo) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithIconMacroBlockInfo(value is not null ? (value as CGameCtnMacroBlockInfo) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new MP4 WithSlope(IGameCtnBlockInfoSlopeMP4? value)
-                => base.WithSlope((CGameCtnBlockInfoSlope?)(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSlope(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new MP4 WithSound1(IPlugSoundMP4? value)
-                => base.WithSound1((CPlugSound?)(value is not null ? (value as CPlugSound) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSound1(value is not null ? (value as CPlugSound) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new MP4 WithSound2(IPlugSoundMP4? value)
-                => base.WithSound2((CPlugSound?)(value is not null ? (value as CPlugSound) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSound2(value is not null ? (value as CPlugSound) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new IGameCtnBlockInfoRoadMP4 BuildInterface() => Build();
 
@@ -991,10 +991,10 @@ namespace GBX.NET.Builders.Engines.Game
             /// CGameCtnBlockInfo throws ArgumentException; null is passed on.
             /// </summary>
             public TM2020 WithBlockInfoModelFid(IGameCtnBlockInfoTM2020? value)
-                => WithBlockInfoModelFid((CGameCtnBlockInfo?)(value is not null ? (value as CGameCtnBlockInfo) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => WithBlockInfoModelFid(value is not null ? (value as CGameCtnBlockInfo) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new TM2020 WithCharPhySpecialProperty(IPlugCharPhySpecialPropertyTM2020? value)
-                => base.WithCharPhySpecialProperty((CPlugCharPhySpecialProperty?)(value is not null ? (value as CPlugCharPhySpecialProperty) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithCharPhySpecialProperty(value is not null ? (value as CPlugCharPhySpecialProperty) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             /// <summary>
             /// DefaultSkinName is TM2020-only, and null is accepted as a value.
@@ -1003,10 +1003,10 @@ namespace GBX.NET.Builders.Engines.Game
                 => Set(CGameCtnCollectorBuilderAssignments.GetDefaultSkinNameAssignment(), value, GameVersion.TM2020);
 
             public new TM2020 WithFogVolumeBox(IPlugFogVolumeBoxTM2020? value)
-                => base.WithFogVolumeBox((CPlugFogVolumeBox?)(value is not null ? (value as CPlugFogVolumeBox) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithFogVolumeBox(value is not null ? (value as CPlugFogVolumeBox) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new TM2020 WithIconMacroBlockInfo(IGameCtnMacroBlockInfoTM2020? value)
-                => base.WithIconMacroBlockInfo((CGameCtnMacroBlockInfo?)(value is not null ? (value as CGameCtnMacroBlockInfo) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithIconMacroBlockInfo(value is not null ? (value as CGameCtnMacroBlockInfo) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TM2020 WithIconPhase01(float value)
                 => Set(CGameCtnCollectorBuilderAssignments.GetIconPhase01Assignment(), value, GameVersion.TM2020);
@@ -1028,7 +1028,7 @@ namespace GBX.NET.Builders.Engines.Game
                 => SetReference(CGameCtnBlockInfoBuilderAssignments.GetMaterialModifierReferenceAssignment(), value, GameVersion.TM2020);
 
             public TM2020 WithMaterialModifier(IPlugGameSkinAndFolderTM2020? value)
-                => WithMaterialModifier((CPlugGameSkinAndFolder?)(value is not null ? (value as CPlugGameSkinAndFolder) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => WithMaterialModifier(value is not null ? (value as CPlugGameSkinAndFolder) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public TM2020 WithMaterialModifier2(CPlugGameSkinAndFolder? value)
                 => Set(CGameCtnBlockInfoBuilderAssignments.GetMaterialModifier2Assignment(), value, GameVersion.TM2020);
@@ -1037,7 +1037,7 @@ namespace GBX.NET.Builders.Engines.Game
                 => SetReference(CGameCtnBlockInfoBuilderAssignments.GetMaterialModifier2ReferenceAssignment(), value, GameVersion.TM2020);
 
             public TM2020 WithMaterialModifier2(IPlugGameSkinAndFolderTM2020? value)
-                => WithMaterialModifier2((CPlugGameSkinAndFolder?)(value is not null ? (value as CPlugGameSkinAndFolder) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => WithMaterialModifier2(value is not null ? (value as CPlugGameSkinAndFolder) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             /// <summary>
             /// ModelKitDb and ModelKitDbRelease take a plain CMwNod and have no interface overload;
@@ -1056,13 +1056,13 @@ namespace GBX.NET.Builders.Engines.Game
                 => SetReference(CGameCtnCollectorBuilderAssignments.GetModelKitDbReleaseReferenceAssignment(), value, GameVersion.TM2020);
 
             public TM2020 WithSlope(IGameCtnBlockInfoSlopeTM2020? value)
-                => base.WithSlope((CGameCtnBlockInfoSlope?)(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSlope(value is not null ? (value as CGameCtnBlockInfoSlope) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new TM2020 WithSound1(IPlugSoundTM2020? value)
-                => base.WithSound1((CPlugSound?)(value is not null ? (value as CPlugSound) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSound1(value is not null ? (value as CPlugSound) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new TM2020 WithSound2(IPlugSoundTM2020? value)
-                => base.WithSound2((CPlugSound?)(value is not null ? (value as CPlugSound) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null));
+                => base.WithSound2(value is not null ? (value as CPlugSound) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)) : null);
 
             public new IGameCtnBlockInfoRoadTM2020 BuildInterface() => Build();
 

@@ -362,8 +362,8 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 		/// the interface but is not a CSceneMobil throws ArgumentException, because the node needs
 		/// a concrete GBX.NET node.
 		/// </summary>
-		public TM10 WithAirHelperMobil(ISceneMobilTM10? value) => base.WithAirHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
-		public TM10 WithConstructionModeHelperMobil(ISceneMobilTM10? value) => base.WithConstructionModeHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TM10 WithAirHelperMobil(ISceneMobilTM10? value) => base.WithAirHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+		public TM10 WithConstructionModeHelperMobil(ISceneMobilTM10? value) => base.WithConstructionModeHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		/// <summary>
 		/// The last argument lists the editions that carry Flags. TMPU, TMNESWC, TMU and VSK5 are
@@ -374,7 +374,7 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 		public TM10 WithGroundBlockUnitInfos(params IGameCtnBlockUnitInfoTM10[] values) => base.WithGroundBlockUnitInfos(NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoTM10>(values, false));
 		public TM10 WithGroundBlockUnitInfos(IEnumerable<IGameCtnBlockUnitInfoTM10> values) => WithGroundBlockUnitInfos(values.ToArray());
 
-		public TM10 WithGroundHelperMobil(ISceneMobilTM10? value) => base.WithGroundHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TM10 WithGroundHelperMobil(ISceneMobilTM10? value) => base.WithGroundHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		/// <summary>
 		/// The icon can be set either as a Color grid or as WebP bytes. Each goes through its own
@@ -394,7 +394,7 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 		/// </summary>
 		public TM10 WithLightmapComputeTime(DateTime? value) => Set(CGameCtnCollectorBuilderAssignments.GetLightmapComputeTimeAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
-		public TM10 WithPillar(IGameCtnBlockInfoClassicTM10? value) => base.WithPillar((CGameCtnBlockInfoClassic?)(value is null ? null : (value as CGameCtnBlockInfoClassic ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TM10 WithPillar(IGameCtnBlockInfoClassicTM10? value) => base.WithPillar(value is null ? null : (value as CGameCtnBlockInfoClassic ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		/// <summary>
 		/// This returns the same node that Build returns, typed as the TM10 interface.
@@ -421,13 +421,13 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 		public TMPU WithAirBlockUnitInfos(params IGameCtnBlockUnitInfoTMPU[] values) => base.WithAirBlockUnitInfos(NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoTMPU>(values, false));
 		public TMPU WithAirBlockUnitInfos(IEnumerable<IGameCtnBlockUnitInfoTMPU> values) => WithAirBlockUnitInfos(values.ToArray());
 
-		public TMPU WithAirHelperMobil(ISceneMobilTMPU? value) => base.WithAirHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
-		public TMPU WithConstructionModeHelperMobil(ISceneMobilTMPU? value) => base.WithConstructionModeHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMPU WithAirHelperMobil(ISceneMobilTMPU? value) => base.WithAirHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+		public TMPU WithConstructionModeHelperMobil(ISceneMobilTMPU? value) => base.WithConstructionModeHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public TMPU WithGroundBlockUnitInfos(params IGameCtnBlockUnitInfoTMPU[] values) => base.WithGroundBlockUnitInfos(NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoTMPU>(values, false));
 		public TMPU WithGroundBlockUnitInfos(IEnumerable<IGameCtnBlockUnitInfoTMPU> values) => WithGroundBlockUnitInfos(values.ToArray());
 
-		public TMPU WithGroundHelperMobil(ISceneMobilTMPU? value) => base.WithGroundHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMPU WithGroundHelperMobil(ISceneMobilTMPU? value) => base.WithGroundHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public TMPU WithIcon(Color[,]? value) => Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 		public TMPU WithIconWebP(params byte[]? value) => Set(CGameCtnCollectorBuilderAssignments.GetIconWebPAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
@@ -435,7 +435,7 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 
 		public TMPU WithLightmapComputeTime(DateTime? value) => Set(CGameCtnCollectorBuilderAssignments.GetLightmapComputeTimeAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
-		public TMPU WithPillar(IGameCtnBlockInfoClassicTMPU? value) => base.WithPillar((CGameCtnBlockInfoClassic?)(value is null ? null : (value as CGameCtnBlockInfoClassic ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMPU WithPillar(IGameCtnBlockInfoClassicTMPU? value) => base.WithPillar(value is null ? null : (value as CGameCtnBlockInfoClassic ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public IGameCtnBlockInfoSlopeTMPU BuildInterface() => Build();
 		/// <summary>
@@ -458,15 +458,15 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 		public TMSX WithAirBlockUnitInfos(params IGameCtnBlockUnitInfoTMSX[] values) => base.WithAirBlockUnitInfos(NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoTMSX>(values, false));
 		public TMSX WithAirBlockUnitInfos(IEnumerable<IGameCtnBlockUnitInfoTMSX> values) => WithAirBlockUnitInfos(values.ToArray());
 
-		public TMSX WithAirHelperMobil(ISceneMobilTMSX? value) => base.WithAirHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
-		public TMSX WithConstructionModeHelperMobil(ISceneMobilTMSX? value) => base.WithConstructionModeHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMSX WithAirHelperMobil(ISceneMobilTMSX? value) => base.WithAirHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+		public TMSX WithConstructionModeHelperMobil(ISceneMobilTMSX? value) => base.WithConstructionModeHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public TMSX WithFlags(CGameCtnCollector.ECollectorFlags value) => Set(CGameCtnCollectorBuilderAssignments.GetFlagsAssignment(), value, GameVersion.TM10 | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
 		public TMSX WithGroundBlockUnitInfos(params IGameCtnBlockUnitInfoTMSX[] values) => base.WithGroundBlockUnitInfos(NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoTMSX>(values, false));
 		public TMSX WithGroundBlockUnitInfos(IEnumerable<IGameCtnBlockUnitInfoTMSX> values) => WithGroundBlockUnitInfos(values.ToArray());
 
-		public TMSX WithGroundHelperMobil(ISceneMobilTMSX? value) => base.WithGroundHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMSX WithGroundHelperMobil(ISceneMobilTMSX? value) => base.WithGroundHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public TMSX WithIcon(Color[,]? value) => Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 		public TMSX WithIconWebP(params byte[]? value) => Set(CGameCtnCollectorBuilderAssignments.GetIconWebPAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
@@ -474,7 +474,7 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 
 		public TMSX WithLightmapComputeTime(DateTime? value) => Set(CGameCtnCollectorBuilderAssignments.GetLightmapComputeTimeAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
-		public TMSX WithPillar(IGameCtnBlockInfoClassicTMSX? value) => base.WithPillar((CGameCtnBlockInfoClassic?)(value is null ? null : (value as CGameCtnBlockInfoClassic ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMSX WithPillar(IGameCtnBlockInfoClassicTMSX? value) => base.WithPillar(value is null ? null : (value as CGameCtnBlockInfoClassic ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public IGameCtnBlockInfoSlopeTMSX BuildInterface() => Build();
 		public CGameCtnBlockInfoSlope Build() => BuildNode(CreateRecipe2(GameVersion.TMSX), GameVersion.TMSX);
@@ -493,17 +493,17 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 		public TMNESWC WithAirBlockUnitInfos(params IGameCtnBlockUnitInfoTMNESWC[] values) => base.WithAirBlockUnitInfos(NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoTMNESWC>(values, false));
 		public TMNESWC WithAirBlockUnitInfos(IEnumerable<IGameCtnBlockUnitInfoTMNESWC> values) => WithAirBlockUnitInfos(values.ToArray());
 
-		public TMNESWC WithAirHelperMobil(ISceneMobilTMNESWC? value) => base.WithAirHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
-		public TMNESWC WithConstructionModeHelperMobil(ISceneMobilTMNESWC? value) => base.WithConstructionModeHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMNESWC WithAirHelperMobil(ISceneMobilTMNESWC? value) => base.WithAirHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+		public TMNESWC WithConstructionModeHelperMobil(ISceneMobilTMNESWC? value) => base.WithConstructionModeHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public TMNESWC WithGroundBlockUnitInfos(params IGameCtnBlockUnitInfoTMNESWC[] values) => base.WithGroundBlockUnitInfos(NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoTMNESWC>(values, false));
 		public TMNESWC WithGroundBlockUnitInfos(IEnumerable<IGameCtnBlockUnitInfoTMNESWC> values) => WithGroundBlockUnitInfos(values.ToArray());
 
-		public TMNESWC WithGroundHelperMobil(ISceneMobilTMNESWC? value) => base.WithGroundHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMNESWC WithGroundHelperMobil(ISceneMobilTMNESWC? value) => base.WithGroundHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public TMNESWC WithLightmapComputeTime(DateTime? value) => Set(CGameCtnCollectorBuilderAssignments.GetLightmapComputeTimeAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
-		public TMNESWC WithPillar(IGameCtnBlockInfoClassicTMNESWC? value) => base.WithPillar((CGameCtnBlockInfoClassic?)(value is null ? null : (value as CGameCtnBlockInfoClassic ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMNESWC WithPillar(IGameCtnBlockInfoClassicTMNESWC? value) => base.WithPillar(value is null ? null : (value as CGameCtnBlockInfoClassic ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public IGameCtnBlockInfoSlopeTMNESWC BuildInterface() => Build();
 		public CGameCtnBlockInfoSlope Build() => BuildNode(CreateRecipe3(GameVersion.TMNESWC), GameVersion.TMNESWC);
@@ -522,15 +522,15 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 		public TMU WithAirBlockUnitInfos(params IGameCtnBlockUnitInfoTMU[] values) => base.WithAirBlockUnitInfos(NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoTMU>(values, false));
 		public TMU WithAirBlockUnitInfos(IEnumerable<IGameCtnBlockUnitInfoTMU> values) => WithAirBlockUnitInfos(values.ToArray());
 
-		public TMU WithAirHelperMobil(ISceneMobilTMU? value) => base.WithAirHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
-		public TMU WithConstructionModeHelperMobil(ISceneMobilTMU? value) => base.WithConstructionModeHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMU WithAirHelperMobil(ISceneMobilTMU? value) => base.WithAirHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+		public TMU WithConstructionModeHelperMobil(ISceneMobilTMU? value) => base.WithConstructionModeHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public TMU WithGroundBlockUnitInfos(params IGameCtnBlockUnitInfoTMU[] values) => base.WithGroundBlockUnitInfos(NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoTMU>(values, false));
 		public TMU WithGroundBlockUnitInfos(IEnumerable<IGameCtnBlockUnitInfoTMU> values) => WithGroundBlockUnitInfos(values.ToArray());
 
-		public TMU WithGroundHelperMobil(ISceneMobilTMU? value) => base.WithGroundHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMU WithGroundHelperMobil(ISceneMobilTMU? value) => base.WithGroundHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
-		public TMU WithPillar(IGameCtnBlockInfoClassicTMU? value) => base.WithPillar((CGameCtnBlockInfoClassic?)(value is null ? null : (value as CGameCtnBlockInfoClassic ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMU WithPillar(IGameCtnBlockInfoClassicTMU? value) => base.WithPillar(value is null ? null : (value as CGameCtnBlockInfoClassic ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public IGameCtnBlockInfoSlopeTMU BuildInterface() => Build();
 		public CGameCtnBlockInfoSlope Build() => BuildNode(CreateRecipe4(GameVersion.TMU), GameVersion.TMU);
@@ -549,17 +549,17 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 		public VSK5 WithAirBlockUnitInfos(params IGameCtnBlockUnitInfoVSK5[] values) => base.WithAirBlockUnitInfos(NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoVSK5>(values, false));
 		public VSK5 WithAirBlockUnitInfos(IEnumerable<IGameCtnBlockUnitInfoVSK5> values) => WithAirBlockUnitInfos(values.ToArray());
 
-		public VSK5 WithAirHelperMobil(ISceneMobilVSK5? value) => base.WithAirHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
-		public VSK5 WithConstructionModeHelperMobil(ISceneMobilVSK5? value) => base.WithConstructionModeHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public VSK5 WithAirHelperMobil(ISceneMobilVSK5? value) => base.WithAirHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+		public VSK5 WithConstructionModeHelperMobil(ISceneMobilVSK5? value) => base.WithConstructionModeHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public VSK5 WithGroundBlockUnitInfos(params IGameCtnBlockUnitInfoVSK5[] values) => base.WithGroundBlockUnitInfos(NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoVSK5>(values, false));
 		public VSK5 WithGroundBlockUnitInfos(IEnumerable<IGameCtnBlockUnitInfoVSK5> values) => WithGroundBlockUnitInfos(values.ToArray());
 
-		public VSK5 WithGroundHelperMobil(ISceneMobilVSK5? value) => base.WithGroundHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public VSK5 WithGroundHelperMobil(ISceneMobilVSK5? value) => base.WithGroundHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public VSK5 WithLightmapComputeTime(DateTime? value) => Set(CGameCtnCollectorBuilderAssignments.GetLightmapComputeTimeAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.VSK5 | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
-		public VSK5 WithPillar(IGameCtnBlockInfoClassicVSK5? value) => base.WithPillar((CGameCtnBlockInfoClassic?)(value is null ? null : (value as CGameCtnBlockInfoClassic ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public VSK5 WithPillar(IGameCtnBlockInfoClassicVSK5? value) => base.WithPillar(value is null ? null : (value as CGameCtnBlockInfoClassic ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public IGameCtnBlockInfoSlopeVSK5 BuildInterface() => Build();
 		public CGameCtnBlockInfoSlope Build() => BuildNode(CreateRecipe5(GameVersion.VSK5), GameVersion.VSK5);
@@ -578,15 +578,15 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 		public TMF WithAirBlockUnitInfos(params IGameCtnBlockUnitInfoTMF[] values) => base.WithAirBlockUnitInfos(NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoTMF>(values, false));
 		public TMF WithAirBlockUnitInfos(IEnumerable<IGameCtnBlockUnitInfoTMF> values) => WithAirBlockUnitInfos(values.ToArray());
 
-		public TMF WithAirHelperMobil(ISceneMobilTMF? value) => base.WithAirHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
-		public TMF WithConstructionModeHelperMobil(ISceneMobilTMF? value) => base.WithConstructionModeHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMF WithAirHelperMobil(ISceneMobilTMF? value) => base.WithAirHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+		public TMF WithConstructionModeHelperMobil(ISceneMobilTMF? value) => base.WithConstructionModeHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public TMF WithFlags(CGameCtnCollector.ECollectorFlags value) => Set(CGameCtnCollectorBuilderAssignments.GetFlagsAssignment(), value, GameVersion.TM10 | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
 		public TMF WithGroundBlockUnitInfos(params IGameCtnBlockUnitInfoTMF[] values) => base.WithGroundBlockUnitInfos(NodeInterfaceReferences.ToNodes<CGameCtnBlockUnitInfo, IGameCtnBlockUnitInfoTMF>(values, false));
 		public TMF WithGroundBlockUnitInfos(IEnumerable<IGameCtnBlockUnitInfoTMF> values) => WithGroundBlockUnitInfos(values.ToArray());
 
-		public TMF WithGroundHelperMobil(ISceneMobilTMF? value) => base.WithGroundHelperMobil((CSceneMobil?)(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMF WithGroundHelperMobil(ISceneMobilTMF? value) => base.WithGroundHelperMobil(value is null ? null : (value as CSceneMobil ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public TMF WithIcon(Color[,]? value) => Set(CGameCtnCollectorBuilderAssignments.GetIconAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 		public TMF WithIconWebP(params byte[]? value) => Set(CGameCtnCollectorBuilderAssignments.GetIconWebPAssignment(), value, GameVersion.TM10 | GameVersion.TMPU | GameVersion.TMSX | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
@@ -598,7 +598,7 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 		/// </summary>
 		public TMF WithNoRespawn(bool value) => Set(CGameCtnBlockInfoBuilderAssignments.GetNoRespawnAssignment(), value, GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
-		public TMF WithPillar(IGameCtnBlockInfoClassicTMF? value) => base.WithPillar((CGameCtnBlockInfoClassic?)(value is null ? null : (value as CGameCtnBlockInfoClassic ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMF WithPillar(IGameCtnBlockInfoClassicTMF? value) => base.WithPillar(value is null ? null : (value as CGameCtnBlockInfoClassic ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public IGameCtnBlockInfoSlopeTMF BuildInterface() => Build();
 		public CGameCtnBlockInfoSlope Build() => BuildNode(CreateRecipe6(GameVersion.TMF), GameVersion.TMF);
@@ -620,15 +620,15 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 		public MP3 WithAdditionalVariantsGround(params IGameCtnBlockInfoVariantGroundMP3[] values) => base.WithAdditionalVariantsGround(NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantGround, IGameCtnBlockInfoVariantGroundMP3>(values, false));
 		public MP3 WithAdditionalVariantsGround(IEnumerable<IGameCtnBlockInfoVariantGroundMP3> values) => WithAdditionalVariantsGround(values.ToArray());
 
-		public MP3 WithCharPhySpecialProperty(IPlugCharPhySpecialPropertyMP3? value) => base.WithCharPhySpecialProperty((CPlugCharPhySpecialProperty?)(value is null ? null : (value as CPlugCharPhySpecialProperty ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public MP3 WithCharPhySpecialProperty(IPlugCharPhySpecialPropertyMP3? value) => base.WithCharPhySpecialProperty(value is null ? null : (value as CPlugCharPhySpecialProperty ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
-		public MP3 WithFogVolumeBox(IPlugFogVolumeBoxMP3? value) => base.WithFogVolumeBox((CPlugFogVolumeBox?)(value is null ? null : (value as CPlugFogVolumeBox ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public MP3 WithFogVolumeBox(IPlugFogVolumeBoxMP3? value) => base.WithFogVolumeBox(value is null ? null : (value as CPlugFogVolumeBox ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
-		public MP3 WithSound1(IPlugSoundMP3? value) => base.WithSound1((CPlugSound?)(value is null ? null : (value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public MP3 WithSound1(IPlugSoundMP3? value) => base.WithSound1(value is null ? null : (value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
-		public MP3 WithSound2(IPlugSoundMP3? value) => base.WithSound2((CPlugSound?)(value is null ? null : (value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public MP3 WithSound2(IPlugSoundMP3? value) => base.WithSound2(value is null ? null : (value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
-		public MP3 WithWaypointSpecialProperty(IGameWaypointSpecialPropertyMP3? value) => base.WithWaypointSpecialProperty((CGameWaypointSpecialProperty?)(value is null ? null : (value as CGameWaypointSpecialProperty ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public MP3 WithWaypointSpecialProperty(IGameWaypointSpecialPropertyMP3? value) => base.WithWaypointSpecialProperty(value is null ? null : (value as CGameWaypointSpecialProperty ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public IGameCtnBlockInfoSlopeMP3 BuildInterface() => Build();
 		public CGameCtnBlockInfoSlope Build() => BuildNode(CreateRecipe7(GameVersion.MP3), GameVersion.MP3);
@@ -650,9 +650,9 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 		public TMT WithAdditionalVariantsGround(params IGameCtnBlockInfoVariantGroundTMT[] values) => base.WithAdditionalVariantsGround(NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantGround, IGameCtnBlockInfoVariantGroundTMT>(values, false));
 		public TMT WithAdditionalVariantsGround(IEnumerable<IGameCtnBlockInfoVariantGroundTMT> values) => WithAdditionalVariantsGround(values.ToArray());
 
-		public TMT WithCharPhySpecialProperty(IPlugCharPhySpecialPropertyTMT? value) => base.WithCharPhySpecialProperty((CPlugCharPhySpecialProperty?)(value is null ? null : (value as CPlugCharPhySpecialProperty ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMT WithCharPhySpecialProperty(IPlugCharPhySpecialPropertyTMT? value) => base.WithCharPhySpecialProperty(value is null ? null : (value as CPlugCharPhySpecialProperty ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
-		public TMT WithFogVolumeBox(IPlugFogVolumeBoxTMT? value) => base.WithFogVolumeBox((CPlugFogVolumeBox?)(value is null ? null : (value as CPlugFogVolumeBox ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMT WithFogVolumeBox(IPlugFogVolumeBoxTMT? value) => base.WithFogVolumeBox(value is null ? null : (value as CPlugFogVolumeBox ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		/// <summary>
 		/// There are three overloads. The concrete overload sets the node, the Reference overload
@@ -661,20 +661,20 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 		/// </summary>
 		public TMT WithIconMacroBlockInfo(CGameCtnMacroBlockInfo? value) => Set(CGameCtnBlockInfoBuilderAssignments.GetIconMacroBlockInfoAssignment(), value, GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 		public TMT WithIconMacroBlockInfoReference(NodeRef<CGameCtnMacroBlockInfo> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetIconMacroBlockInfoReferenceAssignment(), value, GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
-		public TMT WithIconMacroBlockInfo(IGameCtnMacroBlockInfoTMT? value) => WithIconMacroBlockInfo((CGameCtnMacroBlockInfo?)(value is null ? null : (value as CGameCtnMacroBlockInfo ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMT WithIconMacroBlockInfo(IGameCtnMacroBlockInfoTMT? value) => WithIconMacroBlockInfo(value is null ? null : (value as CGameCtnMacroBlockInfo ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
-		public TMT WithPrecalcPartParams(IGameCtnPrecalcPartParamsTMT? value) => base.WithPrecalcPartParams((CGameCtnPrecalcPartParams?)(value is null ? null : (value as CGameCtnPrecalcPartParams ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMT WithPrecalcPartParams(IGameCtnPrecalcPartParamsTMT? value) => base.WithPrecalcPartParams(value is null ? null : (value as CGameCtnPrecalcPartParams ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		/// <summary>
 		/// ProdState is limited to TMT, MP4 and TM2020.
 		/// </summary>
 		public TMT WithProdState(CGameCtnCollector.EProdState value) => Set(CGameCtnCollectorBuilderAssignments.GetProdStateAssignment(), value, GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
-		public TMT WithSound1(IPlugSoundTMT? value) => base.WithSound1((CPlugSound?)(value is null ? null : (value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMT WithSound1(IPlugSoundTMT? value) => base.WithSound1(value is null ? null : (value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
-		public TMT WithSound2(IPlugSoundTMT? value) => base.WithSound2((CPlugSound?)(value is null ? null : (value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMT WithSound2(IPlugSoundTMT? value) => base.WithSound2(value is null ? null : (value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
-		public TMT WithWaypointSpecialProperty(IGameWaypointSpecialPropertyTMT? value) => base.WithWaypointSpecialProperty((CGameWaypointSpecialProperty?)(value is null ? null : (value as CGameWaypointSpecialProperty ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TMT WithWaypointSpecialProperty(IGameWaypointSpecialPropertyTMT? value) => base.WithWaypointSpecialProperty(value is null ? null : (value as CGameWaypointSpecialProperty ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public IGameCtnBlockInfoSlopeTMT BuildInterface() => Build();
 		public CGameCtnBlockInfoSlope Build() => BuildNode(CreateRecipe8(GameVersion.TMT), GameVersion.TMT);
@@ -697,15 +697,15 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 		public MP4 WithAdditionalVariantsGround(params IGameCtnBlockInfoVariantGroundMP4[] values) => base.WithAdditionalVariantsGround(NodeInterfaceReferences.ToNodes<CGameCtnBlockInfoVariantGround, IGameCtnBlockInfoVariantGroundMP4>(values, false));
 		public MP4 WithAdditionalVariantsGround(IEnumerable<IGameCtnBlockInfoVariantGroundMP4> values) => WithAdditionalVariantsGround(values.ToArray());
 
-		public MP4 WithCharPhySpecialProperty(IPlugCharPhySpecialPropertyMP4? value) => base.WithCharPhySpecialProperty((CPlugCharPhySpecialProperty?)(value is null ? null : (value as CPlugCharPhySpecialProperty ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public MP4 WithCharPhySpecialProperty(IPlugCharPhySpecialPropertyMP4? value) => base.WithCharPhySpecialProperty(value is null ? null : (value as CPlugCharPhySpecialProperty ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
-		public MP4 WithFogVolumeBox(IPlugFogVolumeBoxMP4? value) => base.WithFogVolumeBox((CPlugFogVolumeBox?)(value is null ? null : (value as CPlugFogVolumeBox ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public MP4 WithFogVolumeBox(IPlugFogVolumeBoxMP4? value) => base.WithFogVolumeBox(value is null ? null : (value as CPlugFogVolumeBox ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
-		public MP4 WithIconMacroBlockInfo(IGameCtnMacroBlockInfoMP4? value) => base.WithIconMacroBlockInfo((CGameCtnMacroBlockInfo?)(value is null ? null : (value as CGameCtnMacroBlockInfo ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public MP4 WithIconMacroBlockInfo(IGameCtnMacroBlockInfoMP4? value) => base.WithIconMacroBlockInfo(value is null ? null : (value as CGameCtnMacroBlockInfo ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
-		public MP4 WithSound1(IPlugSoundMP4? value) => base.WithSound1((CPlugSound?)(value is null ? null : (value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public MP4 WithSound1(IPlugSoundMP4? value) => base.WithSound1(value is null ? null : (value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
-		public MP4 WithSound2(IPlugSoundMP4? value) => base.WithSound2((CPlugSound?)(value is null ? null : (value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public MP4 WithSound2(IPlugSoundMP4? value) => base.WithSound2(value is null ? null : (value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public IGameCtnBlockInfoSlopeMP4 BuildInterface() => Build();
 		public CGameCtnBlockInfoSlope Build() => BuildNode(CreateRecipe9(GameVersion.MP4), GameVersion.MP4);
@@ -733,15 +733,15 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 		/// </summary>
 		public TM2020 WithBlockInfoModelFid(CGameCtnBlockInfo? value) => Set(CGameCtnBlockInfoBuilderAssignments.GetBlockInfoModelFidAssignment(), value, GameVersion.TM2020);
 		public TM2020 WithBlockInfoModelFidReference(NodeRef<CGameCtnBlockInfo> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetBlockInfoModelFidReferenceAssignment(), value, GameVersion.TM2020);
-		public TM2020 WithBlockInfoModelFid(IGameCtnBlockInfoTM2020? value) => WithBlockInfoModelFid((CGameCtnBlockInfo?)(value is null ? null : (value as CGameCtnBlockInfo ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TM2020 WithBlockInfoModelFid(IGameCtnBlockInfoTM2020? value) => WithBlockInfoModelFid(value is null ? null : (value as CGameCtnBlockInfo ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
-		public TM2020 WithCharPhySpecialProperty(IPlugCharPhySpecialPropertyTM2020? value) => base.WithCharPhySpecialProperty((CPlugCharPhySpecialProperty?)(value is null ? null : (value as CPlugCharPhySpecialProperty ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TM2020 WithCharPhySpecialProperty(IPlugCharPhySpecialPropertyTM2020? value) => base.WithCharPhySpecialProperty(value is null ? null : (value as CPlugCharPhySpecialProperty ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public TM2020 WithDefaultSkinName(string? value) => Set(CGameCtnCollectorBuilderAssignments.GetDefaultSkinNameAssignment(), value, GameVersion.TM2020);
 
-		public TM2020 WithFogVolumeBox(IPlugFogVolumeBoxTM2020? value) => base.WithFogVolumeBox((CPlugFogVolumeBox?)(value is null ? null : (value as CPlugFogVolumeBox ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TM2020 WithFogVolumeBox(IPlugFogVolumeBoxTM2020? value) => base.WithFogVolumeBox(value is null ? null : (value as CPlugFogVolumeBox ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
-		public TM2020 WithIconMacroBlockInfo(IGameCtnMacroBlockInfoTM2020? value) => base.WithIconMacroBlockInfo((CGameCtnMacroBlockInfo?)(value is null ? null : (value as CGameCtnMacroBlockInfo ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TM2020 WithIconMacroBlockInfo(IGameCtnMacroBlockInfoTM2020? value) => base.WithIconMacroBlockInfo(value is null ? null : (value as CGameCtnMacroBlockInfo ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		/// <summary>
 		/// IconPhase01 is a TM2020-only value. The code does not check its range.
@@ -754,11 +754,11 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 
 		public TM2020 WithMaterialModifier(CPlugGameSkinAndFolder? value) => Set(CGameCtnBlockInfoBuilderAssignments.GetMaterialModifierAssignment(), value, GameVersion.TM2020);
 		public TM2020 WithMaterialModifierReference(NodeRef<CPlugGameSkinAndFolder> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetMaterialModifierReferenceAssignment(), value, GameVersion.TM2020);
-		public TM2020 WithMaterialModifier(IPlugGameSkinAndFolderTM2020? value) => WithMaterialModifier((CPlugGameSkinAndFolder?)(value is null ? null : (value as CPlugGameSkinAndFolder ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TM2020 WithMaterialModifier(IPlugGameSkinAndFolderTM2020? value) => WithMaterialModifier(value is null ? null : (value as CPlugGameSkinAndFolder ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public TM2020 WithMaterialModifier2(CPlugGameSkinAndFolder? value) => Set(CGameCtnBlockInfoBuilderAssignments.GetMaterialModifier2Assignment(), value, GameVersion.TM2020);
 		public TM2020 WithMaterialModifier2Reference(NodeRef<CPlugGameSkinAndFolder> value) => SetReference(CGameCtnBlockInfoBuilderAssignments.GetMaterialModifier2ReferenceAssignment(), value, GameVersion.TM2020);
-		public TM2020 WithMaterialModifier2(IPlugGameSkinAndFolderTM2020? value) => WithMaterialModifier2((CPlugGameSkinAndFolder?)(value is null ? null : (value as CPlugGameSkinAndFolder ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TM2020 WithMaterialModifier2(IPlugGameSkinAndFolderTM2020? value) => WithMaterialModifier2(value is null ? null : (value as CPlugGameSkinAndFolder ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		/// <summary>
 		/// ModelKitDb and ModelKitDbRelease take CMwNod values, which is why there is no interface
@@ -769,9 +769,9 @@ public class CGameCtnBlockInfoSlopeBuilder : CGameCtnBlockInfoSlopeBuilderBase<C
 		public TM2020 WithModelKitDbRelease(CMwNod? value) => Set(CGameCtnCollectorBuilderAssignments.GetModelKitDbReleaseAssignment(), value, GameVersion.TM2020);
 		public TM2020 WithModelKitDbReleaseReference(NodeRef<CMwNod> value) => SetReference(CGameCtnCollectorBuilderAssignments.GetModelKitDbReleaseReferenceAssignment(), value, GameVersion.TM2020);
 
-		public TM2020 WithSound1(IPlugSoundTM2020? value) => base.WithSound1((CPlugSound?)(value is null ? null : (value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TM2020 WithSound1(IPlugSoundTM2020? value) => base.WithSound1(value is null ? null : (value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
-		public TM2020 WithSound2(IPlugSoundTM2020? value) => base.WithSound2((CPlugSound?)(value is null ? null : (value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))));
+		public TM2020 WithSound2(IPlugSoundTM2020? value) => base.WithSound2(value is null ? null : (value as CPlugSound ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
 
 		public IGameCtnBlockInfoSlopeTM2020 BuildInterface() => Build();
 		public CGameCtnBlockInfoSlope Build() => BuildNode(CreateRecipe10(GameVersion.TM2020), GameVersion.TM2020);

@@ -60,7 +60,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TM10 WithAirHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTM10? value)
         {
             return base.WithAirHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -68,7 +68,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TM10 WithConstructionModeHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTM10? value)
         {
             return base.WithConstructionModeHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -95,7 +95,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TM10 WithGroundHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTM10? value)
         {
             return base.WithGroundHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -139,7 +139,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TM10 WithPillar(GBX.NET.Interfaces.Game.IGameCtnBlockInfoClassicTM10? value)
         {
             return base.WithPillar(
-                value is null ? null : (CGameCtnBlockInfoClassic)(value as CGameCtnBlockInfoClassic
+                value is null ? null : (value as CGameCtnBlockInfoClassic
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -201,7 +201,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMPU WithAirHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTMPU? value)
         {
             return base.WithAirHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -209,7 +209,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMPU WithConstructionModeHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTMPU? value)
         {
             return base.WithConstructionModeHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -227,7 +227,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMPU WithGroundHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTMPU? value)
         {
             return base.WithGroundHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -261,7 +261,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMPU WithPillar(GBX.NET.Interfaces.Game.IGameCtnBlockInfoClassicTMPU? value)
         {
             return base.WithPillar(
-                value is null ? null : (CGameCtnBlockInfoClassic)(value as CGameCtnBlockInfoClassic
+                value is null ? null : (value as CGameCtnBlockInfoClassic
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -316,7 +316,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMSX WithAirHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTMSX? value)
         {
             return base.WithAirHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -324,7 +324,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMSX WithConstructionModeHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTMSX? value)
         {
             return base.WithConstructionModeHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -351,7 +351,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMSX WithGroundHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTMSX? value)
         {
             return base.WithGroundHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -379,7 +379,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMSX WithPillar(GBX.NET.Interfaces.Game.IGameCtnBlockInfoClassicTMSX? value)
         {
             return base.WithPillar(
-                value is null ? null : (CGameCtnBlockInfoClassic)(value as CGameCtnBlockInfoClassic
+                value is null ? null : (value as CGameCtnBlockInfoClassic
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -432,7 +432,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMNESWC WithAirHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTMNESWC? value)
         {
             return base.WithAirHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -440,7 +440,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMNESWC WithConstructionModeHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTMNESWC? value)
         {
             return base.WithConstructionModeHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -458,7 +458,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMNESWC WithGroundHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTMNESWC? value)
         {
             return base.WithGroundHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -474,7 +474,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMNESWC WithPillar(GBX.NET.Interfaces.Game.IGameCtnBlockInfoClassicTMNESWC? value)
         {
             return base.WithPillar(
-                value is null ? null : (CGameCtnBlockInfoClassic)(value as CGameCtnBlockInfoClassic
+                value is null ? null : (value as CGameCtnBlockInfoClassic
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -524,7 +524,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMU WithAirHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTMU? value)
         {
             return base.WithAirHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -532,7 +532,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMU WithConstructionModeHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTMU? value)
         {
             return base.WithConstructionModeHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -550,7 +550,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMU WithGroundHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTMU? value)
         {
             return base.WithGroundHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -558,7 +558,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMU WithPillar(GBX.NET.Interfaces.Game.IGameCtnBlockInfoClassicTMU? value)
         {
             return base.WithPillar(
-                value is null ? null : (CGameCtnBlockInfoClassic)(value as CGameCtnBlockInfoClassic
+                value is null ? null : (value as CGameCtnBlockInfoClassic
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -610,7 +610,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public VSK5 WithAirHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilVSK5? value)
         {
             return base.WithAirHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -618,7 +618,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public VSK5 WithConstructionModeHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilVSK5? value)
         {
             return base.WithConstructionModeHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -636,7 +636,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public VSK5 WithGroundHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilVSK5? value)
         {
             return base.WithGroundHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -649,7 +649,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public VSK5 WithPillar(GBX.NET.Interfaces.Game.IGameCtnBlockInfoClassicVSK5? value)
         {
             return base.WithPillar(
-                value is null ? null : (CGameCtnBlockInfoClassic)(value as CGameCtnBlockInfoClassic
+                value is null ? null : (value as CGameCtnBlockInfoClassic
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -699,7 +699,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMF WithAirHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTMF? value)
         {
             return base.WithAirHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -707,7 +707,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMF WithConstructionModeHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTMF? value)
         {
             return base.WithConstructionModeHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -733,7 +733,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMF WithGroundHelperMobil(GBX.NET.Interfaces.Scene.ISceneMobilTMF? value)
         {
             return base.WithGroundHelperMobil(
-                value is null ? null : (CSceneMobil)(value as CSceneMobil
+                value is null ? null : (value as CSceneMobil
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -765,7 +765,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMF WithPillar(GBX.NET.Interfaces.Game.IGameCtnBlockInfoClassicTMF? value)
         {
             return base.WithPillar(
-                value is null ? null : (CGameCtnBlockInfoClassic)(value as CGameCtnBlockInfoClassic
+                value is null ? null : (value as CGameCtnBlockInfoClassic
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -832,7 +832,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public MP3 WithCharPhySpecialProperty(GBX.NET.Interfaces.Plug.IPlugCharPhySpecialPropertyMP3? value)
         {
             return base.WithCharPhySpecialProperty(
-                value is null ? null : (CPlugCharPhySpecialProperty)(value as CPlugCharPhySpecialProperty
+                value is null ? null : (value as CPlugCharPhySpecialProperty
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -840,7 +840,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public MP3 WithFogVolumeBox(GBX.NET.Interfaces.Plug.IPlugFogVolumeBoxMP3? value)
         {
             return base.WithFogVolumeBox(
-                value is null ? null : (CPlugFogVolumeBox)(value as CPlugFogVolumeBox
+                value is null ? null : (value as CPlugFogVolumeBox
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -848,7 +848,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public MP3 WithSound1(GBX.NET.Interfaces.Plug.IPlugSoundMP3? value)
         {
             return base.WithSound1(
-                value is null ? null : (CPlugSound)(value as CPlugSound
+                value is null ? null : (value as CPlugSound
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -856,7 +856,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public MP3 WithSound2(GBX.NET.Interfaces.Plug.IPlugSoundMP3? value)
         {
             return base.WithSound2(
-                value is null ? null : (CPlugSound)(value as CPlugSound
+                value is null ? null : (value as CPlugSound
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -868,7 +868,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public MP3 WithWaypointSpecialProperty(GBX.NET.Interfaces.GameData.IGameWaypointSpecialPropertyMP3? value)
         {
             return base.WithWaypointSpecialProperty(
-                value is null ? null : (CGameWaypointSpecialProperty)(value as CGameWaypointSpecialProperty
+                value is null ? null : (value as CGameWaypointSpecialProperty
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -928,7 +928,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMT WithCharPhySpecialProperty(GBX.NET.Interfaces.Plug.IPlugCharPhySpecialPropertyTMT? value)
         {
             return base.WithCharPhySpecialProperty(
-                value is null ? null : (CPlugCharPhySpecialProperty)(value as CPlugCharPhySpecialProperty
+                value is null ? null : (value as CPlugCharPhySpecialProperty
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -936,7 +936,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMT WithFogVolumeBox(GBX.NET.Interfaces.Plug.IPlugFogVolumeBoxTMT? value)
         {
             return base.WithFogVolumeBox(
-                value is null ? null : (CPlugFogVolumeBox)(value as CPlugFogVolumeBox
+                value is null ? null : (value as CPlugFogVolumeBox
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -966,7 +966,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMT WithIconMacroBlockInfo(GBX.NET.Interfaces.Game.IGameCtnMacroBlockInfoTMT? value)
         {
             return WithIconMacroBlockInfo(
-                value is null ? null : (CGameCtnMacroBlockInfo)(value as CGameCtnMacroBlockInfo
+                value is null ? null : (value as CGameCtnMacroBlockInfo
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -977,7 +977,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMT WithPrecalcPartParams(GBX.NET.Interfaces.Game.IGameCtnPrecalcPartParamsTMT? value)
         {
             return base.WithPrecalcPartParams(
-                value is null ? null : (CGameCtnPrecalcPartParams)(value as CGameCtnPrecalcPartParams
+                value is null ? null : (value as CGameCtnPrecalcPartParams
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -993,7 +993,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMT WithSound1(GBX.NET.Interfaces.Plug.IPlugSoundTMT? value)
         {
             return base.WithSound1(
-                value is null ? null : (CPlugSound)(value as CPlugSound
+                value is null ? null : (value as CPlugSound
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -1001,7 +1001,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMT WithSound2(GBX.NET.Interfaces.Plug.IPlugSoundTMT? value)
         {
             return base.WithSound2(
-                value is null ? null : (CPlugSound)(value as CPlugSound
+                value is null ? null : (value as CPlugSound
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -1009,7 +1009,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TMT WithWaypointSpecialProperty(GBX.NET.Interfaces.GameData.IGameWaypointSpecialPropertyTMT? value)
         {
             return base.WithWaypointSpecialProperty(
-                value is null ? null : (CGameWaypointSpecialProperty)(value as CGameWaypointSpecialProperty
+                value is null ? null : (value as CGameWaypointSpecialProperty
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -1076,7 +1076,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public MP4 WithCharPhySpecialProperty(GBX.NET.Interfaces.Plug.IPlugCharPhySpecialPropertyMP4? value)
         {
             return base.WithCharPhySpecialProperty(
-                value is null ? null : (CPlugCharPhySpecialProperty)(value as CPlugCharPhySpecialProperty
+                value is null ? null : (value as CPlugCharPhySpecialProperty
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -1084,7 +1084,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public MP4 WithFogVolumeBox(GBX.NET.Interfaces.Plug.IPlugFogVolumeBoxMP4? value)
         {
             return base.WithFogVolumeBox(
-                value is null ? null : (CPlugFogVolumeBox)(value as CPlugFogVolumeBox
+                value is null ? null : (value as CPlugFogVolumeBox
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -1096,7 +1096,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public MP4 WithIconMacroBlockInfo(GBX.NET.Interfaces.Game.IGameCtnMacroBlockInfoMP4? value)
         {
             return base.WithIconMacroBlockInfo(
-                value is null ? null : (CGameCtnMacroBlockInfo)(value as CGameCtnMacroBlockInfo
+                value is null ? null : (value as CGameCtnMacroBlockInfo
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -1104,7 +1104,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public MP4 WithSound1(GBX.NET.Interfaces.Plug.IPlugSoundMP4? value)
         {
             return base.WithSound1(
-                value is null ? null : (CPlugSound)(value as CPlugSound
+                value is null ? null : (value as CPlugSound
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -1112,7 +1112,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public MP4 WithSound2(GBX.NET.Interfaces.Plug.IPlugSoundMP4? value)
         {
             return base.WithSound2(
-                value is null ? null : (CPlugSound)(value as CPlugSound
+                value is null ? null : (value as CPlugSound
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -1191,7 +1191,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TM2020 WithBlockInfoModelFid(GBX.NET.Interfaces.Game.IGameCtnBlockInfoTM2020? value)
         {
             return WithBlockInfoModelFid(
-                value is null ? null : (CGameCtnBlockInfo)(value as CGameCtnBlockInfo
+                value is null ? null : (value as CGameCtnBlockInfo
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -1199,7 +1199,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TM2020 WithCharPhySpecialProperty(GBX.NET.Interfaces.Plug.IPlugCharPhySpecialPropertyTM2020? value)
         {
             return base.WithCharPhySpecialProperty(
-                value is null ? null : (CPlugCharPhySpecialProperty)(value as CPlugCharPhySpecialProperty
+                value is null ? null : (value as CPlugCharPhySpecialProperty
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -1212,7 +1212,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TM2020 WithFogVolumeBox(GBX.NET.Interfaces.Plug.IPlugFogVolumeBoxTM2020? value)
         {
             return base.WithFogVolumeBox(
-                value is null ? null : (CPlugFogVolumeBox)(value as CPlugFogVolumeBox
+                value is null ? null : (value as CPlugFogVolumeBox
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -1220,7 +1220,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TM2020 WithIconMacroBlockInfo(GBX.NET.Interfaces.Game.IGameCtnMacroBlockInfoTM2020? value)
         {
             return base.WithIconMacroBlockInfo(
-                value is null ? null : (CGameCtnMacroBlockInfo)(value as CGameCtnMacroBlockInfo
+                value is null ? null : (value as CGameCtnMacroBlockInfo
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -1264,7 +1264,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TM2020 WithMaterialModifier(GBX.NET.Interfaces.Plug.IPlugGameSkinAndFolderTM2020? value)
         {
             return WithMaterialModifier(
-                value is null ? null : (CPlugGameSkinAndFolder)(value as CPlugGameSkinAndFolder
+                value is null ? null : (value as CPlugGameSkinAndFolder
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -1285,7 +1285,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TM2020 WithMaterialModifier2(GBX.NET.Interfaces.Plug.IPlugGameSkinAndFolderTM2020? value)
         {
             return WithMaterialModifier2(
-                value is null ? null : (CPlugGameSkinAndFolder)(value as CPlugGameSkinAndFolder
+                value is null ? null : (value as CPlugGameSkinAndFolder
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -1317,7 +1317,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TM2020 WithSound1(GBX.NET.Interfaces.Plug.IPlugSoundTM2020? value)
         {
             return base.WithSound1(
-                value is null ? null : (CPlugSound)(value as CPlugSound
+                value is null ? null : (value as CPlugSound
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }
@@ -1325,7 +1325,7 @@ public class CGameCtnBlockInfoTransitionBuilder : CGameCtnBlockInfoTransitionBui
         public TM2020 WithSound2(GBX.NET.Interfaces.Plug.IPlugSoundTM2020? value)
         {
             return base.WithSound2(
-                value is null ? null : (CPlugSound)(value as CPlugSound
+                value is null ? null : (value as CPlugSound
                 ?? throw new ArgumentException($"A GBX.NET node is required.", nameof(value)))
                 );
         }

@@ -85,12 +85,12 @@ public class CGameCtnDecorationAudioBuilder : CGameCtnDecorationAudioBuilderBase
         public TMSX WithAudioEnvOutsideEnclosed(IPlugAudioEnvironmentTMSX? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideEnclosed(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideEnclosed(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideEnclosed(null);
 
         public TMSX WithAudioEnvOutsideOpen(IPlugAudioEnvironmentTMSX? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideOpen(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideOpen(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideOpen(null);
 
         /// <summary>
         /// Returns the same node as Build, typed as the version's interface.
@@ -112,12 +112,12 @@ public class CGameCtnDecorationAudioBuilder : CGameCtnDecorationAudioBuilderBase
         public TMNESWC WithAudioEnvOutsideEnclosed(IPlugAudioEnvironmentTMNESWC? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideEnclosed(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideEnclosed(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideEnclosed(null);
 
         public TMNESWC WithAudioEnvOutsideOpen(IPlugAudioEnvironmentTMNESWC? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideOpen(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideOpen(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideOpen(null);
 
         public IGameCtnDecorationAudioTMNESWC BuildInterface() => Build();
         public CGameCtnDecorationAudio Build() => BuildNode(CreateRecipe0(GameVersion.TMNESWC), GameVersion.TMNESWC);
@@ -132,12 +132,12 @@ public class CGameCtnDecorationAudioBuilder : CGameCtnDecorationAudioBuilderBase
         public TMU WithAudioEnvOutsideEnclosed(IPlugAudioEnvironmentTMU? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideEnclosed(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideEnclosed(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideEnclosed(null);
 
         public TMU WithAudioEnvOutsideOpen(IPlugAudioEnvironmentTMU? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideOpen(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideOpen(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideOpen(null);
 
         public IGameCtnDecorationAudioTMU BuildInterface() => Build();
         public CGameCtnDecorationAudio Build() => BuildNode(CreateRecipe0(GameVersion.TMU), GameVersion.TMU);
@@ -152,12 +152,12 @@ public class CGameCtnDecorationAudioBuilder : CGameCtnDecorationAudioBuilderBase
         public VSK5 WithAudioEnvOutsideEnclosed(IPlugAudioEnvironmentVSK5? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideEnclosed(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideEnclosed(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideEnclosed(null);
 
         public VSK5 WithAudioEnvOutsideOpen(IPlugAudioEnvironmentVSK5? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideOpen(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideOpen(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideOpen(null);
 
         public IGameCtnDecorationAudioVSK5 BuildInterface() => Build();
         public CGameCtnDecorationAudio Build() => BuildNode(CreateRecipe0(GameVersion.VSK5), GameVersion.VSK5);
@@ -172,12 +172,12 @@ public class CGameCtnDecorationAudioBuilder : CGameCtnDecorationAudioBuilderBase
         public TMF WithAudioEnvOutsideEnclosed(IPlugAudioEnvironmentTMF? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideEnclosed(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideEnclosed(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideEnclosed(null);
 
         public TMF WithAudioEnvOutsideOpen(IPlugAudioEnvironmentTMF? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideOpen(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideOpen(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideOpen(null);
 
         public IGameCtnDecorationAudioTMF BuildInterface() => Build();
         public CGameCtnDecorationAudio Build() => BuildNode(CreateRecipe0(GameVersion.TMF), GameVersion.TMF);
@@ -196,22 +196,22 @@ public class CGameCtnDecorationAudioBuilder : CGameCtnDecorationAudioBuilderBase
         public MP3 WithAudioEnvOutsideEnclosed(IPlugAudioEnvironmentMP3? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideEnclosed(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideEnclosed(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideEnclosed(null);
 
         public MP3 WithAudioEnvOutsideOpen(IPlugAudioEnvironmentMP3? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideOpen(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideOpen(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideOpen(null);
 
         public MP3 WithAudioEnvUndergroundEnclosed(IPlugAudioEnvironmentMP3? value) =>
             value is not null
                 ? base.WithAudioEnvUndergroundEnclosed(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvUndergroundEnclosed(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvUndergroundEnclosed(null);
 
         public MP3 WithAudioEnvUndergroundOpen(IPlugAudioEnvironmentMP3? value) =>
             value is not null
                 ? base.WithAudioEnvUndergroundOpen(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvUndergroundOpen(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvUndergroundOpen(null);
 
         /// <summary>
         /// Audio balance setters follow the same rule as the environment ones: a non-GBX.NET
@@ -220,87 +220,87 @@ public class CGameCtnDecorationAudioBuilder : CGameCtnDecorationAudioBuilderBase
         public MP3 WithAudioBalance_Overlay_Far(IPlugAudioBalanceMP3? value) =>
             value is not null
                 ? base.WithAudioBalance_Overlay_Far(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_Overlay_Far(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_Overlay_Far(null);
 
         public MP3 WithAudioBalance_Overlay_Underground(IPlugAudioBalanceMP3? value) =>
             value is not null
                 ? base.WithAudioBalance_Overlay_Underground(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_Overlay_Underground(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_Overlay_Underground(null);
 
         public MP3 WithAudioBalance_PlaygroundLoud(IPlugAudioBalanceMP3? value) =>
             value is not null
                 ? base.WithAudioBalance_PlaygroundLoud(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_PlaygroundLoud(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_PlaygroundLoud(null);
 
         public MP3 WithAudioBalance_PlaygroundSoft(IPlugAudioBalanceMP3? value) =>
             value is not null
                 ? base.WithAudioBalance_PlaygroundSoft(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_PlaygroundSoft(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_PlaygroundSoft(null);
 
         public MP3 WithAudioBalance_Podium(IPlugAudioBalanceMP3? value) =>
             value is not null
                 ? base.WithAudioBalance_Podium(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_Podium(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_Podium(null);
 
         public MP3 WithAudioBalance_ReplayLoud(IPlugAudioBalanceMP3? value) =>
             value is not null
                 ? base.WithAudioBalance_ReplayLoud(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_ReplayLoud(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_ReplayLoud(null);
 
         public MP3 WithAudioBalance_ReplaySoft(IPlugAudioBalanceMP3? value) =>
             value is not null
                 ? base.WithAudioBalance_ReplaySoft(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_ReplaySoft(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_ReplaySoft(null);
 
         public MP3 WithAudioBalance_SM_EvtFire(IPlugAudioBalanceMP3? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtFire(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtFire(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtFire(null);
 
         public MP3 WithAudioBalance_SM_EvtHit(IPlugAudioBalanceMP3? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtHit(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtHit(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtHit(null);
 
         public MP3 WithAudioBalance_SM_EvtHitEliminated(IPlugAudioBalanceMP3? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtHitEliminated(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtHitEliminated(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtHitEliminated(null);
 
         public MP3 WithAudioBalance_SM_EvtSpawn(IPlugAudioBalanceMP3? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtSpawn(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtSpawn(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtSpawn(null);
 
         public MP3 WithAudioBalance_SM_EvtUnspawn(IPlugAudioBalanceMP3? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtUnspawn(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtUnspawn(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtUnspawn(null);
 
         public MP3 WithAudioBalance_TM_EvtCheckpoint(IPlugAudioBalanceMP3? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtCheckpoint(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtCheckpoint(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtCheckpoint(null);
 
         public MP3 WithAudioBalance_TM_EvtCrash(IPlugAudioBalanceMP3? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtCrash(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtCrash(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtCrash(null);
 
         public MP3 WithAudioBalance_TM_EvtFlying(IPlugAudioBalanceMP3? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtFlying(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtFlying(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtFlying(null);
 
         public MP3 WithAudioBalance_TM_EvtRespawn(IPlugAudioBalanceMP3? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtRespawn(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtRespawn(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtRespawn(null);
 
         public MP3 WithAudioBalance_TM_EvtStartLine(IPlugAudioBalanceMP3? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtStartLine(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtStartLine(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtStartLine(null);
 
         public IGameCtnDecorationAudioMP3 BuildInterface() => Build();
         public CGameCtnDecorationAudio Build() => BuildNode(CreateRecipe1(GameVersion.MP3), GameVersion.MP3);
@@ -318,107 +318,107 @@ public class CGameCtnDecorationAudioBuilder : CGameCtnDecorationAudioBuilderBase
         public TMT WithAudioEnvOutsideEnclosed(IPlugAudioEnvironmentTMT? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideEnclosed(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideEnclosed(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideEnclosed(null);
 
         public TMT WithAudioEnvOutsideOpen(IPlugAudioEnvironmentTMT? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideOpen(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideOpen(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideOpen(null);
 
         public TMT WithAudioEnvUndergroundEnclosed(IPlugAudioEnvironmentTMT? value) =>
             value is not null
                 ? base.WithAudioEnvUndergroundEnclosed(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvUndergroundEnclosed(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvUndergroundEnclosed(null);
 
         public TMT WithAudioEnvUndergroundOpen(IPlugAudioEnvironmentTMT? value) =>
             value is not null
                 ? base.WithAudioEnvUndergroundOpen(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvUndergroundOpen(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvUndergroundOpen(null);
 
         public TMT WithAudioBalance_Overlay_Far(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_Overlay_Far(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_Overlay_Far(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_Overlay_Far(null);
 
         public TMT WithAudioBalance_Overlay_Underground(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_Overlay_Underground(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_Overlay_Underground(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_Overlay_Underground(null);
 
         public TMT WithAudioBalance_PlaygroundLoud(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_PlaygroundLoud(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_PlaygroundLoud(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_PlaygroundLoud(null);
 
         public TMT WithAudioBalance_PlaygroundSoft(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_PlaygroundSoft(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_PlaygroundSoft(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_PlaygroundSoft(null);
 
         public TMT WithAudioBalance_Podium(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_Podium(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_Podium(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_Podium(null);
 
         public TMT WithAudioBalance_ReplayLoud(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_ReplayLoud(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_ReplayLoud(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_ReplayLoud(null);
 
         public TMT WithAudioBalance_ReplaySoft(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_ReplaySoft(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_ReplaySoft(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_ReplaySoft(null);
 
         public TMT WithAudioBalance_SM_EvtFire(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtFire(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtFire(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtFire(null);
 
         public TMT WithAudioBalance_SM_EvtHit(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtHit(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtHit(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtHit(null);
 
         public TMT WithAudioBalance_SM_EvtHitEliminated(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtHitEliminated(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtHitEliminated(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtHitEliminated(null);
 
         public TMT WithAudioBalance_SM_EvtSpawn(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtSpawn(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtSpawn(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtSpawn(null);
 
         public TMT WithAudioBalance_SM_EvtUnspawn(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtUnspawn(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtUnspawn(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtUnspawn(null);
 
         public TMT WithAudioBalance_TM_EvtCheckpoint(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtCheckpoint(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtCheckpoint(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtCheckpoint(null);
 
         public TMT WithAudioBalance_TM_EvtCrash(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtCrash(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtCrash(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtCrash(null);
 
         public TMT WithAudioBalance_TM_EvtFlying(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtFlying(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtFlying(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtFlying(null);
 
         public TMT WithAudioBalance_TM_EvtRespawn(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtRespawn(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtRespawn(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtRespawn(null);
 
         public TMT WithAudioBalance_TM_EvtStartLine(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtStartLine(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtStartLine(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtStartLine(null);
 
         /// <summary>
         /// Only available from Members3 onward; MP3 builders have no such setter.
@@ -426,7 +426,7 @@ public class CGameCtnDecorationAudioBuilder : CGameCtnDecorationAudioBuilderBase
         public TMT WithAudioBalance_TM_EvtSwimming(IPlugAudioBalanceTMT? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtSwimming(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtSwimming(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtSwimming(null);
 
         public IGameCtnDecorationAudioTMT BuildInterface() => Build();
         public CGameCtnDecorationAudio Build() => BuildNode(CreateRecipe1(GameVersion.TMT), GameVersion.TMT);
@@ -441,112 +441,112 @@ public class CGameCtnDecorationAudioBuilder : CGameCtnDecorationAudioBuilderBase
         public MP4 WithAudioEnvOutsideEnclosed(IPlugAudioEnvironmentMP4? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideEnclosed(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideEnclosed(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideEnclosed(null);
 
         public MP4 WithAudioEnvOutsideOpen(IPlugAudioEnvironmentMP4? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideOpen(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideOpen(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideOpen(null);
 
         public MP4 WithAudioEnvUndergroundEnclosed(IPlugAudioEnvironmentMP4? value) =>
             value is not null
                 ? base.WithAudioEnvUndergroundEnclosed(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvUndergroundEnclosed(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvUndergroundEnclosed(null);
 
         public MP4 WithAudioEnvUndergroundOpen(IPlugAudioEnvironmentMP4? value) =>
             value is not null
                 ? base.WithAudioEnvUndergroundOpen(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvUndergroundOpen(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvUndergroundOpen(null);
 
         public MP4 WithAudioBalance_Overlay_Far(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_Overlay_Far(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_Overlay_Far(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_Overlay_Far(null);
 
         public MP4 WithAudioBalance_Overlay_Underground(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_Overlay_Underground(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_Overlay_Underground(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_Overlay_Underground(null);
 
         public MP4 WithAudioBalance_PlaygroundLoud(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_PlaygroundLoud(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_PlaygroundLoud(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_PlaygroundLoud(null);
 
         public MP4 WithAudioBalance_PlaygroundSoft(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_PlaygroundSoft(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_PlaygroundSoft(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_PlaygroundSoft(null);
 
         public MP4 WithAudioBalance_Podium(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_Podium(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_Podium(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_Podium(null);
 
         public MP4 WithAudioBalance_ReplayLoud(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_ReplayLoud(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_ReplayLoud(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_ReplayLoud(null);
 
         public MP4 WithAudioBalance_ReplaySoft(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_ReplaySoft(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_ReplaySoft(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_ReplaySoft(null);
 
         public MP4 WithAudioBalance_SM_EvtFire(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtFire(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtFire(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtFire(null);
 
         public MP4 WithAudioBalance_SM_EvtHit(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtHit(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtHit(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtHit(null);
 
         public MP4 WithAudioBalance_SM_EvtHitEliminated(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtHitEliminated(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtHitEliminated(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtHitEliminated(null);
 
         public MP4 WithAudioBalance_SM_EvtSpawn(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtSpawn(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtSpawn(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtSpawn(null);
 
         public MP4 WithAudioBalance_SM_EvtUnspawn(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtUnspawn(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtUnspawn(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtUnspawn(null);
 
         public MP4 WithAudioBalance_TM_EvtCheckpoint(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtCheckpoint(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtCheckpoint(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtCheckpoint(null);
 
         public MP4 WithAudioBalance_TM_EvtCrash(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtCrash(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtCrash(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtCrash(null);
 
         public MP4 WithAudioBalance_TM_EvtFlying(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtFlying(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtFlying(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtFlying(null);
 
         public MP4 WithAudioBalance_TM_EvtRespawn(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtRespawn(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtRespawn(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtRespawn(null);
 
         public MP4 WithAudioBalance_TM_EvtStartLine(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtStartLine(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtStartLine(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtStartLine(null);
 
         public MP4 WithAudioBalance_TM_EvtSwimming(IPlugAudioBalanceMP4? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtSwimming(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtSwimming(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtSwimming(null);
 
         public IGameCtnDecorationAudioMP4 BuildInterface() => Build();
         public CGameCtnDecorationAudio Build() => BuildNode(CreateRecipe1(GameVersion.MP4), GameVersion.MP4);
@@ -566,22 +566,22 @@ public class CGameCtnDecorationAudioBuilder : CGameCtnDecorationAudioBuilderBase
         public TM2020 WithAudioEnvOutsideEnclosed(IPlugAudioEnvironmentTM2020? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideEnclosed(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideEnclosed(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideEnclosed(null);
 
         public TM2020 WithAudioEnvOutsideOpen(IPlugAudioEnvironmentTM2020? value) =>
             value is not null
                 ? base.WithAudioEnvOutsideOpen(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvOutsideOpen(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvOutsideOpen(null);
 
         public TM2020 WithAudioEnvUndergroundEnclosed(IPlugAudioEnvironmentTM2020? value) =>
             value is not null
                 ? base.WithAudioEnvUndergroundEnclosed(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvUndergroundEnclosed(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvUndergroundEnclosed(null);
 
         public TM2020 WithAudioEnvUndergroundOpen(IPlugAudioEnvironmentTM2020? value) =>
             value is not null
                 ? base.WithAudioEnvUndergroundOpen(value as GBX.NET.Engines.Plug.CPlugAudioEnvironment ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioEnvUndergroundOpen(null as GBX.NET.Engines.Plug.CPlugAudioEnvironment);
+                : base.WithAudioEnvUndergroundOpen(null);
 
         /// <summary>
         /// This calls this class's own CPlugAudioEnvironment overload instead of base, since the
@@ -596,37 +596,37 @@ public class CGameCtnDecorationAudioBuilder : CGameCtnDecorationAudioBuilderBase
         public TM2020 WithAudioBalance_Overlay_Far(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_Overlay_Far(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_Overlay_Far(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_Overlay_Far(null);
 
         public TM2020 WithAudioBalance_Overlay_Underground(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_Overlay_Underground(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_Overlay_Underground(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_Overlay_Underground(null);
 
         public TM2020 WithAudioBalance_PlaygroundLoud(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_PlaygroundLoud(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_PlaygroundLoud(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_PlaygroundLoud(null);
 
         public TM2020 WithAudioBalance_PlaygroundSoft(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_PlaygroundSoft(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_PlaygroundSoft(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_PlaygroundSoft(null);
 
         public TM2020 WithAudioBalance_Podium(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_Podium(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_Podium(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_Podium(null);
 
         public TM2020 WithAudioBalance_ReplayLoud(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_ReplayLoud(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_ReplayLoud(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_ReplayLoud(null);
 
         public TM2020 WithAudioBalance_ReplaySoft(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_ReplaySoft(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_ReplaySoft(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_ReplaySoft(null);
 
         /// <summary>
         /// Same pattern as the underwater setter: this binds to the CPlugAudioBalance overload in
@@ -648,57 +648,57 @@ public class CGameCtnDecorationAudioBuilder : CGameCtnDecorationAudioBuilderBase
         public TM2020 WithAudioBalance_SM_EvtFire(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtFire(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtFire(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtFire(null);
 
         public TM2020 WithAudioBalance_SM_EvtHit(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtHit(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtHit(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtHit(null);
 
         public TM2020 WithAudioBalance_SM_EvtHitEliminated(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtHitEliminated(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtHitEliminated(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtHitEliminated(null);
 
         public TM2020 WithAudioBalance_SM_EvtSpawn(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtSpawn(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtSpawn(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtSpawn(null);
 
         public TM2020 WithAudioBalance_SM_EvtUnspawn(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_SM_EvtUnspawn(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_SM_EvtUnspawn(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_SM_EvtUnspawn(null);
 
         public TM2020 WithAudioBalance_TM_EvtCheckpoint(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtCheckpoint(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtCheckpoint(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtCheckpoint(null);
 
         public TM2020 WithAudioBalance_TM_EvtCrash(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtCrash(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtCrash(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtCrash(null);
 
         public TM2020 WithAudioBalance_TM_EvtFlying(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtFlying(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtFlying(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtFlying(null);
 
         public TM2020 WithAudioBalance_TM_EvtRespawn(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtRespawn(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtRespawn(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtRespawn(null);
 
         public TM2020 WithAudioBalance_TM_EvtStartLine(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtStartLine(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtStartLine(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtStartLine(null);
 
         public TM2020 WithAudioBalance_TM_EvtSwimming(IPlugAudioBalanceTM2020? value) =>
             value is not null
                 ? base.WithAudioBalance_TM_EvtSwimming(value as GBX.NET.Engines.Plug.CPlugAudioBalance ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)))
-                : base.WithAudioBalance_TM_EvtSwimming(null as GBX.NET.Engines.Plug.CPlugAudioBalance);
+                : base.WithAudioBalance_TM_EvtSwimming(null);
 
         /// <summary>
         /// Stores the node directly for SM_EvtBoost, tagged with TM2020 as the version.

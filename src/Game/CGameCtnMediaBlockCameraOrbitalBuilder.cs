@@ -86,7 +86,7 @@ public class CGameCtnMediaBlockCameraOrbitalBuilder : CGameCtnMediaBlockCameraOr
 		// The game parameter is not read here; recipe 0 adds a chunk with no version input.
 		var node = new CGameCtnMediaBlockCameraOrbital();
 
-		((ICollection<IChunk>)node.Chunks).Add(new CGameCtnMediaBlockCameraOrbital.Chunk030A0000());
+		node.Chunks.Add(new CGameCtnMediaBlockCameraOrbital.Chunk030A0000());
 
 		return node;
 	}
@@ -98,7 +98,7 @@ public class CGameCtnMediaBlockCameraOrbitalBuilder : CGameCtnMediaBlockCameraOr
 	{
 		var node = new CGameCtnMediaBlockCameraOrbital();
 
-		((ICollection<IChunk>)node.Chunks).Add(new CGameCtnMediaBlockCameraOrbital.Chunk030A0001(game));
+		node.Chunks.Add(new CGameCtnMediaBlockCameraOrbital.Chunk030A0001(game));
 
 		return node;
 	}

@@ -118,7 +118,7 @@ public class CGameCtnMediaBlockCameraPathBuilder : CGameCtnMediaBlockCameraPathB
 		// Recipe 0 ignores the game argument; its chunk takes no version.
 		var node = new CGameCtnMediaBlockCameraPath();
 
-		((ICollection<IChunk>)node.Chunks).Add(new CGameCtnMediaBlockCameraPath.Chunk030A1000());
+		node.Chunks.Add(new CGameCtnMediaBlockCameraPath.Chunk030A1000());
 
 		return node;
 	}
@@ -130,7 +130,7 @@ public class CGameCtnMediaBlockCameraPathBuilder : CGameCtnMediaBlockCameraPathB
 		// type.
 		var node = new CGameCtnMediaBlockCameraPath();
 
-		((ICollection<IChunk>)node.Chunks).Add(new CGameCtnMediaBlockCameraPath.Chunk030A1002());
+		node.Chunks.Add(new CGameCtnMediaBlockCameraPath.Chunk030A1002());
 
 		return node;
 	}
@@ -142,7 +142,7 @@ public class CGameCtnMediaBlockCameraPathBuilder : CGameCtnMediaBlockCameraPathB
 		// or TM2020.
 		var node = new CGameCtnMediaBlockCameraPath();
 
-		((ICollection<IChunk>)node.Chunks).Add(new CGameCtnMediaBlockCameraPath.Chunk030A1003(game));
+		node.Chunks.Add(new CGameCtnMediaBlockCameraPath.Chunk030A1003(game));
 
 		return node;
 	}

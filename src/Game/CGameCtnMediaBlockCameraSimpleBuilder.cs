@@ -60,7 +60,7 @@ public class CGameCtnMediaBlockCameraSimpleBuilder : CGameCtnMediaBlockCameraSim
 		// The game version is forwarded to the chunk, so TMT and MP4 can write different layouts.
 		var node = new CGameCtnMediaBlockCameraSimple();
 
-		((ICollection<IChunk>)node.Chunks).Add(new CGameCtnMediaBlockCameraSimple.Chunk030A1002(game));
+		node.Chunks.Add(new CGameCtnMediaBlockCameraSimple.Chunk030A1002(game));
 
 		return node;
 	}
@@ -72,7 +72,7 @@ public class CGameCtnMediaBlockCameraSimpleBuilder : CGameCtnMediaBlockCameraSim
 		// comes second.
 		var node = CreateRecipe0(game);
 
-		((ICollection<IChunk>)node.Chunks).Add(new CGameCtnMediaBlockCameraSimple.Chunk0309F002() { Version = 3 });
+		node.Chunks.Add(new CGameCtnMediaBlockCameraSimple.Chunk0309F002() { Version = 3 });
 
 		// The extra chunk is created with Version set to 3, for TM2020 nodes only.
 		return node;

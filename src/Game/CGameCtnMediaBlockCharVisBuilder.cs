@@ -57,7 +57,7 @@ public class CGameCtnMediaBlockCharVisBuilder : CGameCtnMediaBlockCharVisBuilder
 		// The game argument is not used; both targets get the same chunk.
 		var node = new CGameCtnMediaBlockCharVis();
 
-		((ICollection<IChunk>)node.Chunks).Add(new CGameCtnMediaBlockCharVis.Chunk0316A000());
+		node.Chunks.Add(new CGameCtnMediaBlockCharVis.Chunk0316A000());
 
 		return node;
 	}

@@ -19,7 +19,7 @@ public class CGameCtnPrecalcPartParamsBuilder : CGameCtnPrecalcPartParamsBuilder
     private static GBX.NET.Engines.Game.CGameCtnPrecalcPartParams CreateRecipe0(GameVersion game)
     {
         var result = new GBX.NET.Engines.Game.CGameCtnPrecalcPartParams();
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnPrecalcPartParams.Chunk0311C000(game));
+        result.Chunks.Add(new GBX.NET.Engines.Game.CGameCtnPrecalcPartParams.Chunk0311C000(game));
         return result;
     }
 
@@ -39,13 +39,13 @@ public class CGameCtnPrecalcPartParamsBuilder : CGameCtnPrecalcPartParamsBuilder
         /// only concrete GBX.NET nodes can be stored.
         /// </summary>
         public new TMT WithCollSurf(GBX.NET.Interfaces.Plug.IPlugSurfaceTMT? value)
-            => (value is null) ? base.WithCollSurf((GBX.NET.Engines.Plug.CPlugSurface?)null) : base.WithCollSurf((value as GBX.NET.Engines.Plug.CPlugSurface) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => (value is null) ? base.WithCollSurf(null) : base.WithCollSurf((value as GBX.NET.Engines.Plug.CPlugSurface) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         /// <summary>
         /// Works like WithCollSurf: null clears the field, and an implementation of the interface
         /// that is not a CPlugDecalModel throws.
         /// </summary>
         public new TMT WithDecalModel(GBX.NET.Interfaces.Plug.IPlugDecalModelTMT? value)
-            => (value is null) ? base.WithDecalModel((GBX.NET.Engines.Plug.CPlugDecalModel?)null) : base.WithDecalModel((value as GBX.NET.Engines.Plug.CPlugDecalModel) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
+            => (value is null) ? base.WithDecalModel(null) : base.WithDecalModel((value as GBX.NET.Engines.Plug.CPlugDecalModel) ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
         /// <summary>
         /// Returns the same node as Build, typed as the TMT interface.

@@ -18,10 +18,10 @@ public class CGameCtnSolidDecalsBuilder : CGameCtnSolidDecalsBuilderBase<CGameCt
     private static GBX.NET.Engines.Game.CGameCtnSolidDecals CreateRecipe0(GameVersion game)
     {
         var result = new GBX.NET.Engines.Game.CGameCtnSolidDecals();
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnSolidDecals.Chunk03121001(game));
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnSolidDecals.Chunk03121002());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnSolidDecals.Chunk03121003());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnSolidDecals.Chunk03121004());
+        result.Chunks.Add(new GBX.NET.Engines.Game.CGameCtnSolidDecals.Chunk03121001(game));
+        result.Chunks.Add(new GBX.NET.Engines.Game.CGameCtnSolidDecals.Chunk03121002());
+        result.Chunks.Add(new GBX.NET.Engines.Game.CGameCtnSolidDecals.Chunk03121003());
+        result.Chunks.Add(new GBX.NET.Engines.Game.CGameCtnSolidDecals.Chunk03121004());
         return result;
     }
 

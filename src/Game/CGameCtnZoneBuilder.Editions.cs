@@ -19,7 +19,7 @@ public class CGameCtnZoneBuilder : CGameCtnZoneBuilderBase<CGameCtnZoneBuilder>
     private static GBX.NET.Engines.Game.CGameCtnZone CreateRecipe0(GameVersion game)
     {
         var result = new GBX.NET.Engines.Game.CGameCtnZone();
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C003());
+        result.Chunks.Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C003());
         return result;
     }
 
@@ -29,8 +29,8 @@ public class CGameCtnZoneBuilder : CGameCtnZoneBuilderBase<CGameCtnZoneBuilder>
     private static GBX.NET.Engines.Game.CGameCtnZone CreateRecipe1(GameVersion game)
     {
         var result = CreateRecipe0(game);
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C004());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C005());
+        result.Chunks.Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C004());
+        result.Chunks.Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C005());
         return result;
     }
 
@@ -42,11 +42,11 @@ public class CGameCtnZoneBuilder : CGameCtnZoneBuilderBase<CGameCtnZoneBuilder>
     private static GBX.NET.Engines.Game.CGameCtnZone CreateRecipe2(GameVersion game)
     {
         var result = CreateRecipe0(game);
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C004());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C006());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C007());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C00B());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)result.Chunks).Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C00C());
+        result.Chunks.Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C004());
+        result.Chunks.Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C006());
+        result.Chunks.Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C007());
+        result.Chunks.Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C00B());
+        result.Chunks.Add(new GBX.NET.Engines.Game.CGameCtnZone.Chunk0305C00C());
         return result;
     }
 

@@ -34,7 +34,7 @@ internal static class CGameMenuColorEffectBuilderAssignments
 			// A null array stays null instead of being cloned, which would throw.
 			if (value is not null)
 			{
-				return (GBX.NET.Engines.Game.CGameMenuColorEffect.ColorBeam[])(((ICloneable)value).Clone());
+				return (GBX.NET.Engines.Game.CGameMenuColorEffect.ColorBeam[])(value.Clone());
 			}
 
 			return null!;

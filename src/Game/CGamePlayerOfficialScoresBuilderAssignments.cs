@@ -20,7 +20,7 @@ internal static class CGamePlayerOfficialScoresBuilderAssignments
 			// A null array is kept as null instead of being cloned.
 			if (value is not null)
 			{
-				return (GBX.NET.Engines.Game.CGamePlayerOfficialScores.FilteredPlayerRank[])(((ICloneable)value).Clone());
+				return (GBX.NET.Engines.Game.CGamePlayerOfficialScores.FilteredPlayerRank[])(value.Clone());
 			}
 
 			return null!;

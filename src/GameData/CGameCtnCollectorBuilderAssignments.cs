@@ -18,13 +18,13 @@ internal static class CGameCtnCollectorBuilderAssignments
     /// The node must already be a CGameCtnCollector, or one derived from it. Any other object makes
     /// the cast throw InvalidCastException.
     /// </summary>
-    private static void Assign0(object node, int value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).CatalogPosition = (global::System.Int32)value;
+    private static void Assign0(object node, int value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).CatalogPosition = value;
     internal static NodeBuilderProperty<int> GetCopperPriceAssignment()
         => cached1 ??= new("CopperPrice", Assign1);
-    private static void Assign1(object node, int value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).CopperPrice = (global::System.Int32)value;
+    private static void Assign1(object node, int value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).CopperPrice = value;
     internal static NodeBuilderProperty<global::GBX.NET.Engines.Plug.CPlugFileZip> GetDefaultSkinAssignment()
         => cached2 ??= new("DefaultSkin", Assign2);
-    private static void Assign2(object node, global::GBX.NET.Engines.Plug.CPlugFileZip value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).DefaultSkin = (global::GBX.NET.Engines.Plug.CPlugFileZip)value;
+    private static void Assign2(object node, global::GBX.NET.Engines.Plug.CPlugFileZip value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).DefaultSkin = value;
     /// <summary>
     /// This getter shares the name "DefaultSkin" with the plain node setter above, but it targets
     /// References.DefaultSkin rather than the DefaultSkin property. Callers must pick the right
@@ -36,16 +36,16 @@ internal static class CGameCtnCollectorBuilderAssignments
     /// Copies into the NodeRef the node already holds instead of replacing it, so any code holding
     /// that NodeRef sees the new target.
     /// </summary>
-    private static void Assign2Reference(object node, global::GBX.NET.NodeRef<global::GBX.NET.Engines.Plug.CPlugFileZip> value) => ((global::GBX.NET.Engines.GameData.CGameCtnCollector)node).References.DefaultSkin.CopyFrom((global::GBX.NET.NodeRef<global::GBX.NET.Engines.Plug.CPlugFileZip>)value);
+    private static void Assign2Reference(object node, global::GBX.NET.NodeRef<global::GBX.NET.Engines.Plug.CPlugFileZip> value) => ((global::GBX.NET.Engines.GameData.CGameCtnCollector)node).References.DefaultSkin.CopyFrom(value);
     internal static NodeBuilderProperty<string> GetDefaultSkinNameAssignment()
         => cached3 ??= new("DefaultSkinName", Assign3);
-    private static void Assign3(object node, string value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).DefaultSkinName = (global::System.String)value;
+    private static void Assign3(object node, string value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).DefaultSkinName = value;
     internal static NodeBuilderProperty<string> GetDescriptionAssignment()
         => cached4 ??= new("Description", Assign4);
-    private static void Assign4(object node, string value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).Description = (global::System.String)value;
+    private static void Assign4(object node, string value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).Description = value;
     internal static NodeBuilderProperty<global::GBX.NET.Engines.GameData.CGameCtnCollector.ECollectorFlags> GetFlagsAssignment()
         => cached5 ??= new("Flags", Assign5);
-    private static void Assign5(object node, global::GBX.NET.Engines.GameData.CGameCtnCollector.ECollectorFlags value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).Flags = (global::GBX.NET.Engines.GameData.CGameCtnCollector.ECollectorFlags)value;
+    private static void Assign5(object node, global::GBX.NET.Engines.GameData.CGameCtnCollector.ECollectorFlags value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).Flags = value;
     /// <summary>
     /// The two-dimensional Color array is passed without a copy delegate, unlike IconWebP. The node
     /// therefore receives the same array instance the caller gave, and later edits to that array
@@ -53,25 +53,25 @@ internal static class CGameCtnCollectorBuilderAssignments
     /// </summary>
     internal static NodeBuilderProperty<global::GBX.NET.Color[,]> GetIconAssignment()
         => cached6 ??= new("Icon", Assign6);
-    private static void Assign6(object node, global::GBX.NET.Color[,] value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).Icon = (global::GBX.NET.Color[,])value;
+    private static void Assign6(object node, global::GBX.NET.Color[,] value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).Icon = value;
     internal static NodeBuilderProperty<global::GBX.NET.Engines.MwFoundations.CMwNod> GetIconFidAssignment()
         => cached7 ??= new("IconFid", Assign7);
-    private static void Assign7(object node, global::GBX.NET.Engines.MwFoundations.CMwNod value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).IconFid = (global::GBX.NET.Engines.MwFoundations.CMwNod)value;
+    private static void Assign7(object node, global::GBX.NET.Engines.MwFoundations.CMwNod value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).IconFid = value;
     /// <summary>
     /// Uses the same name as the IconFid node setter, but writes to References.IconFid.
     /// </summary>
     internal static NodeBuilderProperty<global::GBX.NET.NodeRef<global::GBX.NET.Engines.MwFoundations.CMwNod>> GetIconFidReferenceAssignment()
         => cached7Reference ??= new("IconFid", Assign7Reference, static value => { var result = new global::GBX.NET.NodeRef<global::GBX.NET.Engines.MwFoundations.CMwNod>(); result.CopyFrom(value); return result; });
-    private static void Assign7Reference(object node, global::GBX.NET.NodeRef<global::GBX.NET.Engines.MwFoundations.CMwNod> value) => ((global::GBX.NET.Engines.GameData.CGameCtnCollector)node).References.IconFid.CopyFrom((global::GBX.NET.NodeRef<global::GBX.NET.Engines.MwFoundations.CMwNod>)value);
+    private static void Assign7Reference(object node, global::GBX.NET.NodeRef<global::GBX.NET.Engines.MwFoundations.CMwNod> value) => ((global::GBX.NET.Engines.GameData.CGameCtnCollector)node).References.IconFid.CopyFrom(value);
     internal static NodeBuilderProperty<float> GetIconPhase01Assignment()
         => cached8 ??= new("IconPhase01", Assign8);
     private static void Assign8(object node, float value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).IconPhase01 = (global::System.Single)value;
     internal static NodeBuilderProperty<int> GetIconQuarterRotationYAssignment()
         => cached9 ??= new("IconQuarterRotationY", Assign9);
-    private static void Assign9(object node, int value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).IconQuarterRotationY = (global::System.Int32)value;
+    private static void Assign9(object node, int value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).IconQuarterRotationY = value;
     internal static NodeBuilderProperty<bool> GetIconUseAutoRenderAssignment()
         => cached10 ??= new("IconUseAutoRender", Assign10);
-    private static void Assign10(object node, bool value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).IconUseAutoRender = (global::System.Boolean)value;
+    private static void Assign10(object node, bool value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).IconUseAutoRender = value;
     /// <summary>
     /// Clone gives the node its own byte array, so editing the source array after building does not
     /// change the icon. A null value stays null because of the ?. operator.
@@ -82,74 +82,74 @@ internal static class CGameCtnCollectorBuilderAssignments
     /// Stores whatever array it is given as is; any copying happens in the delegate registered with
     /// the getter.
     /// </summary>
-    private static void Assign11(object node, byte[] value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).IconWebP = (global::System.Byte[])value;
+    private static void Assign11(object node, byte[] value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).IconWebP = value;
     internal static NodeBuilderProperty<global::GBX.NET.Ident> GetIdentAssignment()
         => cached12 ??= new("Ident", Assign12);
-    private static void Assign12(object node, global::GBX.NET.Ident value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).Ident = (global::GBX.NET.Ident)value;
+    private static void Assign12(object node, global::GBX.NET.Ident value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).Ident = value;
     internal static NodeBuilderProperty<bool> GetIsAdvancedAssignment()
         => cached13 ??= new("IsAdvanced", Assign13);
-    private static void Assign13(object node, bool value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).IsAdvanced = (global::System.Boolean)value;
+    private static void Assign13(object node, bool value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).IsAdvanced = value;
     internal static NodeBuilderProperty<bool> GetIsInternalAssignment()
         => cached14 ??= new("IsInternal", Assign14);
-    private static void Assign14(object node, bool value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).IsInternal = (global::System.Boolean)value;
+    private static void Assign14(object node, bool value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).IsInternal = value;
     /// <summary>
     /// Nullable, so null can be assigned to clear the compute time. Values are not checked or
     /// converted here.
     /// </summary>
     internal static NodeBuilderProperty<global::System.DateTime?> GetLightmapComputeTimeAssignment()
         => cached15 ??= new("LightmapComputeTime", Assign15);
-    private static void Assign15(object node, global::System.DateTime? value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).LightmapComputeTime = (global::System.DateTime?)value;
+    private static void Assign15(object node, global::System.DateTime? value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).LightmapComputeTime = value;
     internal static NodeBuilderProperty<global::GBX.NET.Engines.MwFoundations.CMwNod> GetModelKitDbAssignment()
         => cached16 ??= new("ModelKitDb", Assign16);
-    private static void Assign16(object node, global::GBX.NET.Engines.MwFoundations.CMwNod value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).ModelKitDb = (global::GBX.NET.Engines.MwFoundations.CMwNod)value;
+    private static void Assign16(object node, global::GBX.NET.Engines.MwFoundations.CMwNod value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).ModelKitDb = value;
     /// <summary>
     /// Uses the same name as the ModelKitDb node setter, but writes to References.ModelKitDb. The
     /// copy delegate keeps the stored NodeRef separate from the caller's.
     /// </summary>
     internal static NodeBuilderProperty<global::GBX.NET.NodeRef<global::GBX.NET.Engines.MwFoundations.CMwNod>> GetModelKitDbReferenceAssignment()
         => cached16Reference ??= new("ModelKitDb", Assign16Reference, static value => { var result = new global::GBX.NET.NodeRef<global::GBX.NET.Engines.MwFoundations.CMwNod>(); result.CopyFrom(value); return result; });
-    private static void Assign16Reference(object node, global::GBX.NET.NodeRef<global::GBX.NET.Engines.MwFoundations.CMwNod> value) => ((global::GBX.NET.Engines.GameData.CGameCtnCollector)node).References.ModelKitDb.CopyFrom((global::GBX.NET.NodeRef<global::GBX.NET.Engines.MwFoundations.CMwNod>)value);
+    private static void Assign16Reference(object node, global::GBX.NET.NodeRef<global::GBX.NET.Engines.MwFoundations.CMwNod> value) => ((global::GBX.NET.Engines.GameData.CGameCtnCollector)node).References.ModelKitDb.CopyFrom(value);
     internal static NodeBuilderProperty<global::GBX.NET.Engines.MwFoundations.CMwNod> GetModelKitDbReleaseAssignment()
         => cached17 ??= new("ModelKitDbRelease", Assign17);
-    private static void Assign17(object node, global::GBX.NET.Engines.MwFoundations.CMwNod value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).ModelKitDbRelease = (global::GBX.NET.Engines.MwFoundations.CMwNod)value;
+    private static void Assign17(object node, global::GBX.NET.Engines.MwFoundations.CMwNod value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).ModelKitDbRelease = value;
     /// <summary>
     /// Uses the same name as the ModelKitDbRelease node setter, but writes to
     /// References.ModelKitDbRelease.
     /// </summary>
     internal static NodeBuilderProperty<global::GBX.NET.NodeRef<global::GBX.NET.Engines.MwFoundations.CMwNod>> GetModelKitDbReleaseReferenceAssignment()
         => cached17Reference ??= new("ModelKitDbRelease", Assign17Reference, static value => { var result = new global::GBX.NET.NodeRef<global::GBX.NET.Engines.MwFoundations.CMwNod>(); result.CopyFrom(value); return result; });
-    private static void Assign17Reference(object node, global::GBX.NET.NodeRef<global::GBX.NET.Engines.MwFoundations.CMwNod> value) => ((global::GBX.NET.Engines.GameData.CGameCtnCollector)node).References.ModelKitDbRelease.CopyFrom((global::GBX.NET.NodeRef<global::GBX.NET.Engines.MwFoundations.CMwNod>)value);
+    private static void Assign17Reference(object node, global::GBX.NET.NodeRef<global::GBX.NET.Engines.MwFoundations.CMwNod> value) => ((global::GBX.NET.Engines.GameData.CGameCtnCollector)node).References.ModelKitDbRelease.CopyFrom(value);
     internal static NodeBuilderProperty<string> GetNameAssignment()
         => cached18 ??= new("Name", Assign18);
-    private static void Assign18(object node, string value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).Name = (global::System.String)value;
+    private static void Assign18(object node, string value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).Name = value;
     /// <summary>
     /// NbAvailableMax and NbAvailableMin are set independently. Nothing here checks that the
     /// minimum is no greater than the maximum.
     /// </summary>
     internal static NodeBuilderProperty<int> GetNbAvailableMaxAssignment()
         => cached19 ??= new("NbAvailableMax", Assign19);
-    private static void Assign19(object node, int value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).NbAvailableMax = (global::System.Int32)value;
+    private static void Assign19(object node, int value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).NbAvailableMax = value;
     internal static NodeBuilderProperty<int> GetNbAvailableMinAssignment()
         => cached20 ??= new("NbAvailableMin", Assign20);
-    private static void Assign20(object node, int value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).NbAvailableMin = (global::System.Int32)value;
+    private static void Assign20(object node, int value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).NbAvailableMin = value;
     internal static NodeBuilderProperty<bool> GetNeedUnlockAssignment()
         => cached21 ??= new("NeedUnlock", Assign21);
-    private static void Assign21(object node, bool value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).NeedUnlock = (global::System.Boolean)value;
+    private static void Assign21(object node, bool value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).NeedUnlock = value;
     internal static NodeBuilderProperty<string> GetPageNameAssignment()
         => cached22 ??= new("PageName", Assign22);
-    private static void Assign22(object node, string value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).PageName = (global::System.String)value;
+    private static void Assign22(object node, string value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).PageName = value;
     internal static NodeBuilderProperty<string> GetParentCollectorIdAssignment()
         => cached23 ??= new("ParentCollectorId", Assign23);
-    private static void Assign23(object node, string value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).ParentCollectorId = (global::System.String)value;
+    private static void Assign23(object node, string value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).ParentCollectorId = value;
     internal static NodeBuilderProperty<global::GBX.NET.Engines.GameData.CGameCtnCollector.EProdState> GetProdStateAssignment()
         => cached24 ??= new("ProdState", Assign24);
-    private static void Assign24(object node, global::GBX.NET.Engines.GameData.CGameCtnCollector.EProdState value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).ProdState = (global::GBX.NET.Engines.GameData.CGameCtnCollector.EProdState)value;
+    private static void Assign24(object node, global::GBX.NET.Engines.GameData.CGameCtnCollector.EProdState value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).ProdState = value;
     internal static NodeBuilderProperty<string> GetSkinDirectoryAssignment()
         => cached25 ??= new("SkinDirectory", Assign25);
-    private static void Assign25(object node, string value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).SkinDirectory = (global::System.String)value;
+    private static void Assign25(object node, string value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).SkinDirectory = value;
     internal static NodeBuilderProperty<global::GBX.NET.Engines.GameData.CGameCtnCollector.ESkinKind> GetSkinKindAssignment()
         => cached26 ??= new("SkinKind", Assign26);
-    private static void Assign26(object node, global::GBX.NET.Engines.GameData.CGameCtnCollector.ESkinKind value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).SkinKind = (global::GBX.NET.Engines.GameData.CGameCtnCollector.ESkinKind)value;
+    private static void Assign26(object node, global::GBX.NET.Engines.GameData.CGameCtnCollector.ESkinKind value) => ((GBX.NET.Engines.GameData.CGameCtnCollector)node).SkinKind = value;
     /// <summary>
     /// Cache fields, one per getter. Each stays null until its getter is first called and is not
     /// reset afterward.

@@ -27,7 +27,7 @@ public class CHmsLightBuilder : CHmsLightBuilderBase<CHmsLightBuilder>
     private static CHmsLight CreateRecipe0(GameVersion game)
     {
         var node = new CHmsLight();
-        ((ICollection<IChunk>)node.Chunks).Add(new Chunk0600C003());
+        node.Chunks.Add(new Chunk0600C003());
         return node;
     }
 

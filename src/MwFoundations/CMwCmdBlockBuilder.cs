@@ -18,7 +18,7 @@ public class CMwCmdBlockBuilder : CMwCmdBlockBuilderBase<CMwCmdBlockBuilder>
     private static CMwCmdBlock CreateRecipe0(GameVersion game)
     {
         var node = new CMwCmdBlock();
-        ((ICollection<IChunk>)node.Chunks).Add(new CMwCmdBlock.Chunk01030004());
+        node.Chunks.Add(new CMwCmdBlock.Chunk01030004());
         return node;
     }
 

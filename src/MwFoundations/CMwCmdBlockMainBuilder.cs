@@ -18,8 +18,8 @@ public class CMwCmdBlockMainBuilder : CMwCmdBlockMainBuilderBase<CMwCmdBlockMain
     private static CMwCmdBlockMain CreateRecipe0(GameVersion game)
     {
         var node = new CMwCmdBlockMain();
-        ((ICollection<IChunk>)node.Chunks).Add(new CMwCmdBlockMain.Chunk01067005());
-        ((ICollection<IChunk>)node.Chunks).Add(new CMwCmdBlock.Chunk01030004());
+        node.Chunks.Add(new CMwCmdBlockMain.Chunk01067005());
+        node.Chunks.Add(new CMwCmdBlock.Chunk01030004());
         return node;
     }
 

@@ -16,7 +16,7 @@ public class CMwCmdCallBuilder : CMwCmdCallBuilderBase<CMwCmdCallBuilder>
     private static CMwCmdCall CreateRecipe0(GameVersion game)
     {
         var node = new CMwCmdCall();
-        ((ICollection<IChunk>)node.Chunks).Add(new CMwCmdCall.Chunk01034001());
+        node.Chunks.Add(new CMwCmdCall.Chunk01034001());
         return node;
     }
 

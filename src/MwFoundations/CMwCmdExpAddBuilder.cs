@@ -17,7 +17,7 @@ public class CMwCmdExpAddBuilder : CMwCmdExpAddBuilderBase<CMwCmdExpAddBuilder>
     private static CMwCmdExpAdd CreateRecipe0(GameVersion game)
     {
         var node = new CMwCmdExpAdd();
-        ((ICollection<IChunk>)node.Chunks).Add(new CMwCmdExpNumBin.Chunk01053000());
+        node.Chunks.Add(new CMwCmdExpNumBin.Chunk01053000());
         return node;
     }
 
@@ -28,8 +28,8 @@ public class CMwCmdExpAddBuilder : CMwCmdExpAddBuilderBase<CMwCmdExpAddBuilder>
     private static CMwCmdExpAdd CreateRecipe1(GameVersion game)
     {
         var node = new CMwCmdExpAdd();
-        ((ICollection<IChunk>)node.Chunks).Add(new CMwCmdExpNumBin.Chunk01046000());
-        ((ICollection<IChunk>)node.Chunks).Add(new CMwCmdExpNumBin.Chunk01053000());
+        node.Chunks.Add(new CMwCmdExpNumBin.Chunk01046000());
+        node.Chunks.Add(new CMwCmdExpNumBin.Chunk01053000());
         return node;
     }
 

@@ -18,7 +18,7 @@ public class CMwCmdExpNotBuilder : CMwCmdExpNotBuilderBase<CMwCmdExpNotBuilder>
     private static CMwCmdExpNot CreateRecipe0(GameVersion game)
     {
         var node = CreateRecipe1(game);
-        ((ICollection<IChunk>)node.Chunks).Add(new CMwCmdExpBool.Chunk0103B000());
+        node.Chunks.Add(new CMwCmdExpBool.Chunk0103B000());
         return node;
     }
 
@@ -29,7 +29,7 @@ public class CMwCmdExpNotBuilder : CMwCmdExpNotBuilderBase<CMwCmdExpNotBuilder>
     private static CMwCmdExpNot CreateRecipe1(GameVersion game)
     {
         var node = new CMwCmdExpNot();
-        ((ICollection<IChunk>)node.Chunks).Add(new CMwCmdExpNot.Chunk01045000());
+        node.Chunks.Add(new CMwCmdExpNot.Chunk01045000());
         return node;
     }
 

@@ -19,7 +19,7 @@ public class CMwCmdExpNumBinBuilder : CMwCmdExpNumBinBuilderBase<CMwCmdExpNumBin
     private static CMwCmdExpNumBin CreateRecipe0(GameVersion game)
     {
         var node = new CMwCmdExpNumBin();
-        ((ICollection<IChunk>)node.Chunks).Add(new CMwCmdExpNumBin.Chunk01053000());
+        node.Chunks.Add(new CMwCmdExpNumBin.Chunk01053000());
         return node;
     }
 
@@ -30,8 +30,8 @@ public class CMwCmdExpNumBinBuilder : CMwCmdExpNumBinBuilderBase<CMwCmdExpNumBin
     private static CMwCmdExpNumBin CreateRecipe1(GameVersion game)
     {
         var node = new CMwCmdExpNumBin();
-        ((ICollection<IChunk>)node.Chunks).Add(new CMwCmdExpNumBin.Chunk01046000());
-        ((ICollection<IChunk>)node.Chunks).Add(new CMwCmdExpNumBin.Chunk01053000());
+        node.Chunks.Add(new CMwCmdExpNumBin.Chunk01046000());
+        node.Chunks.Add(new CMwCmdExpNumBin.Chunk01053000());
         return node;
     }
 

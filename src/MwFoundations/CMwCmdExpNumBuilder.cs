@@ -18,7 +18,7 @@ public class CMwCmdExpNumBuilder : CMwCmdExpNumBuilderBase<CMwCmdExpNumBuilder>
     private static CMwCmdExpNum CreateRecipe0(GameVersion game)
     {
         var node = new CMwCmdExpNum();
-        ((ICollection<IChunk>)node.Chunks).Add(new CMwCmdExpNum.Chunk01046000());
+        node.Chunks.Add(new CMwCmdExpNum.Chunk01046000());
         return node;
     }
 

@@ -19,7 +19,7 @@ public class CMwCmdExpNumFunctionBuilder : CMwCmdExpNumFunctionBuilderBase<CMwCm
     private static CMwCmdExpNumFunction CreateRecipe0(GameVersion game)
     {
         var node = new CMwCmdExpNumFunction();
-        ((ICollection<IChunk>)node.Chunks).Add(new CMwCmdExpNumFunction.Chunk01055000());
+        node.Chunks.Add(new CMwCmdExpNumFunction.Chunk01055000());
         return node;
     }
 
@@ -29,8 +29,8 @@ public class CMwCmdExpNumFunctionBuilder : CMwCmdExpNumFunctionBuilderBase<CMwCm
     private static CMwCmdExpNumFunction CreateRecipe1(GameVersion game)
     {
         var node = new CMwCmdExpNumFunction();
-        ((ICollection<IChunk>)node.Chunks).Add(new CMwCmdExpNumFunction.Chunk01046000());
-        ((ICollection<IChunk>)node.Chunks).Add(new CMwCmdExpNumFunction.Chunk01055000());
+        node.Chunks.Add(new CMwCmdExpNumFunction.Chunk01046000());
+        node.Chunks.Add(new CMwCmdExpNumFunction.Chunk01055000());
         return node;
     }
 

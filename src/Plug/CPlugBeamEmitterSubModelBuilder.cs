@@ -483,7 +483,7 @@ public class CPlugBeamEmitterSubModelBuilder : CPlugBeamEmitterSubModelBuilderBa
         {
             return base.WithMaterial(value switch
             {
-                CPlugMaterial cPlugMaterial => (CPlugMaterial?)cPlugMaterial,
+                CPlugMaterial cPlugMaterial => cPlugMaterial,
                 null => null,
                 _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value))
             });
@@ -530,7 +530,7 @@ public class CPlugBeamEmitterSubModelBuilder : CPlugBeamEmitterSubModelBuilderBa
         {
             return base.WithMaterial(value switch
             {
-                CPlugMaterial cPlugMaterial => (CPlugMaterial?)cPlugMaterial,
+                CPlugMaterial cPlugMaterial => cPlugMaterial,
                 null => null,
                 _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value))
             });
@@ -573,7 +573,7 @@ public class CPlugBeamEmitterSubModelBuilder : CPlugBeamEmitterSubModelBuilderBa
         {
             return base.WithMaterial(value switch
             {
-                CPlugMaterial cPlugMaterial => (CPlugMaterial?)cPlugMaterial,
+                CPlugMaterial cPlugMaterial => cPlugMaterial,
                 null => null,
                 _ => throw new ArgumentException("A GBX.NET node is required.", nameof(value))
             });

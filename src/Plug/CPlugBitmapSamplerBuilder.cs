@@ -18,7 +18,7 @@ public class CPlugBitmapSamplerBuilder : CPlugBitmapSamplerBuilderBase<CPlugBitm
         // A new node is created on every call, so each Build returns a separate instance and the
         // recipe never carries state between builds.
         var node = new CPlugBitmapSampler(game);
-        ((ICollection<IChunk>)node.Chunks).Add(new CPlugBitmapSampler.Chunk0907E002());
+        node.Chunks.Add(new CPlugBitmapSampler.Chunk0907E002());
         // The node holds only its chunk at this point; BuildNode applies the builder's stored
         // values afterwards.
         return node;
@@ -31,7 +31,7 @@ public class CPlugBitmapSamplerBuilder : CPlugBitmapSamplerBuilderBase<CPlugBitm
     {
         // Same pattern as recipe 0: one fresh node per build with one version-specific chunk.
         var node = new CPlugBitmapSampler(game);
-        ((ICollection<IChunk>)node.Chunks).Add(new CPlugBitmapSampler.Chunk0907E005());
+        node.Chunks.Add(new CPlugBitmapSampler.Chunk0907E005());
         return node;
     }
 
@@ -42,7 +42,7 @@ public class CPlugBitmapSamplerBuilder : CPlugBitmapSamplerBuilderBase<CPlugBitm
     {
         // Changing the chunk added here changes the serialized layout for TMNESWC output alone.
         var node = new CPlugBitmapSampler(game);
-        ((ICollection<IChunk>)node.Chunks).Add(new CPlugBitmapSampler.Chunk0907E006());
+        node.Chunks.Add(new CPlugBitmapSampler.Chunk0907E006());
         return node;
     }
 
@@ -53,7 +53,7 @@ public class CPlugBitmapSamplerBuilder : CPlugBitmapSamplerBuilderBase<CPlugBitm
     {
         // Any edit to this chunk affects TMU and VSK5 builds together.
         var node = new CPlugBitmapSampler(game);
-        ((ICollection<IChunk>)node.Chunks).Add(new CPlugBitmapSampler.Chunk0907E007());
+        node.Chunks.Add(new CPlugBitmapSampler.Chunk0907E007());
         return node;
     }
 
@@ -65,7 +65,7 @@ public class CPlugBitmapSamplerBuilder : CPlugBitmapSamplerBuilderBase<CPlugBitm
         // TMF is the only version that can set both LegacyFlags and BorderColor, so its chunk has
         // to carry both.
         var node = new CPlugBitmapSampler(game);
-        ((ICollection<IChunk>)node.Chunks).Add(new CPlugBitmapSampler.Chunk0907E008());
+        node.Chunks.Add(new CPlugBitmapSampler.Chunk0907E008());
         return node;
     }
 
@@ -76,7 +76,7 @@ public class CPlugBitmapSamplerBuilder : CPlugBitmapSamplerBuilderBase<CPlugBitm
     {
         // Version is set to 0 explicitly on this chunk, so all three games write chunk version 0.
         var node = new CPlugBitmapSampler(game);
-        ((ICollection<IChunk>)node.Chunks).Add(new CPlugBitmapSampler.Chunk0907E00B { Version = 0 });
+        node.Chunks.Add(new CPlugBitmapSampler.Chunk0907E00B { Version = 0 });
         // Setting Version after construction does not change the other recipes; each one owns its
         // own chunk instance.
         return node;

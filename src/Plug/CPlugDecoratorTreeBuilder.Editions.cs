@@ -128,7 +128,7 @@ public class CPlugDecoratorTreeBuilder : CPlugDecoratorTreeBuilderBase<CPlugDeco
         /// </summary>
         public new TMNESWC WithMaterial(IPlugMaterialTMNESWC? value)
         {
-            return base.WithMaterial((CPlugMaterial?)(value is null || value is CPlugMaterial ? (CPlugMaterial?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+            return base.WithMaterial(value is null || value is CPlugMaterial ? (CPlugMaterial?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ public class CPlugDecoratorTreeBuilder : CPlugDecoratorTreeBuilderBase<CPlugDeco
         /// </summary>
         public new TMNESWC WithTreeLight(IPlugTreeLightTMNESWC? value)
         {
-            return base.WithTreeLight((CPlugTreeLight?)(value is null || value is CPlugTreeLight ? (CPlugTreeLight?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+            return base.WithTreeLight(value is null || value is CPlugTreeLight ? (CPlugTreeLight?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
         }
 
         /// <summary>Builds the final interface (<see cref="IPlugDecoratorTreeTMNESWC"/>) instance.</summary>
@@ -171,12 +171,12 @@ public class TMU : CPlugDecoratorTreeBuilderMembers1<TMU>
 
     public new TMU WithMaterial(IPlugMaterialTMU? value)
     {
-        return base.WithMaterial((CPlugMaterial?)(value is null || value is CPlugMaterial ? (CPlugMaterial?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+        return base.WithMaterial(value is null || value is CPlugMaterial ? (CPlugMaterial?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
     }
 
     public new TMU WithTreeLight(IPlugTreeLightTMU? value)
     {
-        return base.WithTreeLight((CPlugTreeLight?)(value is null || value is CPlugTreeLight ? (CPlugTreeLight?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+        return base.WithTreeLight(value is null || value is CPlugTreeLight ? (CPlugTreeLight?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
     }
 
     /// <summary>Builds the final interface (<see cref="IPlugDecoratorTreeTMU"/>) instance.</summary>
@@ -205,12 +205,12 @@ public class VSK5 : CPlugDecoratorTreeBuilderMembers2<VSK5>
 
     public new VSK5 WithMaterial(IPlugMaterialVSK5? value)
     {
-        return base.WithMaterial((CPlugMaterial?)(value is null || value is CPlugMaterial ? (CPlugMaterial?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+        return base.WithMaterial(value is null || value is CPlugMaterial ? (CPlugMaterial?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
     }
 
     public new VSK5 WithTreeLight(IPlugTreeLightVSK5? value)
     {
-        return base.WithTreeLight((CPlugTreeLight?)(value is null || value is CPlugTreeLight ? (CPlugTreeLight?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+        return base.WithTreeLight(value is null || value is CPlugTreeLight ? (CPlugTreeLight?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
     }
 
     /// <summary>Builds the final interface (<see cref="IPlugDecoratorTreeVSK5"/>) instance.</summary>
@@ -239,12 +239,12 @@ public class TMF : CPlugDecoratorTreeBuilderMembers3<TMF>
 
     public new TMF WithMaterial(IPlugMaterialTMF? value)
     {
-        return base.WithMaterial((CPlugMaterial?)(value is null || value is CPlugMaterial ? (CPlugMaterial?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+        return base.WithMaterial(value is null || value is CPlugMaterial ? (CPlugMaterial?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
     }
 
     public new TMF WithTreeLight(IPlugTreeLightTMF? value)
     {
-        return base.WithTreeLight((CPlugTreeLight?)(value is null || value is CPlugTreeLight ? (CPlugTreeLight?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+        return base.WithTreeLight(value is null || value is CPlugTreeLight ? (CPlugTreeLight?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
     }
 
     /// <summary>Builds the final interface (<see cref="IPlugDecoratorTreeTMF"/>) instance.</summary>
@@ -270,12 +270,12 @@ public class MP3 : CPlugDecoratorTreeBuilderMembers3<MP3>
 
     public new MP3 WithMaterial(IPlugMaterialMP3? value)
     {
-        return base.WithMaterial((CPlugMaterial?)(value is null || value is CPlugMaterial ? (CPlugMaterial?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+        return base.WithMaterial(value is null || value is CPlugMaterial ? (CPlugMaterial?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
     }
 
     public new MP3 WithTreeLight(IPlugTreeLightMP3? value)
     {
-        return base.WithTreeLight((CPlugTreeLight?)(value is null || value is CPlugTreeLight ? (CPlugTreeLight?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+        return base.WithTreeLight(value is null || value is CPlugTreeLight ? (CPlugTreeLight?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
     }
 
     /// <summary>Builds the final interface (<see cref="IPlugDecoratorTreeMP3"/>) instance.</summary>
@@ -301,12 +301,12 @@ public class TMT : CPlugDecoratorTreeBuilderMembers3<TMT>
 
     public new TMT WithMaterial(IPlugMaterialTMT? value)
     {
-        return base.WithMaterial((CPlugMaterial?)(value is null || value is CPlugMaterial ? (CPlugMaterial?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+        return base.WithMaterial(value is null || value is CPlugMaterial ? (CPlugMaterial?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
     }
 
     public new TMT WithTreeLight(IPlugTreeLightTMT? value)
     {
-        return base.WithTreeLight((CPlugTreeLight?)(value is null || value is CPlugTreeLight ? (CPlugTreeLight?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+        return base.WithTreeLight(value is null || value is CPlugTreeLight ? (CPlugTreeLight?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
     }
 
     /// <summary>Builds the final interface (<see cref="IPlugDecoratorTreeTMT"/>) instance.</summary>
@@ -335,12 +335,12 @@ public class MP4 : CPlugDecoratorTreeBuilderMembers3<MP4>
 
     public new MP4 WithMaterial(IPlugMaterialMP4? value)
     {
-        return base.WithMaterial((CPlugMaterial?)(value is null || value is CPlugMaterial ? (CPlugMaterial?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+        return base.WithMaterial(value is null || value is CPlugMaterial ? (CPlugMaterial?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
     }
 
     public new MP4 WithTreeLight(IPlugTreeLightMP4? value)
     {
-        return base.WithTreeLight((CPlugTreeLight?)(value is null || value is CPlugTreeLight ? (CPlugTreeLight?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+        return base.WithTreeLight(value is null || value is CPlugTreeLight ? (CPlugTreeLight?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
     }
 
     /// <summary>Builds the final interface (<see cref="IPlugDecoratorTreeMP4"/>) instance.</summary>
@@ -366,12 +366,12 @@ public class TM2020 : CPlugDecoratorTreeBuilderMembers3<TM2020>
 
     public new TM2020 WithMaterial(IPlugMaterialTM2020? value)
     {
-        return base.WithMaterial((CPlugMaterial?)(value is null || value is CPlugMaterial ? (CPlugMaterial?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+        return base.WithMaterial(value is null || value is CPlugMaterial ? (CPlugMaterial?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
     }
 
     public new TM2020 WithTreeLight(IPlugTreeLightTM2020? value)
     {
-        return base.WithTreeLight((CPlugTreeLight?)(value is null || value is CPlugTreeLight ? (CPlugTreeLight?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value))));
+        return base.WithTreeLight(value is null || value is CPlugTreeLight ? (CPlugTreeLight?)value : throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
     }
 
     /// <summary>Builds the final interface (<see cref="IPlugDecoratorTreeTM2020"/>) instance.</summary>

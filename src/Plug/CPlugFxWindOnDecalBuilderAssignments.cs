@@ -27,7 +27,7 @@ internal static class CPlugFxWindOnDecalBuilderAssignments
 	/// </summary>
 	internal static NodeBuilderProperty<float> GetAmplitudeAssignment()
 		=> cached0 ??= new("Amplitude",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugFxWindOnDecal)node).Amplitude = (float)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugFxWindOnDecal)node).Amplitude = value
 		);
 
 	/// <summary>
@@ -35,32 +35,32 @@ internal static class CPlugFxWindOnDecalBuilderAssignments
 	/// </summary>
 	internal static NodeBuilderProperty<float> GetOscillationBlendAssignment()
 		=> cached1 ??= new("OscillationBlend",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugFxWindOnDecal)node).OscillationBlend = (float)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugFxWindOnDecal)node).OscillationBlend = value
 		);
 
 	internal static NodeBuilderProperty<float> GetOscillationFrequency1Assignment()
 		=> cached2 ??= new("OscillationFrequency1",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugFxWindOnDecal)node).OscillationFrequency1 = (float)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugFxWindOnDecal)node).OscillationFrequency1 = value
 		);
 
 	internal static NodeBuilderProperty<float> GetOscillationFrequency2Assignment()
 		=> cached3 ??= new("OscillationFrequency2",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugFxWindOnDecal)node).OscillationFrequency2 = (float)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugFxWindOnDecal)node).OscillationFrequency2 = value
 		);
 
 	internal static NodeBuilderProperty<float> GetSpatialPeriodAssignment()
 		=> cached4 ??= new("SpatialPeriod",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugFxWindOnDecal)node).SpatialPeriod = (float)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugFxWindOnDecal)node).SpatialPeriod = value
 		);
 
 	internal static NodeBuilderProperty<float> GetSpatialVariationAssignment()
 		=> cached5 ??= new("SpatialVariation",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugFxWindOnDecal)node).SpatialVariation = (float)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugFxWindOnDecal)node).SpatialVariation = value
 		);
 
 	internal static NodeBuilderProperty<float> GetWindDirectionAssignment()
 		=> cached6 ??= new("WindDirection",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugFxWindOnDecal)node).WindDirection = (float)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugFxWindOnDecal)node).WindDirection = value
 		);
 
 	/// <summary>
@@ -69,6 +69,6 @@ internal static class CPlugFxWindOnDecalBuilderAssignments
 	/// </summary>
 	internal static NodeBuilderProperty<float> GetWindSpeedAssignment()
 		=> cached7 ??= new("WindSpeed",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugFxWindOnDecal)node).WindSpeed = (float)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugFxWindOnDecal)node).WindSpeed = value
 		);
 }

@@ -18,12 +18,12 @@ internal static class CPlugGameSkinAndFolderBuilderAssignments
 
 	internal static NodeBuilderProperty<string> GetRemapFolderAssignment()
 		=> cached0 ??= new("RemapFolder",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkinAndFolder)node).RemapFolder = (string)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkinAndFolder)node).RemapFolder = value
 		);
 
 	internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugGameSkin> GetRemappingAssignment()
 		=> cached1 ??= new("Remapping",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkinAndFolder)node).Remapping = (GBX.NET.Engines.Plug.CPlugGameSkin)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkinAndFolder)node).Remapping = value
 		);
 
 	/// <summary>

@@ -29,7 +29,7 @@ internal static class CPlugGameSkinBuilderAssignments
 	/// </summary>
 	internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugGameSkin.Fid[]> GetCustomizableFidsAssignment()
 		=> cached0 ??= new("CustomizableFids",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).CustomizableFids = (GBX.NET.Engines.Plug.CPlugGameSkin.Fid[])value,
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).CustomizableFids = value,
 			static (value) => value is null ? default : ((GBX.NET.Engines.Plug.CPlugGameSkin.Fid[])value.Clone())!
 		);
 
@@ -39,7 +39,7 @@ internal static class CPlugGameSkinBuilderAssignments
 	/// </summary>
 	internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugGameSkin.Fid[]> GetCustomizableFids2Assignment()
 		=> cached1 ??= new("CustomizableFids2",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).CustomizableFids2 = (GBX.NET.Engines.Plug.CPlugGameSkin.Fid[])value,
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).CustomizableFids2 = value,
 			static (value) => value is null ? default : ((GBX.NET.Engines.Plug.CPlugGameSkin.Fid[])value.Clone())!
 		);
 
@@ -55,7 +55,7 @@ internal static class CPlugGameSkinBuilderAssignments
 
 	internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugGameSkin.Fid[]> GetCustomizableSoundsAssignment()
 		=> cached3 ??= new("CustomizableSounds",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).CustomizableSounds = (GBX.NET.Engines.Plug.CPlugGameSkin.Fid[])value,
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).CustomizableSounds = value,
 			static (value) => value is null ? default : ((GBX.NET.Engines.Plug.CPlugGameSkin.Fid[])value.Clone())!
 		);
 
@@ -64,17 +64,17 @@ internal static class CPlugGameSkinBuilderAssignments
 	/// </summary>
 	internal static NodeBuilderProperty<string> GetDirNameAssignment()
 		=> cached4 ??= new("DirName",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).DirName = (string)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).DirName = value
 		);
 
 	internal static NodeBuilderProperty<string> GetDirNameAltAssignment()
 		=> cached5 ??= new("DirNameAlt",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).DirNameAlt = (string)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).DirNameAlt = value
 		);
 
 	internal static NodeBuilderProperty<bool> GetDisableSkinAdditionAssignment()
 		=> cached6 ??= new("DisableSkinAddition",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).DisableSkinAddition = (bool)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).DisableSkinAddition = value
 		);
 
 	/// <summary>
@@ -83,22 +83,22 @@ internal static class CPlugGameSkinBuilderAssignments
 	/// </summary>
 	internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugGameSkin.HeaderFid[]> GetHeaderFidsAssignment()
 		=> cached7 ??= new("HeaderFids",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).HeaderFids = (GBX.NET.Engines.Plug.CPlugGameSkin.HeaderFid[])value,
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).HeaderFids = value,
 			static (value) => value is null ? default : ((GBX.NET.Engines.Plug.CPlugGameSkin.HeaderFid[])value.Clone())!
 		);
 
 	internal static NodeBuilderProperty<string> GetPackSubFolderAssignment()
 		=> cached8 ??= new("PackSubFolder",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).PackSubFolder = (string)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).PackSubFolder = value
 		);
 
 	internal static NodeBuilderProperty<string> GetPainterSceneIdAssignment()
 		=> cached9 ??= new("PainterSceneId",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).PainterSceneId = (string)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).PainterSceneId = value
 		);
 
 	internal static NodeBuilderProperty<string> GetPainterTextureNameAssignment()
 		=> cached10 ??= new("PainterTextureName",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).PainterTextureName = (string)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGameSkin)node).PainterTextureName = value
 		);
 }

@@ -22,17 +22,17 @@ internal static class CPlugGpuCompileCacheBuilderAssignments
 
 	internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugGpuCompileCache.CompileData> GetDataAssignment()
 		=> cached0 ??= new("Data",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGpuCompileCache)node).Data = (GBX.NET.Engines.Plug.CPlugGpuCompileCache.CompileData)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGpuCompileCache)node).Data = value
 		);
 
 	internal static NodeBuilderProperty<string> GetEntryPointAssignment()
 		=> cached1 ??= new("EntryPoint",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGpuCompileCache)node).EntryPoint = (string)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGpuCompileCache)node).EntryPoint = value
 		);
 
 	internal static NodeBuilderProperty<bool> GetHasSlotsAssignment()
 		=> cached2 ??= new("HasSlots",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGpuCompileCache)node).HasSlots = (bool)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGpuCompileCache)node).HasSlots = value
 		);
 
 	/// <summary>
@@ -40,7 +40,7 @@ internal static class CPlugGpuCompileCacheBuilderAssignments
 	/// </summary>
 	internal static NodeBuilderProperty<ulong[]> GetHashesAssignment()
 		=> cached3 ??= new("Hashes",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGpuCompileCache)node).Hashes = (ulong[])value,
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGpuCompileCache)node).Hashes = value,
 			static (value) => value is null ? default : ((ulong[])value.Clone())!
 		);
 
@@ -50,19 +50,19 @@ internal static class CPlugGpuCompileCacheBuilderAssignments
 	/// </summary>
 	internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugGpuCompileCache.Include[]> GetIncludesAssignment()
 		=> cached4 ??= new("Includes",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGpuCompileCache)node).Includes = (GBX.NET.Engines.Plug.CPlugGpuCompileCache.Include[])value,
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGpuCompileCache)node).Includes = value,
 			static (value) => value is null ? default : ((GBX.NET.Engines.Plug.CPlugGpuCompileCache.Include[])value.Clone())!
 		);
 
 	internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugGpuCompileCache.HashPair[]> GetLegacyHashesAssignment()
 		=> cached5 ??= new("LegacyHashes",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGpuCompileCache)node).LegacyHashes = (GBX.NET.Engines.Plug.CPlugGpuCompileCache.HashPair[])value,
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGpuCompileCache)node).LegacyHashes = value,
 			static (value) => value is null ? default : ((GBX.NET.Engines.Plug.CPlugGpuCompileCache.HashPair[])value.Clone())!
 		);
 
 	internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugGpuCompileCache.SlotTable> GetSlotsAssignment()
 		=> cached6 ??= new("Slots",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGpuCompileCache)node).Slots = (GBX.NET.Engines.Plug.CPlugGpuCompileCache.SlotTable)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugGpuCompileCache)node).Slots = value
 		);
 
 	/// <summary>

@@ -21,12 +21,12 @@ internal static class CPlugImageArrayBuilderAssignments
 
 	internal static NodeBuilderProperty<string> GetFolderAssignment()
 		=> cached0 ??= new("Folder",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugImageArray)node).Folder = (string)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugImageArray)node).Folder = value
 		);
 
 	internal static NodeBuilderProperty<string> GetFolder_TextureDecalsAssignment()
 		=> cached1 ??= new("Folder_TextureDecals",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugImageArray)node).Folder_TextureDecals = (string)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugImageArray)node).Folder_TextureDecals = value
 		);
 
 	/// <summary>
@@ -35,18 +35,18 @@ internal static class CPlugImageArrayBuilderAssignments
 	/// </summary>
 	internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugImageArray.Elem[]> GetLayersAssignment()
 		=> cached2 ??= new("Layers",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugImageArray)node).Layers = (GBX.NET.Engines.Plug.CPlugImageArray.Elem[])value,
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugImageArray)node).Layers = value,
 			static (value) => value is null ? default : ((GBX.NET.Engines.Plug.CPlugImageArray.Elem[])value.Clone())!
 		);
 
 	internal static NodeBuilderProperty<float> GetMaskScaleAssignment()
 		=> cached3 ??= new("MaskScale",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugImageArray)node).MaskScale = (float)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugImageArray)node).MaskScale = value
 		);
 
 	internal static NodeBuilderProperty<GBX.NET.Engines.MwFoundations.CMwNod> GetMaterial_VIdAssignment()
 		=> cached4 ??= new("Material_VId",
-			static (node, value) => ((GBX.NET.Engines.Plug.CPlugImageArray)node).Material_VId = (GBX.NET.Engines.MwFoundations.CMwNod)value
+			static (node, value) => ((GBX.NET.Engines.Plug.CPlugImageArray)node).Material_VId = value
 		);
 
 	/// <summary>

@@ -29,7 +29,7 @@ public abstract class CPlugParticleEmitterSubModelBuilderBase<TSelf> : NodeBuild
 
 	/// <summary>
 	/// SupportedGames3 (TMSX to TMF) and SupportedGames4 (VSK5 and TMF) are declared for the early
-	/// games, but none of the setters shown use them.
+	/// games.
 	/// </summary>
 	private protected const GameVersion SupportedGames3 = GameVersion.TMSX
 			| GameVersion.TMNESWC

@@ -114,7 +114,7 @@ public class CPlugVehiclePhyTuningsBuilder : CPlugVehiclePhyTuningsBuilderBase<C
         /// Hides the base overload so this edition accepts tuning interfaces of its own edition;
         /// ToNodes turns them back into tuning nodes.
         /// </summary>
-        public new VSK5 WithTuning(params IPlugVehiclePhyTuningVSK5[] values) => base.WithTuning(((IEnumerable<IPlugVehiclePhyTuningVSK5>)values).ToNodes<CPlugVehiclePhyTuning, IPlugVehiclePhyTuningVSK5>(false));
+        public new VSK5 WithTuning(params IPlugVehiclePhyTuningVSK5[] values) => base.WithTuning(values.ToNodes<CPlugVehiclePhyTuning, IPlugVehiclePhyTuningVSK5>(false));
         /// <summary>
         /// Materialises the sequence and goes through the params overload above, so both forms
         /// convert the same way.
@@ -134,7 +134,7 @@ public class CPlugVehiclePhyTuningsBuilder : CPlugVehiclePhyTuningsBuilderBase<C
     {
         internal TMF(NodeBuilderState<CPlugVehiclePhyTunings> state) : base(state) { }
 
-        public new TMF WithTuning(params IPlugVehiclePhyTuningTMF[] values) => base.WithTuning(((IEnumerable<IPlugVehiclePhyTuningTMF>)values).ToNodes<CPlugVehiclePhyTuning, IPlugVehiclePhyTuningTMF>(false));
+        public new TMF WithTuning(params IPlugVehiclePhyTuningTMF[] values) => base.WithTuning(values.ToNodes<CPlugVehiclePhyTuning, IPlugVehiclePhyTuningTMF>(false));
         public new TMF WithTuning(IEnumerable<IPlugVehiclePhyTuningTMF> values) => WithTuning(values.ToArray());
 
         public IPlugVehiclePhyTuningsTMF BuildInterface() => Build();
@@ -146,7 +146,7 @@ public class CPlugVehiclePhyTuningsBuilder : CPlugVehiclePhyTuningsBuilderBase<C
     {
         internal MP3(NodeBuilderState<CPlugVehiclePhyTunings> state) : base(state) { }
 
-        public new MP3 WithTuning(params IPlugVehiclePhyTuningMP3[] values) => base.WithTuning(((IEnumerable<IPlugVehiclePhyTuningMP3>)values).ToNodes<CPlugVehiclePhyTuning, IPlugVehiclePhyTuningMP3>(false));
+        public new MP3 WithTuning(params IPlugVehiclePhyTuningMP3[] values) => base.WithTuning(values.ToNodes<CPlugVehiclePhyTuning, IPlugVehiclePhyTuningMP3>(false));
         public new MP3 WithTuning(IEnumerable<IPlugVehiclePhyTuningMP3> values) => WithTuning(values.ToArray());
 
         public IPlugVehiclePhyTuningsMP3 BuildInterface() => Build();
@@ -158,7 +158,7 @@ public class CPlugVehiclePhyTuningsBuilder : CPlugVehiclePhyTuningsBuilderBase<C
     {
         internal MP4(NodeBuilderState<CPlugVehiclePhyTunings> state) : base(state) { }
 
-        public new MP4 WithTuning(params IPlugVehiclePhyTuningMP4[] values) => base.WithTuning(((IEnumerable<IPlugVehiclePhyTuningMP4>)values).ToNodes<CPlugVehiclePhyTuning, IPlugVehiclePhyTuningMP4>(false));
+        public new MP4 WithTuning(params IPlugVehiclePhyTuningMP4[] values) => base.WithTuning(values.ToNodes<CPlugVehiclePhyTuning, IPlugVehiclePhyTuningMP4>(false));
         public new MP4 WithTuning(IEnumerable<IPlugVehiclePhyTuningMP4> values) => WithTuning(values.ToArray());
 
         public IPlugVehiclePhyTuningsMP4 BuildInterface() => Build();
@@ -170,7 +170,7 @@ public class CPlugVehiclePhyTuningsBuilder : CPlugVehiclePhyTuningsBuilderBase<C
     {
         internal TM2020(NodeBuilderState<CPlugVehiclePhyTunings> state) : base(state) { }
 
-        public new TM2020 WithTuning(params IPlugVehiclePhyTuningTM2020[] values) => base.WithTuning(((IEnumerable<IPlugVehiclePhyTuningTM2020>)values).ToNodes<CPlugVehiclePhyTuning, IPlugVehiclePhyTuningTM2020>(false));
+        public new TM2020 WithTuning(params IPlugVehiclePhyTuningTM2020[] values) => base.WithTuning(values.ToNodes<CPlugVehiclePhyTuning, IPlugVehiclePhyTuningTM2020>(false));
         public new TM2020 WithTuning(IEnumerable<IPlugVehiclePhyTuningTM2020> values) => WithTuning(values.ToArray());
 
         public IPlugVehiclePhyTuningsTM2020 BuildInterface() => Build();

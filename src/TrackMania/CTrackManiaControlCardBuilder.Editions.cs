@@ -375,7 +375,7 @@ namespace GBX.NET.Builders.Engines.TrackMania
 			/// Each call starts from a new node made by CreateRecipe0, so repeated Build calls
 			/// never share one recipe node. TM10 is passed both to the recipe and to BuildNode.
 			/// </summary>
-			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe0((GameVersion)GameVersion.TM10), (GameVersion)GameVersion.TM10);
+			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
 		}
 
 		/// <summary>
@@ -508,7 +508,7 @@ namespace GBX.NET.Builders.Engines.TrackMania
 			/// <summary>
 			/// Same recipe as TM10; only the GameVersion passed to BuildNode tells the two apart.
 			/// </summary>
-			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe0((GameVersion)GameVersion.TMPU), (GameVersion)GameVersion.TMPU);
+			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe0(GameVersion.TMPU), GameVersion.TMPU);
 		}
 
 		/// <summary>
@@ -683,7 +683,7 @@ namespace GBX.NET.Builders.Engines.TrackMania
 			/// <summary>
 			/// Recipe 1, shared with TMNESWC.
 			/// </summary>
-			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe1((GameVersion)GameVersion.TMSX), (GameVersion)GameVersion.TMSX);
+			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe1(GameVersion.TMSX), GameVersion.TMSX);
 		}
 
 		/// <summary>
@@ -845,7 +845,7 @@ namespace GBX.NET.Builders.Engines.TrackMania
 			/// <summary>
 			/// Recipe 1, shared with TMSX; only the version passed differs.
 			/// </summary>
-			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe1((GameVersion)GameVersion.TMNESWC), (GameVersion)GameVersion.TMNESWC);
+			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe1(GameVersion.TMNESWC), GameVersion.TMNESWC);
 		}
 
 		/// <summary>
@@ -1007,7 +1007,7 @@ namespace GBX.NET.Builders.Engines.TrackMania
 			/// <summary>
 			/// Recipe 2 is used only here; it is the one recipe with 0309A002 that lacks 07002006.
 			/// </summary>
-			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe2((GameVersion)GameVersion.TMU), (GameVersion)GameVersion.TMU);
+			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe2(GameVersion.TMU), GameVersion.TMU);
 		}
 
 		/// <summary>
@@ -1168,7 +1168,7 @@ namespace GBX.NET.Builders.Engines.TrackMania
 			/// <summary>
 			/// Recipe 3; TMF builds the same chunk list.
 			/// </summary>
-			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe3((GameVersion)GameVersion.VSK5), (GameVersion)GameVersion.VSK5);
+			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe3(GameVersion.VSK5), GameVersion.VSK5);
 		}
 
 		/// <summary>
@@ -1330,7 +1330,7 @@ namespace GBX.NET.Builders.Engines.TrackMania
 			/// <summary>
 			/// Recipe 3, shared with VSK5; only the GameVersion differs.
 			/// </summary>
-			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe3((GameVersion)GameVersion.TMF), (GameVersion)GameVersion.TMF);
+			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe3(GameVersion.TMF), GameVersion.TMF);
 		}
 
 		/// <summary>
@@ -1416,7 +1416,7 @@ namespace GBX.NET.Builders.Engines.TrackMania
 			/// <summary>
 			/// Recipe 4 is used only here, the smallest list at 9 chunks.
 			/// </summary>
-			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe4((GameVersion)GameVersion.MP3), (GameVersion)GameVersion.MP3);
+			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe4(GameVersion.MP3), GameVersion.MP3);
 		}
 
 		/// <summary>
@@ -1531,7 +1531,7 @@ namespace GBX.NET.Builders.Engines.TrackMania
 			/// <summary>
 			/// Recipe 5 is used only here, the first recipe with container chunk 07002006.
 			/// </summary>
-			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe5((GameVersion)GameVersion.TMT), (GameVersion)GameVersion.TMT);
+			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe5(GameVersion.TMT), GameVersion.TMT);
 		}
 
 		/// <summary>
@@ -1645,7 +1645,7 @@ namespace GBX.NET.Builders.Engines.TrackMania
 			/// <summary>
 			/// Recipe 6, shared with TM2020.
 			/// </summary>
-			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe6((GameVersion)GameVersion.MP4), (GameVersion)GameVersion.MP4);
+			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe6(GameVersion.MP4), GameVersion.MP4);
 		}
 
 		/// <summary>
@@ -1756,7 +1756,7 @@ namespace GBX.NET.Builders.Engines.TrackMania
 			/// <summary>
 			/// Recipe 6, shared with MP4; only GameVersion.TM2020 tells the two apart.
 			/// </summary>
-			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe6((GameVersion)GameVersion.TM2020), (GameVersion)GameVersion.TM2020);
+			public global::GBX.NET.Engines.TrackMania.CTrackManiaControlCard Build() => base.BuildNode(CreateRecipe6(GameVersion.TM2020), GameVersion.TM2020);
 		}
 	}
 }

@@ -63,7 +63,7 @@ public abstract class CTrackManiaControlCardBuilderBase<TSelf> : NodeBuilder<CTr
 	/// The cast forces the IEnumerable constructor overload of NodeRefList, so the array is treated
 	/// as a sequence of links.
 	/// </summary>
-	public TSelf WithObjectLink(params CSceneObjectLink[] values) => WithObjectLink(new NodeRefList<CSceneObjectLink>((IEnumerable<CSceneObjectLink>)values));
+	public TSelf WithObjectLink(params CSceneObjectLink[] values) => WithObjectLink(new NodeRefList<CSceneObjectLink>(values));
 	/// <summary>
 	/// Copies to an array and then goes through the params overload, so all three overloads build
 	/// the list the same way.

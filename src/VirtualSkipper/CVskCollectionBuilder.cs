@@ -380,7 +380,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
         {
             // Each element is converted to CGameCtnZone by ToNodes before the base setter stores
             // the list.
-            return (TM10)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTM10>());
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTM10>());
         }
 
         public new TM10 WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneTM10> values)
@@ -404,7 +404,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
             // The base setter returns the base builder type. The cast back to TM10 keeps the
             // fluent chain on this version's API.
-            return (TM10)base.WithDefaultDecoration(node);
+            return base.WithDefaultDecoration(node);
         }
 
         public new TM10 WithDefaultZone(IGameCtnZoneTM10? value)
@@ -414,7 +414,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TM10)base.WithDefaultZone(node);
+            return base.WithDefaultZone(node);
         }
 
         public new TM10 WithIconFid(IPlugBitmapTM10? value)
@@ -424,7 +424,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TM10)base.WithIconFid(node);
+            return base.WithIconFid(node);
         }
 
         public new TM10 WithIconSmallFid(IPlugBitmapTM10? value)
@@ -434,7 +434,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TM10)base.WithIconSmallFid(node);
+            return base.WithIconSmallFid(node);
         }
 
         /// <summary>
@@ -465,7 +465,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public new TMPU WithCompleteZoneList(params IGameCtnZoneTMPU[] values)
         {
-            return (TMPU)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMPU>());
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMPU>());
         }
 
         public new TMPU WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneTMPU> values)
@@ -480,7 +480,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMPU)base.WithDefaultDecoration(node);
+            return base.WithDefaultDecoration(node);
         }
 
         public new TMPU WithDefaultZone(IGameCtnZoneTMPU? value)
@@ -490,7 +490,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMPU)base.WithDefaultZone(node);
+            return base.WithDefaultZone(node);
         }
 
         public new TMPU WithIconFid(IPlugBitmapTMPU? value)
@@ -500,7 +500,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMPU)base.WithIconFid(node);
+            return base.WithIconFid(node);
         }
 
         public new TMPU WithIconSmallFid(IPlugBitmapTMPU? value)
@@ -510,7 +510,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMPU)base.WithIconSmallFid(node);
+            return base.WithIconSmallFid(node);
         }
 
         public IVskCollectionTMPU BuildInterface()
@@ -537,7 +537,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public new TMSX WithCompleteZoneList(params IGameCtnZoneTMSX[] values)
         {
-            return (TMSX)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMSX>());
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMSX>());
         }
 
         public new TMSX WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneTMSX> values)
@@ -552,7 +552,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMSX)base.WithDefaultDecoration(node);
+            return base.WithDefaultDecoration(node);
         }
 
         public new TMSX WithDefaultZone(IGameCtnZoneTMSX? value)
@@ -562,7 +562,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMSX)base.WithDefaultZone(node);
+            return base.WithDefaultZone(node);
         }
 
         public TMSX WithHasBackgroundShadow(bool value)
@@ -586,7 +586,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMSX)base.WithIconFid(node);
+            return base.WithIconFid(node);
         }
 
         public new TMSX WithIconSmallFid(IPlugBitmapTMSX? value)
@@ -596,7 +596,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMSX)base.WithIconSmallFid(node);
+            return base.WithIconSmallFid(node);
         }
 
         public new TMSX WithLoadScreenFid(IPlugBitmapTMSX? value)
@@ -606,7 +606,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMSX)base.WithLoadScreenFid(node);
+            return base.WithLoadScreenFid(node);
         }
 
         public new TMSX WithMapFid(IPlugBitmapTMSX? value)
@@ -616,7 +616,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMSX)base.WithMapFid(node);
+            return base.WithMapFid(node);
         }
 
         public TMSX WithWaterBottom(float value)
@@ -654,7 +654,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public new TMNESWC WithCompleteZoneList(params IGameCtnZoneTMNESWC[] values)
         {
-            return (TMNESWC)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMNESWC>());
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMNESWC>());
         }
 
         public new TMNESWC WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneTMNESWC> values)
@@ -669,7 +669,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMNESWC)base.WithDefaultDecoration(node);
+            return base.WithDefaultDecoration(node);
         }
 
         public new TMNESWC WithDefaultZone(IGameCtnZoneTMNESWC? value)
@@ -679,7 +679,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMNESWC)base.WithDefaultZone(node);
+            return base.WithDefaultZone(node);
         }
 
         public TMNESWC WithHasBackgroundShadow(bool value)
@@ -694,7 +694,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMNESWC)base.WithIconFid(node);
+            return base.WithIconFid(node);
         }
 
         public new TMNESWC WithIconSmallFid(IPlugBitmapTMNESWC? value)
@@ -704,7 +704,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMNESWC)base.WithIconSmallFid(node);
+            return base.WithIconSmallFid(node);
         }
 
         public new TMNESWC WithLoadScreenFid(IPlugBitmapTMNESWC? value)
@@ -714,7 +714,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMNESWC)base.WithLoadScreenFid(node);
+            return base.WithLoadScreenFid(node);
         }
 
         public new TMNESWC WithMapFid(IPlugBitmapTMNESWC? value)
@@ -724,7 +724,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMNESWC)base.WithMapFid(node);
+            return base.WithMapFid(node);
         }
 
         public TMNESWC WithWaterBottom(float value)
@@ -760,7 +760,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public new TMU WithCompleteZoneList(params IGameCtnZoneTMU[] values)
         {
-            return (TMU)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMU>());
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMU>());
         }
 
         public new TMU WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneTMU> values)
@@ -775,7 +775,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMU)base.WithDefaultDecoration(node);
+            return base.WithDefaultDecoration(node);
         }
 
         public new TMU WithDefaultZone(IGameCtnZoneTMU? value)
@@ -785,7 +785,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMU)base.WithDefaultZone(node);
+            return base.WithDefaultZone(node);
         }
 
         public TMU WithHasBackgroundShadow(bool value)
@@ -800,7 +800,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMU)base.WithIconFid(node);
+            return base.WithIconFid(node);
         }
 
         public new TMU WithIconSmallFid(IPlugBitmapTMU? value)
@@ -810,7 +810,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMU)base.WithIconSmallFid(node);
+            return base.WithIconSmallFid(node);
         }
 
         public new TMU WithLoadScreenFid(IPlugBitmapTMU? value)
@@ -820,7 +820,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMU)base.WithLoadScreenFid(node);
+            return base.WithLoadScreenFid(node);
         }
 
         public new TMU WithMapFid(IPlugBitmapTMU? value)
@@ -830,14 +830,14 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMU)base.WithMapFid(node);
+            return base.WithMapFid(node);
         }
 
         public new TMU WithReplacementTerrainModifiers(params IGameCtnDecorationTerrainModifierTMU[] values)
         {
             // Each element is converted to CGameCtnDecorationTerrainModifier before the base
             // setter stores the list.
-            return (TMU)base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierTMU>());
+            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierTMU>());
         }
 
         public new TMU WithReplacementTerrainModifiers(global::System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierTMU> values)
@@ -873,7 +873,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public new VSK5 WithCompleteZoneList(params IGameCtnZoneVSK5[] values)
         {
-            return (VSK5)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneVSK5>());
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneVSK5>());
         }
 
         public new VSK5 WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneVSK5> values)
@@ -888,7 +888,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (VSK5)base.WithDefaultDecoration(node);
+            return base.WithDefaultDecoration(node);
         }
 
         public new VSK5 WithDefaultZone(IGameCtnZoneVSK5? value)
@@ -898,7 +898,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (VSK5)base.WithDefaultZone(node);
+            return base.WithDefaultZone(node);
         }
 
         public VSK5 WithHasBackgroundShadow(bool value)
@@ -913,7 +913,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (VSK5)base.WithIconFid(node);
+            return base.WithIconFid(node);
         }
 
         public new VSK5 WithIconSmallFid(IPlugBitmapVSK5? value)
@@ -923,7 +923,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (VSK5)base.WithIconSmallFid(node);
+            return base.WithIconSmallFid(node);
         }
 
         public new VSK5 WithLoadScreenFid(IPlugBitmapVSK5? value)
@@ -933,7 +933,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (VSK5)base.WithLoadScreenFid(node);
+            return base.WithLoadScreenFid(node);
         }
 
         public new VSK5 WithMapFid(IPlugBitmapVSK5? value)
@@ -943,14 +943,14 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (VSK5)base.WithMapFid(node);
+            return base.WithMapFid(node);
         }
 
         public new VSK5 WithParticleEmitterModelsFids(params IPlugParticleEmitterModelVSK5[] values)
         {
             // Each element is converted to CPlugParticleEmitterModel before the base setter stores
             // the list.
-            return (VSK5)base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelVSK5>());
+            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelVSK5>());
         }
 
         public new VSK5 WithParticleEmitterModelsFids(global::System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelVSK5> values)
@@ -960,7 +960,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public new VSK5 WithReplacementTerrainModifiers(params IGameCtnDecorationTerrainModifierVSK5[] values)
         {
-            return (VSK5)base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierVSK5>());
+            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierVSK5>());
         }
 
         public new VSK5 WithReplacementTerrainModifiers(global::System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierVSK5> values)
@@ -1011,7 +1011,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public new TMF WithCompleteZoneList(params IGameCtnZoneTMF[] values)
         {
-            return (TMF)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMF>());
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMF>());
         }
 
         public new TMF WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneTMF> values)
@@ -1026,7 +1026,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMF)base.WithDefaultDecoration(node);
+            return base.WithDefaultDecoration(node);
         }
 
         public new TMF WithDefaultZone(IGameCtnZoneTMF? value)
@@ -1036,7 +1036,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMF)base.WithDefaultZone(node);
+            return base.WithDefaultZone(node);
         }
 
         public new TMF WithIconFid(IPlugBitmapTMF? value)
@@ -1046,7 +1046,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMF)base.WithIconFid(node);
+            return base.WithIconFid(node);
         }
 
         public new TMF WithIconSmallFid(IPlugBitmapTMF? value)
@@ -1056,7 +1056,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMF)base.WithIconSmallFid(node);
+            return base.WithIconSmallFid(node);
         }
 
         public TMF WithIsWaterMultiHeight(bool value)
@@ -1071,7 +1071,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMF)base.WithLoadScreenFid(node);
+            return base.WithLoadScreenFid(node);
         }
 
         public new TMF WithMapFid(IPlugBitmapTMF? value)
@@ -1081,12 +1081,12 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMF)base.WithMapFid(node);
+            return base.WithMapFid(node);
         }
 
         public new TMF WithParticleEmitterModelsFids(params IPlugParticleEmitterModelTMF[] values)
         {
-            return (TMF)base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelTMF>());
+            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelTMF>());
         }
 
         public new TMF WithParticleEmitterModelsFids(global::System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelTMF> values)
@@ -1096,7 +1096,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public new TMF WithReplacementTerrainModifiers(params IGameCtnDecorationTerrainModifierTMF[] values)
         {
-            return (TMF)base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierTMF>());
+            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierTMF>());
         }
 
         public new TMF WithReplacementTerrainModifiers(global::System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierTMF> values)
@@ -1133,7 +1133,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public new MP3 WithCompleteZoneList(params IGameCtnZoneMP3[] values)
         {
-            return (MP3)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneMP3>());
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneMP3>());
         }
 
         public new MP3 WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneMP3> values)
@@ -1148,7 +1148,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP3)base.WithDefaultDecoration(node);
+            return base.WithDefaultDecoration(node);
         }
 
         public new MP3 WithDefaultZone(IGameCtnZoneMP3? value)
@@ -1158,7 +1158,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP3)base.WithDefaultZone(node);
+            return base.WithDefaultZone(node);
         }
 
         public new MP3 WithFidFuncShaderCloudsX2(IFuncShaderLayerUVMP3? value)
@@ -1168,7 +1168,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP3)base.WithFidFuncShaderCloudsX2(node);
+            return base.WithFidFuncShaderCloudsX2(node);
         }
 
         public new MP3 WithFidPlugBitmapCloudsX2(IPlugBitmapMP3? value)
@@ -1178,7 +1178,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP3)base.WithFidPlugBitmapCloudsX2(node);
+            return base.WithFidPlugBitmapCloudsX2(node);
         }
 
         public new MP3 WithIconFid(IPlugBitmapMP3? value)
@@ -1188,7 +1188,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP3)base.WithIconFid(node);
+            return base.WithIconFid(node);
         }
 
         public new MP3 WithIconSmallFid(IPlugBitmapMP3? value)
@@ -1198,7 +1198,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP3)base.WithIconSmallFid(node);
+            return base.WithIconSmallFid(node);
         }
 
         public new MP3 WithLoadScreenFid(IPlugBitmapMP3? value)
@@ -1208,7 +1208,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP3)base.WithLoadScreenFid(node);
+            return base.WithLoadScreenFid(node);
         }
 
         public new MP3 WithMapFid(IPlugBitmapMP3? value)
@@ -1218,7 +1218,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP3)base.WithMapFid(node);
+            return base.WithMapFid(node);
         }
 
         public new MP3 WithOffZone_FogMatter(IPlugFogMatterMP3? value)
@@ -1228,12 +1228,12 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP3)base.WithOffZone_FogMatter(node);
+            return base.WithOffZone_FogMatter(node);
         }
 
         public new MP3 WithParticleEmitterModelsFids(params IPlugParticleEmitterModelMP3[] values)
         {
-            return (MP3)base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelMP3>());
+            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelMP3>());
         }
 
         public new MP3 WithParticleEmitterModelsFids(global::System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelMP3> values)
@@ -1243,7 +1243,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public new MP3 WithReplacementTerrainModifiers(params IGameCtnDecorationTerrainModifierMP3[] values)
         {
-            return (MP3)base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierMP3>());
+            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierMP3>());
         }
 
         public new MP3 WithReplacementTerrainModifiers(global::System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierMP3> values)
@@ -1275,7 +1275,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public new TMT WithCompleteZoneList(params IGameCtnZoneTMT[] values)
         {
-            return (TMT)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMT>());
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTMT>());
         }
 
         public new TMT WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneTMT> values)
@@ -1290,7 +1290,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMT)base.WithDefaultDecoration(node);
+            return base.WithDefaultDecoration(node);
         }
 
         public new TMT WithDefaultZone(IGameCtnZoneTMT? value)
@@ -1300,7 +1300,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMT)base.WithDefaultZone(node);
+            return base.WithDefaultZone(node);
         }
 
         public new TMT WithFidFuncShaderCloudsX2(IFuncShaderLayerUVTMT? value)
@@ -1310,7 +1310,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMT)base.WithFidFuncShaderCloudsX2(node);
+            return base.WithFidFuncShaderCloudsX2(node);
         }
 
         public new TMT WithFidPlugBitmapCloudsX2(IPlugBitmapTMT? value)
@@ -1320,7 +1320,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMT)base.WithFidPlugBitmapCloudsX2(node);
+            return base.WithFidPlugBitmapCloudsX2(node);
         }
 
         public new TMT WithIconFid(IPlugBitmapTMT? value)
@@ -1330,7 +1330,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMT)base.WithIconFid(node);
+            return base.WithIconFid(node);
         }
 
         public new TMT WithIconSmallFid(IPlugBitmapTMT? value)
@@ -1340,7 +1340,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMT)base.WithIconSmallFid(node);
+            return base.WithIconSmallFid(node);
         }
 
         public new TMT WithLoadScreenFid(IPlugBitmapTMT? value)
@@ -1350,7 +1350,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMT)base.WithLoadScreenFid(node);
+            return base.WithLoadScreenFid(node);
         }
 
         public new TMT WithMapFid(IPlugBitmapTMT? value)
@@ -1360,7 +1360,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMT)base.WithMapFid(node);
+            return base.WithMapFid(node);
         }
 
         public new TMT WithMarksModel(ISceneVehicleCarMarksModelTMT? value)
@@ -1370,7 +1370,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMT)base.WithMarksModel(node);
+            return base.WithMarksModel(node);
         }
 
         public new TMT WithOffZone_FogMatter(IPlugFogMatterTMT? value)
@@ -1380,12 +1380,12 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TMT)base.WithOffZone_FogMatter(node);
+            return base.WithOffZone_FogMatter(node);
         }
 
         public new TMT WithParticleEmitterModelsFids(params IPlugParticleEmitterModelTMT[] values)
         {
-            return (TMT)base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelTMT>());
+            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelTMT>());
         }
 
         public new TMT WithParticleEmitterModelsFids(global::System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelTMT> values)
@@ -1395,7 +1395,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public new TMT WithReplacementTerrainModifiers(params IGameCtnDecorationTerrainModifierTMT[] values)
         {
-            return (TMT)base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierTMT>());
+            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierTMT>());
         }
 
         public new TMT WithReplacementTerrainModifiers(global::System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierTMT> values)
@@ -1434,7 +1434,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public new MP4 WithCompleteZoneList(params IGameCtnZoneMP4[] values)
         {
-            return (MP4)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneMP4>());
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneMP4>());
         }
 
         public new MP4 WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneMP4> values)
@@ -1449,7 +1449,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP4)base.WithDefaultDecoration(node);
+            return base.WithDefaultDecoration(node);
         }
 
         public new MP4 WithDefaultZone(IGameCtnZoneMP4? value)
@@ -1459,7 +1459,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP4)base.WithDefaultZone(node);
+            return base.WithDefaultZone(node);
         }
 
         public new MP4 WithFidFuncShaderCloudsX2(IFuncShaderLayerUVMP4? value)
@@ -1469,7 +1469,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP4)base.WithFidFuncShaderCloudsX2(node);
+            return base.WithFidFuncShaderCloudsX2(node);
         }
 
         public new MP4 WithFidPlugBitmapCloudsX2(IPlugBitmapMP4? value)
@@ -1479,7 +1479,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP4)base.WithFidPlugBitmapCloudsX2(node);
+            return base.WithFidPlugBitmapCloudsX2(node);
         }
 
         public new MP4 WithIconFid(IPlugBitmapMP4? value)
@@ -1489,7 +1489,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP4)base.WithIconFid(node);
+            return base.WithIconFid(node);
         }
 
         public new MP4 WithIconSmallFid(IPlugBitmapMP4? value)
@@ -1499,7 +1499,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP4)base.WithIconSmallFid(node);
+            return base.WithIconSmallFid(node);
         }
 
         public new MP4 WithLoadScreenFid(IPlugBitmapMP4? value)
@@ -1509,7 +1509,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP4)base.WithLoadScreenFid(node);
+            return base.WithLoadScreenFid(node);
         }
 
         public new MP4 WithMapFid(IPlugBitmapMP4? value)
@@ -1519,7 +1519,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP4)base.WithMapFid(node);
+            return base.WithMapFid(node);
         }
 
         public new MP4 WithMarksModel(ISceneVehicleCarMarksModelMP4? value)
@@ -1529,7 +1529,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP4)base.WithMarksModel(node);
+            return base.WithMarksModel(node);
         }
 
         public new MP4 WithOffZone_FogMatter(IPlugFogMatterMP4? value)
@@ -1539,12 +1539,12 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP4)base.WithOffZone_FogMatter(node);
+            return base.WithOffZone_FogMatter(node);
         }
 
         public new MP4 WithParticleEmitterModelsFids(params IPlugParticleEmitterModelMP4[] values)
         {
-            return (MP4)base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelMP4>());
+            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelMP4>());
         }
 
         public new MP4 WithParticleEmitterModelsFids(global::System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelMP4> values)
@@ -1554,7 +1554,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public new MP4 WithReplacementTerrainModifiers(params IGameCtnDecorationTerrainModifierMP4[] values)
         {
-            return (MP4)base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierMP4>());
+            return base.WithReplacementTerrainModifiers(values.ToNodes<CGameCtnDecorationTerrainModifier, IGameCtnDecorationTerrainModifierMP4>());
         }
 
         public new MP4 WithReplacementTerrainModifiers(global::System.Collections.Generic.IEnumerable<IGameCtnDecorationTerrainModifierMP4> values)
@@ -1569,7 +1569,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (MP4)base.WithVehicleStyles(node);
+            return base.WithVehicleStyles(node);
         }
 
         public MP4 WithWater2(CGameCtnCollection.Water value)
@@ -1596,7 +1596,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
             // The cast to MP4 keeps the chain typed, as in the other setters.
-            return (MP4)base.WithWaterG_BitmapNormal(node);
+            return base.WithWaterG_BitmapNormal(node);
         }
 
         public IVskCollectionMP4 BuildInterface()
@@ -1831,7 +1831,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
 
         public new TM2020 WithCompleteZoneList(params IGameCtnZoneTM2020[] values)
         {
-            return (TM2020)base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTM2020>());
+            return base.WithCompleteZoneList(values.ToNodes<CGameCtnZone, IGameCtnZoneTM2020>());
         }
 
         public new TM2020 WithCompleteZoneList(global::System.Collections.Generic.IEnumerable<IGameCtnZoneTM2020> values)
@@ -1906,7 +1906,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TM2020)base.WithDefaultDecoration(node);
+            return base.WithDefaultDecoration(node);
         }
 
         public TM2020 WithDefaultMaterialReference(GBX.NET.NodeRef<CPlugMaterial> value)
@@ -1958,7 +1958,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TM2020)base.WithDefaultZone(node);
+            return base.WithDefaultZone(node);
         }
 
         public TM2020 WithEditorHelperAmbientScale(float value)
@@ -2007,7 +2007,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TM2020)base.WithFidFuncShaderCloudsX2(node);
+            return base.WithFidFuncShaderCloudsX2(node);
         }
 
         public TM2020 WithFidItemModelInventory(CMwNod value)
@@ -2037,7 +2037,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TM2020)base.WithFidPlugBitmapCloudsX2(node);
+            return base.WithFidPlugBitmapCloudsX2(node);
         }
 
         public TM2020 WithFolderAdditionalItem3(string value)
@@ -2102,7 +2102,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TM2020)base.WithIconFid(node);
+            return base.WithIconFid(node);
         }
 
         public new TM2020 WithIconSmallFid(IPlugBitmapTM2020? value)
@@ -2112,7 +2112,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TM2020)base.WithIconSmallFid(node);
+            return base.WithIconSmallFid(node);
         }
 
         public TM2020 WithItemPlacementGroups(NPlugItemPlacement_SGroups value)
@@ -2137,7 +2137,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TM2020)base.WithLoadScreenFid(node);
+            return base.WithLoadScreenFid(node);
         }
 
         public new TM2020 WithMapFid(IPlugBitmapTM2020? value)
@@ -2147,7 +2147,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TM2020)base.WithMapFid(node);
+            return base.WithMapFid(node);
         }
 
         public new TM2020 WithMarksModel(ISceneVehicleCarMarksModelTM2020? value)
@@ -2157,7 +2157,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TM2020)base.WithMarksModel(node);
+            return base.WithMarksModel(node);
         }
 
         public new TM2020 WithOffZone_FogMatter(IPlugFogMatterTM2020? value)
@@ -2167,12 +2167,12 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TM2020)base.WithOffZone_FogMatter(node);
+            return base.WithOffZone_FogMatter(node);
         }
 
         public new TM2020 WithParticleEmitterModelsFids(params IPlugParticleEmitterModelTM2020[] values)
         {
-            return (TM2020)base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelTM2020>());
+            return base.WithParticleEmitterModelsFids(values.ToNodes<CPlugParticleEmitterModel, IPlugParticleEmitterModelTM2020>());
         }
 
         public new TM2020 WithParticleEmitterModelsFids(global::System.Collections.Generic.IEnumerable<IPlugParticleEmitterModelTM2020> values)
@@ -2240,7 +2240,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TM2020)base.WithVehicleStyles(node);
+            return base.WithVehicleStyles(node);
         }
 
         /// <summary>
@@ -2283,7 +2283,7 @@ public class CVskCollectionBuilder : CVskCollectionBuilderBase<CVskCollectionBui
             if (node is null && value is not null)
                 throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-            return (TM2020)base.WithWaterG_BitmapNormal(node);
+            return base.WithWaterG_BitmapNormal(node);
         }
 
         public TM2020 WithWaterG_FogUseRefractRay(bool value)
