@@ -51,13 +51,13 @@ public class CControlEffectCombinedBuilder : CControlEffectCombinedBuilderBase<C
     /// </summary>
     private static CC.CControlEffectCombined CreateRecipe0(GameVersion game)
     {
-        var x = new CC.CControlEffectCombined();
+        var node = new CC.CControlEffectCombined();
 
         // Chunks
 
-        x.Chunks.Add(new CC.CControlEffectCombined.Chunk07023000());
+        node.Chunks.Add(new CC.CControlEffectCombined.Chunk07023000());
 
-        return x;
+        return node;
     }
 
     /// <summary>

@@ -16,9 +16,9 @@ public class CControlIconIndexBuilder : CControlIconIndexBuilderBase<CControlIco
     /// </summary>
     static CControlIconIndex CreateRecipe0(GameVersion game)
     {
-        var iface = new CControlIconIndex();
-        iface.Chunks.Add(new CControlIconIndex.Chunk0702B000());
-        return iface;
+        var node = new CControlIconIndex();
+        node.Chunks.Add(new CControlIconIndex.Chunk0702B000());
+        return node;
     }
 
     /// <summary>
@@ -27,9 +27,9 @@ public class CControlIconIndexBuilder : CControlIconIndexBuilderBase<CControlIco
     /// </summary>
     static CControlIconIndex CreateRecipe1(GameVersion game)
     {
-        var iface = new CControlIconIndex();
-        iface.Chunks.Add(new CControlIconIndex.Chunk0702B002());
-        return iface;
+        var node = new CControlIconIndex();
+        node.Chunks.Add(new CControlIconIndex.Chunk0702B002());
+        return node;
     }
 
     #endregion

@@ -32,19 +32,19 @@ public class CControlUiElementBuilder : CControlUiElementBuilderBase<CControlUiE
     /// </summary>
     private static CControlUiElement CreateRecipe0(GameVersion game)
     {
-        var obj1 = new CControlUiElement();
-        obj1.Chunks.Add(new CControlUiElement.Chunk07004000());
-        obj1.Chunks.Add(new CControlContainer.Chunk07002005());
-        obj1.Chunks.Add(new CControlBase.Chunk0700100C());
-        obj1.Chunks.Add(new CControlBase.Chunk0700100E());
-        obj1.Chunks.Add(new CSceneMobil.Chunk0A011003());
-        obj1.Chunks.Add(new CSceneMobil.Chunk0A011004());
-        obj1.Chunks.Add(new CSceneMobil.Chunk0A011005());
-        obj1.Chunks.Add(new CSceneMobil.Chunk0A011006());
-        obj1.Chunks.Add(new CSceneObject.Chunk0A005001());
-        obj1.Chunks.Add(new CSceneObject.Chunk0A005003());
-        obj1.Chunks.Add(new CSceneObject.Chunk0A005004());
-        return obj1;
+        var node = new CControlUiElement();
+        node.Chunks.Add(new CControlUiElement.Chunk07004000());
+        node.Chunks.Add(new CControlContainer.Chunk07002005());
+        node.Chunks.Add(new CControlBase.Chunk0700100C());
+        node.Chunks.Add(new CControlBase.Chunk0700100E());
+        node.Chunks.Add(new CSceneMobil.Chunk0A011003());
+        node.Chunks.Add(new CSceneMobil.Chunk0A011004());
+        node.Chunks.Add(new CSceneMobil.Chunk0A011005());
+        node.Chunks.Add(new CSceneMobil.Chunk0A011006());
+        node.Chunks.Add(new CSceneObject.Chunk0A005001());
+        node.Chunks.Add(new CSceneObject.Chunk0A005003());
+        node.Chunks.Add(new CSceneObject.Chunk0A005004());
+        return node;
     }
 
     /// <summary>
@@ -54,21 +54,21 @@ public class CControlUiElementBuilder : CControlUiElementBuilderBase<CControlUiE
     /// </summary>
     private static CControlUiElement CreateRecipe1(GameVersion game)
     {
-        var obj1 = new CControlUiElement();
-        obj1.Chunks.Add(new CControlUiElement.Chunk07004000());
-        obj1.Chunks.Add(new CControlContainer.Chunk07002005());
-        obj1.Chunks.Add(new CControlBase.Chunk0700100C());
-        obj1.Chunks.Add(new CControlBase.Chunk0700100E());
-        obj1.Chunks.Add(new CControlBase.Chunk0700100F());
-        obj1.Chunks.Add(new CControlBase.Chunk07001010());
-        obj1.Chunks.Add(new CSceneMobil.Chunk0A011003());
-        obj1.Chunks.Add(new CSceneMobil.Chunk0A011004());
-        obj1.Chunks.Add(new CSceneMobil.Chunk0A011005());
-        obj1.Chunks.Add(new CSceneMobil.Chunk0A011006());
-        obj1.Chunks.Add(new CSceneObject.Chunk0A005001());
-        obj1.Chunks.Add(new CSceneObject.Chunk0A005003());
-        obj1.Chunks.Add(new CSceneObject.Chunk0A005004());
-        return obj1;
+        var node = new CControlUiElement();
+        node.Chunks.Add(new CControlUiElement.Chunk07004000());
+        node.Chunks.Add(new CControlContainer.Chunk07002005());
+        node.Chunks.Add(new CControlBase.Chunk0700100C());
+        node.Chunks.Add(new CControlBase.Chunk0700100E());
+        node.Chunks.Add(new CControlBase.Chunk0700100F());
+        node.Chunks.Add(new CControlBase.Chunk07001010());
+        node.Chunks.Add(new CSceneMobil.Chunk0A011003());
+        node.Chunks.Add(new CSceneMobil.Chunk0A011004());
+        node.Chunks.Add(new CSceneMobil.Chunk0A011005());
+        node.Chunks.Add(new CSceneMobil.Chunk0A011006());
+        node.Chunks.Add(new CSceneObject.Chunk0A005001());
+        node.Chunks.Add(new CSceneObject.Chunk0A005003());
+        node.Chunks.Add(new CSceneObject.Chunk0A005004());
+        return node;
     }
 
     /// <summary>
@@ -77,19 +77,19 @@ public class CControlUiElementBuilder : CControlUiElementBuilderBase<CControlUiE
     /// </summary>
     private static CControlUiElement CreateRecipe2(GameVersion game)
     {
-        var obj1 = new CControlUiElement();
-        obj1.Chunks.Add(new CControlUiElement.Chunk07004000());
-        obj1.Chunks.Add(new CControlContainer.Chunk07002005());
-        obj1.Chunks.Add(new CControlBase.Chunk0700100C());
-        obj1.Chunks.Add(new CControlBase.Chunk0700100E());
-        obj1.Chunks.Add(new CControlBase.Chunk0700100F());
-        obj1.Chunks.Add(new CControlBase.Chunk07001010());
-        obj1.Chunks.Add(new CSceneMobil.Chunk0A011003());
-        obj1.Chunks.Add(new CSceneMobil.Chunk0A011005());
-        obj1.Chunks.Add(new CSceneMobil.Chunk0A011006());
-        obj1.Chunks.Add(new CSceneObject.Chunk0A005001());
-        obj1.Chunks.Add(new CSceneObject.Chunk0A005003());
-        return obj1;
+        var node = new CControlUiElement();
+        node.Chunks.Add(new CControlUiElement.Chunk07004000());
+        node.Chunks.Add(new CControlContainer.Chunk07002005());
+        node.Chunks.Add(new CControlBase.Chunk0700100C());
+        node.Chunks.Add(new CControlBase.Chunk0700100E());
+        node.Chunks.Add(new CControlBase.Chunk0700100F());
+        node.Chunks.Add(new CControlBase.Chunk07001010());
+        node.Chunks.Add(new CSceneMobil.Chunk0A011003());
+        node.Chunks.Add(new CSceneMobil.Chunk0A011005());
+        node.Chunks.Add(new CSceneMobil.Chunk0A011006());
+        node.Chunks.Add(new CSceneObject.Chunk0A005001());
+        node.Chunks.Add(new CSceneObject.Chunk0A005003());
+        return node;
     }
 
     /// <summary>
@@ -98,17 +98,17 @@ public class CControlUiElementBuilder : CControlUiElementBuilderBase<CControlUiE
     /// </summary>
     private static CControlUiElement CreateRecipe3(GameVersion game)
     {
-        var obj1 = new CControlUiElement();
-        obj1.Chunks.Add(new CControlContainer.Chunk07002005());
-        obj1.Chunks.Add(new CControlBase.Chunk0700100C());
-        obj1.Chunks.Add(new CControlBase.Chunk0700100E());
-        obj1.Chunks.Add(new CControlBase.Chunk0700100F());
-        obj1.Chunks.Add(new CControlBase.Chunk07001010());
-        obj1.Chunks.Add(new CSceneMobil.Chunk0A011003());
-        obj1.Chunks.Add(new CSceneMobil.Chunk0A011005());
-        obj1.Chunks.Add(new CSceneObject.Chunk0A005001());
-        obj1.Chunks.Add(new CSceneObject.Chunk0A005003());
-        return obj1;
+        var node = new CControlUiElement();
+        node.Chunks.Add(new CControlContainer.Chunk07002005());
+        node.Chunks.Add(new CControlBase.Chunk0700100C());
+        node.Chunks.Add(new CControlBase.Chunk0700100E());
+        node.Chunks.Add(new CControlBase.Chunk0700100F());
+        node.Chunks.Add(new CControlBase.Chunk07001010());
+        node.Chunks.Add(new CSceneMobil.Chunk0A011003());
+        node.Chunks.Add(new CSceneMobil.Chunk0A011005());
+        node.Chunks.Add(new CSceneObject.Chunk0A005001());
+        node.Chunks.Add(new CSceneObject.Chunk0A005003());
+        return node;
     }
 
     /// <summary>
@@ -117,24 +117,24 @@ public class CControlUiElementBuilder : CControlUiElementBuilderBase<CControlUiE
     /// </summary>
     private static CControlUiElement CreateRecipe4(GameVersion game)
     {
-        var obj1 = new CControlUiElement();
-        obj1.Chunks.Add(new CControlUiElement.Chunk07004000());
-        obj1.Chunks.Add(new CControlContainer.Chunk07002005());
+        var node = new CControlUiElement();
+        node.Chunks.Add(new CControlUiElement.Chunk07004000());
+        node.Chunks.Add(new CControlContainer.Chunk07002005());
         // The chunk version is set to 0 explicitly rather than left to the chunk's default, so TMT
         // nodes always start with a version-0 07002006 chunk.
-        obj1.Chunks.Add(new CControlContainer.Chunk07002006
+        node.Chunks.Add(new CControlContainer.Chunk07002006
         {
             Version = 0
         });
-        obj1.Chunks.Add(new CControlBase.Chunk0700100C());
-        obj1.Chunks.Add(new CControlBase.Chunk0700100E());
-        obj1.Chunks.Add(new CControlBase.Chunk0700100F());
-        obj1.Chunks.Add(new CControlBase.Chunk07001010());
-        obj1.Chunks.Add(new CSceneMobil.Chunk0A011003());
-        obj1.Chunks.Add(new CSceneMobil.Chunk0A011005());
-        obj1.Chunks.Add(new CSceneObject.Chunk0A005001());
-        obj1.Chunks.Add(new CSceneObject.Chunk0A005003());
-        return obj1;
+        node.Chunks.Add(new CControlBase.Chunk0700100C());
+        node.Chunks.Add(new CControlBase.Chunk0700100E());
+        node.Chunks.Add(new CControlBase.Chunk0700100F());
+        node.Chunks.Add(new CControlBase.Chunk07001010());
+        node.Chunks.Add(new CSceneMobil.Chunk0A011003());
+        node.Chunks.Add(new CSceneMobil.Chunk0A011005());
+        node.Chunks.Add(new CSceneObject.Chunk0A005001());
+        node.Chunks.Add(new CSceneObject.Chunk0A005003());
+        return node;
     }
 
     /// <summary>
@@ -143,22 +143,22 @@ public class CControlUiElementBuilder : CControlUiElementBuilderBase<CControlUiE
     /// </summary>
     private static CControlUiElement CreateRecipe5(GameVersion game)
     {
-        var obj1 = new CControlUiElement();
-        obj1.Chunks.Add(new CControlContainer.Chunk07002005());
+        var node = new CControlUiElement();
+        node.Chunks.Add(new CControlContainer.Chunk07002005());
         // Same explicit version 0 as the TMT set. Both sets carry 07002006 at version 0.
-        obj1.Chunks.Add(new CControlContainer.Chunk07002006
+        node.Chunks.Add(new CControlContainer.Chunk07002006
         {
             Version = 0
         });
-        obj1.Chunks.Add(new CControlBase.Chunk0700100C());
-        obj1.Chunks.Add(new CControlBase.Chunk0700100E());
-        obj1.Chunks.Add(new CControlBase.Chunk0700100F());
-        obj1.Chunks.Add(new CControlBase.Chunk07001010());
-        obj1.Chunks.Add(new CSceneMobil.Chunk0A011003());
-        obj1.Chunks.Add(new CSceneMobil.Chunk0A011005());
-        obj1.Chunks.Add(new CSceneObject.Chunk0A005001());
-        obj1.Chunks.Add(new CSceneObject.Chunk0A005003());
-        return obj1;
+        node.Chunks.Add(new CControlBase.Chunk0700100C());
+        node.Chunks.Add(new CControlBase.Chunk0700100E());
+        node.Chunks.Add(new CControlBase.Chunk0700100F());
+        node.Chunks.Add(new CControlBase.Chunk07001010());
+        node.Chunks.Add(new CSceneMobil.Chunk0A011003());
+        node.Chunks.Add(new CSceneMobil.Chunk0A011005());
+        node.Chunks.Add(new CSceneObject.Chunk0A005001());
+        node.Chunks.Add(new CSceneObject.Chunk0A005003());
+        return node;
     }
 
     #region Helper methods

@@ -57,9 +57,9 @@ internal static class CFuncEnumBuilderAssignments
     /// </summary>
     private static NodeRef<CMwRefBuffer> Copy0(NodeRef<CMwRefBuffer> value)
     {
-        NodeRef<CMwRefBuffer> value2 = new();
-        value2.CopyFrom(value);
-        return value2;
+        NodeRef<CMwRefBuffer> copy = new();
+        copy.CopyFrom(value);
+        return copy;
     }
 
     private static NodeBuilderProperty<Vec2>? cached2;

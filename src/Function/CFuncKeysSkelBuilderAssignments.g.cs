@@ -20,8 +20,8 @@ internal static class CFuncKeysSkelBuilderAssignments
             name: nameof(CFuncKeysSkel.Locations),
             assign: static (node, value) => ((CFuncKeysSkel)node).Locations = value,
             copy: static value => value is not null
-                ? global::System.Array.ConvertAll(value, static item0 => item0 is not null
-                    ? (CFuncKeysSkel.Loc[])item0.Clone()
+                ? global::System.Array.ConvertAll(value, static item => item is not null
+                    ? (CFuncKeysSkel.Loc[])item.Clone()
                     : default)
                 : default);
     }

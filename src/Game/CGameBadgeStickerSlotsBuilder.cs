@@ -2,7 +2,7 @@ using GBX.NET.Engines.Game;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Serialization;
 using GBX.NET.Serialization.Chunking;
-using CGameBadgeStickerSlotsBase = GBX.NET.Engines.Game.CGameBadgeStickerSlots;
+using CGameBadgeStickerSlots = GBX.NET.Engines.Game.CGameBadgeStickerSlots;
 
 namespace GBX.NET.Builders.Engines.Game;
 
@@ -28,7 +28,7 @@ public class CGameBadgeStickerSlotsBuilder : CGameBadgeStickerSlotsBuilderBase<C
 
     public class TMT : CGameBadgeStickerSlotsBuilderBase<TMT>
     {
-        internal TMT(NodeBuilderState<CGameBadgeStickerSlotsBase> state) : base(state)
+        internal TMT(NodeBuilderState<CGameBadgeStickerSlots> state) : base(state)
         {
         }
 
@@ -37,35 +37,35 @@ public class CGameBadgeStickerSlotsBuilder : CGameBadgeStickerSlotsBuilderBase<C
         /// Build hides the base Build with one that attaches this edition's chunks; BuildInterface
         /// returns the same node typed as the TMT interface.
         /// </summary>
-        public new CGameBadgeStickerSlotsBase Build() => BuildNode(CreateRecipe0(GameVersion.TMT), GameVersion.TMT);
+        public new CGameBadgeStickerSlots Build() => BuildNode(CreateRecipe0(GameVersion.TMT), GameVersion.TMT);
     }
 
     public class MP4 : CGameBadgeStickerSlotsBuilderBase<MP4>
     {
-        internal MP4(NodeBuilderState<CGameBadgeStickerSlotsBase> state) : base(state)
+        internal MP4(NodeBuilderState<CGameBadgeStickerSlots> state) : base(state)
         {
         }
 
         public GBX.NET.Interfaces.Game.IGameBadgeStickerSlotsMP4 BuildInterface() => Build();
-        public new CGameBadgeStickerSlotsBase Build() => BuildNode(CreateRecipe0(GameVersion.MP4), GameVersion.MP4);
+        public new CGameBadgeStickerSlots Build() => BuildNode(CreateRecipe0(GameVersion.MP4), GameVersion.MP4);
     }
     public class TM2020 : CGameBadgeStickerSlotsBuilderBase<TM2020>
     {
-        internal TM2020(NodeBuilderState<CGameBadgeStickerSlotsBase> state) : base(state)
+        internal TM2020(NodeBuilderState<CGameBadgeStickerSlots> state) : base(state)
         {
         }
 
         public GBX.NET.Interfaces.Game.IGameBadgeStickerSlotsTM2020 BuildInterface() => Build();
-        public new CGameBadgeStickerSlotsBase Build() => BuildNode(CreateRecipe0(GameVersion.TM2020), GameVersion.TM2020);
+        public new CGameBadgeStickerSlots Build() => BuildNode(CreateRecipe0(GameVersion.TM2020), GameVersion.TM2020);
     }
 
     /// <summary>
     /// Every edition gets the same single chunk at version 0; the game argument does not change the
     /// result.
     /// </summary>
-    private static CGameBadgeStickerSlotsBase CreateRecipe0(GameVersion game)
+    private static CGameBadgeStickerSlots CreateRecipe0(GameVersion game)
     {
-        var node = new CGameBadgeStickerSlotsBase();
+        var node = new CGameBadgeStickerSlots();
 
         node.Chunks.Add(new CGameBadgeStickerSlots.Chunk031D6000
         {

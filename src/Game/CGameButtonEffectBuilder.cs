@@ -2,11 +2,11 @@ using GBX.NET.Engines.Game;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Serialization;
 using GBX.NET.Serialization.Chunking;
-using CGameButtonEffectBase = GBX.NET.Engines.Game.CGameButtonEffect;
+using CGameButtonEffect = GBX.NET.Engines.Game.CGameButtonEffect;
 
 namespace GBX.NET.Builders.Engines.Game;
 
-public abstract class CGameButtonEffectBuilderBase<TSelf> : NodeBuilder<CGameButtonEffectBase, TSelf>
+public abstract class CGameButtonEffectBuilderBase<TSelf> : NodeBuilder<CGameButtonEffect, TSelf>
     where TSelf : CGameButtonEffectBuilderBase<TSelf>
 {
     /// <summary>
@@ -19,7 +19,7 @@ public abstract class CGameButtonEffectBuilderBase<TSelf> : NodeBuilder<CGameBut
     {
     }
 
-    private protected CGameButtonEffectBuilderBase(NodeBuilderState<CGameButtonEffectBase> state) : base(state)
+    private protected CGameButtonEffectBuilderBase(NodeBuilderState<CGameButtonEffect> state) : base(state)
     {
     }
 
@@ -47,7 +47,7 @@ public class CGameButtonEffectBuilder : CGameButtonEffectBuilderBase<CGameButton
 
     public class TM10 : CGameButtonEffectBuilderBase<TM10>
     {
-        internal TM10(NodeBuilderState<CGameButtonEffectBase> state) : base(state)
+        internal TM10(NodeBuilderState<CGameButtonEffect> state) : base(state)
         {
         }
 
@@ -56,36 +56,36 @@ public class CGameButtonEffectBuilder : CGameButtonEffectBuilderBase<CGameButton
         /// Each edition builds through the same recipe and differs only in the GameVersion recorded
         /// on the node and the interface type returned.
         /// </summary>
-        public new CGameButtonEffectBase Build() => BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
+        public new CGameButtonEffect Build() => BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
     }
 
     public class TMPU : CGameButtonEffectBuilderBase<TMPU>
     {
-        internal TMPU(NodeBuilderState<CGameButtonEffectBase> state) : base(state)
+        internal TMPU(NodeBuilderState<CGameButtonEffect> state) : base(state)
         {
         }
 
         public GBX.NET.Interfaces.Game.IGameButtonEffectTMPU BuildInterface() => Build();
-        public new CGameButtonEffectBase Build() => BuildNode(CreateRecipe0(GameVersion.TMPU), GameVersion.TMPU);
+        public new CGameButtonEffect Build() => BuildNode(CreateRecipe0(GameVersion.TMPU), GameVersion.TMPU);
     }
 
     public class TMSX : CGameButtonEffectBuilderBase<TMSX>
     {
-        internal TMSX(NodeBuilderState<CGameButtonEffectBase> state) : base(state)
+        internal TMSX(NodeBuilderState<CGameButtonEffect> state) : base(state)
         {
         }
 
         public GBX.NET.Interfaces.Game.IGameButtonEffectTMSX BuildInterface() => Build();
-        public new CGameButtonEffectBase Build() => BuildNode(CreateRecipe0(GameVersion.TMSX), GameVersion.TMSX);
+        public new CGameButtonEffect Build() => BuildNode(CreateRecipe0(GameVersion.TMSX), GameVersion.TMSX);
     }
 
     /// <summary>
     /// A single chunk is added and game is not read, so the three editions produce the same chunk
     /// layout.
     /// </summary>
-    private static CGameButtonEffectBase CreateRecipe0(GameVersion game)
+    private static CGameButtonEffect CreateRecipe0(GameVersion game)
     {
-        var node = new CGameButtonEffectBase();
+        var node = new CGameButtonEffect();
 
         node.Chunks.Add(new CGameButtonEffect.Chunk03016001());
 

@@ -1,4 +1,4 @@
-using CGameCampaignPlayerScoresBase = GBX.NET.Engines.Game.CGameCampaignPlayerScores;
+using CGameCampaignPlayerScores = GBX.NET.Engines.Game.CGameCampaignPlayerScores;
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Serialization;
@@ -6,7 +6,7 @@ using GBX.NET.Serialization.Chunking;
 
 namespace GBX.NET.Builders.Engines.Game;
 
-public abstract class CGameCampaignPlayerScoresBuilderBase<TSelf> : NodeBuilder<CGameCampaignPlayerScoresBase, TSelf>
+public abstract class CGameCampaignPlayerScoresBuilderBase<TSelf> : NodeBuilder<CGameCampaignPlayerScores, TSelf>
     where TSelf : CGameCampaignPlayerScoresBuilderBase<TSelf>
 {
     /// <summary>
@@ -19,7 +19,7 @@ public abstract class CGameCampaignPlayerScoresBuilderBase<TSelf> : NodeBuilder<
     {
     }
 
-    private protected CGameCampaignPlayerScoresBuilderBase(NodeBuilderState<CGameCampaignPlayerScoresBase> state) : base(state)
+    private protected CGameCampaignPlayerScoresBuilderBase(NodeBuilderState<CGameCampaignPlayerScores> state) : base(state)
     {
     }
 
@@ -29,14 +29,14 @@ public abstract class CGameCampaignPlayerScoresBuilderBase<TSelf> : NodeBuilder<
     /// <summary>
     /// The array is stored as given, so changing it after this call may change what Build writes.
     /// </summary>
-    public TSelf WithGameModeScores(params CGameCampaignPlayerScoresBase.SGameModeScores[] value) =>
+    public TSelf WithGameModeScores(params CGameCampaignPlayerScores.SGameModeScores[] value) =>
         Set(CGameCampaignPlayerScoresBuilderAssignments.GetGameModeScoresAssignment(), value, SupportedGames1);
 
     /// <summary>
     /// The sequence is copied into an array once here, so a lazy query is evaluated at this point
     /// and not again at Build.
     /// </summary>
-    public TSelf WithGameModeScores(IEnumerable<CGameCampaignPlayerScoresBase.SGameModeScores> values) =>
+    public TSelf WithGameModeScores(IEnumerable<CGameCampaignPlayerScores.SGameModeScores> values) =>
         WithGameModeScores(values.ToArray());
 }
 
@@ -59,50 +59,50 @@ public class CGameCampaignPlayerScoresBuilder : CGameCampaignPlayerScoresBuilder
 
     public class TMF : CGameCampaignPlayerScoresBuilderBase<TMF>
     {
-        internal TMF(NodeBuilderState<CGameCampaignPlayerScoresBase> state) : base(state)
+        internal TMF(NodeBuilderState<CGameCampaignPlayerScores> state) : base(state)
         {
         }
 
         public GBX.NET.Interfaces.Game.IGameCampaignPlayerScoresTMF BuildInterface() => Build();
-        public new CGameCampaignPlayerScoresBase Build() => BuildNode(CreateRecipe0(GameVersion.TMF), GameVersion.TMF);
+        public new CGameCampaignPlayerScores Build() => BuildNode(CreateRecipe0(GameVersion.TMF), GameVersion.TMF);
     }
 
     public class MP3 : CGameCampaignPlayerScoresBuilderBase<MP3>
     {
-        internal MP3(NodeBuilderState<CGameCampaignPlayerScoresBase> state) : base(state)
+        internal MP3(NodeBuilderState<CGameCampaignPlayerScores> state) : base(state)
         {
         }
 
         public GBX.NET.Interfaces.Game.IGameCampaignPlayerScoresMP3 BuildInterface() => Build();
-        public new CGameCampaignPlayerScoresBase Build() => BuildNode(CreateRecipe0(GameVersion.MP3), GameVersion.MP3);
+        public new CGameCampaignPlayerScores Build() => BuildNode(CreateRecipe0(GameVersion.MP3), GameVersion.MP3);
     }
 
     public class TMT : CGameCampaignPlayerScoresBuilderBase<TMT>
     {
-        internal TMT(NodeBuilderState<CGameCampaignPlayerScoresBase> state) : base(state)
+        internal TMT(NodeBuilderState<CGameCampaignPlayerScores> state) : base(state)
         {
         }
 
         public GBX.NET.Interfaces.Game.IGameCampaignPlayerScoresTMT BuildInterface() => Build();
-        public new CGameCampaignPlayerScoresBase Build() => BuildNode(CreateRecipe0(GameVersion.TMT), GameVersion.TMT);
+        public new CGameCampaignPlayerScores Build() => BuildNode(CreateRecipe0(GameVersion.TMT), GameVersion.TMT);
     }
 
     public class MP4 : CGameCampaignPlayerScoresBuilderBase<MP4>
     {
-        internal MP4(NodeBuilderState<CGameCampaignPlayerScoresBase> state) : base(state)
+        internal MP4(NodeBuilderState<CGameCampaignPlayerScores> state) : base(state)
         {
         }
 
         public GBX.NET.Interfaces.Game.IGameCampaignPlayerScoresMP4 BuildInterface() => Build();
-        public new CGameCampaignPlayerScoresBase Build() => BuildNode(CreateRecipe0(GameVersion.MP4), GameVersion.MP4);
+        public new CGameCampaignPlayerScores Build() => BuildNode(CreateRecipe0(GameVersion.MP4), GameVersion.MP4);
     }
 
     /// <summary>
     /// One chunk for every edition; game is not read.
     /// </summary>
-    private static CGameCampaignPlayerScoresBase CreateRecipe0(GameVersion game)
+    private static CGameCampaignPlayerScores CreateRecipe0(GameVersion game)
     {
-        var node = new CGameCampaignPlayerScoresBase();
+        var node = new CGameCampaignPlayerScores();
 
         node.Chunks.Add(new CGameCampaignPlayerScores.Chunk030EA001());
 

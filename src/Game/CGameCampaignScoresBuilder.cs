@@ -2,21 +2,21 @@ using GBX.NET.Engines.Game;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Serialization;
 using GBX.NET.Serialization.Chunking;
-using CGameCampaignScoresBase = GBX.NET.Engines.Game.CGameCampaignScores;
+using CGameCampaignScores = GBX.NET.Engines.Game.CGameCampaignScores;
 
 namespace GBX.NET.Builders.Engines.Game;
 
 /// <summary>
 /// No field setters: nodes come out with default fields and only the edition's chunk.
 /// </summary>
-public abstract class CGameCampaignScoresBuilderBase<TSelf> : NodeBuilder<CGameCampaignScoresBase, TSelf>
+public abstract class CGameCampaignScoresBuilderBase<TSelf> : NodeBuilder<CGameCampaignScores, TSelf>
     where TSelf : CGameCampaignScoresBuilderBase<TSelf>
 {
     private protected CGameCampaignScoresBuilderBase()
     {
     }
 
-    private protected CGameCampaignScoresBuilderBase(NodeBuilderState<CGameCampaignScoresBase> state) : base(state)
+    private protected CGameCampaignScoresBuilderBase(NodeBuilderState<CGameCampaignScores> state) : base(state)
     {
     }
 }
@@ -33,30 +33,30 @@ public class CGameCampaignScoresBuilder : CGameCampaignScoresBuilderBase<CGameCa
 
     public class TMF : CGameCampaignScoresBuilderBase<TMF>
     {
-        internal TMF(NodeBuilderState<CGameCampaignScoresBase> state) : base(state)
+        internal TMF(NodeBuilderState<CGameCampaignScores> state) : base(state)
         {
         }
 
         public GBX.NET.Interfaces.Game.IGameCampaignScoresTMF BuildInterface() => Build();
-        public new CGameCampaignScoresBase Build() => BuildNode(CreateRecipe0(GameVersion.TMF), GameVersion.TMF);
+        public new CGameCampaignScores Build() => BuildNode(CreateRecipe0(GameVersion.TMF), GameVersion.TMF);
     }
 
     public class MP3 : CGameCampaignScoresBuilderBase<MP3>
     {
-        internal MP3(NodeBuilderState<CGameCampaignScoresBase> state) : base(state)
+        internal MP3(NodeBuilderState<CGameCampaignScores> state) : base(state)
         {
         }
 
         public GBX.NET.Interfaces.Game.IGameCampaignScoresMP3 BuildInterface() => Build();
-        public new CGameCampaignScoresBase Build() => BuildNode(CreateRecipe0(GameVersion.MP3), GameVersion.MP3);
+        public new CGameCampaignScores Build() => BuildNode(CreateRecipe0(GameVersion.MP3), GameVersion.MP3);
     }
 
     /// <summary>
     /// The chunk version is set to 0 for both editions.
     /// </summary>
-    private static CGameCampaignScoresBase CreateRecipe0(GameVersion game)
+    private static CGameCampaignScores CreateRecipe0(GameVersion game)
     {
-        var node = new CGameCampaignScoresBase();
+        var node = new CGameCampaignScores();
 
         node.Chunks.Add(new CGameCampaignScores.Chunk03063001
         {

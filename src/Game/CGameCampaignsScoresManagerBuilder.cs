@@ -2,11 +2,11 @@ using GBX.NET.Engines.Game;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Serialization;
 using GBX.NET.Serialization.Chunking;
-using CGameCampaignsScoresManagerBase = GBX.NET.Engines.Game.CGameCampaignsScoresManager;
+using CGameCampaignsScoresManager = GBX.NET.Engines.Game.CGameCampaignsScoresManager;
 
 namespace GBX.NET.Builders.Engines.Game;
 
-public abstract class CGameCampaignsScoresManagerBuilderBase<TSelf> : NodeBuilder<CGameCampaignsScoresManagerBase, TSelf>
+public abstract class CGameCampaignsScoresManagerBuilderBase<TSelf> : NodeBuilder<CGameCampaignsScoresManager, TSelf>
     where TSelf : CGameCampaignsScoresManagerBuilderBase<TSelf>
 {
     /// <summary>
@@ -18,7 +18,7 @@ public abstract class CGameCampaignsScoresManagerBuilderBase<TSelf> : NodeBuilde
     {
     }
 
-    private protected CGameCampaignsScoresManagerBuilderBase(NodeBuilderState<CGameCampaignsScoresManagerBase> state) : base(state)
+    private protected CGameCampaignsScoresManagerBuilderBase(NodeBuilderState<CGameCampaignsScoresManager> state) : base(state)
     {
     }
 
@@ -71,7 +71,7 @@ public class CGameCampaignsScoresManagerBuilder : CGameCampaignsScoresManagerBui
 
     public class TMF : CGameCampaignsScoresManagerBuilderBase<TMF>
     {
-        internal TMF(NodeBuilderState<CGameCampaignsScoresManagerBase> state) : base(state)
+        internal TMF(NodeBuilderState<CGameCampaignsScoresManager> state) : base(state)
         {
         }
 
@@ -115,12 +115,12 @@ public class CGameCampaignsScoresManagerBuilder : CGameCampaignsScoresManagerBui
         /// <summary>
         /// TMF builds with recipe 0, giving only chunk 03061000.
         /// </summary>
-        public new CGameCampaignsScoresManagerBase Build() => BuildNode(CreateRecipe0(GameVersion.TMF), GameVersion.TMF);
+        public new CGameCampaignsScoresManager Build() => BuildNode(CreateRecipe0(GameVersion.TMF), GameVersion.TMF);
     }
 
     public class MP3 : CGameCampaignsScoresManagerBuilderBase<MP3>
     {
-        internal MP3(NodeBuilderState<CGameCampaignsScoresManagerBase> state) : base(state)
+        internal MP3(NodeBuilderState<CGameCampaignsScoresManager> state) : base(state)
         {
         }
 
@@ -153,12 +153,12 @@ public class CGameCampaignsScoresManagerBuilder : CGameCampaignsScoresManagerBui
         /// MP3 builds with recipe 1, which adds chunk 03061001 after 03061000, so MP3 nodes carry
         /// one more chunk than TMF.
         /// </summary>
-        public new CGameCampaignsScoresManagerBase Build() => BuildNode(CreateRecipe1(GameVersion.MP3), GameVersion.MP3);
+        public new CGameCampaignsScoresManager Build() => BuildNode(CreateRecipe1(GameVersion.MP3), GameVersion.MP3);
     }
 
-    private static CGameCampaignsScoresManagerBase CreateRecipe0(GameVersion game)
+    private static CGameCampaignsScoresManager CreateRecipe0(GameVersion game)
     {
-        var node = new CGameCampaignsScoresManagerBase();
+        var node = new CGameCampaignsScoresManager();
 
         node.Chunks.Add(new CGameCampaignsScoresManager.Chunk03061000());
 
@@ -169,7 +169,7 @@ public class CGameCampaignsScoresManagerBuilder : CGameCampaignsScoresManagerBui
     /// Building on recipe 0 keeps 03061000 first and 03061001 second; both recipes are changed
     /// through recipe 0.
     /// </summary>
-    private static CGameCampaignsScoresManagerBase CreateRecipe1(GameVersion game)
+    private static CGameCampaignsScoresManager CreateRecipe1(GameVersion game)
     {
         var node = CreateRecipe0(game);
 

@@ -2,18 +2,18 @@ using GBX.NET.Engines.Game;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Serialization;
 using GBX.NET.Serialization.Chunking;
-using CGameChallengeScoresBase = GBX.NET.Engines.Game.CGameChallengeScores;
+using CGameChallengeScores = GBX.NET.Engines.Game.CGameChallengeScores;
 
 namespace GBX.NET.Builders.Engines.Game;
 
-public abstract class CGameChallengeScoresBuilderBase<TSelf> : NodeBuilder<CGameChallengeScoresBase, TSelf>
+public abstract class CGameChallengeScoresBuilderBase<TSelf> : NodeBuilder<CGameChallengeScores, TSelf>
     where TSelf : CGameChallengeScoresBuilderBase<TSelf>
 {
     private protected CGameChallengeScoresBuilderBase()
     {
     }
 
-    private protected CGameChallengeScoresBuilderBase(NodeBuilderState<CGameChallengeScoresBase> state) : base(state)
+    private protected CGameChallengeScoresBuilderBase(NodeBuilderState<CGameChallengeScores> state) : base(state)
     {
     }
 }
@@ -29,31 +29,31 @@ public class CGameChallengeScoresBuilder : CGameChallengeScoresBuilderBase<CGame
 
     public class TMF : CGameChallengeScoresBuilderBase<TMF>
     {
-        internal TMF(NodeBuilderState<CGameChallengeScoresBase> state) : base(state)
+        internal TMF(NodeBuilderState<CGameChallengeScores> state) : base(state)
         {
         }
 
         public GBX.NET.Interfaces.Game.IGameChallengeScoresTMF BuildInterface() => Build();
-        public new CGameChallengeScoresBase Build() => BuildNode(CreateRecipe0(GameVersion.TMF), GameVersion.TMF);
+        public new CGameChallengeScores Build() => BuildNode(CreateRecipe0(GameVersion.TMF), GameVersion.TMF);
     }
 
     public class MP3 : CGameChallengeScoresBuilderBase<MP3>
     {
-        internal MP3(NodeBuilderState<CGameChallengeScoresBase> state) : base(state)
+        internal MP3(NodeBuilderState<CGameChallengeScores> state) : base(state)
         {
         }
 
         public GBX.NET.Interfaces.Game.IGameChallengeScoresMP3 BuildInterface() => Build();
-        public new CGameChallengeScoresBase Build() => BuildNode(CreateRecipe0(GameVersion.MP3), GameVersion.MP3);
+        public new CGameChallengeScores Build() => BuildNode(CreateRecipe0(GameVersion.MP3), GameVersion.MP3);
     }
 
     /// <summary>
     /// The chunk takes the game argument, so unlike the other recipes here this one can differ
     /// between TMF and MP3.
     /// </summary>
-    private static CGameChallengeScoresBase CreateRecipe0(GameVersion game)
+    private static CGameChallengeScores CreateRecipe0(GameVersion game)
     {
-        var node = new CGameChallengeScoresBase();
+        var node = new CGameChallengeScores();
 
         node.Chunks.Add(new CGameChallengeScores.Chunk03064001(game));
 

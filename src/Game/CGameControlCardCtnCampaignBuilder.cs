@@ -18,7 +18,7 @@ using CSceneMobil0A011006 = GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011006;
 using CSceneObject0A005001 = GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001;
 using CSceneObject0A005003 = GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003;
 using CSceneObject0A005004 = GBX.NET.Engines.Scene.CSceneObject.Chunk0A005004;
-using NRef = GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments;
+using CSceneMobilBuilderAssignments = GBX.NET.Builders.Engines.Scene.CSceneMobilBuilderAssignments;
 using CGameControlCard0309A002 = GBX.NET.Engines.Game.CGameControlCard.Chunk0309A002;
 
 namespace GBX.NET.Builders.Engines.Game
@@ -444,14 +444,14 @@ namespace GBX.NET.Builders.Engines.Game
             {
                 // The mask lists every edition from TM10 through TMF. MP3 and the later builders
                 // have no message handler setter at all.
-                return Set(NRef.GetMessageHandlerAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
+                return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
             }
             
             public TMSX WithMessageHandlerReference(NodeRef<GBX.NET.Engines.Scene.CSceneMessageHandler> value)
             {
                 // This sets the handler as a NodeRef instead of a node, under the same edition
                 // mask as the node overload above.
-                return SetReference(NRef.GetMessageHandlerReferenceAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
+                return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
             }
             
             public TMSX WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMSX value)
@@ -518,12 +518,12 @@ namespace GBX.NET.Builders.Engines.Game
             {
                 // The mask here must stay the same as the one in the reference overload below and
                 // in the other builders that offer this setter.
-                return Set(NRef.GetMessageHandlerAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
+                return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
             }
             
             public TMNESWC WithMessageHandlerReference(NodeRef<GBX.NET.Engines.Scene.CSceneMessageHandler> value)
             {
-                return SetReference(NRef.GetMessageHandlerReferenceAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
+                return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
             }
             
             public TMNESWC WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMNESWC value)
@@ -588,12 +588,12 @@ namespace GBX.NET.Builders.Engines.Game
             public TMU WithMessageHandler(GBX.NET.Engines.Scene.CSceneMessageHandler value)
             {
                 // This is the same TM10 to TMF mask as in TMSX and TMNESWC.
-                return Set(NRef.GetMessageHandlerAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
+                return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
             }
             
             public TMU WithMessageHandlerReference(NodeRef<GBX.NET.Engines.Scene.CSceneMessageHandler> value)
             {
-                return SetReference(NRef.GetMessageHandlerReferenceAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
+                return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
             }
             
             public TMU WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMU value)
@@ -658,12 +658,12 @@ namespace GBX.NET.Builders.Engines.Game
             public VSK5 WithMessageHandler(GBX.NET.Engines.Scene.CSceneMessageHandler value)
             {
                 // This is the same TM10 to TMF mask as the other message handler setters.
-                return Set(NRef.GetMessageHandlerAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
+                return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
             }
             
             public VSK5 WithMessageHandlerReference(NodeRef<GBX.NET.Engines.Scene.CSceneMessageHandler> value)
             {
-                return SetReference(NRef.GetMessageHandlerReferenceAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
+                return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
             }
             
             public VSK5 WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerVSK5 value)
@@ -727,12 +727,12 @@ namespace GBX.NET.Builders.Engines.Game
             public TMF WithMessageHandler(GBX.NET.Engines.Scene.CSceneMessageHandler value)
             {
                 // This is the same TM10 to TMF mask as the other message handler setters.
-                return Set(NRef.GetMessageHandlerAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
+                return Set(CSceneMobilBuilderAssignments.GetMessageHandlerAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
             }
             
             public TMF WithMessageHandlerReference(NodeRef<GBX.NET.Engines.Scene.CSceneMessageHandler> value)
             {
-                return SetReference(NRef.GetMessageHandlerReferenceAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
+                return SetReference(CSceneMobilBuilderAssignments.GetMessageHandlerReferenceAssignment(), value, GameVersion.TM10|GameVersion.TMPU|GameVersion.TMSX|GameVersion.TMNESWC|GameVersion.TMU|GameVersion.VSK5|GameVersion.TMF);
             }
             
             public TMF WithMessageHandler(GBX.NET.Interfaces.Scene.ISceneMessageHandlerTMF value)

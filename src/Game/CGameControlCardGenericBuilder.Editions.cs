@@ -17,7 +17,7 @@ using GBX.NET.Interfaces.Motion;
 using GBX.NET.Interfaces.Scene;
 using GBX.NET.Serialization;
 using GBX.NET.Serialization.Chunking;
-using AutoGen = GBX.NET.Engines.Game.CGameControlCardGeneric;
+using CGameControlCardGeneric = GBX.NET.Engines.Game.CGameControlCardGeneric;
 
 namespace GBX.NET.Builders.Engines.Game;
 
@@ -56,7 +56,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
     /// </summary>
     public class TM10 : CGameControlCardGenericBuilderMembers1<TM10>
     {
-        internal TM10(NodeBuilderState<AutoGen> state) : base(state) { }
+        internal TM10(NodeBuilderState<CGameControlCardGeneric> state) : base(state) { }
 
         /// <summary>
         /// Null clears the value. A non-null argument must be the concrete library node class, not
@@ -99,7 +99,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
 
     public class TMPU : CGameControlCardGenericBuilderMembers1<TMPU>
     {
-        internal TMPU(NodeBuilderState<AutoGen> state) : base(state) { }
+        internal TMPU(NodeBuilderState<CGameControlCardGeneric> state) : base(state) { }
 
         public TMPU WithCreateScript(IMwCmdBlockMainTMPU? value) => base.WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -120,7 +120,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
 
     public class TMSX : CGameControlCardGenericBuilderMembers2<TMSX>
     {
-        internal TMSX(NodeBuilderState<AutoGen> state) : base(state) { }
+        internal TMSX(NodeBuilderState<CGameControlCardGeneric> state) : base(state) { }
 
         public TMSX WithCreateScript(IMwCmdBlockMainTMSX? value) => base.WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -161,7 +161,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
 
     public class TMNESWC : CGameControlCardGenericBuilderMembers2<TMNESWC>
     {
-        internal TMNESWC(NodeBuilderState<AutoGen> state) : base(state) { }
+        internal TMNESWC(NodeBuilderState<CGameControlCardGeneric> state) : base(state) { }
 
         public TMNESWC WithCreateScript(IMwCmdBlockMainTMNESWC? value) => base.WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -186,7 +186,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
 
     public class TMU : CGameControlCardGenericBuilderMembers3<TMU>
     {
-        internal TMU(NodeBuilderState<AutoGen> state) : base(state) { }
+        internal TMU(NodeBuilderState<CGameControlCardGeneric> state) : base(state) { }
 
         public TMU WithCreateScript(IMwCmdBlockMainTMU? value) => base.WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -194,7 +194,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
         /// Data is only settable for TMU; the version mask here contains TMU alone. This matches
         /// TMU being the only recipe that seeds chunk 030BD002.
         /// </summary>
-        public TMU WithData(AutoGen.LocalData? value) => Set(CGameControlCardGenericBuilderAssignments.GetDataAssignment(), value, GameVersion.TMU);
+        public TMU WithData(CGameControlCardGeneric.LocalData? value) => Set(CGameControlCardGenericBuilderAssignments.GetDataAssignment(), value, GameVersion.TMU);
 
         public TMU WithLayout(IControlLayoutTMU? value) => base.WithLayout(value is null ? null : value as CControlLayout ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -217,7 +217,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
 
     public class VSK5 : CGameControlCardGenericBuilderMembers2<VSK5>
     {
-        internal VSK5(NodeBuilderState<AutoGen> state) : base(state) { }
+        internal VSK5(NodeBuilderState<CGameControlCardGeneric> state) : base(state) { }
 
         public VSK5 WithCreateScript(IMwCmdBlockMainVSK5? value) => base.WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -242,7 +242,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
 
     public class TMF : CGameControlCardGenericBuilderMembers2<TMF>
     {
-        internal TMF(NodeBuilderState<AutoGen> state) : base(state) { }
+        internal TMF(NodeBuilderState<CGameControlCardGeneric> state) : base(state) { }
 
         public TMF WithCreateScript(IMwCmdBlockMainTMF? value) => base.WithCreateScript(value is null ? null : value as CMwCmdBlockMain ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -271,7 +271,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
     /// </summary>
     public class MP3 : CGameControlCardGenericBuilderMembers2<MP3>
     {
-        internal MP3(NodeBuilderState<AutoGen> state) : base(state) { }
+        internal MP3(NodeBuilderState<CGameControlCardGeneric> state) : base(state) { }
 
         public MP3 WithLegacyStyle(IControlStyleMP3? value) => base.WithLegacyStyle(value is null ? null : value as CControlStyle ?? throw new ArgumentException("A GBX.NET node is required.", nameof(value)));
 
@@ -288,7 +288,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
 
     public class TMT : CGameControlCardGenericBuilderMembers2<TMT>
     {
-        internal TMT(NodeBuilderState<AutoGen> state) : base(state) { }
+        internal TMT(NodeBuilderState<CGameControlCardGeneric> state) : base(state) { }
 
         /// <summary>
         /// Clipping can only be set from TMT on, per the mask TMT | MP4 | TM2020. The recipes for
@@ -317,7 +317,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
     /// </summary>
     public class MP4 : CGameControlCardGenericBuilderMembers3<MP4>
     {
-        internal MP4(NodeBuilderState<AutoGen> state) : base(state) { }
+        internal MP4(NodeBuilderState<CGameControlCardGeneric> state) : base(state) { }
 
         public MP4 WithIsClippingContainer(bool value) => Set(CControlContainerBuilderAssignments.GetIsClippingContainerAssignment(), value, GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 
@@ -342,7 +342,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
     /// </summary>
     public class TM2020 : CGameControlCardGenericBuilderMembers3<TM2020>
     {
-        internal TM2020(NodeBuilderState<AutoGen> state) : base(state) { }
+        internal TM2020(NodeBuilderState<CGameControlCardGeneric> state) : base(state) { }
 
         public TM2020 WithIsClippingContainer(bool value) => Set(CControlContainerBuilderAssignments.GetIsClippingContainerAssignment(), value, GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
 

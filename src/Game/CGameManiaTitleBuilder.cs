@@ -6,7 +6,7 @@ using GBX.NET.Interfaces.Plug;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CGameManiaTitleBase = GBX.NET.Engines.Game.CGameManiaTitle;
+using CGameManiaTitle = GBX.NET.Engines.Game.CGameManiaTitle;
 
 // ReSharper disable CheckNamespace
 // ReSharper disable RedundantNameQualifier
@@ -16,7 +16,7 @@ public class CGameManiaTitleBuilder : CGameManiaTitleBuilderBase<CGameManiaTitle
 {
     #region Node building
     
-    static CGameManiaTitleBase CreateRecipe0(GameVersion game) => new()
+    static CGameManiaTitle CreateRecipe0(GameVersion game) => new()
     {
         Chunks =
         {
@@ -29,7 +29,7 @@ public class CGameManiaTitleBuilder : CGameManiaTitleBuilderBase<CGameManiaTitle
     /// the trailing CGameNod section from CreateRecipe0. The game version passed in is forwarded to
     /// each section that accepts one, so the section and the edition it is built for always match.
     /// </summary>
-    static CGameManiaTitleBase CreateRecipe1(GameVersion game) => new()
+    static CGameManiaTitle CreateRecipe1(GameVersion game) => new()
     {
         Chunks =
         {
@@ -50,7 +50,7 @@ public class CGameManiaTitleBuilder : CGameManiaTitleBuilderBase<CGameManiaTitle
     /// This matches CreateRecipe1 plus section 0300100A at version 0, placed after 03001008 and
     /// before 0300100B so the sections keep ascending order.
     /// </summary>
-    static CGameManiaTitleBase CreateRecipe2(GameVersion game) => new()
+    static CGameManiaTitle CreateRecipe2(GameVersion game) => new()
     {
         Chunks =
         {
@@ -72,7 +72,7 @@ public class CGameManiaTitleBuilder : CGameManiaTitleBuilderBase<CGameManiaTitle
     /// This matches CreateRecipe2 plus section 0300100D at version 0, placed before the closing
     /// CGameNod section, which stays last in every recipe.
     /// </summary>
-    static CGameManiaTitleBase CreateRecipe3(GameVersion game) => new()
+    static CGameManiaTitle CreateRecipe3(GameVersion game) => new()
     {
         Chunks =
         {
@@ -118,74 +118,74 @@ public class CGameManiaTitleBuilder : CGameManiaTitleBuilderBase<CGameManiaTitle
     /// </summary>
     public class TM10 : CGameManiaTitleBuilderBase<TM10>
     {
-        internal TM10(NodeBuilderState<CGameManiaTitleBase> state) : base(state) { }
+        internal TM10(NodeBuilderState<CGameManiaTitle> state) : base(state) { }
 
         public IGameManiaTitleTM10 BuildInterface() => Build();
 
-        public CGameManiaTitleBase Build() => BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
+        public CGameManiaTitle Build() => BuildNode(CreateRecipe0(GameVersion.TM10), GameVersion.TM10);
     }
 
     public class TMPU : CGameManiaTitleBuilderBase<TMPU>
     {
-        internal TMPU(NodeBuilderState<CGameManiaTitleBase> state) : base(state) { }
+        internal TMPU(NodeBuilderState<CGameManiaTitle> state) : base(state) { }
 
         public IGameManiaTitleTMPU BuildInterface() => Build();
 
-        public CGameManiaTitleBase Build() => BuildNode(CreateRecipe0(GameVersion.TMPU), GameVersion.TMPU);
+        public CGameManiaTitle Build() => BuildNode(CreateRecipe0(GameVersion.TMPU), GameVersion.TMPU);
     }
 
     public class TMSX : CGameManiaTitleBuilderBase<TMSX>
     {
-        internal TMSX(NodeBuilderState<CGameManiaTitleBase> state) : base(state) { }
+        internal TMSX(NodeBuilderState<CGameManiaTitle> state) : base(state) { }
 
         public IGameManiaTitleTMSX BuildInterface() => Build();
 
-        public CGameManiaTitleBase Build() => BuildNode(CreateRecipe0(GameVersion.TMSX), GameVersion.TMSX);
+        public CGameManiaTitle Build() => BuildNode(CreateRecipe0(GameVersion.TMSX), GameVersion.TMSX);
     }
 
     public class TMNESWC : CGameManiaTitleBuilderBase<TMNESWC>
     {
-        internal TMNESWC(NodeBuilderState<CGameManiaTitleBase> state) : base(state) { }
+        internal TMNESWC(NodeBuilderState<CGameManiaTitle> state) : base(state) { }
 
         public IGameManiaTitleTMNESWC BuildInterface() => Build();
 
-        public CGameManiaTitleBase Build() => BuildNode(CreateRecipe0(GameVersion.TMNESWC), GameVersion.TMNESWC);
+        public CGameManiaTitle Build() => BuildNode(CreateRecipe0(GameVersion.TMNESWC), GameVersion.TMNESWC);
     }
 
     public class TMU : CGameManiaTitleBuilderBase<TMU>
     {
-        internal TMU(NodeBuilderState<CGameManiaTitleBase> state) : base(state) { }
+        internal TMU(NodeBuilderState<CGameManiaTitle> state) : base(state) { }
 
         public IGameManiaTitleTMU BuildInterface() => Build();
 
-        public CGameManiaTitleBase Build() => BuildNode(CreateRecipe0(GameVersion.TMU), GameVersion.TMU);
+        public CGameManiaTitle Build() => BuildNode(CreateRecipe0(GameVersion.TMU), GameVersion.TMU);
     }
 
     public class VSK5 : CGameManiaTitleBuilderBase<VSK5>
     {
-        internal VSK5(NodeBuilderState<CGameManiaTitleBase> state) : base(state) { }
+        internal VSK5(NodeBuilderState<CGameManiaTitle> state) : base(state) { }
 
         public IGameManiaTitleVSK5 BuildInterface() => Build();
 
-        public CGameManiaTitleBase Build() => BuildNode(CreateRecipe0(GameVersion.VSK5), GameVersion.VSK5);
+        public CGameManiaTitle Build() => BuildNode(CreateRecipe0(GameVersion.VSK5), GameVersion.VSK5);
     }
 
     public class TMF : CGameManiaTitleBuilderBase<TMF>
     {
-        internal TMF(NodeBuilderState<CGameManiaTitleBase> state) : base(state) { }
+        internal TMF(NodeBuilderState<CGameManiaTitle> state) : base(state) { }
 
         public IGameManiaTitleTMF BuildInterface() => Build();
 
-        public CGameManiaTitleBase Build() => BuildNode(CreateRecipe0(GameVersion.TMF), GameVersion.TMF);
+        public CGameManiaTitle Build() => BuildNode(CreateRecipe0(GameVersion.TMF), GameVersion.TMF);
     }
 
     public class MP3 : CGameManiaTitleBuilderBase<MP3>
     {
-        internal MP3(NodeBuilderState<CGameManiaTitleBase> state) : base(state) { }
+        internal MP3(NodeBuilderState<CGameManiaTitle> state) : base(state) { }
 
         public IGameManiaTitleMP3 BuildInterface() => Build();
 
-        public CGameManiaTitleBase Build() => BuildNode(CreateRecipe0(GameVersion.MP3), GameVersion.MP3);
+        public CGameManiaTitle Build() => BuildNode(CreateRecipe0(GameVersion.MP3), GameVersion.MP3);
     }
     
     /// <summary>
@@ -195,7 +195,7 @@ public class CGameManiaTitleBuilder : CGameManiaTitleBuilderBase<CGameManiaTitle
     /// </summary>
     public class TMT : CGameManiaTitleBuilderMembers1<TMT>
     {
-        internal TMT(NodeBuilderState<CGameManiaTitleBase> state) : base(state) { }
+        internal TMT(NodeBuilderState<CGameManiaTitle> state) : base(state) { }
 
         /// <summary>
         /// A null value passes through unchanged, so the default challenge can be cleared.
@@ -232,7 +232,7 @@ public class CGameManiaTitleBuilder : CGameManiaTitleBuilderBase<CGameManiaTitle
         /// <summary>
         /// TMT uses CreateRecipe1, which lacks sections 0300100A and 0300100D.
         /// </summary>
-        public CGameManiaTitleBase Build() => BuildNode(CreateRecipe1(GameVersion.TMT), GameVersion.TMT);
+        public CGameManiaTitle Build() => BuildNode(CreateRecipe1(GameVersion.TMT), GameVersion.TMT);
     }
     
     /// <summary>
@@ -240,7 +240,7 @@ public class CGameManiaTitleBuilder : CGameManiaTitleBuilderBase<CGameManiaTitle
     /// </summary>
     public class MP4 : CGameManiaTitleBuilderMembers2<MP4>
     {
-        internal MP4(NodeBuilderState<CGameManiaTitleBase> state) : base(state) { }
+        internal MP4(NodeBuilderState<CGameManiaTitle> state) : base(state) { }
 
         public new MP4 WithAnimEditor_DefaultChallenge(IGameCtnChallengeMP4? value) =>
             base.WithAnimEditor_DefaultChallenge(value switch
@@ -279,7 +279,7 @@ public class CGameManiaTitleBuilder : CGameManiaTitleBuilderBase<CGameManiaTitle
         
         public IGameManiaTitleMP4 BuildInterface() => Build();
 
-        public CGameManiaTitleBase Build() => BuildNode(CreateRecipe2(GameVersion.MP4), GameVersion.MP4);
+        public CGameManiaTitle Build() => BuildNode(CreateRecipe2(GameVersion.MP4), GameVersion.MP4);
     }
 
     /// <summary>
@@ -288,7 +288,7 @@ public class CGameManiaTitleBuilder : CGameManiaTitleBuilderBase<CGameManiaTitle
     /// </summary>
     public class TM2020 : CGameManiaTitleBuilderMembers2<TM2020>
     {
-        internal TM2020(NodeBuilderState<CGameManiaTitleBase> state) : base(state) { }
+        internal TM2020(NodeBuilderState<CGameManiaTitle> state) : base(state) { }
 
         public new TM2020 WithAnimEditor_DefaultChallenge(IGameCtnChallengeTM2020? value) =>
             base.WithAnimEditor_DefaultChallenge(value switch
@@ -317,7 +317,7 @@ public class CGameManiaTitleBuilder : CGameManiaTitleBuilderBase<CGameManiaTitle
 
         public IGameManiaTitleTM2020 BuildInterface() => Build();
 
-        public CGameManiaTitleBase Build() => BuildNode(CreateRecipe3(GameVersion.TM2020), GameVersion.TM2020);
+        public CGameManiaTitle Build() => BuildNode(CreateRecipe3(GameVersion.TM2020), GameVersion.TM2020);
     }
     #endregion
 }

@@ -15,12 +15,12 @@ public class CGameTurbineModelBuilder : CGameTurbineModelBuilderBase<CGameTurbin
     /// </summary>
     private static CGameTurbineModel CreateRecipe0(GameVersion game)
     {
-        CGameTurbineModel node1 = new();
-        node1.Chunks.Add((new CGameTurbineModel.Chunk2E010000
+        CGameTurbineModel node = new();
+        node.Chunks.Add((new CGameTurbineModel.Chunk2E010000
         {
             Version = 0,
         }));
-        return node1;
+        return node;
     }
 
     public class MP3 : CGameTurbineModelBuilderBase<MP3>

@@ -72,9 +72,9 @@ public class CGameVehicleModelBuilder : CGameVehicleModelBuilderBase<CGameVehicl
     /// </summary>
     private static CGameVehicleModel CreateRecipe0(GameVersion game)
     {
-        CGameVehicleModel node1 = new();
-        node1.Chunks.Add((new CGameVehicleModel.Chunk2E01C000(game)));
-        return node1;
+        CGameVehicleModel node = new();
+        node.Chunks.Add((new CGameVehicleModel.Chunk2E01C000(game)));
+        return node;
     }
 
     public class MP4 : CGameVehicleModelBuilderBase<MP4>

@@ -46,13 +46,13 @@ public class CGameWaypointSpecialPropertyBuilder : CGameWaypointSpecialPropertyB
     /// </summary>
     private static CGameWaypointSpecialProperty CreateRecipe0(GameVersion game)
     {
-        CGameWaypointSpecialProperty node1 = new();
-        node1.Chunks.Add((new CGameWaypointSpecialProperty.Chunk2E009000(game)));
-        node1.Chunks.Add((new CGameWaypointSpecialProperty.Chunk2E009001
+        CGameWaypointSpecialProperty node = new();
+        node.Chunks.Add((new CGameWaypointSpecialProperty.Chunk2E009000(game)));
+        node.Chunks.Add((new CGameWaypointSpecialProperty.Chunk2E009001
         {
             Version = 0,
         }));
-        return node1;
+        return node;
     }
 
     public class MP3 : CGameWaypointSpecialPropertyBuilderBase<MP3>

@@ -14,9 +14,9 @@ public class GxFogBlenderBuilder : GxFogBlenderBuilderBase<GxFogBlenderBuilder>
     /// </summary>
     private static GxFogBlender CreateRecipe0(GameVersion game)
     {
-        var self = new GxFogBlender();
-        self.Chunks.Add(new GxFogBlender.Chunk04008000());
-        return self;
+        var node = new GxFogBlender();
+        node.Chunks.Add(new GxFogBlender.Chunk04008000());
+        return node;
     }
 
     /// <summary>

@@ -16,9 +16,9 @@ public class GxFogBuilder : GxFogBuilderBase<GxFogBuilder>
     /// </summary>
     private static GxFog CreateRecipe0(GameVersion game)
     {
-        var self = new GxFog();
-        self.Chunks.Add(new GxFog.Chunk04004000());
-        return self;
+        var node = new GxFog();
+        node.Chunks.Add(new GxFog.Chunk04004000());
+        return node;
     }
 
     /// <summary>
@@ -27,9 +27,9 @@ public class GxFogBuilder : GxFogBuilderBase<GxFogBuilder>
     /// </summary>
     private static GxFog CreateRecipe1(GameVersion game)
     {
-        var self = CreateRecipe0(game);
-        self.Chunks.Add(new GxFog.Chunk04004001 { Version = 0 });
-        return self;
+        var node = CreateRecipe0(game);
+        node.Chunks.Add(new GxFog.Chunk04004001 { Version = 0 });
+        return node;
     }
 
     /// <summary>
@@ -38,9 +38,9 @@ public class GxFogBuilder : GxFogBuilderBase<GxFogBuilder>
     /// </summary>
     private static GxFog CreateRecipe2(GameVersion game)
     {
-        var self = CreateRecipe1(game);
-        self.Chunks.Add(new GxFog.Chunk04004002 { Version = 0 });
-        return self;
+        var node = CreateRecipe1(game);
+        node.Chunks.Add(new GxFog.Chunk04004002 { Version = 0 });
+        return node;
     }
 
     public class VSK5 : GxFogBuilderBase<VSK5>

@@ -15,9 +15,9 @@ public class GxLightBuilder : GxLightBuilderBase<GxLightBuilder>
     /// </summary>
     private static GxLight CreateRecipe0(GameVersion game)
     {
-        var self = new GxLight();
-        self.Chunks.Add(new GxLight.Chunk04001008());
-        return self;
+        var node = new GxLight();
+        node.Chunks.Add(new GxLight.Chunk04001008());
+        return node;
     }
 
     /// <summary>
@@ -26,9 +26,9 @@ public class GxLightBuilder : GxLightBuilderBase<GxLightBuilder>
     /// </summary>
     private static GxLight CreateRecipe1(GameVersion game)
     {
-        var self = new GxLight();
-        self.Chunks.Add(new GxLight.Chunk04001009());
-        return self;
+        var node = new GxLight();
+        node.Chunks.Add(new GxLight.Chunk04001009());
+        return node;
     }
 
     /// <summary>
@@ -36,9 +36,9 @@ public class GxLightBuilder : GxLightBuilderBase<GxLightBuilder>
     /// </summary>
     private static GxLight CreateRecipe2(GameVersion game)
     {
-        var self = new GxLight();
-        self.Chunks.Add(new GxLight.Chunk0400100A { Version = 0 });
-        return self;
+        var node = new GxLight();
+        node.Chunks.Add(new GxLight.Chunk0400100A { Version = 0 });
+        return node;
     }
 
     public class TM10 : GxLightBuilderBase<TM10>

@@ -18,11 +18,11 @@ namespace GBX.NET.Builders.Engines.Plug
         /// </summary>
         private static GBX.NET.Engines.Plug.CPlugBitmapShader CreateRecipe0(GameVersion game)
         {
-            var val = new GBX.NET.Engines.Plug.CPlugBitmapShader();
+            var node = new GBX.NET.Engines.Plug.CPlugBitmapShader();
 
-            val.Chunks.Add(new GBX.NET.Engines.Plug.CPlugBitmapShader.Chunk09080001());
+            node.Chunks.Add(new GBX.NET.Engines.Plug.CPlugBitmapShader.Chunk09080001());
 
-            return val;
+            return node;
         }
 
         /// <summary>
@@ -31,11 +31,11 @@ namespace GBX.NET.Builders.Engines.Plug
         /// </summary>
         private static GBX.NET.Engines.Plug.CPlugBitmapShader CreateRecipe1(GameVersion game)
         {
-            var val = new GBX.NET.Engines.Plug.CPlugBitmapShader();
+            var node = new GBX.NET.Engines.Plug.CPlugBitmapShader();
 
-            val.Chunks.Add(new GBX.NET.Engines.Plug.CPlugBitmapShader.Chunk09080002());
+            node.Chunks.Add(new GBX.NET.Engines.Plug.CPlugBitmapShader.Chunk09080002());
 
-            return val;
+            return node;
         }
         
         #endregion

@@ -45,12 +45,12 @@ public class CPlugGameSkinAndFolderBuilder : CPlugGameSkinAndFolderBuilderBase<C
 {
 	private static CPlugGameSkinAndFolder CreateRecipe0(GameVersion game)
 	{
-		var body = new CPlugGameSkinAndFolder();
+		var node = new CPlugGameSkinAndFolder();
 
-		body.Chunks.Add(new CPlugGameSkinAndFolder.Chunk0915D000());
-		body.Chunks.Add(new CPlugGameSkinAndFolder.Chunk0915D001());
+		node.Chunks.Add(new CPlugGameSkinAndFolder.Chunk0915D000());
+		node.Chunks.Add(new CPlugGameSkinAndFolder.Chunk0915D001());
 
-		return body;
+		return node;
 	}
 
 	/// <summary>

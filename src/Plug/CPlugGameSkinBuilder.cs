@@ -16,12 +16,12 @@ public class CPlugGameSkinBuilder : CPlugGameSkinBuilderBase<CPlugGameSkinBuilde
 	/// </summary>
 	private static CPlugGameSkin CreateRecipe0(GameVersion game)
 	{
-		var body = new CPlugGameSkin();
+		var node = new CPlugGameSkin();
 
-		body.Chunks.Add(new CPlugGameSkin.Chunk090F4000());
-		body.Chunks.Add(new CPlugGameSkin.Chunk090F4001());
+		node.Chunks.Add(new CPlugGameSkin.Chunk090F4000());
+		node.Chunks.Add(new CPlugGameSkin.Chunk090F4001());
 
-		return body;
+		return node;
 	}
 
 	/// <summary>
@@ -30,14 +30,14 @@ public class CPlugGameSkinBuilder : CPlugGameSkinBuilderBase<CPlugGameSkinBuilde
 	/// </summary>
 	private static CPlugGameSkin CreateRecipe1(GameVersion game)
 	{
-		var body = new CPlugGameSkin();
+		var node = new CPlugGameSkin();
 
 		// The header chunk is added first so it comes ahead of the body chunks in the chunk list.
-		body.Chunks.Add(new CPlugGameSkin.HeaderChunk090F4000(game));
-		body.Chunks.Add(new CPlugGameSkin.Chunk090F4003());
-		body.Chunks.Add(new CPlugGameSkin.Chunk090F4004(game));
+		node.Chunks.Add(new CPlugGameSkin.HeaderChunk090F4000(game));
+		node.Chunks.Add(new CPlugGameSkin.Chunk090F4003());
+		node.Chunks.Add(new CPlugGameSkin.Chunk090F4004(game));
 
-		return body;
+		return node;
 	}
 
 	/// <summary>
@@ -45,12 +45,12 @@ public class CPlugGameSkinBuilder : CPlugGameSkinBuilderBase<CPlugGameSkinBuilde
 	/// </summary>
 	private static CPlugGameSkin CreateRecipe2(GameVersion game)
 	{
-		var body = new CPlugGameSkin();
+		var node = new CPlugGameSkin();
 
-		body.Chunks.Add(new CPlugGameSkin.Chunk090F4003());
-		body.Chunks.Add(new CPlugGameSkin.Chunk090F4004(game));
+		node.Chunks.Add(new CPlugGameSkin.Chunk090F4003());
+		node.Chunks.Add(new CPlugGameSkin.Chunk090F4004(game));
 
-		return body;
+		return node;
 	}
 
 	/// <summary>
@@ -59,13 +59,13 @@ public class CPlugGameSkinBuilder : CPlugGameSkinBuilderBase<CPlugGameSkinBuilde
 	/// </summary>
 	private static CPlugGameSkin CreateRecipe3(GameVersion game)
 	{
-		var body = new CPlugGameSkin();
+		var node = new CPlugGameSkin();
 
-		body.Chunks.Add(new CPlugGameSkin.HeaderChunk090F4000(game));
-		body.Chunks.Add(new CPlugGameSkin.Chunk090F4003());
-		body.Chunks.Add(new CPlugGameSkin.Chunk090F4005(game));
+		node.Chunks.Add(new CPlugGameSkin.HeaderChunk090F4000(game));
+		node.Chunks.Add(new CPlugGameSkin.Chunk090F4003());
+		node.Chunks.Add(new CPlugGameSkin.Chunk090F4005(game));
 
-		return body;
+		return node;
 	}
 
 	/// <summary>

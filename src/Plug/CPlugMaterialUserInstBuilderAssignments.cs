@@ -1,11 +1,11 @@
 namespace GBX.NET.Builders.Engines.Plug
 {
     using GBX.NET.Engines.Plug;
-    using GBXValue = GBX.NET.Engines.Plug.CPlugMaterialUserInst;
+    using MaterialUserInst = GBX.NET.Engines.Plug.CPlugMaterialUserInst;
 
     /// <summary>
     /// Same lazy, cached descriptor pattern as the custom material builder. Here the setters are
-    /// written against the GBXValue alias.
+    /// written against the MaterialUserInst alias.
     /// </summary>
     internal static class CPlugMaterialUserInstBuilderAssignments
     {
@@ -35,9 +35,9 @@ namespace GBX.NET.Builders.Engines.Plug
         internal static NodeBuilderProperty<string> GetBaseTextureAssignment()
         {
             return cached0 ?? (cached0 = new NodeBuilderProperty<string>(
-                nameof(GBXValue.BaseTexture), Assign0, null));
+                nameof(MaterialUserInst.BaseTexture), Assign0, null));
 
-            static void Assign0(object node, string value) => ((GBXValue)node).BaseTexture = value;
+            static void Assign0(object node, string value) => ((MaterialUserInst)node).BaseTexture = value;
         }
 
         /// <summary>
@@ -47,65 +47,65 @@ namespace GBX.NET.Builders.Engines.Plug
         internal static NodeBuilderProperty<int[]> GetCstValuesAssignment()
         {
             return cached1 ?? (cached1 = new NodeBuilderProperty<int[]>(
-                nameof(GBXValue.CstValues), Assign1, Copy0));
+                nameof(MaterialUserInst.CstValues), Assign1, Copy0));
 
-            static void Assign1(object node, int[] value) => ((GBXValue)node).CstValues = value;
+            static void Assign1(object node, int[] value) => ((MaterialUserInst)node).CstValues = value;
         }
 
         internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugMaterialUserInst.Cst[]> GetCstsAssignment()
         {
             return cached2 ?? (cached2 = new NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugMaterialUserInst.Cst[]>(
-                nameof(GBXValue.Csts), Assign2, Copy1));
+                nameof(MaterialUserInst.Csts), Assign2, Copy1));
 
-            static void Assign2(object node, GBX.NET.Engines.Plug.CPlugMaterialUserInst.Cst[] value) => ((GBXValue)node).Csts = value;
+            static void Assign2(object node, GBX.NET.Engines.Plug.CPlugMaterialUserInst.Cst[] value) => ((MaterialUserInst)node).Csts = value;
         }
 
         internal static NodeBuilderProperty<string> GetHidingGroupAssignment()
         {
             return cached3 ?? (cached3 = new NodeBuilderProperty<string>(
-                nameof(GBXValue.HidingGroup), Assign3, null));
+                nameof(MaterialUserInst.HidingGroup), Assign3, null));
 
-            static void Assign3(object node, string value) => ((GBXValue)node).HidingGroup = value;
+            static void Assign3(object node, string value) => ((MaterialUserInst)node).HidingGroup = value;
         }
 
         internal static NodeBuilderProperty<bool> GetIsNaturalAssignment()
         {
             return cached4 ?? (cached4 = new NodeBuilderProperty<bool>(
-                nameof(GBXValue.IsNatural), Assign4, null));
+                nameof(MaterialUserInst.IsNatural), Assign4, null));
 
-            static void Assign4(object node, bool value) => ((GBXValue)node).IsNatural = value;
+            static void Assign4(object node, bool value) => ((MaterialUserInst)node).IsNatural = value;
         }
 
         internal static NodeBuilderProperty<bool> GetIsUsingGameMaterialAssignment()
         {
             return cached5 ?? (cached5 = new NodeBuilderProperty<bool>(
-                nameof(GBXValue.IsUsingGameMaterial), Assign5, null));
+                nameof(MaterialUserInst.IsUsingGameMaterial), Assign5, null));
 
-            static void Assign5(object node, bool value) => ((GBXValue)node).IsUsingGameMaterial = value;
+            static void Assign5(object node, bool value) => ((MaterialUserInst)node).IsUsingGameMaterial = value;
         }
 
         internal static NodeBuilderProperty<string> GetLinkAssignment()
         {
             return cached6 ?? (cached6 = new NodeBuilderProperty<string>(
-                nameof(GBXValue.Link), Assign6, null));
+                nameof(MaterialUserInst.Link), Assign6, null));
 
-            static void Assign6(object node, string value) => ((GBXValue)node).Link = value;
+            static void Assign6(object node, string value) => ((MaterialUserInst)node).Link = value;
         }
 
         internal static NodeBuilderProperty<string> GetModelAssignment()
         {
             return cached7 ?? (cached7 = new NodeBuilderProperty<string>(
-                nameof(GBXValue.Model), Assign7, null));
+                nameof(MaterialUserInst.Model), Assign7, null));
 
-            static void Assign7(object node, string value) => ((GBXValue)node).Model = value;
+            static void Assign7(object node, string value) => ((MaterialUserInst)node).Model = value;
         }
 
         internal static NodeBuilderProperty<string> GetNameAssignment()
         {
             return cached8 ?? (cached8 = new NodeBuilderProperty<string>(
-                nameof(GBXValue.Name), Assign8, null));
+                nameof(MaterialUserInst.Name), Assign8, null));
 
-            static void Assign8(object node, string value) => ((GBXValue)node).Name = value;
+            static void Assign8(object node, string value) => ((MaterialUserInst)node).Name = value;
         }
 
         /// <summary>
@@ -114,17 +114,17 @@ namespace GBX.NET.Builders.Engines.Plug
         internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugSurface.GameplayId> GetSurfaceGameplayIdAssignment()
         {
             return cached9 ?? (cached9 = new NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugSurface.GameplayId>(
-                nameof(GBXValue.SurfaceGameplayId), Assign9, null));
+                nameof(MaterialUserInst.SurfaceGameplayId), Assign9, null));
 
-            static void Assign9(object node, GBX.NET.Engines.Plug.CPlugSurface.GameplayId value) => ((GBXValue)node).SurfaceGameplayId = value;
+            static void Assign9(object node, GBX.NET.Engines.Plug.CPlugSurface.GameplayId value) => ((MaterialUserInst)node).SurfaceGameplayId = value;
         }
 
         internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugSurface.MaterialId> GetSurfacePhysicIdAssignment()
         {
             return cached10 ?? (cached10 = new NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugSurface.MaterialId>(
-                nameof(GBXValue.SurfacePhysicId), Assign10, null));
+                nameof(MaterialUserInst.SurfacePhysicId), Assign10, null));
 
-            static void Assign10(object node, GBX.NET.Engines.Plug.CPlugSurface.MaterialId value) => ((GBXValue)node).SurfacePhysicId = value;
+            static void Assign10(object node, GBX.NET.Engines.Plug.CPlugSurface.MaterialId value) => ((MaterialUserInst)node).SurfacePhysicId = value;
         }
 
         /// <summary>
@@ -133,9 +133,9 @@ namespace GBX.NET.Builders.Engines.Plug
         internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugBitmapAtlas> GetTextureAtlasAssignment()
         {
             return cached11 ?? (cached11 = new NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugBitmapAtlas>(
-                nameof(GBXValue.TextureAtlas), Assign11, null));
+                nameof(MaterialUserInst.TextureAtlas), Assign11, null));
 
-            static void Assign11(object node, GBX.NET.Engines.Plug.CPlugBitmapAtlas value) => ((GBXValue)node).TextureAtlas = value;
+            static void Assign11(object node, GBX.NET.Engines.Plug.CPlugBitmapAtlas value) => ((MaterialUserInst)node).TextureAtlas = value;
         }
 
         /// <summary>
@@ -145,9 +145,9 @@ namespace GBX.NET.Builders.Engines.Plug
         internal static NodeBuilderProperty<NodeRef<GBX.NET.Engines.Plug.CPlugBitmapAtlas>> GetTextureAtlasReferenceAssignment()
         {
             return cached11Reference ?? (cached11Reference = new NodeBuilderProperty<NodeRef<GBX.NET.Engines.Plug.CPlugBitmapAtlas>>(
-                nameof(GBXValue.TextureAtlas), Assign11Reference, Copy2));
+                nameof(MaterialUserInst.TextureAtlas), Assign11Reference, Copy2));
 
-            static void Assign11Reference(object node, NodeRef<GBX.NET.Engines.Plug.CPlugBitmapAtlas> value) => ((GBXValue)node).References.TextureAtlas.CopyFrom(value);
+            static void Assign11Reference(object node, NodeRef<GBX.NET.Engines.Plug.CPlugBitmapAtlas> value) => ((MaterialUserInst)node).References.TextureAtlas.CopyFrom(value);
 
             // A fresh NodeRef keeps the builder's reference separate from the caller's instance.
             static NodeRef<GBX.NET.Engines.Plug.CPlugBitmapAtlas> Copy2(NodeRef<GBX.NET.Engines.Plug.CPlugBitmapAtlas> value)
@@ -161,49 +161,49 @@ namespace GBX.NET.Builders.Engines.Plug
         internal static NodeBuilderProperty<float> GetTextureSizeInMetersAssignment()
         {
             return cached12 ?? (cached12 = new NodeBuilderProperty<float>(
-                nameof(GBXValue.TextureSizeInMeters), Assign12, null));
+                nameof(MaterialUserInst.TextureSizeInMeters), Assign12, null));
 
-            static void Assign12(object node, float value) => ((GBXValue)node).TextureSizeInMeters = value;
+            static void Assign12(object node, float value) => ((MaterialUserInst)node).TextureSizeInMeters = value;
         }
 
         internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugMaterialUserInst.ETexAddress> GetTilingUAssignment()
         {
             return cached13 ?? (cached13 = new NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugMaterialUserInst.ETexAddress>(
-                nameof(GBXValue.TilingU), Assign13, null));
+                nameof(MaterialUserInst.TilingU), Assign13, null));
 
-            static void Assign13(object node, GBX.NET.Engines.Plug.CPlugMaterialUserInst.ETexAddress value) => ((GBXValue)node).TilingU = value;
+            static void Assign13(object node, GBX.NET.Engines.Plug.CPlugMaterialUserInst.ETexAddress value) => ((MaterialUserInst)node).TilingU = value;
         }
 
         internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugMaterialUserInst.ETexAddress> GetTilingVAssignment()
         {
             return cached14 ?? (cached14 = new NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugMaterialUserInst.ETexAddress>(
-                nameof(GBXValue.TilingV), Assign14, null));
+                nameof(MaterialUserInst.TilingV), Assign14, null));
 
-            static void Assign14(object node, GBX.NET.Engines.Plug.CPlugMaterialUserInst.ETexAddress value) => ((GBXValue)node).TilingV = value;
+            static void Assign14(object node, GBX.NET.Engines.Plug.CPlugMaterialUserInst.ETexAddress value) => ((MaterialUserInst)node).TilingV = value;
         }
 
         internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugMaterialUserInst.UserTexture[]> GetUserTexturesAssignment()
         {
             return cached15 ?? (cached15 = new NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugMaterialUserInst.UserTexture[]>(
-                nameof(GBXValue.UserTextures), Assign15, Copy3));
+                nameof(MaterialUserInst.UserTextures), Assign15, Copy3));
 
-            static void Assign15(object node, GBX.NET.Engines.Plug.CPlugMaterialUserInst.UserTexture[] value) => ((GBXValue)node).UserTextures = value;
+            static void Assign15(object node, GBX.NET.Engines.Plug.CPlugMaterialUserInst.UserTexture[] value) => ((MaterialUserInst)node).UserTextures = value;
         }
 
         internal static NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugMaterialUserInst.UvAnim[]> GetUvAnimsAssignment()
         {
             return cached16 ?? (cached16 = new NodeBuilderProperty<GBX.NET.Engines.Plug.CPlugMaterialUserInst.UvAnim[]>(
-                nameof(GBXValue.UvAnims), Assign16, Copy4));
+                nameof(MaterialUserInst.UvAnims), Assign16, Copy4));
 
-            static void Assign16(object node, GBX.NET.Engines.Plug.CPlugMaterialUserInst.UvAnim[] value) => ((GBXValue)node).UvAnims = value;
+            static void Assign16(object node, GBX.NET.Engines.Plug.CPlugMaterialUserInst.UvAnim[] value) => ((MaterialUserInst)node).UvAnims = value;
         }
 
         internal static NodeBuilderProperty<string[]> GetVisibleIdsAssignment()
         {
             return cached17 ?? (cached17 = new NodeBuilderProperty<string[]>(
-                nameof(GBXValue.VisibleIds), Assign17, Copy5));
+                nameof(MaterialUserInst.VisibleIds), Assign17, Copy5));
 
-            static void Assign17(object node, string[] value) => ((GBXValue)node).VisibleIds = value;
+            static void Assign17(object node, string[] value) => ((MaterialUserInst)node).VisibleIds = value;
         }
 
         /// <summary>

@@ -133,32 +133,32 @@ public class CPlugModelShadingBuilder : CPlugModelShadingBuilderBase<CPlugModelS
     private static GBX.NET.Engines.Plug.CPlugModelShading CreateRecipe0(GameVersion game)
     {
         // A fresh node on every call, so a second Build gives a new, separate chunk list.
-        var builder = new global::GBX.NET.Engines.Plug.CPlugModelShading();
+        var node = new global::GBX.NET.Engines.Plug.CPlugModelShading();
 
         // Chunks are added in ascending ID order; keep new chunks in that order when editing a
         // recipe.
-        builder.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E000
+        node.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E000
         {
             Version = 0,
         });
 
-        builder.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E001
+        node.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E001
         {
             Version = 0,
         });
 
         // Chunks 0900E003 and 0900E004 take the game in their constructor instead of a fixed
         // Version, so their content depends on which version asked for the recipe.
-        builder.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E003(game));
+        node.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E003(game));
 
-        builder.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E004(game));
+        node.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E004(game));
 
-        builder.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E005
+        node.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E005
         {
             Version = 0,
         });
 
-        return builder;
+        return node;
     }
 
     /// <summary>
@@ -167,31 +167,31 @@ public class CPlugModelShadingBuilder : CPlugModelShadingBuilderBase<CPlugModelS
     private static GBX.NET.Engines.Plug.CPlugModelShading CreateRecipe1(GameVersion game)
     {
         // Same as CreateRecipe0 but with Chunk0900E002 between 0900E001 and 0900E003.
-        var builder = new global::GBX.NET.Engines.Plug.CPlugModelShading();
+        var node = new global::GBX.NET.Engines.Plug.CPlugModelShading();
 
-        builder.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E000
+        node.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E000
         {
             Version = 0,
         });
 
-        builder.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E001
+        node.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E001
         {
             Version = 0,
         });
 
         // Only present in this recipe; TMT and MP4 builds leave it out.
-        builder.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E002(game));
+        node.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E002(game));
 
-        builder.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E003(game));
+        node.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E003(game));
 
-        builder.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E004(game));
+        node.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E004(game));
 
-        builder.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E005
+        node.Chunks.Add(new global::GBX.NET.Engines.Plug.CPlugModelShading.Chunk0900E005
         {
             Version = 0,
         });
 
-        return builder;
+        return node;
     }
 
     /// <summary>

@@ -15,14 +15,14 @@ public class CPlugSolidBuilder : CPlugSolidBuilderBase<CPlugSolidBuilder>
     /// </summary>
     private static CPlugSolid CreateRecipe0(GameVersion game)
     {
-        var material = new CPlugSolid();
-        material.Chunks.Add(new CPlugSolid.Chunk09005000());
-        material.Chunks.Add(new CPlugSolid.Chunk09005007());
-        material.Chunks.Add(new CPlugSolid.Chunk0900500C());
-        material.Chunks.Add(new CPlugSolid.Chunk0900500D());
-        material.Chunks.Add(new CPlugSolid.Chunk0900500E());
-        material.Chunks.Add(new CPlugSolid.Chunk0900500F());
-        return material;
+        var node = new CPlugSolid();
+        node.Chunks.Add(new CPlugSolid.Chunk09005000());
+        node.Chunks.Add(new CPlugSolid.Chunk09005007());
+        node.Chunks.Add(new CPlugSolid.Chunk0900500C());
+        node.Chunks.Add(new CPlugSolid.Chunk0900500D());
+        node.Chunks.Add(new CPlugSolid.Chunk0900500E());
+        node.Chunks.Add(new CPlugSolid.Chunk0900500F());
+        return node;
     }
 
     /// <summary>
@@ -30,19 +30,19 @@ public class CPlugSolidBuilder : CPlugSolidBuilderBase<CPlugSolidBuilder>
     /// </summary>
     private static CPlugSolid CreateRecipe1(GameVersion game)
     {
-        var material = new CPlugSolid();
-        material.Chunks.Add(new CPlugSolid.Chunk09005000());
-        material.Chunks.Add(new CPlugSolid.Chunk09005007());
-        material.Chunks.Add(new CPlugSolid.Chunk0900500D());
-        material.Chunks.Add(new CPlugSolid.Chunk0900500E());
-        return material;
+        var node = new CPlugSolid();
+        node.Chunks.Add(new CPlugSolid.Chunk09005000());
+        node.Chunks.Add(new CPlugSolid.Chunk09005007());
+        node.Chunks.Add(new CPlugSolid.Chunk0900500D());
+        node.Chunks.Add(new CPlugSolid.Chunk0900500E());
+        return node;
     }
 
     private static CPlugSolid CreateRecipe2(GameVersion game)
     {
-        var material = CreateRecipe0(game);
-        material.Chunks.Add(new CPlugSolid.Chunk09005010());
-        return material;
+        var node = CreateRecipe0(game);
+        node.Chunks.Add(new CPlugSolid.Chunk09005010());
+        return node;
     }
 
     /// <summary>
@@ -50,14 +50,14 @@ public class CPlugSolidBuilder : CPlugSolidBuilderBase<CPlugSolidBuilder>
     /// </summary>
     private static CPlugSolid CreateRecipe3(GameVersion game)
     {
-        var material = new CPlugSolid();
-        material.Chunks.Add(new CPlugSolid.Chunk09005000());
-        material.Chunks.Add(new CPlugSolid.Chunk0900500C());
-        material.Chunks.Add(new CPlugSolid.Chunk0900500D());
-        material.Chunks.Add(new CPlugSolid.Chunk0900500E());
-        material.Chunks.Add(new CPlugSolid.Chunk0900500F());
-        material.Chunks.Add(new CPlugSolid.Chunk09005010());
-        return material;
+        var node = new CPlugSolid();
+        node.Chunks.Add(new CPlugSolid.Chunk09005000());
+        node.Chunks.Add(new CPlugSolid.Chunk0900500C());
+        node.Chunks.Add(new CPlugSolid.Chunk0900500D());
+        node.Chunks.Add(new CPlugSolid.Chunk0900500E());
+        node.Chunks.Add(new CPlugSolid.Chunk0900500F());
+        node.Chunks.Add(new CPlugSolid.Chunk09005010());
+        return node;
     }
 
     /// <summary>
@@ -65,13 +65,13 @@ public class CPlugSolidBuilder : CPlugSolidBuilderBase<CPlugSolidBuilder>
     /// </summary>
     private static CPlugSolid CreateRecipe4(GameVersion game)
     {
-        var material = new CPlugSolid();
-        material.Chunks.Add(new CPlugSolid.Chunk09005000());
-        material.Chunks.Add(new CPlugSolid.Chunk0900500E());
-        material.Chunks.Add(new CPlugSolid.Chunk09005010());
-        material.Chunks.Add(new CPlugSolid.Chunk09005011());
-        material.Chunks.Add(new CPlugSolid.Chunk09005012());
-        return material;
+        var node = new CPlugSolid();
+        node.Chunks.Add(new CPlugSolid.Chunk09005000());
+        node.Chunks.Add(new CPlugSolid.Chunk0900500E());
+        node.Chunks.Add(new CPlugSolid.Chunk09005010());
+        node.Chunks.Add(new CPlugSolid.Chunk09005011());
+        node.Chunks.Add(new CPlugSolid.Chunk09005012());
+        return node;
     }
 
     /// <summary>
@@ -80,15 +80,15 @@ public class CPlugSolidBuilder : CPlugSolidBuilderBase<CPlugSolidBuilder>
     /// </summary>
     private static CPlugSolid CreateRecipe5(GameVersion game)
     {
-        var material = new CPlugSolid();
-        material.Chunks.Add(new CPlugSolid.Chunk09005000());
-        material.Chunks.Add(new CPlugSolid.Chunk09005010());
-        material.Chunks.Add(new CPlugSolid.Chunk09005011());
+        var node = new CPlugSolid();
+        node.Chunks.Add(new CPlugSolid.Chunk09005000());
+        node.Chunks.Add(new CPlugSolid.Chunk09005010());
+        node.Chunks.Add(new CPlugSolid.Chunk09005011());
         // These chunks take the game version in their constructors, unlike the earlier ones, so
         // the version passed to the recipe affects their content.
-        material.Chunks.Add(new CPlugSolid.Chunk09005017(game));
-        material.Chunks.Add(new CPlugSolid.Chunk09005019(game));
-        return material;
+        node.Chunks.Add(new CPlugSolid.Chunk09005017(game));
+        node.Chunks.Add(new CPlugSolid.Chunk09005019(game));
+        return node;
     }
 
     /// <summary>
@@ -96,9 +96,9 @@ public class CPlugSolidBuilder : CPlugSolidBuilderBase<CPlugSolidBuilder>
     /// </summary>
     private static CPlugSolid CreateRecipe6(GameVersion game)
     {
-        var material = CreateRecipe5(game);
-        material.Chunks.Add(new CPlugSolid.Chunk0900501A(game));
-        return material;
+        var node = CreateRecipe5(game);
+        node.Chunks.Add(new CPlugSolid.Chunk0900501A(game));
+        return node;
     }
 
     /// <summary>

@@ -148,12 +148,12 @@ namespace GBX.NET.Builders.Engines.Plug
 				if (value is not null)
 				{
 					// Checking if value is a GBX.NET node or a mock
-					if (value is not CFuncKeysReal value1)
+					if (value is not CFuncKeysReal node)
 					{
 						throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 					}
 
-					valueAsNode = value1;
+					valueAsNode = node;
 				}
 				else
 				{
@@ -189,12 +189,12 @@ namespace GBX.NET.Builders.Engines.Plug
 				if (value is not null)
 				{
 					// Checking if value is a GBX.NET node or a mock
-					if (value is not CFuncKeysReal value1)
+					if (value is not CFuncKeysReal node)
 					{
 						throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 					}
 
-					valueAsNode = value1;
+					valueAsNode = node;
 				}
 				else
 				{
@@ -235,12 +235,12 @@ namespace GBX.NET.Builders.Engines.Plug
 				if (value is not null)
 				{
 					// Checking if value is a GBX.NET node or a mock
-					if (value is not CFuncKeysReal value1)
+					if (value is not CFuncKeysReal node)
 					{
 						throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 					}
 
-					valueAsNode = value1;
+					valueAsNode = node;
 				}
 				else
 				{
@@ -267,12 +267,12 @@ namespace GBX.NET.Builders.Engines.Plug
 				if (value is not null)
 				{
 					// Checking if value is a GBX.NET node or a mock
-					if (value is not CFuncKeysReal value1)
+					if (value is not CFuncKeysReal node)
 					{
 						throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 					}
 
-					valueAsNode = value1;
+					valueAsNode = node;
 				}
 				else
 				{
@@ -310,12 +310,12 @@ namespace GBX.NET.Builders.Engines.Plug
 				if (value is not null)
 				{
 					// Checking if value is a GBX.NET node or a mock
-					if (value is not CFuncKeysReal value1)
+					if (value is not CFuncKeysReal node)
 					{
 						throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 					}
 
-					valueAsNode = value1;
+					valueAsNode = node;
 				}
 				else
 				{
@@ -380,12 +380,12 @@ namespace GBX.NET.Builders.Engines.Plug
 				if (value is not null)
 				{
 					// Checking if value is a GBX.NET node or a mock
-					if (value is not CFuncKeysReal value1)
+					if (value is not CFuncKeysReal node)
 					{
 						throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 					}
 
-					valueAsNode = value1;
+					valueAsNode = node;
 				}
 				else
 				{
@@ -572,12 +572,12 @@ namespace GBX.NET.Builders.Engines.Plug
 				if (value is not null)
 				{
 					// Checking if value is a GBX.NET node or a mock
-					if (value is not CMwRefBuffer value1)
+					if (value is not CMwRefBuffer node)
 					{
 						throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 					}
 
-					valueAsNode = value1;
+					valueAsNode = node;
 				}
 				else
 				{
@@ -649,12 +649,12 @@ namespace GBX.NET.Builders.Engines.Plug
 				if (value is not null)
 				{
 					// Checking if value is a GBX.NET node or a mock
-					if (value is not CPlugCamControlModel value1)
+					if (value is not CPlugCamControlModel node)
 					{
 						throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 					}
 
-					valueAsNode = value1;
+					valueAsNode = node;
 				}
 				else
 				{
@@ -671,12 +671,12 @@ namespace GBX.NET.Builders.Engines.Plug
 				if (value is not null)
 				{
 					// Checking if value is a GBX.NET node or a mock
-					if (value is not CPlugCamControlModel value1)
+					if (value is not CPlugCamControlModel node)
 					{
 						throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 					}
 
-					valueAsNode = value1;
+					valueAsNode = node;
 				}
 				else
 				{
@@ -713,12 +713,12 @@ namespace GBX.NET.Builders.Engines.Plug
 				if (value is not null)
 				{
 					// Checking if value is a GBX.NET node or a mock
-					if (value is not CPlugVehicleGearBox value1)
+					if (value is not CPlugVehicleGearBox node)
 					{
 						throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 					}
 
-					valueAsNode = value1;
+					valueAsNode = node;
 				}
 				else
 				{
@@ -743,12 +743,12 @@ namespace GBX.NET.Builders.Engines.Plug
 				if (value is not null)
 				{
 					// Checking if value is a GBX.NET node or a mock
-					if (value is not CMwRefBuffer value1)
+					if (value is not CMwRefBuffer node)
 					{
 						throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 					}
 
-					valueAsNode = value1;
+					valueAsNode = node;
 				}
 				else
 				{
@@ -773,12 +773,12 @@ namespace GBX.NET.Builders.Engines.Plug
 				if (value is not null)
 				{
 					// Checking if value is a GBX.NET node or a mock
-					if (value is not CPlugVehicleCarPhyShape value1)
+					if (value is not CPlugVehicleCarPhyShape node)
 					{
 						throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 					}
 
-					valueAsNode = value1;
+					valueAsNode = node;
 				}
 				else
 				{

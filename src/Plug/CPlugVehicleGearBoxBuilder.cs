@@ -49,9 +49,9 @@ public class CPlugVehicleGearBoxBuilder : CPlugVehicleGearBoxBuilderBase<CPlugVe
     /// </summary>
     private static CPlugVehicleGearBox CreateRecipe0(GameVersion game)
     {
-        var c = new CPlugVehicleGearBox();
-        c.Chunks.Add(new CPlugVehicleGearBox.Chunk09094001(game));
-        return c;
+        var node = new CPlugVehicleGearBox();
+        node.Chunks.Add(new CPlugVehicleGearBox.Chunk09094001(game));
+        return node;
     }
 
     /// <summary>

@@ -311,22 +311,22 @@ public class CPlugVehiclePhyModelBuilder : CPlugVehiclePhyModelBuilderBase<CPlug
 	/// </summary>
 	private static CPlugVehiclePhyModel CreateRecipe0(GameVersion game)
 	{
-		var snapshot_0 = new CPlugVehiclePhyModel();
+		var node = new CPlugVehiclePhyModel();
 
-		snapshot_0.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA000());
-		snapshot_0.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA002());
-		snapshot_0.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA003());
-		snapshot_0.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA004());
-		snapshot_0.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA005());
+		node.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA000());
+		node.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA002());
+		node.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA003());
+		node.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA004());
+		node.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA005());
 		// This chunk takes the target game, so its content can differ per game.
-		snapshot_0.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA006(game));
+		node.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA006(game));
 		// Version is set explicitly to 0 so the chunk is written in its earliest form.
-		snapshot_0.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA007
+		node.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA007
 		{
 			Version = 0,
 		});
 
-		return snapshot_0;
+		return node;
 	}
 
 	/// <summary>
@@ -334,13 +334,13 @@ public class CPlugVehiclePhyModelBuilder : CPlugVehiclePhyModelBuilderBase<CPlug
 	/// </summary>
 	private static CPlugVehiclePhyModel CreateRecipe1(GameVersion game)
 	{
-		var snapshot_0 = new CPlugVehiclePhyModel();
+		var node = new CPlugVehiclePhyModel();
 
-		snapshot_0.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA002());
-		snapshot_0.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA003());
-		snapshot_0.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA008(game));
+		node.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA002());
+		node.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA003());
+		node.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA008(game));
 
-		return snapshot_0;
+		return node;
 	}
 
 	/// <summary>
@@ -348,13 +348,13 @@ public class CPlugVehiclePhyModelBuilder : CPlugVehiclePhyModelBuilderBase<CPlug
 	/// </summary>
 	private static CPlugVehiclePhyModel CreateRecipe2(GameVersion game)
 	{
-		var snapshot_0 = new CPlugVehiclePhyModel();
+		var node = new CPlugVehiclePhyModel();
 
-		snapshot_0.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA003());
-		snapshot_0.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA008(game));
-		snapshot_0.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA009(game));
+		node.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA003());
+		node.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA008(game));
+		node.Chunks.Add(new CPlugVehiclePhyModel.Chunk090EA009(game));
 
-		return snapshot_0;
+		return node;
 	}
 
 	/// <summary>

@@ -90,11 +90,11 @@ public class CPlugVehiclePhyModelCustomBuilder : CPlugVehiclePhyModelCustomBuild
 	/// </summary>
 	private static CPlugVehiclePhyModelCustom CreateRecipe0(GameVersion game)
 	{
-		var snapshot_0 = new CPlugVehiclePhyModelCustom();
+		var node = new CPlugVehiclePhyModelCustom();
 
-		snapshot_0.Chunks.Add(new CPlugVehiclePhyModelCustom.Chunk0911E000(game));
+		node.Chunks.Add(new CPlugVehiclePhyModelCustom.Chunk0911E000(game));
 
-		return snapshot_0;
+		return node;
 	}
 
 	public MP4 ForMP4() => new(state.Snapshot());

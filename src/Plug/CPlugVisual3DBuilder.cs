@@ -18,18 +18,18 @@ public class CPlugVisual3DBuilder : CPlugVisual3DBuilderBase<CPlugVisual3DBuilde
 	/// </summary>
 	private static CPlugVisual3D CreateRecipe0(GameVersion game)
 	{
-		var N0 = new CPlugVisual3D();
+		var node = new CPlugVisual3D();
 
-		N0.Chunks.Add(new CPlugVisual3D.Chunk0902C002());
-		N0.Chunks.Add(new CPlugVisual3D.Chunk0902C003());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006001());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006004());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006005());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006006());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006007());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006008());
+		node.Chunks.Add(new CPlugVisual3D.Chunk0902C002());
+		node.Chunks.Add(new CPlugVisual3D.Chunk0902C003());
+		node.Chunks.Add(new CPlugVisual.Chunk09006001());
+		node.Chunks.Add(new CPlugVisual.Chunk09006004());
+		node.Chunks.Add(new CPlugVisual.Chunk09006005());
+		node.Chunks.Add(new CPlugVisual.Chunk09006006());
+		node.Chunks.Add(new CPlugVisual.Chunk09006007());
+		node.Chunks.Add(new CPlugVisual.Chunk09006008());
 
-		return N0;
+		return node;
 	}
 
 	/// <summary>
@@ -38,11 +38,11 @@ public class CPlugVisual3DBuilder : CPlugVisual3DBuilderBase<CPlugVisual3DBuilde
 	/// </summary>
 	private static CPlugVisual3D CreateRecipe1(GameVersion game)
 	{
-		var N0 = CreateRecipe0(game);
+		var node = CreateRecipe0(game);
 
-		N0.Chunks.Add(new CPlugVisual.Chunk09006009());
+		node.Chunks.Add(new CPlugVisual.Chunk09006009());
 
-		return N0;
+		return node;
 	}
 
 	/// <summary>
@@ -51,20 +51,20 @@ public class CPlugVisual3DBuilder : CPlugVisual3DBuilderBase<CPlugVisual3DBuilde
 	/// </summary>
 	private static CPlugVisual3D CreateRecipe2(GameVersion game)
 	{
-		var N0 = new CPlugVisual3D();
+		var node = new CPlugVisual3D();
 
-		N0.Chunks.Add(new CPlugVisual3D.Chunk0902C002());
-		N0.Chunks.Add(new CPlugVisual3D.Chunk0902C003());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006001());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006004());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006005());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006006());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006007());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006009());
-		N0.Chunks.Add(new CPlugVisual.Chunk0900600A());
-		N0.Chunks.Add(new CPlugVisual.Chunk0900600B());
+		node.Chunks.Add(new CPlugVisual3D.Chunk0902C002());
+		node.Chunks.Add(new CPlugVisual3D.Chunk0902C003());
+		node.Chunks.Add(new CPlugVisual.Chunk09006001());
+		node.Chunks.Add(new CPlugVisual.Chunk09006004());
+		node.Chunks.Add(new CPlugVisual.Chunk09006005());
+		node.Chunks.Add(new CPlugVisual.Chunk09006006());
+		node.Chunks.Add(new CPlugVisual.Chunk09006007());
+		node.Chunks.Add(new CPlugVisual.Chunk09006009());
+		node.Chunks.Add(new CPlugVisual.Chunk0900600A());
+		node.Chunks.Add(new CPlugVisual.Chunk0900600B());
 
-		return N0;
+		return node;
 	}
 
 	/// <summary>
@@ -72,19 +72,19 @@ public class CPlugVisual3DBuilder : CPlugVisual3DBuilderBase<CPlugVisual3DBuilde
 	/// </summary>
 	private static CPlugVisual3D CreateRecipe3(GameVersion game)
 	{
-		var N0 = new CPlugVisual3D();
+		var node = new CPlugVisual3D();
 
-		N0.Chunks.Add(new CPlugVisual3D.Chunk0902C002());
-		N0.Chunks.Add(new CPlugVisual3D.Chunk0902C003());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006001());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006004());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006005());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006006());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006009());
-		N0.Chunks.Add(new CPlugVisual.Chunk0900600B());
-		N0.Chunks.Add(new CPlugVisual.Chunk0900600C());
+		node.Chunks.Add(new CPlugVisual3D.Chunk0902C002());
+		node.Chunks.Add(new CPlugVisual3D.Chunk0902C003());
+		node.Chunks.Add(new CPlugVisual.Chunk09006001());
+		node.Chunks.Add(new CPlugVisual.Chunk09006004());
+		node.Chunks.Add(new CPlugVisual.Chunk09006005());
+		node.Chunks.Add(new CPlugVisual.Chunk09006006());
+		node.Chunks.Add(new CPlugVisual.Chunk09006009());
+		node.Chunks.Add(new CPlugVisual.Chunk0900600B());
+		node.Chunks.Add(new CPlugVisual.Chunk0900600C());
 
-		return N0;
+		return node;
 	}
 
 	/// <summary>
@@ -93,18 +93,18 @@ public class CPlugVisual3DBuilder : CPlugVisual3DBuilderBase<CPlugVisual3DBuilde
 	/// </summary>
 	private static CPlugVisual3D CreateRecipe4(GameVersion game)
 	{
-		var N0 = new CPlugVisual3D();
+		var node = new CPlugVisual3D();
 
-		N0.Chunks.Add(new CPlugVisual3D.Chunk0902C002());
-		N0.Chunks.Add(new CPlugVisual3D.Chunk0902C004());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006001());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006004());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006005());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006009());
-		N0.Chunks.Add(new CPlugVisual.Chunk0900600B());
-		N0.Chunks.Add(new CPlugVisual.Chunk0900600D());
+		node.Chunks.Add(new CPlugVisual3D.Chunk0902C002());
+		node.Chunks.Add(new CPlugVisual3D.Chunk0902C004());
+		node.Chunks.Add(new CPlugVisual.Chunk09006001());
+		node.Chunks.Add(new CPlugVisual.Chunk09006004());
+		node.Chunks.Add(new CPlugVisual.Chunk09006005());
+		node.Chunks.Add(new CPlugVisual.Chunk09006009());
+		node.Chunks.Add(new CPlugVisual.Chunk0900600B());
+		node.Chunks.Add(new CPlugVisual.Chunk0900600D());
 
-		return N0;
+		return node;
 	}
 
 	/// <summary>
@@ -112,18 +112,18 @@ public class CPlugVisual3DBuilder : CPlugVisual3DBuilderBase<CPlugVisual3DBuilde
 	/// </summary>
 	private static CPlugVisual3D CreateRecipe5(GameVersion game)
 	{
-		var N0 = new CPlugVisual3D();
+		var node = new CPlugVisual3D();
 
-		N0.Chunks.Add(new CPlugVisual3D.Chunk0902C002());
-		N0.Chunks.Add(new CPlugVisual3D.Chunk0902C004());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006001());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006004());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006005());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006009());
-		N0.Chunks.Add(new CPlugVisual.Chunk0900600B());
-		N0.Chunks.Add(new CPlugVisual.Chunk0900600E());
+		node.Chunks.Add(new CPlugVisual3D.Chunk0902C002());
+		node.Chunks.Add(new CPlugVisual3D.Chunk0902C004());
+		node.Chunks.Add(new CPlugVisual.Chunk09006001());
+		node.Chunks.Add(new CPlugVisual.Chunk09006004());
+		node.Chunks.Add(new CPlugVisual.Chunk09006005());
+		node.Chunks.Add(new CPlugVisual.Chunk09006009());
+		node.Chunks.Add(new CPlugVisual.Chunk0900600B());
+		node.Chunks.Add(new CPlugVisual.Chunk0900600E());
 
-		return N0;
+		return node;
 	}
 
 	/// <summary>
@@ -132,20 +132,20 @@ public class CPlugVisual3DBuilder : CPlugVisual3DBuilderBase<CPlugVisual3DBuilde
 	/// </summary>
 	private static CPlugVisual3D CreateRecipe6(GameVersion game)
 	{
-		var N0 = new CPlugVisual3D();
+		var node = new CPlugVisual3D();
 
-		N0.Chunks.Add(new CPlugVisual3D.Chunk0902C002());
-		N0.Chunks.Add(new CPlugVisual3D.Chunk0902C004());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006001());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006004());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006005());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006009());
-		N0.Chunks.Add(new CPlugVisual.Chunk0900600B());
-		N0.Chunks.Add(new CPlugVisual.Chunk0900600F(game));
+		node.Chunks.Add(new CPlugVisual3D.Chunk0902C002());
+		node.Chunks.Add(new CPlugVisual3D.Chunk0902C004());
+		node.Chunks.Add(new CPlugVisual.Chunk09006001());
+		node.Chunks.Add(new CPlugVisual.Chunk09006004());
+		node.Chunks.Add(new CPlugVisual.Chunk09006005());
+		node.Chunks.Add(new CPlugVisual.Chunk09006009());
+		node.Chunks.Add(new CPlugVisual.Chunk0900600B());
+		node.Chunks.Add(new CPlugVisual.Chunk0900600F(game));
 		// Chunk09006010 is fixed at version 0 here and in recipe 7.
-		N0.Chunks.Add(new CPlugVisual.Chunk09006010 { Version = 0 });
+		node.Chunks.Add(new CPlugVisual.Chunk09006010 { Version = 0 });
 
-		return N0;
+		return node;
 	}
 
 	/// <summary>
@@ -153,18 +153,18 @@ public class CPlugVisual3DBuilder : CPlugVisual3DBuilderBase<CPlugVisual3DBuilde
 	/// </summary>
 	private static CPlugVisual3D CreateRecipe7(GameVersion game)
 	{
-		var N0 = new CPlugVisual3D();
+		var node = new CPlugVisual3D();
 
-		N0.Chunks.Add(new CPlugVisual3D.Chunk0902C002());
-		N0.Chunks.Add(new CPlugVisual3D.Chunk0902C004());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006001());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006005());
-		N0.Chunks.Add(new CPlugVisual.Chunk09006009());
-		N0.Chunks.Add(new CPlugVisual.Chunk0900600B());
-		N0.Chunks.Add(new CPlugVisual.Chunk0900600F(game));
-		N0.Chunks.Add(new CPlugVisual.Chunk09006010 { Version = 0 });
+		node.Chunks.Add(new CPlugVisual3D.Chunk0902C002());
+		node.Chunks.Add(new CPlugVisual3D.Chunk0902C004());
+		node.Chunks.Add(new CPlugVisual.Chunk09006001());
+		node.Chunks.Add(new CPlugVisual.Chunk09006005());
+		node.Chunks.Add(new CPlugVisual.Chunk09006009());
+		node.Chunks.Add(new CPlugVisual.Chunk0900600B());
+		node.Chunks.Add(new CPlugVisual.Chunk0900600F(game));
+		node.Chunks.Add(new CPlugVisual.Chunk09006010 { Version = 0 });
 
-		return N0;
+		return node;
 	}
 
 	/// <summary>

@@ -3,7 +3,7 @@ using GBX.NET.Engines.Plug;
 using GBX.NET.Interfaces;
 using GBX.NET.Interfaces.Plug;
 
-using CSplit1 = GBX.NET.Engines.Plug.CPlugVisual.Split;
+using Split = GBX.NET.Engines.Plug.CPlugVisual.Split;
 
 namespace GBX.NET.Builders.Engines.Plug;
 
@@ -252,8 +252,8 @@ public class CPlugVisualIndexedLinesBuilder : CPlugVisualIndexedLinesBuilderBase
         /// sequence into an array with ToArray, so a null sequence throws there before Set is
         /// reached.
         /// </summary>
-        public TMSX WithSplits(params CSplit1[] value) => Set(CPlugVisualBuilderAssignments.GetSplitsAssignment(), value, GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
-        public TMSX WithSplits(IEnumerable<CSplit1> values) => WithSplits(values.ToArray());
+        public TMSX WithSplits(params Split[] value) => Set(CPlugVisualBuilderAssignments.GetSplitsAssignment(), value, GameVersion.TMSX | GameVersion.TMNESWC | GameVersion.TMU | GameVersion.VSK5 | GameVersion.TMF | GameVersion.MP3 | GameVersion.TMT | GameVersion.MP4 | GameVersion.TM2020);
+        public TMSX WithSplits(IEnumerable<Split> values) => WithSplits(values.ToArray());
 
         /// <summary>
         /// Vertex streams are flagged for TMSX alone, so no other release builder offers these

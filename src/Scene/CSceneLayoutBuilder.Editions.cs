@@ -22,24 +22,24 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
     /// </summary>
     private static CSceneLayout CreateRecipe0(GameVersion game)
     {
-        var parent = new CSceneLayout();
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003000());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003001());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003004());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003005());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003007());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003008());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003009());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A00300C());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A00300E());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A00300F());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003010());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003011());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003012());
-        parent.Chunks.Add(new CScene.Chunk0A001002());
-        parent.Chunks.Add(new CScene.Chunk0A001003());
-        parent.Chunks.Add(new CScene.Chunk0A001004());
-        return parent;
+        var node = new CSceneLayout();
+        node.Chunks.Add(new CSceneLayout.Chunk0A003000());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003001());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003004());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003005());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003007());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003008());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003009());
+        node.Chunks.Add(new CSceneLayout.Chunk0A00300C());
+        node.Chunks.Add(new CSceneLayout.Chunk0A00300E());
+        node.Chunks.Add(new CSceneLayout.Chunk0A00300F());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003010());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003011());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003012());
+        node.Chunks.Add(new CScene.Chunk0A001002());
+        node.Chunks.Add(new CScene.Chunk0A001003());
+        node.Chunks.Add(new CScene.Chunk0A001004());
+        return node;
     }
     /// <summary>
     /// Recipe 1 is used only by TMSX. Compared with recipe 0, it drops Chunk0A003007, Chunk0A003011
@@ -48,25 +48,25 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
     /// </summary>
     private static CSceneLayout CreateRecipe1(GameVersion game)
     {
-        var parent = new CSceneLayout();
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003000());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003001());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003004());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003005());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003008());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003009());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A00300C());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A00300E());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A00300F());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003010());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003012());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003013());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003014());
-        parent.Chunks.Add(new CScene.Chunk0A001003());
-        parent.Chunks.Add(new CScene.Chunk0A001004());
-        parent.Chunks.Add(new CScene.Chunk0A001005());
-        parent.Chunks.Add(new CScene.Chunk0A001006());
-        return parent;
+        var node = new CSceneLayout();
+        node.Chunks.Add(new CSceneLayout.Chunk0A003000());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003001());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003004());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003005());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003008());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003009());
+        node.Chunks.Add(new CSceneLayout.Chunk0A00300C());
+        node.Chunks.Add(new CSceneLayout.Chunk0A00300E());
+        node.Chunks.Add(new CSceneLayout.Chunk0A00300F());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003010());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003012());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003013());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003014());
+        node.Chunks.Add(new CScene.Chunk0A001003());
+        node.Chunks.Add(new CScene.Chunk0A001004());
+        node.Chunks.Add(new CScene.Chunk0A001005());
+        node.Chunks.Add(new CScene.Chunk0A001006());
+        return node;
     }
     /// <summary>
     /// Recipe 2 is used only by TMNESWC. It is recipe 1 with Chunk0A003013 replaced by
@@ -74,25 +74,25 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
     /// </summary>
     private static CSceneLayout CreateRecipe2(GameVersion game)
     {
-        var parent = new CSceneLayout();
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003000());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003001());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003004());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003005());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003008());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003009());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A00300C());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A00300E());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A00300F());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003010());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003012());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003014());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003015());
-        parent.Chunks.Add(new CScene.Chunk0A001003());
-        parent.Chunks.Add(new CScene.Chunk0A001004());
-        parent.Chunks.Add(new CScene.Chunk0A001005());
-        parent.Chunks.Add(new CScene.Chunk0A001006());
-        return parent;
+        var node = new CSceneLayout();
+        node.Chunks.Add(new CSceneLayout.Chunk0A003000());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003001());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003004());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003005());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003008());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003009());
+        node.Chunks.Add(new CSceneLayout.Chunk0A00300C());
+        node.Chunks.Add(new CSceneLayout.Chunk0A00300E());
+        node.Chunks.Add(new CSceneLayout.Chunk0A00300F());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003010());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003012());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003014());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003015());
+        node.Chunks.Add(new CScene.Chunk0A001003());
+        node.Chunks.Add(new CScene.Chunk0A001004());
+        node.Chunks.Add(new CScene.Chunk0A001005());
+        node.Chunks.Add(new CScene.Chunk0A001006());
+        return node;
     }
     /// <summary>
     /// Recipe 3 is shared by TMU and VSK5. From this recipe onward the sets are much smaller, so a
@@ -100,15 +100,15 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
     /// </summary>
     private static CSceneLayout CreateRecipe3(GameVersion game)
     {
-        var parent = new CSceneLayout();
-        parent.Chunks.Add(new CSceneLayout.Chunk0A00300C());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003010());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003014());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003017());
-        parent.Chunks.Add(new CScene.Chunk0A001003());
-        parent.Chunks.Add(new CScene.Chunk0A001004());
-        parent.Chunks.Add(new CScene.Chunk0A001005());
-        return parent;
+        var node = new CSceneLayout();
+        node.Chunks.Add(new CSceneLayout.Chunk0A00300C());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003010());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003014());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003017());
+        node.Chunks.Add(new CScene.Chunk0A001003());
+        node.Chunks.Add(new CScene.Chunk0A001004());
+        node.Chunks.Add(new CScene.Chunk0A001005());
+        return node;
     }
     /// <summary>
     /// Recipe 4 is used only by TMF. It is the first recipe that passes the game version into a
@@ -116,15 +116,15 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
     /// </summary>
     private static CSceneLayout CreateRecipe4(GameVersion game)
     {
-        var parent = new CSceneLayout();
-        parent.Chunks.Add(new CSceneLayout.Chunk0A00300C());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003010());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003014());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003018(game));
-        parent.Chunks.Add(new CScene.Chunk0A001003());
-        parent.Chunks.Add(new CScene.Chunk0A001004());
-        parent.Chunks.Add(new CScene.Chunk0A001005());
-        return parent;
+        var node = new CSceneLayout();
+        node.Chunks.Add(new CSceneLayout.Chunk0A00300C());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003010());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003014());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003018(game));
+        node.Chunks.Add(new CScene.Chunk0A001003());
+        node.Chunks.Add(new CScene.Chunk0A001004());
+        node.Chunks.Add(new CScene.Chunk0A001005());
+        return node;
     }
     /// <summary>
     /// Recipe 5 is shared by MP3 and TMT. Chunk0A00301B receives whichever of the two versions is
@@ -132,15 +132,15 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
     /// </summary>
     private static CSceneLayout CreateRecipe5(GameVersion game)
     {
-        var parent = new CSceneLayout();
-        parent.Chunks.Add(new CSceneLayout.Chunk0A00300C());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003010());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A003019());
-        parent.Chunks.Add(new CSceneLayout.Chunk0A00301B(game));
-        parent.Chunks.Add(new CScene.Chunk0A001003());
-        parent.Chunks.Add(new CScene.Chunk0A001004());
-        parent.Chunks.Add(new CScene.Chunk0A001005());
-        return parent;
+        var node = new CSceneLayout();
+        node.Chunks.Add(new CSceneLayout.Chunk0A00300C());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003010());
+        node.Chunks.Add(new CSceneLayout.Chunk0A003019());
+        node.Chunks.Add(new CSceneLayout.Chunk0A00301B(game));
+        node.Chunks.Add(new CScene.Chunk0A001003());
+        node.Chunks.Add(new CScene.Chunk0A001004());
+        node.Chunks.Add(new CScene.Chunk0A001005());
+        return node;
     }
     /// <summary>
     /// Recipe 6 is shared by MP4 and TM2020. It holds a single chunk, which is created for the
@@ -148,9 +148,9 @@ public class CSceneLayoutBuilder : CSceneLayoutBuilderBase<CSceneLayoutBuilder>
     /// </summary>
     private static CSceneLayout CreateRecipe6(GameVersion game)
     {
-        var parent = new CSceneLayout();
-        parent.Chunks.Add(new CSceneLayout.Chunk0A00301C(game));
-        return parent;
+        var node = new CSceneLayout();
+        node.Chunks.Add(new CSceneLayout.Chunk0A00301C(game));
+        return node;
     }
 
     /// <summary>

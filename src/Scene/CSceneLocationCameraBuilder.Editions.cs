@@ -39,9 +39,9 @@ public class CSceneLocationCameraBuilder : CSceneLocationCameraBuilderBase<CScen
     /// </summary>
     private static CSceneLocationCamera CreateRecipe0(GameVersion game)
     {
-        var value = CreateRecipe3(game);
-        value.Chunks.Add(new CSceneObject.Chunk0A005004());
-        return value;
+        var node = CreateRecipe3(game);
+        node.Chunks.Add(new CSceneObject.Chunk0A005004());
+        return node;
     }
 
     /// <summary>
@@ -50,12 +50,12 @@ public class CSceneLocationCameraBuilder : CSceneLocationCameraBuilderBase<CScen
     /// </summary>
     private static CSceneLocationCamera CreateRecipe1(GameVersion game)
     {
-        var value = new CSceneLocationCamera();
-        value.Chunks.Add(new CSceneLocationCamera.Chunk0A036000());
-        value.Chunks.Add(new CSceneObject.Chunk0A005001());
-        value.Chunks.Add(new CSceneObject.Chunk0A005003());
-        value.Chunks.Add(new CSceneObject.Chunk0A005004());
-        return value;
+        var node = new CSceneLocationCamera();
+        node.Chunks.Add(new CSceneLocationCamera.Chunk0A036000());
+        node.Chunks.Add(new CSceneObject.Chunk0A005001());
+        node.Chunks.Add(new CSceneObject.Chunk0A005003());
+        node.Chunks.Add(new CSceneObject.Chunk0A005004());
+        return node;
     }
 
     /// <summary>
@@ -63,11 +63,11 @@ public class CSceneLocationCameraBuilder : CSceneLocationCameraBuilderBase<CScen
     /// </summary>
     private static CSceneLocationCamera CreateRecipe2(GameVersion game)
     {
-        var value = new CSceneLocationCamera();
-        value.Chunks.Add(new CSceneLocationCamera.Chunk0A036001());
-        value.Chunks.Add(new CSceneObject.Chunk0A005001());
-        value.Chunks.Add(new CSceneObject.Chunk0A005003());
-        return value;
+        var node = new CSceneLocationCamera();
+        node.Chunks.Add(new CSceneLocationCamera.Chunk0A036001());
+        node.Chunks.Add(new CSceneObject.Chunk0A005001());
+        node.Chunks.Add(new CSceneObject.Chunk0A005003());
+        return node;
     }
 
     /// <summary>
@@ -76,10 +76,10 @@ public class CSceneLocationCameraBuilder : CSceneLocationCameraBuilderBase<CScen
     /// </summary>
     private static CSceneLocationCamera CreateRecipe3(GameVersion game)
     {
-        var value = new CSceneLocationCamera();
-        value.Chunks.Add(new CSceneObject.Chunk0A005001());
-        value.Chunks.Add(new CSceneObject.Chunk0A005003());
-        return value;
+        var node = new CSceneLocationCamera();
+        node.Chunks.Add(new CSceneObject.Chunk0A005001());
+        node.Chunks.Add(new CSceneObject.Chunk0A005003());
+        return node;
     }
 
     /// <summary>
@@ -87,11 +87,11 @@ public class CSceneLocationCameraBuilder : CSceneLocationCameraBuilderBase<CScen
     /// </summary>
     private static CSceneLocationCamera CreateRecipe4(GameVersion game)
     {
-        var value = new CSceneLocationCamera();
-        value.Chunks.Add(new CSceneLocationCamera.Chunk0A036002());
-        value.Chunks.Add(new CSceneObject.Chunk0A005001());
-        value.Chunks.Add(new CSceneObject.Chunk0A005003());
-        return value;
+        var node = new CSceneLocationCamera();
+        node.Chunks.Add(new CSceneLocationCamera.Chunk0A036002());
+        node.Chunks.Add(new CSceneObject.Chunk0A005001());
+        node.Chunks.Add(new CSceneObject.Chunk0A005003());
+        return node;
     }
 
     /// <summary>
@@ -99,13 +99,13 @@ public class CSceneLocationCameraBuilder : CSceneLocationCameraBuilderBase<CScen
     /// </summary>
     private static CSceneLocationCamera CreateRecipe5(GameVersion game)
     {
-        var value = new CSceneLocationCamera();
-        value.Chunks.Add(new CSceneLocationCamera.Chunk0A036002());
+        var node = new CSceneLocationCamera();
+        node.Chunks.Add(new CSceneLocationCamera.Chunk0A036002());
         // The chunk version is set explicitly here, so version 0 is the one written for MP4.
-        value.Chunks.Add(new CSceneLocationCamera.Chunk0A036003 { Version = 0 });
-        value.Chunks.Add(new CSceneObject.Chunk0A005001());
-        value.Chunks.Add(new CSceneObject.Chunk0A005003());
-        return value;
+        node.Chunks.Add(new CSceneLocationCamera.Chunk0A036003 { Version = 0 });
+        node.Chunks.Add(new CSceneObject.Chunk0A005001());
+        node.Chunks.Add(new CSceneObject.Chunk0A005003());
+        return node;
     }
 
     public class TM10 : CSceneLocationCameraBuilderBase<TM10>

@@ -1,4 +1,4 @@
-using GBXNET = GBX.NET.Engines.ShootMania;
+using ShootManiaEngine = GBX.NET.Engines.ShootMania;
 using R = GBX.NET.Engines.MwFoundations;
 using S = GBX.NET.Engines.Scene;
 
@@ -12,8 +12,8 @@ internal static class CShootManiaBuilderAssignments
 {
     static NodeBuilderProperty<S::CScene2d>? cached0;
     static NodeBuilderProperty<NodeRef<S::CScene2d>>? cached0Reference;
-    static NodeBuilderProperty<GBXNET.CSmArenaResource>? cached1;
-    static NodeBuilderProperty<NodeRef<GBXNET.CSmArenaResource>>? cached1Reference;
+    static NodeBuilderProperty<ShootManiaEngine.CSmArenaResource>? cached1;
+    static NodeBuilderProperty<NodeRef<ShootManiaEngine.CSmArenaResource>>? cached1Reference;
 
     public static NodeBuilderProperty<S::CScene2d> GetArenaInterfaceUIAssignment()
     {
@@ -23,7 +23,7 @@ internal static class CShootManiaBuilderAssignments
 
     private static void Assign0(object node, S::CScene2d value)
     {
-        var casted = (GBXNET.CShootMania)node;
+        var casted = (ShootManiaEngine.CShootMania)node;
         casted.ArenaInterfaceUI = value;
     }
 
@@ -36,32 +36,32 @@ internal static class CShootManiaBuilderAssignments
 
     private static void Assign0Reference(object node, NodeRef<S::CScene2d> value)
     {
-        var casted = (GBXNET.CShootMania)node;
+        var casted = (ShootManiaEngine.CShootMania)node;
         // Writes into the existing References slot through CopyFrom and leaves the slot object in
         // place.
         casted.References.ArenaInterfaceUI.CopyFrom(value);
     }
 
-    public static NodeBuilderProperty<GBXNET.CSmArenaResource> GetArenaResourcesAssignment()
+    public static NodeBuilderProperty<ShootManiaEngine.CSmArenaResource> GetArenaResourcesAssignment()
     {
         return cached1 ??= new("ArenaResources", Assign1);
     }
 
-    private static void Assign1(object node, GBXNET.CSmArenaResource value)
+    private static void Assign1(object node, ShootManiaEngine.CSmArenaResource value)
     {
-        var casted = (GBXNET.CShootMania)node;
+        var casted = (ShootManiaEngine.CShootMania)node;
         casted.ArenaResources = value;
     }
 
-    public static NodeBuilderProperty<NodeRef<GBXNET.CSmArenaResource>> GetArenaResourcesReferenceAssignment()
+    public static NodeBuilderProperty<NodeRef<ShootManiaEngine.CSmArenaResource>> GetArenaResourcesReferenceAssignment()
     {
         // Named "ArenaResources" like the direct assignment, so both paths set the same member.
         return cached1Reference ??= new("ArenaResources", Assign1Reference, Copy1);
     }
 
-    private static void Assign1Reference(object node, NodeRef<GBXNET.CSmArenaResource> value)
+    private static void Assign1Reference(object node, NodeRef<ShootManiaEngine.CSmArenaResource> value)
     {
-        var casted = (GBXNET.CShootMania)node;
+        var casted = (ShootManiaEngine.CShootMania)node;
         casted.References.ArenaResources.CopyFrom(value);
     }
 
@@ -75,9 +75,9 @@ internal static class CShootManiaBuilderAssignments
     /// <summary>
     /// Same clone pattern as Copy0: a new NodeRef filled through CopyFrom.
     /// </summary>
-    private static NodeRef<GBXNET.CSmArenaResource> Copy1(NodeRef<GBXNET.CSmArenaResource> value)
+    private static NodeRef<ShootManiaEngine.CSmArenaResource> Copy1(NodeRef<ShootManiaEngine.CSmArenaResource> value)
     {
-        NodeRef<GBXNET.CSmArenaResource> clone = new();
+        NodeRef<ShootManiaEngine.CSmArenaResource> clone = new();
         clone.CopyFrom(value);
         return clone;
     }

@@ -1,4 +1,4 @@
-using GBXNET = GBX.NET.Engines.ShootMania;
+using ShootManiaEngine = GBX.NET.Engines.ShootMania;
 
 namespace GBX.NET.Builders.Engines.ShootMania;
 
@@ -6,7 +6,7 @@ namespace GBX.NET.Builders.Engines.ShootMania;
 /// Common base for CShootMania builders; With calls return TSelf so chaining keeps the concrete
 /// builder type.
 /// </summary>
-public abstract class CShootManiaBuilderBase<TSelf> : NodeBuilder<GBXNET.CShootMania, TSelf>
+public abstract class CShootManiaBuilderBase<TSelf> : NodeBuilder<ShootManiaEngine.CShootMania, TSelf>
     where TSelf : CShootManiaBuilderBase<TSelf>
 {
     private protected const GameVersion SupportedGames1 = (GameVersion)28672;
@@ -15,7 +15,7 @@ public abstract class CShootManiaBuilderBase<TSelf> : NodeBuilder<GBXNET.CShootM
     {
     }
 
-    private protected CShootManiaBuilderBase(NodeBuilderState<GBXNET.CShootMania> state) : base(state)
+    private protected CShootManiaBuilderBase(NodeBuilderState<ShootManiaEngine.CShootMania> state) : base(state)
     {
     }
 

@@ -1,4 +1,4 @@
-using GBXNET = GBX.NET.Engines.ShootMania;
+using ShootManiaEngine = GBX.NET.Engines.ShootMania;
 using G = GBX.NET.Engines.Game;
 using S = GBX.NET.Engines.Scene;
 
@@ -11,7 +11,7 @@ namespace GBX.NET.Builders.Engines.ShootMania;
 public abstract class CShootManiaBuilderMembers1<TSelf> : CShootManiaBuilderBase<TSelf>
     where TSelf : CShootManiaBuilderMembers1<TSelf>
 {
-    private protected CShootManiaBuilderMembers1(NodeBuilderState<GBXNET.CShootMania> state) : base(state)
+    private protected CShootManiaBuilderMembers1(NodeBuilderState<ShootManiaEngine.CShootMania> state) : base(state)
     {
     }
 
@@ -29,12 +29,12 @@ public abstract class CShootManiaBuilderMembers1<TSelf> : CShootManiaBuilderBase
         return SetReference(CShootManiaBuilderAssignments.GetArenaInterfaceUIReferenceAssignment(), value, SupportedGames1);
     }
 
-    public TSelf WithArenaResources(GBXNET.CSmArenaResource? value)
+    public TSelf WithArenaResources(ShootManiaEngine.CSmArenaResource? value)
     {
         return Set(CShootManiaBuilderAssignments.GetArenaResourcesAssignment(), value, SupportedGames1);
     }
 
-    public TSelf WithArenaResourcesReference(NodeRef<GBXNET.CSmArenaResource> value)
+    public TSelf WithArenaResourcesReference(NodeRef<ShootManiaEngine.CSmArenaResource> value)
     {
         return SetReference(CShootManiaBuilderAssignments.GetArenaResourcesReferenceAssignment(), value, SupportedGames1);
     }

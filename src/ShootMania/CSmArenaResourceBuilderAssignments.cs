@@ -1,4 +1,4 @@
-using GBXNET = GBX.NET.Engines.ShootMania;
+using ShootManiaEngine = GBX.NET.Engines.ShootMania;
 using R = GBX.NET.Engines.MwFoundations;
 
 namespace GBX.NET.Builders.Engines.ShootMania;
@@ -12,7 +12,7 @@ internal static class CSmArenaResourceBuilderAssignments
     static NodeBuilderProperty<float>? cached0;
     static NodeBuilderProperty<R::CMwRefBuffer>? cached1;
     static NodeBuilderProperty<GBX.NET.NodeRef<R::CMwRefBuffer>>? cached1Reference;
-    static NodeBuilderProperty<GBXNET.CSmArenaResource.Resource[]>? cached2;
+    static NodeBuilderProperty<ShootManiaEngine.CSmArenaResource.Resource[]>? cached2;
 
     public static NodeBuilderProperty<float> GetAdditionalListenerDistanceNbSquaresAssignment()
     {
@@ -23,7 +23,7 @@ internal static class CSmArenaResourceBuilderAssignments
 
     private static void Assign0(object node, float value)
     {
-        var casted = (GBXNET.CSmArenaResource)node;
+        var casted = (ShootManiaEngine.CSmArenaResource)node;
         casted.AdditionalListenerDistanceNbSquares = value;
     }
 
@@ -34,7 +34,7 @@ internal static class CSmArenaResourceBuilderAssignments
 
     private static void Assign1(object node, R::CMwRefBuffer value)
     {
-        var casted = (GBXNET.CSmArenaResource)node;
+        var casted = (ShootManiaEngine.CSmArenaResource)node;
         casted.RefBuffer = value;
     }
 
@@ -47,22 +47,22 @@ internal static class CSmArenaResourceBuilderAssignments
 
     private static void Assign1Reference(object node, NodeRef<R::CMwRefBuffer> value)
     {
-        var casted = (GBXNET.CSmArenaResource)node;
+        var casted = (ShootManiaEngine.CSmArenaResource)node;
         // Copies the reference contents into the node's own slot instead of replacing the slot
         // object.
         casted.References.RefBuffer.CopyFrom(value);
     }
 
-    public static NodeBuilderProperty<GBXNET.CSmArenaResource.Resource[]> GetResourcesAssignment()
+    public static NodeBuilderProperty<ShootManiaEngine.CSmArenaResource.Resource[]> GetResourcesAssignment()
     {
         // Copy1 clones the array, so later changes to the caller's array do not reach the stored
         // value.
         return cached2 ??= new("Resources", Assign2, Copy1);
     }
 
-    private static void Assign2(object node, GBXNET.CSmArenaResource.Resource[] value)
+    private static void Assign2(object node, ShootManiaEngine.CSmArenaResource.Resource[] value)
     {
-        var casted = (GBXNET.CSmArenaResource)node;
+        var casted = (ShootManiaEngine.CSmArenaResource)node;
         casted.Resources = value;
     }
 
@@ -75,12 +75,12 @@ internal static class CSmArenaResourceBuilderAssignments
         return clone;
     }
 
-    private static GBXNET.CSmArenaResource.Resource[]? Copy1(GBXNET.CSmArenaResource.Resource[]? value)
+    private static ShootManiaEngine.CSmArenaResource.Resource[]? Copy1(ShootManiaEngine.CSmArenaResource.Resource[]? value)
     {
         if (value is null)
             return null;
 
         // Shallow clone: a new array, but the Resource elements are the same instances.
-        return (GBXNET.CSmArenaResource.Resource[])value.Clone();
+        return (ShootManiaEngine.CSmArenaResource.Resource[])value.Clone();
     }
 }

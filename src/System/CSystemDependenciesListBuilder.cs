@@ -1,15 +1,15 @@
-using GBXNET = GBX.NET.Engines.System;
+using SystemEngine = GBX.NET.Engines.System;
 
 namespace GBX.NET.Builders.Engines.System;
 
 public class CSystemDependenciesListBuilder : CSystemDependenciesListBuilderBase<CSystemDependenciesListBuilder>
 {
-    private static GBXNET.CSystemDependenciesList CreateRecipe0(GameVersion game)
+    private static SystemEngine.CSystemDependenciesList CreateRecipe0(GameVersion game)
     {
-        var recipe = new GBXNET.CSystemDependenciesList();
+        var recipe = new SystemEngine.CSystemDependenciesList();
         // Every built list starts with chunk 0B010000 for the target game, so it carries that data
         // block even when no property is set.
-        recipe.Chunks.Add(new GBXNET.CSystemDependenciesList.Chunk0B010000(game));
+        recipe.Chunks.Add(new SystemEngine.CSystemDependenciesList.Chunk0B010000(game));
         return recipe;
     }
 
@@ -40,13 +40,13 @@ public class CSystemDependenciesListBuilder : CSystemDependenciesListBuilderBase
 
     public class MP4 : CSystemDependenciesListBuilderBase<MP4>
     {
-        internal MP4(NodeBuilderState<GBXNET.CSystemDependenciesList> state) : base(state)
+        internal MP4(NodeBuilderState<SystemEngine.CSystemDependenciesList> state) : base(state)
         {
         }
 
         public GBX.NET.Interfaces.System.ISystemDependenciesListMP4 BuildInterface() => Build();
 
-        public GBXNET.CSystemDependenciesList Build()
+        public SystemEngine.CSystemDependenciesList Build()
         {
             // The recipe and the build check use the same game, so the chunk version matches the
             // game the properties were checked against.
@@ -56,13 +56,13 @@ public class CSystemDependenciesListBuilder : CSystemDependenciesListBuilderBase
 
     public class TM2020 : CSystemDependenciesListBuilderBase<TM2020>
     {
-        internal TM2020(NodeBuilderState<GBXNET.CSystemDependenciesList> state) : base(state)
+        internal TM2020(NodeBuilderState<SystemEngine.CSystemDependenciesList> state) : base(state)
         {
         }
 
         public GBX.NET.Interfaces.System.ISystemDependenciesListTM2020 BuildInterface() => Build();
 
-        public GBXNET.CSystemDependenciesList Build()
+        public SystemEngine.CSystemDependenciesList Build()
         {
             return BuildNode(CreateRecipe0(GameVersion.TM2020), GameVersion.TM2020);
         }

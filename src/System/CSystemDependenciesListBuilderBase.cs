@@ -1,4 +1,4 @@
-using GBXNET = GBX.NET.Engines.System;
+using SystemEngine = GBX.NET.Engines.System;
 
 namespace GBX.NET.Builders.Engines.System;
 
@@ -6,7 +6,7 @@ namespace GBX.NET.Builders.Engines.System;
 /// Base for the dependency-list builders; TSelf is the concrete builder type, so each With call
 /// returns that type and chaining stays on the game-specific builder.
 /// </summary>
-public abstract class CSystemDependenciesListBuilderBase<TSelf> : NodeBuilder<GBXNET.CSystemDependenciesList, TSelf>
+public abstract class CSystemDependenciesListBuilderBase<TSelf> : NodeBuilder<SystemEngine.CSystemDependenciesList, TSelf>
     where TSelf : CSystemDependenciesListBuilderBase<TSelf>
 {
     private protected const GameVersion SupportedGames1 = GameVersion.TM2020 | GameVersion.MP4;
@@ -15,7 +15,7 @@ public abstract class CSystemDependenciesListBuilderBase<TSelf> : NodeBuilder<GB
     {
     }
 
-    private protected CSystemDependenciesListBuilderBase(NodeBuilderState<GBXNET.CSystemDependenciesList> state) : base(state)
+    private protected CSystemDependenciesListBuilderBase(NodeBuilderState<SystemEngine.CSystemDependenciesList> state) : base(state)
     {
     }
 
@@ -36,12 +36,12 @@ public abstract class CSystemDependenciesListBuilderBase<TSelf> : NodeBuilder<GB
         return WithFiles(values.ToArray());
     }
 
-    public TSelf WithFolders(params GBXNET.CSystemDependenciesList.Folder[] value)
+    public TSelf WithFolders(params SystemEngine.CSystemDependenciesList.Folder[] value)
     {
         return Set(CSystemDependenciesListBuilderAssignments.GetFoldersAssignment(), value, SupportedGames1);
     }
 
-    public TSelf WithFolders(IEnumerable<GBXNET.CSystemDependenciesList.Folder> values)
+    public TSelf WithFolders(IEnumerable<SystemEngine.CSystemDependenciesList.Folder> values)
     {
         // Copies the sequence into an array before handing it to the params overload.
         return WithFolders(values.ToArray());
