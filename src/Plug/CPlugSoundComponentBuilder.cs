@@ -1,14 +1,13 @@
 using GBX.NET.Engines.Plug;
-using CommonGBX = GBX.NET.Engines.Plug.CPlugSoundComponent;
 
 namespace GBX.NET.Builders.Engines.Plug;
 
 /// <summary>
-/// Represents the <see cref="CommonGBX"/> builder for deriving <c>TM*</c> classes.
+/// Represents the <see cref="CPlugSoundComponent"/> builder for deriving <c>TM*</c> classes.
 /// </summary>
 /// <typeparam name="TSelf">The concrete builder type.</typeparam>
 /// <seealso cref="CPlugSoundComponentBuilder"/>
-public abstract class CPlugSoundComponentBuilderBase<TSelf> : NodeBuilder<CommonGBX, TSelf> where TSelf : CPlugSoundComponentBuilderBase<TSelf>
+public abstract class CPlugSoundComponentBuilderBase<TSelf> : NodeBuilder<CPlugSoundComponent, TSelf> where TSelf : CPlugSoundComponentBuilderBase<TSelf>
 {
     /// <summary>
     /// Every setter in this base passes this mask, so each component property is accepted for
@@ -27,7 +26,7 @@ public abstract class CPlugSoundComponentBuilderBase<TSelf> : NodeBuilder<Common
     /// Used by the edition builders, which continue from a state snapshot taken by a For* call
     /// rather than starting empty.
     /// </summary>
-    private protected CPlugSoundComponentBuilderBase(NodeBuilderState<CommonGBX> state) : base(state) { }
+    private protected CPlugSoundComponentBuilderBase(NodeBuilderState<CPlugSoundComponent> state) : base(state) { }
 
     /// <summary>
     /// Each With* call records the value against its assignment and returns TSelf. Chained calls
@@ -67,7 +66,7 @@ public abstract class CPlugSoundComponentBuilderBase<TSelf> : NodeBuilder<Common
 }
 
 /// <summary>
-/// Represents the <see cref="CommonGBX"/> builder.
+/// Represents the <see cref="CPlugSoundComponent"/> builder.
 /// </summary>
 public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSoundComponentBuilder>
 {
@@ -76,7 +75,7 @@ public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSo
     /// The node always starts with exactly one chunk, Chunk0908F000, whatever properties were set.
     /// A property whose data lives in another chunk would need that chunk added to this recipe.
     /// </summary>
-    static CommonGBX CreateRecipe0(GameVersion game) => new CommonGBX(game)
+    static CPlugSoundComponent CreateRecipe0(GameVersion game) => new CPlugSoundComponent(game)
     {
         Chunks =
         {
@@ -93,7 +92,7 @@ public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSo
         /// Internal, so an edition builder can only be obtained through the matching For* method on
         /// CPlugSoundComponentBuilder.
         /// </summary>
-        internal TMSX(NodeBuilderState<CommonGBX> state) : base(state) { }
+        internal TMSX(NodeBuilderState<CPlugSoundComponent> state) : base(state) { }
 
         /// <summary>
         /// Gets the result node as an interface.
@@ -105,7 +104,7 @@ public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSo
         /// Gets the result node.
         /// </summary>
         /// <returns>The result node.</returns>
-        public new CommonGBX Build() => BuildNode(CreateRecipe0(GBX.NET.GameVersion.TMSX), GBX.NET.GameVersion.TMSX);
+        public new CPlugSoundComponent Build() => BuildNode(CreateRecipe0(GBX.NET.GameVersion.TMSX), GBX.NET.GameVersion.TMSX);
     }
 
     /// <summary>
@@ -113,7 +112,7 @@ public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSo
     /// </summary>
     public class TMNESWC : CPlugSoundComponentBuilderBase<TMNESWC>
     {
-        internal TMNESWC(NodeBuilderState<CommonGBX> state) : base(state) { }
+        internal TMNESWC(NodeBuilderState<CPlugSoundComponent> state) : base(state) { }
 
         /// <summary>
         /// Gets the result node as an interface.
@@ -125,7 +124,7 @@ public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSo
         /// Gets the result node.
         /// </summary>
         /// <returns>The result node.</returns>
-        public new CommonGBX Build() => BuildNode(CreateRecipe0(GBX.NET.GameVersion.TMNESWC), GBX.NET.GameVersion.TMNESWC);
+        public new CPlugSoundComponent Build() => BuildNode(CreateRecipe0(GBX.NET.GameVersion.TMNESWC), GBX.NET.GameVersion.TMNESWC);
     }
 
     /// <summary>
@@ -133,7 +132,7 @@ public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSo
     /// </summary>
     public class TMU : CPlugSoundComponentBuilderBase<TMU>
     {
-        internal TMU(NodeBuilderState<CommonGBX> state) : base(state) { }
+        internal TMU(NodeBuilderState<CPlugSoundComponent> state) : base(state) { }
 
         /// <summary>
         /// Gets the result node as an interface.
@@ -145,7 +144,7 @@ public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSo
         /// Gets the result node.
         /// </summary>
         /// <returns>The result node.</returns>
-        public new CommonGBX Build() => BuildNode(CreateRecipe0(GBX.NET.GameVersion.TMU), GBX.NET.GameVersion.TMU);
+        public new CPlugSoundComponent Build() => BuildNode(CreateRecipe0(GBX.NET.GameVersion.TMU), GBX.NET.GameVersion.TMU);
     }
 
     /// <summary>
@@ -153,7 +152,7 @@ public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSo
     /// </summary>
     public class VSK5 : CPlugSoundComponentBuilderBase<VSK5>
     {
-        internal VSK5(NodeBuilderState<CommonGBX> state) : base(state) { }
+        internal VSK5(NodeBuilderState<CPlugSoundComponent> state) : base(state) { }
 
         /// <summary>
         /// Gets the result node as an interface.
@@ -165,7 +164,7 @@ public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSo
         /// Gets the result node.
         /// </summary>
         /// <returns>The result node.</returns>
-        public new CommonGBX Build() => BuildNode(CreateRecipe0(GBX.NET.GameVersion.VSK5), GBX.NET.GameVersion.VSK5);
+        public new CPlugSoundComponent Build() => BuildNode(CreateRecipe0(GBX.NET.GameVersion.VSK5), GBX.NET.GameVersion.VSK5);
     }
 
     /// <summary>
@@ -173,7 +172,7 @@ public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSo
     /// </summary>
     public class TMF : CPlugSoundComponentBuilderBase<TMF>
     {
-        internal TMF(NodeBuilderState<CommonGBX> state) : base(state) { }
+        internal TMF(NodeBuilderState<CPlugSoundComponent> state) : base(state) { }
 
         /// <summary>
         /// Gets the result node as an interface.
@@ -185,7 +184,7 @@ public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSo
         /// Gets the result node.
         /// </summary>
         /// <returns>The result node.</returns>
-        public new CommonGBX Build() => BuildNode(CreateRecipe0(GBX.NET.GameVersion.TMF), GBX.NET.GameVersion.TMF);
+        public new CPlugSoundComponent Build() => BuildNode(CreateRecipe0(GBX.NET.GameVersion.TMF), GBX.NET.GameVersion.TMF);
     }
 
     /// <summary>
@@ -193,7 +192,7 @@ public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSo
     /// </summary>
     public class TMT : CPlugSoundComponentBuilderBase<TMT>
     {
-        internal TMT(NodeBuilderState<CommonGBX> state) : base(state) { }
+        internal TMT(NodeBuilderState<CPlugSoundComponent> state) : base(state) { }
 
         /// <summary>
         /// Gets the result node as an interface.
@@ -205,7 +204,7 @@ public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSo
         /// Gets the result node.
         /// </summary>
         /// <returns>The result node.</returns>
-        public new CommonGBX Build() => BuildNode(CreateRecipe0(GBX.NET.GameVersion.TMT), GBX.NET.GameVersion.TMT);
+        public new CPlugSoundComponent Build() => BuildNode(CreateRecipe0(GBX.NET.GameVersion.TMT), GBX.NET.GameVersion.TMT);
     }
 
     /// <summary>
@@ -213,7 +212,7 @@ public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSo
     /// </summary>
     public class MP4 : CPlugSoundComponentBuilderBase<MP4>
     {
-        internal MP4(NodeBuilderState<CommonGBX> state) : base(state) { }
+        internal MP4(NodeBuilderState<CPlugSoundComponent> state) : base(state) { }
 
         /// <summary>
         /// Gets the result node as an interface.
@@ -225,7 +224,7 @@ public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSo
         /// Gets the result node.
         /// </summary>
         /// <returns>The result node.</returns>
-        public new CommonGBX Build() => BuildNode(CreateRecipe0(GBX.NET.GameVersion.MP4), GBX.NET.GameVersion.MP4);
+        public new CPlugSoundComponent Build() => BuildNode(CreateRecipe0(GBX.NET.GameVersion.MP4), GBX.NET.GameVersion.MP4);
     }
 
     /// <summary>
@@ -237,7 +236,7 @@ public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSo
         /// Same shape as the other edition builders. Only the edition flag in the recipe, in
         /// BuildNode and in the interface type changes.
         /// </summary>
-        internal TM2020(NodeBuilderState<CommonGBX> state) : base(state) { }
+        internal TM2020(NodeBuilderState<CPlugSoundComponent> state) : base(state) { }
 
         /// <summary>
         /// Gets the result node as an interface.
@@ -249,7 +248,7 @@ public class CPlugSoundComponentBuilder : CPlugSoundComponentBuilderBase<CPlugSo
         /// Gets the result node.
         /// </summary>
         /// <returns>The result node.</returns>
-        public new CommonGBX Build() => BuildNode(CreateRecipe0(GBX.NET.GameVersion.TM2020), GBX.NET.GameVersion.TM2020);
+        public new CPlugSoundComponent Build() => BuildNode(CreateRecipe0(GBX.NET.GameVersion.TM2020), GBX.NET.GameVersion.TM2020);
     }
 
     /// <summary>

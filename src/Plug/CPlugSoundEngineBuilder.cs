@@ -1,16 +1,15 @@
 using System.Collections.Generic;
 using System.Linq;
 using GBX.NET.Engines.Plug;
-using CommonGBX = GBX.NET.Engines.Plug.CPlugSoundEngine;
 
 namespace GBX.NET.Builders.Engines.Plug;
 
 /// <summary>
-/// Represents the <see cref="CommonGBX"/> builder for deriving <c>TM*</c> classes.
+/// Represents the <see cref="CPlugSoundEngine"/> builder for deriving <c>TM*</c> classes.
 /// </summary>
 /// <typeparam name="TSelf">The concrete builder type.</typeparam>
 /// <seealso cref="CPlugSoundEngineBuilder"/>
-public abstract class CPlugSoundEngineBuilderBase<TSelf> : NodeBuilder<CommonGBX, TSelf> where TSelf : CPlugSoundEngineBuilderBase<TSelf>
+public abstract class CPlugSoundEngineBuilderBase<TSelf> : NodeBuilder<CPlugSoundEngine, TSelf> where TSelf : CPlugSoundEngineBuilderBase<TSelf>
 {
     /// <summary>
     /// These eight masks decide which setters accept a value for which editions. SupportedGames1
@@ -44,7 +43,7 @@ public abstract class CPlugSoundEngineBuilderBase<TSelf> : NodeBuilder<CommonGBX
     /// </summary>
     private protected CPlugSoundEngineBuilderBase() { }
 
-    private protected CPlugSoundEngineBuilderBase(NodeBuilderState<CommonGBX> state) : base(state) { }
+    private protected CPlugSoundEngineBuilderBase(NodeBuilderState<CPlugSoundEngine> state) : base(state) { }
 
     /// <summary>
     /// Setters on this base use SupportedGames1, the widest mask here, so they are available on
@@ -80,7 +79,7 @@ public abstract class CPlugSoundEngineBuilderBase<TSelf> : NodeBuilder<CommonGBX
 }
 
 /// <summary>
-/// Represents the <see cref="CommonGBX"/> builder with additional members (1) for deriving <c>TM*</c> classes.
+/// Represents the <see cref="CPlugSoundEngine"/> builder with additional members (1) for deriving <c>TM*</c> classes.
 /// </summary>
 /// <typeparam name="TSelf">The concrete builder type.</typeparam>
 public abstract class CPlugSoundEngineBuilderMembers1<TSelf> : CPlugSoundEngineBuilderBase<TSelf> where TSelf : CPlugSoundEngineBuilderMembers1<TSelf>
@@ -90,7 +89,7 @@ public abstract class CPlugSoundEngineBuilderMembers1<TSelf> : CPlugSoundEngineB
     /// Members6 and Members7 derive from Members2 instead. A member needed on both branches is
     /// therefore declared in each, as WithComponents and WithMaxRpm are in Members5.
     /// </summary>
-    private protected CPlugSoundEngineBuilderMembers1(NodeBuilderState<CommonGBX> state) : base(state) { }
+    private protected CPlugSoundEngineBuilderMembers1(NodeBuilderState<CPlugSoundEngine> state) : base(state) { }
 
     /// <summary>
     /// Uses SupportedGames4, which omits (GameVersion)2048, the flag that SupportedGames1 includes.
@@ -113,7 +112,7 @@ public abstract class CPlugSoundEngineBuilderMembers1<TSelf> : CPlugSoundEngineB
 }
 
 /// <summary>
-/// Represents the <see cref="CommonGBX"/> builder with additional members (2) for deriving <c>TM*</c> classes.
+/// Represents the <see cref="CPlugSoundEngine"/> builder with additional members (2) for deriving <c>TM*</c> classes.
 /// </summary>
 /// <typeparam name="TSelf">The concrete builder type.</typeparam>
 public abstract class CPlugSoundEngineBuilderMembers2<TSelf> : CPlugSoundEngineBuilderBase<TSelf> where TSelf : CPlugSoundEngineBuilderMembers2<TSelf>
@@ -122,7 +121,7 @@ public abstract class CPlugSoundEngineBuilderMembers2<TSelf> : CPlugSoundEngineB
     /// Members2 carries the setters masked by SupportedGames2, which excludes (GameVersion)1 and
     /// (GameVersion)2.
     /// </summary>
-    private protected CPlugSoundEngineBuilderMembers2(NodeBuilderState<CommonGBX> state) : base(state) { }
+    private protected CPlugSoundEngineBuilderMembers2(NodeBuilderState<CPlugSoundEngine> state) : base(state) { }
 
     public TSelf WithDopplerFactor(float value) => Set(CPlugSoundBuilderAssignments.GetDopplerFactorAssignment(), value, SupportedGames2);
 
@@ -140,12 +139,12 @@ public abstract class CPlugSoundEngineBuilderMembers2<TSelf> : CPlugSoundEngineB
 }
 
 /// <summary>
-/// Represents the <see cref="CommonGBX"/> builder with additional members (3) for deriving <c>TM*</c> classes.
+/// Represents the <see cref="CPlugSoundEngine"/> builder with additional members (3) for deriving <c>TM*</c> classes.
 /// </summary>
 /// <typeparam name="TSelf">The concrete builder type.</typeparam>
 public abstract class CPlugSoundEngineBuilderMembers3<TSelf> : CPlugSoundEngineBuilderMembers1<TSelf> where TSelf : CPlugSoundEngineBuilderMembers3<TSelf>
 {
-    private protected CPlugSoundEngineBuilderMembers3(NodeBuilderState<CommonGBX> state) : base(state) { }
+    private protected CPlugSoundEngineBuilderMembers3(NodeBuilderState<CPlugSoundEngine> state) : base(state) { }
 
     /// <summary>
     /// Same assignment and mask as the matching setter in Members7. The two branches do not share a
@@ -165,12 +164,12 @@ public abstract class CPlugSoundEngineBuilderMembers3<TSelf> : CPlugSoundEngineB
 }
 
 /// <summary>
-/// Represents the <see cref="CommonGBX"/> builder with additional members (4) for deriving <c>TM*</c> classes.
+/// Represents the <see cref="CPlugSoundEngine"/> builder with additional members (4) for deriving <c>TM*</c> classes.
 /// </summary>
 /// <typeparam name="TSelf">The concrete builder type.</typeparam>
 public abstract class CPlugSoundEngineBuilderMembers4<TSelf> : CPlugSoundEngineBuilderMembers3<TSelf> where TSelf : CPlugSoundEngineBuilderMembers4<TSelf>
 {
-    private protected CPlugSoundEngineBuilderMembers4(NodeBuilderState<CommonGBX> state) : base(state) { }
+    private protected CPlugSoundEngineBuilderMembers4(NodeBuilderState<CPlugSoundEngine> state) : base(state) { }
 
     public TSelf WithAdditionalDopplerFactor(float value) => Set(CPlugSoundBuilderAssignments.GetAdditionalDopplerFactorAssignment(), value, SupportedGames8);
 
@@ -192,12 +191,12 @@ public abstract class CPlugSoundEngineBuilderMembers4<TSelf> : CPlugSoundEngineB
 }
 
 /// <summary>
-/// Represents the <see cref="CommonGBX"/> builder with additional members (5) for deriving <c>TM*</c> classes.
+/// Represents the <see cref="CPlugSoundEngine"/> builder with additional members (5) for deriving <c>TM*</c> classes.
 /// </summary>
 /// <typeparam name="TSelf">The concrete builder type.</typeparam>
 public abstract class CPlugSoundEngineBuilderMembers5<TSelf> : CPlugSoundEngineBuilderMembers2<TSelf> where TSelf : CPlugSoundEngineBuilderMembers5<TSelf>
 {
-    private protected CPlugSoundEngineBuilderMembers5(NodeBuilderState<CommonGBX> state) : base(state) { }
+    private protected CPlugSoundEngineBuilderMembers5(NodeBuilderState<CPlugSoundEngine> state) : base(state) { }
 
     /// <summary>
     /// The Alpha_* and Volume_* curves use SupportedGames5, which excludes (GameVersion)1,
@@ -233,12 +232,12 @@ public abstract class CPlugSoundEngineBuilderMembers5<TSelf> : CPlugSoundEngineB
 }
 
 /// <summary>
-/// Represents the <see cref="CommonGBX"/> builder with additional members (6) for deriving <c>TM*</c> classes.
+/// Represents the <see cref="CPlugSoundEngine"/> builder with additional members (6) for deriving <c>TM*</c> classes.
 /// </summary>
 /// <typeparam name="TSelf">The concrete builder type.</typeparam>
 public abstract class CPlugSoundEngineBuilderMembers6<TSelf> : CPlugSoundEngineBuilderMembers2<TSelf> where TSelf : CPlugSoundEngineBuilderMembers6<TSelf>
 {
-    private protected CPlugSoundEngineBuilderMembers6(NodeBuilderState<CommonGBX> state) : base(state) { }
+    private protected CPlugSoundEngineBuilderMembers6(NodeBuilderState<CPlugSoundEngine> state) : base(state) { }
 
     /// <summary>
     /// The Members6 setters use SupportedGames3, so none of them is accepted for the editions in
@@ -290,7 +289,7 @@ public abstract class CPlugSoundEngineBuilderMembers6<TSelf> : CPlugSoundEngineB
 }
 
 /// <summary>
-/// Represents the <see cref="CommonGBX"/> builder with additional members (7) for deriving <c>TM*</c> classes.
+/// Represents the <see cref="CPlugSoundEngine"/> builder with additional members (7) for deriving <c>TM*</c> classes.
 /// </summary>
 /// <typeparam name="TSelf">The concrete builder type.</typeparam>
 public abstract class CPlugSoundEngineBuilderMembers7<TSelf> : CPlugSoundEngineBuilderMembers5<TSelf> where TSelf : CPlugSoundEngineBuilderMembers7<TSelf>
@@ -298,7 +297,7 @@ public abstract class CPlugSoundEngineBuilderMembers7<TSelf> : CPlugSoundEngineB
     /// <summary>
     /// Members7 extends Members5, so its builders have the curve setters as well as these.
     /// </summary>
-    private protected CPlugSoundEngineBuilderMembers7(NodeBuilderState<CommonGBX> state) : base(state) { }
+    private protected CPlugSoundEngineBuilderMembers7(NodeBuilderState<CPlugSoundEngine> state) : base(state) { }
 
     /// <summary>
     /// Duplicate of Members3.WithConeOutsideAttenuationHF for this branch. Assignment and mask must

@@ -8,7 +8,6 @@ using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Engines.Plug;
 using global::System.Collections.Immutable;
 using TmEssentials;
-using Engine3DFunc = GBX.NET.Engines.Function;
 using PlugBuilders = GBX.NET.Builders.Engines.Plug;
 using Vector3 = global::System.Numerics.Vector3;
 
