@@ -367,9 +367,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
     private static CGameControlCardGeneric CreateRecipe0(GameVersion game)
     {
         var node = new CGameControlCardGeneric();
-        // The chunk collection is cast to ICollection<IChunk> so chunks can be added directly.
-        // Each recipe depends on this cast succeeding for the node's chunk container type.
-        var chunks = (ICollection<IChunk>)node.Chunks;
+        var chunks = node.Chunks;
         chunks.Add(new CControlContainer.Chunk07002005());
         chunks.Add(new CControlBase.Chunk0700100C());
         chunks.Add(new CControlBase.Chunk0700100E());
@@ -390,7 +388,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
     private static CGameControlCardGeneric CreateRecipe1(GameVersion game)
     {
         var node = new CGameControlCardGeneric();
-        var chunks = (ICollection<IChunk>)node.Chunks;
+        var chunks = node.Chunks;
         chunks.Add(new CControlContainer.Chunk07002005());
         chunks.Add(new CControlBase.Chunk0700100C());
         chunks.Add(new CControlBase.Chunk0700100E());
@@ -414,7 +412,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
     private static CGameControlCardGeneric CreateRecipe2(GameVersion game)
     {
         var node = new CGameControlCardGeneric();
-        var chunks = (ICollection<IChunk>)node.Chunks;
+        var chunks = node.Chunks;
         // The card's own chunks come first here, ahead of the inherited control and scene chunks.
         // The older recipes have no CGameControlCardGeneric or CGameControlCard chunks at all.
         chunks.Add(new CGameControlCardGeneric.Chunk030BD000());
@@ -440,7 +438,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
     private static CGameControlCardGeneric CreateRecipe3(GameVersion game)
     {
         var node = new CGameControlCardGeneric();
-        var chunks = (ICollection<IChunk>)node.Chunks;
+        var chunks = node.Chunks;
         chunks.Add(new CControlContainer.Chunk07002005());
         chunks.Add(new CControlBase.Chunk0700100C());
         chunks.Add(new CControlBase.Chunk0700100E());
@@ -460,7 +458,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
     private static CGameControlCardGeneric CreateRecipe4(GameVersion game)
     {
         var node = new CGameControlCardGeneric();
-        var chunks = (ICollection<IChunk>)node.Chunks;
+        var chunks = node.Chunks;
         chunks.Add(new CControlContainer.Chunk07002005());
         chunks.Add(new CControlBase.Chunk0700100C());
         chunks.Add(new CControlBase.Chunk0700100E());
@@ -480,7 +478,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
     private static CGameControlCardGeneric CreateRecipe5(GameVersion game)
     {
         var node = new CGameControlCardGeneric();
-        var chunks = (ICollection<IChunk>)node.Chunks;
+        var chunks = node.Chunks;
         chunks.Add(new CControlContainer.Chunk07002005());
         // Version is set explicitly to 0, so this chunk's version is fixed when the node is built
         // rather than left to the chunk's own default.
@@ -504,7 +502,7 @@ public class CGameControlCardGenericBuilder : CGameControlCardGenericBuilderBase
     private static CGameControlCardGeneric CreateRecipe6(GameVersion game)
     {
         var node = new CGameControlCardGeneric();
-        var chunks = (ICollection<IChunk>)node.Chunks;
+        var chunks = node.Chunks;
         chunks.Add(new CGameControlCardGeneric.Chunk030BD000());
         chunks.Add(new CGameControlCard.Chunk0309A002());
         chunks.Add(new CControlContainer.Chunk07002005());

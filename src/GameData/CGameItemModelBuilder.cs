@@ -29,20 +29,19 @@ public class CGameItemModelBuilder : CGameItemModelBuilderBase<CGameItemModelBui
     /// </summary>
     private static CGameItemModel CreateRecipe0(GameVersion game)
     {
-        // Chunks are added through ICollection<IChunk> on the CMwNod view of the node; the node
-        // gets no chunk except the ones listed below.
+        // The node gets no chunk except the ones listed below.
         var node = new CGameItemModel();
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002000());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002001());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002002());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002003());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001003(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001004());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001002());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001004());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001007());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002000());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002001());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002002());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002003());
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001003(game));
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001004());
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001006());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001002());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001004());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001006());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001007());
         // The node leaves here with default chunk contents; properties set on the builder are
         // applied afterwards, when Build passes this node to BuildNode.
         return node;
@@ -58,16 +57,16 @@ public class CGameItemModelBuilder : CGameItemModelBuilderBase<CGameItemModelBui
         // The four CGameItemModel chunks come first, then the collector chunks, the same order as
         // the TM10 list.
         var node = new CGameItemModel();
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002000());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002001());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002002());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002003());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001004());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001002());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001004());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001007());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002000());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002001());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002002());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002003());
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001004());
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001006());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001002());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001004());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001006());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001007());
         // The returned node has two header chunks, 2E001004 and 2E001006, and no 2E001003.
         return node;
     }
@@ -81,22 +80,22 @@ public class CGameItemModelBuilder : CGameItemModelBuilderBase<CGameItemModelBui
         // Each CGameItemModel chunk id is added once, in ascending order, before any collector
         // chunk.
         var node = new CGameItemModel();
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002000());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002002());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002003());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002004());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002007());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002009());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001003(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001004());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001002());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001007());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001009());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002000());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002002());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002003());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002004());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002006());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002007());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002008());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002009());
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001003(game));
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001004());
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001006());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001002());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001006());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001007());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001008());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001009());
         // This node carries all three collector header chunks, 2E001003, 2E001004 and 2E001006.
         return node;
     }
@@ -110,22 +109,22 @@ public class CGameItemModelBuilder : CGameItemModelBuilderBase<CGameItemModelBui
         // CGameItemModel chunks 2E00200A to 2E00200E appear from this edition on; 2E00200E appears
         // only in this list.
         var node = new CGameItemModel();
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002000());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002003());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002009());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200A());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200B());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200C());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200D());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200E());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001002());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001007());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001009());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002000());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002003());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002006());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002008());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002009());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200A());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200B());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200C());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200D());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200E());
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001006());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001002());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001006());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001007());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001008());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001009());
         // Builders with a different chunk set must get their own recipe rather than a change here,
         // because this list is specific to TMNESWC.
         return node;
@@ -140,24 +139,24 @@ public class CGameItemModelBuilder : CGameItemModelBuilderBase<CGameItemModelBui
         // It matches the TMNESWC list up to 2E00200D, then uses 2E00200F, 2E002010 and 2E002011 in
         // place of 2E00200E.
         var node = new CGameItemModel();
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002000());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002003());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002009());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200A());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200B());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200C());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200D());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200F());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002010());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002011());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001002());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001007());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001009());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100A());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002000());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002003());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002006());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002008());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002009());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200A());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200B());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200C());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200D());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200F());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002010());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002011());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001002());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001006());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001007());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001008());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001009());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100A());
         // Chunk2E00100A is the last collector chunk here and first appears in this list.
         return node;
     }
@@ -171,25 +170,25 @@ public class CGameItemModelBuilder : CGameItemModelBuilderBase<CGameItemModelBui
         // As in the other recipes, the game argument is never read, because no chunk here takes
         // it.
         var node = new CGameItemModel();
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002000());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002003());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002009());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200A());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200B());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200C());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200D());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002010());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002011());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002012());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001002());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001007());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001009());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100A());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002000());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002003());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002006());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002008());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002009());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200A());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200B());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200C());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200D());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002010());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002011());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002012());
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001006());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001002());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001006());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001007());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001008());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001009());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100A());
         // Both VSK5 and TMU builders derive from CGameItemModelBuilderMembers8, yet they produce
         // different chunk sets through separate recipes.
         return node;
@@ -204,27 +203,27 @@ public class CGameItemModelBuilder : CGameItemModelBuilderBase<CGameItemModelBui
         // The chunk order is kept ascending by id within each class group, the same as every other
         // recipe.
         var node = new CGameItemModel();
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002000());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002003());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002009());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200A());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200B());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200C());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200D());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002010());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002011());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002012());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002013());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001003(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001004());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001007());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001009());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100A());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100B());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002000());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002003());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002006());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002008());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002009());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200A());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200B());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200C());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200D());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002010());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002011());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002012());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002013());
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001003(game));
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001004());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001006());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001007());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001008());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001009());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100A());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100B());
         // HeaderChunk2E001003 comes back here and gets the TMF game version.
         return node;
     }
@@ -239,32 +238,32 @@ public class CGameItemModelBuilder : CGameItemModelBuilderBase<CGameItemModelBui
         // The early CGameItemModel chunks 2E002000 to 2E002003 are no longer added; the list
         // starts at 2E002006.
         var node = new CGameItemModel();
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002009());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200A());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200C());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002012());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002013());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002015());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002019(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201A());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201B());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201C(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201E(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201F(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002020(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001003(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001004());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001009());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100B());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100C());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100D());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100E());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001010(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001011(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E002006());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002008());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002009());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200A());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200C());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002012());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002013());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002015());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002019(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201A());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201B());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201C(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201E(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201F(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E002020(game));
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001003(game));
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001004());
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001006());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001008());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001009());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100B());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100C());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100D());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100E());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001010(game));
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001011(game));
         // Collector chunks 2E001006 and 2E001007 are absent from this edition onward; 2E00100C to
         // 2E001011 take their place.
         return node;
@@ -279,38 +278,38 @@ public class CGameItemModelBuilder : CGameItemModelBuilderBase<CGameItemModelBui
         // The chunks that take game get TMT, so a TMT node never shares its game-dependent chunk
         // versions with the MP3 list.
         var node = new CGameItemModel();
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002009());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200C());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002012());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002013());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002015());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002019(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201A());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201B());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201C(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201E(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201F(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002020(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002021
+        node.Chunks.Add(new CGameItemModel.Chunk2E002008());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002009());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200C());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002012());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002013());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002015());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002019(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201A());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201B());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201C(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201E(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201F(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E002020(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E002021
         {
             Version = 0
         });
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002022
+        node.Chunks.Add(new CGameItemModel.Chunk2E002022
         {
             Version = 0
         });
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001003(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001004());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001009());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100B());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100C());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100D());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100E());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001010(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001011(game));
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001003(game));
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001004());
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001006());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001008());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001009());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100B());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100C());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100D());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100E());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001010(game));
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001011(game));
         // In this list, only 2E002021 and 2E002022 get an explicit Version; every other chunk
         // keeps its constructor default.
         return node;
@@ -325,46 +324,46 @@ public class CGameItemModelBuilder : CGameItemModelBuilderBase<CGameItemModelBui
         // HeaderChunk2E002001 is given Version 0 explicitly. 2E00201B and 2E002022 from the TMT
         // list are left out, and 2E002023 and 2E002024 are added.
         var node = new CGameItemModel();
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.HeaderChunk2E002000());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.HeaderChunk2E002001
+        node.Chunks.Add(new CGameItemModel.HeaderChunk2E002000());
+        node.Chunks.Add(new CGameItemModel.HeaderChunk2E002001
         {
             Version = 0
         });
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002009());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200C());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002012());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002013());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002015());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002019(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201A());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201C(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201E(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201F(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002020(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002021
+        node.Chunks.Add(new CGameItemModel.Chunk2E002008());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002009());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200C());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002012());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002013());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002015());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002019(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201A());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201C(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201E(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201F(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E002020(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E002021
         {
             Version = 0
         });
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002023
+        node.Chunks.Add(new CGameItemModel.Chunk2E002023
         {
             Version = 0
         });
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002024
+        node.Chunks.Add(new CGameItemModel.Chunk2E002024
         {
             Version = 0
         });
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001003(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001004());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001009());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100B());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100C());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100D());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100E());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001010(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001011(game));
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001003(game));
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001004());
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001006());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001008());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001009());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100B());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100C());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100D());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100E());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001010(game));
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001011(game));
         // ForTM2 and ForSM both return the MP4 builder, so all three reach this recipe.
         return node;
     }
@@ -377,50 +376,50 @@ public class CGameItemModelBuilder : CGameItemModelBuilderBase<CGameItemModelBui
     {
         // The item-model header chunks come first, matching the MP4 list.
         var node = new CGameItemModel();
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.HeaderChunk2E002000());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.HeaderChunk2E002001
+        node.Chunks.Add(new CGameItemModel.HeaderChunk2E002000());
+        node.Chunks.Add(new CGameItemModel.HeaderChunk2E002001
         {
             Version = 0
         });
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002009());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00200C());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002012());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002015());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002019(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201A());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201C(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201E(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E00201F(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002020(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002025
+        node.Chunks.Add(new CGameItemModel.Chunk2E002008());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002009());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00200C());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002012());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002015());
+        node.Chunks.Add(new CGameItemModel.Chunk2E002019(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201A());
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201C(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201E(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E00201F(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E002020(game));
+        node.Chunks.Add(new CGameItemModel.Chunk2E002025
         {
             Version = 0
         });
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002026
+        node.Chunks.Add(new CGameItemModel.Chunk2E002026
         {
             Version = 0
         });
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002027
+        node.Chunks.Add(new CGameItemModel.Chunk2E002027
         {
             Version = 0
         });
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameItemModel.Chunk2E002028());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001003(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001004());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001006());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.HeaderChunk2E001008
+        node.Chunks.Add(new CGameItemModel.Chunk2E002028());
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001003(game));
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001004());
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001006());
+        node.Chunks.Add(new CGameCtnCollector.HeaderChunk2E001008
         {
             Version = 0
         });
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001008());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001009());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100B());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100C());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E00100D());
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001010(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001011(game));
-        ((ICollection<IChunk>)((CMwNod)node).Chunks).Add(new CGameCtnCollector.Chunk2E001012
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001008());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001009());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100B());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100C());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E00100D());
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001010(game));
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001011(game));
+        node.Chunks.Add(new CGameCtnCollector.Chunk2E001012
         {
             Version = 0
         });

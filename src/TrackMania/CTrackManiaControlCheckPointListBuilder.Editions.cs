@@ -39,16 +39,16 @@ public class CTrackManiaControlCheckPointListBuilder : CTrackManiaControlCheckPo
         // nothing is shared between built nodes. Chunks are appended in the order listed, and that
         // order is the order they sit in the node's chunk list.
         var __recipeResult = new CTrackManiaControlCheckPointList();
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011004());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011006());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005004());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011004());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011006());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005004());
         return __recipeResult;
     }
 
@@ -57,21 +57,19 @@ public class CTrackManiaControlCheckPointListBuilder : CTrackManiaControlCheckPo
     /// </summary>
     static CTrackManiaControlCheckPointList CreateRecipe1(GameVersion game)
     {
-        // The Chunks collection is reached through an ICollection<IChunk> cast so Add can be
-        // called on it directly; every recipe uses the same pattern.
         var __recipeResult = new CTrackManiaControlCheckPointList();
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011004());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011006());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005004());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011004());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011006());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005004());
         return __recipeResult;
     }
 
@@ -84,17 +82,17 @@ public class CTrackManiaControlCheckPointListBuilder : CTrackManiaControlCheckPo
         // 2406E001 is appended before any base-class chunk, so the subclass chunk leads the list
         // here and in recipes 3 and 5.
         var __recipeResult = new CTrackManiaControlCheckPointList();
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E001());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011006());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E001());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011006());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
         return __recipeResult;
     }
 
@@ -104,18 +102,18 @@ public class CTrackManiaControlCheckPointListBuilder : CTrackManiaControlCheckPo
     static CTrackManiaControlCheckPointList CreateRecipe3(GameVersion game)
     {
         var __recipeResult = new CTrackManiaControlCheckPointList();
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E001());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E002());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011006());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E001());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E002());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011006());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
         return __recipeResult;
     }
 
@@ -126,15 +124,15 @@ public class CTrackManiaControlCheckPointListBuilder : CTrackManiaControlCheckPo
     static CTrackManiaControlCheckPointList CreateRecipe4(GameVersion game)
     {
         var __recipeResult = new CTrackManiaControlCheckPointList();
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
         return __recipeResult;
     }
 
@@ -147,18 +145,18 @@ public class CTrackManiaControlCheckPointListBuilder : CTrackManiaControlCheckPo
         // 07002006 is created with Version explicitly set to 0, right after 07002005. It is the
         // only chunk in any recipe given a non-default field.
         var __recipeResult = new CTrackManiaControlCheckPointList();
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E001());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E002());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlContainer.Chunk07002006(){Version=0});
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
-        ((global::System.Collections.Generic.ICollection<GBX.NET.Serialization.Chunking.IChunk>)((GBX.NET.Engines.MwFoundations.CMwNod)__recipeResult).Chunks).Add((GBX.NET.Serialization.Chunking.IChunk)new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E001());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.TrackMania.CTrackManiaControlCheckPointList.Chunk2406E002());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlContainer.Chunk07002005());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlContainer.Chunk07002006(){Version=0});
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk0700100C());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk0700100E());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk0700100F());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Control.CControlBase.Chunk07001010());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011003());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneMobil.Chunk0A011005());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005001());
+        __recipeResult.Chunks.Add(new GBX.NET.Engines.Scene.CSceneObject.Chunk0A005003());
         return __recipeResult;
     }
 
