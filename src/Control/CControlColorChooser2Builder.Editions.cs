@@ -222,52 +222,52 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 		/// </summary>
 		public new TM10 WithCreateScript(IMwCmdBlockMainTM10? value)
 		{
-			CMwCmdBlockMain? val_ = value is null ? null : value as CMwCmdBlockMain;
+			CMwCmdBlockMain? node = value is null ? null : value as CMwCmdBlockMain;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithCreateScript(val_);
+			return base.WithCreateScript(node);
 		}
 
 		public new TM10 WithLayout(IControlLayoutTM10? value)
 		{
-			CControlLayout? val_ = value is null ? null : value as CControlLayout;
+			CControlLayout? node = value is null ? null : value as CControlLayout;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLayout(val_);
+			return base.WithLayout(node);
 		}
 
 		public new TM10 WithLegacyStyle(IControlStyleTM10? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLegacyStyle(val_);
+			return base.WithLegacyStyle(node);
 		}
 
 		public new TM10 WithMessageHandler(ISceneMessageHandlerTM10? value)
 		{
-			CSceneMessageHandler? val_ = value is null ? null : value as CSceneMessageHandler;
+			CSceneMessageHandler? node = value is null ? null : value as CSceneMessageHandler;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithMessageHandler(val_);
+			return base.WithMessageHandler(node);
 		}
 
 		public new TM10 WithMotion(IMotionTM10? value)
 		{
-			CMotion? val_ = value is null ? null : value as CMotion;
+			CMotion? node = value is null ? null : value as CMotion;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithMotion(val_);
+			return base.WithMotion(node);
 		}
 
 		/// <summary>
@@ -310,52 +310,52 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public new TMPU WithCreateScript(IMwCmdBlockMainTMPU? value)
 		{
-			CMwCmdBlockMain? val_ = value is null ? null : value as CMwCmdBlockMain;
+			CMwCmdBlockMain? node = value is null ? null : value as CMwCmdBlockMain;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithCreateScript(val_);
+			return base.WithCreateScript(node);
 		}
 
 		public new TMPU WithLayout(IControlLayoutTMPU? value)
 		{
-			CControlLayout? val_ = value is null ? null : value as CControlLayout;
+			CControlLayout? node = value is null ? null : value as CControlLayout;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLayout(val_);
+			return base.WithLayout(node);
 		}
 
 		public new TMPU WithLegacyStyle(IControlStyleTMPU? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLegacyStyle(val_);
+			return base.WithLegacyStyle(node);
 		}
 
 		public new TMPU WithMessageHandler(ISceneMessageHandlerTMPU? value)
 		{
-			CSceneMessageHandler? val_ = value is null ? null : value as CSceneMessageHandler;
+			CSceneMessageHandler? node = value is null ? null : value as CSceneMessageHandler;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithMessageHandler(val_);
+			return base.WithMessageHandler(node);
 		}
 
 		public new TMPU WithMotion(IMotionTMPU? value)
 		{
-			CMotion? val_ = value is null ? null : value as CMotion;
+			CMotion? node = value is null ? null : value as CMotion;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithMotion(val_);
+			return base.WithMotion(node);
 		}
 
 		public new TMPU WithObjectLink(params ISceneObjectLinkTMPU[] values)
@@ -387,32 +387,32 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public new TMSX WithCreateScript(IMwCmdBlockMainTMSX? value)
 		{
-			CMwCmdBlockMain? val_ = value is null ? null : value as CMwCmdBlockMain;
+			CMwCmdBlockMain? node = value is null ? null : value as CMwCmdBlockMain;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithCreateScript(val_);
+			return base.WithCreateScript(node);
 		}
 
 		public new TMSX WithLayout(IControlLayoutTMSX? value)
 		{
-			CControlLayout? val_ = value is null ? null : value as CControlLayout;
+			CControlLayout? node = value is null ? null : value as CControlLayout;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLayout(val_);
+			return base.WithLayout(node);
 		}
 
 		public new TMSX WithLegacyStyle(IControlStyleTMSX? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLegacyStyle(val_);
+			return base.WithLegacyStyle(node);
 		}
 
 		/// <summary>
@@ -436,22 +436,22 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 		/// </summary>
 		public TMSX WithMessageHandler(ISceneMessageHandlerTMSX? value)
 		{
-			CSceneMessageHandler? val_ = value is null ? null : value as CSceneMessageHandler;
+			CSceneMessageHandler? node = value is null ? null : value as CSceneMessageHandler;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return WithMessageHandler(val_);
+			return WithMessageHandler(node);
 		}
 
 		public new TMSX WithMotion(IMotionTMSX? value)
 		{
-			CMotion? val_ = value is null ? null : value as CMotion;
+			CMotion? node = value is null ? null : value as CMotion;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithMotion(val_);
+			return base.WithMotion(node);
 		}
 
 		public new TMSX WithObjectLink(params ISceneObjectLinkTMSX[] values)
@@ -462,12 +462,12 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public TMSX WithStyle(IControlStyleTMSX? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithStyle(val_);
+			return base.WithStyle(node);
 		}
 
 		public IControlColorChooser2TMSX BuildInterface()
@@ -492,32 +492,32 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public new TMNESWC WithCreateScript(IMwCmdBlockMainTMNESWC? value)
 		{
-			CMwCmdBlockMain? val_ = value is null ? null : value as CMwCmdBlockMain;
+			CMwCmdBlockMain? node = value is null ? null : value as CMwCmdBlockMain;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithCreateScript(val_);
+			return base.WithCreateScript(node);
 		}
 
 		public new TMNESWC WithLayout(IControlLayoutTMNESWC? value)
 		{
-			CControlLayout? val_ = value is null ? null : value as CControlLayout;
+			CControlLayout? node = value is null ? null : value as CControlLayout;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLayout(val_);
+			return base.WithLayout(node);
 		}
 
 		public new TMNESWC WithLegacyStyle(IControlStyleTMNESWC? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLegacyStyle(val_);
+			return base.WithLegacyStyle(node);
 		}
 
 		public TMNESWC WithMessageHandler(CSceneMessageHandler? value)
@@ -528,22 +528,22 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public TMNESWC WithMessageHandler(ISceneMessageHandlerTMNESWC? value)
 		{
-			CSceneMessageHandler? val_ = value is null ? null : value as CSceneMessageHandler;
+			CSceneMessageHandler? node = value is null ? null : value as CSceneMessageHandler;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return WithMessageHandler(val_);
+			return WithMessageHandler(node);
 		}
 
 		public new TMNESWC WithMotion(IMotionTMNESWC? value)
 		{
-			CMotion? val_ = value is null ? null : value as CMotion;
+			CMotion? node = value is null ? null : value as CMotion;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithMotion(val_);
+			return base.WithMotion(node);
 		}
 
 		public new TMNESWC WithObjectLink(params ISceneObjectLinkTMNESWC[] values)
@@ -554,12 +554,12 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public TMNESWC WithStyle(IControlStyleTMNESWC? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithStyle(val_);
+			return base.WithStyle(node);
 		}
 
 		public IControlColorChooser2TMNESWC BuildInterface()
@@ -580,32 +580,32 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public new TMU WithCreateScript(IMwCmdBlockMainTMU? value)
 		{
-			CMwCmdBlockMain? val_ = value is null ? null : value as CMwCmdBlockMain;
+			CMwCmdBlockMain? node = value is null ? null : value as CMwCmdBlockMain;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithCreateScript(val_);
+			return base.WithCreateScript(node);
 		}
 
 		public new TMU WithLayout(IControlLayoutTMU? value)
 		{
-			CControlLayout? val_ = value is null ? null : value as CControlLayout;
+			CControlLayout? node = value is null ? null : value as CControlLayout;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLayout(val_);
+			return base.WithLayout(node);
 		}
 
 		public new TMU WithLegacyStyle(IControlStyleTMU? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLegacyStyle(val_);
+			return base.WithLegacyStyle(node);
 		}
 
 		public TMU WithMessageHandler(CSceneMessageHandler? value)
@@ -616,22 +616,22 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public TMU WithMessageHandler(ISceneMessageHandlerTMU? value)
 		{
-			CSceneMessageHandler? val_ = value is null ? null : value as CSceneMessageHandler;
+			CSceneMessageHandler? node = value is null ? null : value as CSceneMessageHandler;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return WithMessageHandler(val_);
+			return WithMessageHandler(node);
 		}
 
 		public new TMU WithMotion(IMotionTMU? value)
 		{
-			CMotion? val_ = value is null ? null : value as CMotion;
+			CMotion? node = value is null ? null : value as CMotion;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithMotion(val_);
+			return base.WithMotion(node);
 		}
 
 		public new TMU WithObjectLink(params ISceneObjectLinkTMU[] values)
@@ -642,12 +642,12 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public TMU WithStyle(IControlStyleTMU? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithStyle(val_);
+			return base.WithStyle(node);
 		}
 
 		public IControlColorChooser2TMU BuildInterface()
@@ -670,32 +670,32 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public new VSK5 WithCreateScript(IMwCmdBlockMainVSK5? value)
 		{
-			CMwCmdBlockMain? val_ = value is null ? null : value as CMwCmdBlockMain;
+			CMwCmdBlockMain? node = value is null ? null : value as CMwCmdBlockMain;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithCreateScript(val_);
+			return base.WithCreateScript(node);
 		}
 
 		public new VSK5 WithLayout(IControlLayoutVSK5? value)
 		{
-			CControlLayout? val_ = value is null ? null : value as CControlLayout;
+			CControlLayout? node = value is null ? null : value as CControlLayout;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLayout(val_);
+			return base.WithLayout(node);
 		}
 
 		public new VSK5 WithLegacyStyle(IControlStyleVSK5? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLegacyStyle(val_);
+			return base.WithLegacyStyle(node);
 		}
 
 		public VSK5 WithMessageHandler(CSceneMessageHandler? value)
@@ -706,22 +706,22 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public VSK5 WithMessageHandler(ISceneMessageHandlerVSK5? value)
 		{
-			CSceneMessageHandler? val_ = value is null ? null : value as CSceneMessageHandler;
+			CSceneMessageHandler? node = value is null ? null : value as CSceneMessageHandler;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return WithMessageHandler(val_);
+			return WithMessageHandler(node);
 		}
 
 		public new VSK5 WithMotion(IMotionVSK5? value)
 		{
-			CMotion? val_ = value is null ? null : value as CMotion;
+			CMotion? node = value is null ? null : value as CMotion;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithMotion(val_);
+			return base.WithMotion(node);
 		}
 
 		public new VSK5 WithObjectLink(params ISceneObjectLinkVSK5[] values)
@@ -732,12 +732,12 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public VSK5 WithStyle(IControlStyleVSK5? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithStyle(val_);
+			return base.WithStyle(node);
 		}
 
 		public IControlColorChooser2VSK5 BuildInterface()
@@ -758,32 +758,32 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public new TMF WithCreateScript(IMwCmdBlockMainTMF? value)
 		{
-			CMwCmdBlockMain? val_ = value is null ? null : value as CMwCmdBlockMain;
+			CMwCmdBlockMain? node = value is null ? null : value as CMwCmdBlockMain;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithCreateScript(val_);
+			return base.WithCreateScript(node);
 		}
 
 		public new TMF WithLayout(IControlLayoutTMF? value)
 		{
-			CControlLayout? val_ = value is null ? null : value as CControlLayout;
+			CControlLayout? node = value is null ? null : value as CControlLayout;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLayout(val_);
+			return base.WithLayout(node);
 		}
 
 		public new TMF WithLegacyStyle(IControlStyleTMF? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLegacyStyle(val_);
+			return base.WithLegacyStyle(node);
 		}
 
 		public TMF WithMessageHandler(CSceneMessageHandler? value)
@@ -794,22 +794,22 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public TMF WithMessageHandler(ISceneMessageHandlerTMF? value)
 		{
-			CSceneMessageHandler? val_ = value is null ? null : value as CSceneMessageHandler;
+			CSceneMessageHandler? node = value is null ? null : value as CSceneMessageHandler;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return WithMessageHandler(val_);
+			return WithMessageHandler(node);
 		}
 
 		public new TMF WithMotion(IMotionTMF? value)
 		{
-			CMotion? val_ = value is null ? null : value as CMotion;
+			CMotion? node = value is null ? null : value as CMotion;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithMotion(val_);
+			return base.WithMotion(node);
 		}
 
 		public new TMF WithObjectLink(params ISceneObjectLinkTMF[] values)
@@ -820,12 +820,12 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public TMF WithStyle(IControlStyleTMF? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithStyle(val_);
+			return base.WithStyle(node);
 		}
 
 		public IControlColorChooser2TMF BuildInterface()
@@ -850,22 +850,22 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public new MP3 WithLegacyStyle(IControlStyleMP3? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLegacyStyle(val_);
+			return base.WithLegacyStyle(node);
 		}
 
 		public new MP3 WithMotion(IMotionMP3? value)
 		{
-			CMotion? val_ = value is null ? null : value as CMotion;
+			CMotion? node = value is null ? null : value as CMotion;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithMotion(val_);
+			return base.WithMotion(node);
 		}
 
 		public new MP3 WithObjectLink(params ISceneObjectLinkMP3[] values)
@@ -876,12 +876,12 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public new MP3 WithStyle(IControlStyleMP3? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithStyle(val_);
+			return base.WithStyle(node);
 		}
 
 		public IControlColorChooser2MP3 BuildInterface()
@@ -907,32 +907,32 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public new TMT WithLayout(IControlLayoutTMT? value)
 		{
-			CControlLayout? val_ = value is null ? null : value as CControlLayout;
+			CControlLayout? node = value is null ? null : value as CControlLayout;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLayout(val_);
+			return base.WithLayout(node);
 		}
 
 		public new TMT WithLegacyStyle(IControlStyleTMT? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLegacyStyle(val_);
+			return base.WithLegacyStyle(node);
 		}
 
 		public new TMT WithMotion(IMotionTMT? value)
 		{
-			CMotion? val_ = value is null ? null : value as CMotion;
+			CMotion? node = value is null ? null : value as CMotion;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithMotion(val_);
+			return base.WithMotion(node);
 		}
 
 		public new TMT WithObjectLink(params ISceneObjectLinkTMT[] values)
@@ -943,12 +943,12 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public new TMT WithStyle(IControlStyleTMT? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithStyle(val_);
+			return base.WithStyle(node);
 		}
 
 		public IControlColorChooser2TMT BuildInterface()
@@ -969,32 +969,32 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public new MP4 WithLayout(IControlLayoutMP4? value)
 		{
-			CControlLayout? val_ = value is null ? null : value as CControlLayout;
+			CControlLayout? node = value is null ? null : value as CControlLayout;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLayout(val_);
+			return base.WithLayout(node);
 		}
 
 		public new MP4 WithLegacyStyle(IControlStyleMP4? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLegacyStyle(val_);
+			return base.WithLegacyStyle(node);
 		}
 
 		public new MP4 WithMotion(IMotionMP4? value)
 		{
-			CMotion? val_ = value is null ? null : value as CMotion;
+			CMotion? node = value is null ? null : value as CMotion;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithMotion(val_);
+			return base.WithMotion(node);
 		}
 
 		public new MP4 WithObjectLink(params ISceneObjectLinkMP4[] values)
@@ -1005,12 +1005,12 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public new MP4 WithStyle(IControlStyleMP4? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithStyle(val_);
+			return base.WithStyle(node);
 		}
 
 		public IControlColorChooser2MP4 BuildInterface()
@@ -1035,42 +1035,42 @@ public class CControlColorChooser2Builder : CControlColorChooser2BuilderBase<CCo
 
 		public new TM2020 WithLayout(IControlLayoutTM2020? value)
 		{
-			CControlLayout? val_ = value is null ? null : value as CControlLayout;
+			CControlLayout? node = value is null ? null : value as CControlLayout;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLayout(val_);
+			return base.WithLayout(node);
 		}
 
 		public new TM2020 WithLegacyStyle(IControlStyleTM2020? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithLegacyStyle(val_);
+			return base.WithLegacyStyle(node);
 		}
 
 		public new TM2020 WithMotion(IMotionTM2020? value)
 		{
-			CMotion? val_ = value is null ? null : value as CMotion;
+			CMotion? node = value is null ? null : value as CMotion;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithMotion(val_);
+			return base.WithMotion(node);
 		}
 
 		public new TM2020 WithStyle(IControlStyleTM2020? value)
 		{
-			CControlStyle? val_ = value is null ? null : value as CControlStyle;
+			CControlStyle? node = value is null ? null : value as CControlStyle;
 
-			if (value is not null && val_ is null)
+			if (value is not null && node is null)
 				throw new ArgumentException("A GBX.NET node is required.", nameof(value));
 
-			return base.WithStyle(val_);
+			return base.WithStyle(node);
 		}
 
 		public IControlColorChooser2TM2020 BuildInterface()
