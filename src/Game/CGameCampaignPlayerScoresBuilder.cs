@@ -1,4 +1,3 @@
-using CGameCampaignPlayerScores = GBX.NET.Engines.Game.CGameCampaignPlayerScores;
 using GBX.NET.Engines.Game;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Serialization;

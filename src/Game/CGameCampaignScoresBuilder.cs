@@ -2,7 +2,6 @@ using GBX.NET.Engines.Game;
 using GBX.NET.Engines.MwFoundations;
 using GBX.NET.Serialization;
 using GBX.NET.Serialization.Chunking;
-using CGameCampaignScores = GBX.NET.Engines.Game.CGameCampaignScores;
 
 namespace GBX.NET.Builders.Engines.Game;
 

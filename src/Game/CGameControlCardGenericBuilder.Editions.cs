@@ -17,7 +17,6 @@ using GBX.NET.Interfaces.Motion;
 using GBX.NET.Interfaces.Scene;
 using GBX.NET.Serialization;
 using GBX.NET.Serialization.Chunking;
-using CGameControlCardGeneric = GBX.NET.Engines.Game.CGameControlCardGeneric;
 
 namespace GBX.NET.Builders.Engines.Game;
 

@@ -6,7 +6,6 @@ using GBX.NET.Interfaces.Plug;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CGameManiaTitle = GBX.NET.Engines.Game.CGameManiaTitle;
 
 // ReSharper disable CheckNamespace
 // ReSharper disable RedundantNameQualifier
